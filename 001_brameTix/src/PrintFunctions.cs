@@ -1,0 +1,54 @@
+using System;
+using System.Drawing;
+using System.Runtime.InteropServices;
+using System.Windows.Forms;
+
+namespace brameTix
+{
+    public class PrintFunctions
+    {
+        [DllImport("gdi32.dll")]
+        private static extern long BitBlt(IntPtr hdcDest, int xDest, int yDest, int nWidth, int nHeight, IntPtr hdcSource, int xSrc, int ySrc, int dwRop);
+        private const int SRCCOPY = 0x00CC0020;
+        private Image _ImageToPrint;
+
+        public PrintFunctions()
+        {
+        }
+
+        public void PrintControl(Control pCtrl)
+        {
+            PrintControl(pCtrl, null);
+        }
+
+        public void PrintControl(Control pCtrl, string pPrinterName)
+        {
+            lock(this)
+            {
+                System.Drawing.Printing.PrintDocument doc = new System.Drawing.Printing.PrintDocument();
+                if(pPrinterName != null && pPrinterName != string.Empty)
+                    doc.PrinterSettings.PrinterName = pPrinterName;
+                doc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.doc_PrintPage);
+
+                Graphics cgo = Graphics.FromHwnd(pCtrl.Handle);
+                Rectangle rect = pCtrl.ClientRectangle;
+                _ImageToPrint = new Bitmap(rect.Width, rect.Height, cgo);
+
+                IntPtr dch = cgo.GetHdc();
+                Graphics gfro = Graphics.FromImage(_ImageToPrint);
+                IntPtr ihfdc = gfro.GetHdc();
+                BitBlt(ihfdc, 0, 0, rect.Width, rect.Height, dch, 0, 0, SRCCOPY);
+                cgo.ReleaseHdc(dch);
+                gfro.ReleaseHdc(ihfdc);
+                doc.Print();
+                doc.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(this.doc_PrintPage);
+                _ImageToPrint = null;//aufräumen
+            }
+        }
+
+        private void doc_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
+        {
+            e.Graphics.DrawImage(_ImageToPrint, 0, 0);
+        }
+    }
+}

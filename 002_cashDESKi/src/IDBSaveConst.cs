@@ -1,0 +1,9 @@
+using alvelio.generate.db.IDBC_C;
+
+
+namespace cashDESKi
+{
+   public abstract class IDBSaveConst : IDBC
+   {
+	}
+}

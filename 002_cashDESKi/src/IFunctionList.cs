@@ -1,0 +1,10 @@
+namespace cashDESKi
+{
+	/// <summary>
+	/// Summary description for iFunctionList.
+	/// </summary>
+	public interface IFunctionList : IDBOList
+	{
+		IFunction GetByNo(int no);
+	}
+}

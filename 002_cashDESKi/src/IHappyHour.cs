@@ -1,0 +1,11 @@
+using System;
+namespace cashDESKi
+{
+	public interface IHappyHour : IDBO
+	{
+		int Value				{ get; }
+
+		void SetValue			(System.Guid clientID, int value);
+		float CalculatePrice	(float price);
+	}
+}

@@ -1,0 +1,10 @@
+using alvelio.generate.db.IDBC_C;
+
+
+namespace cashDESKi
+{
+   public abstract class IHolidayConst : IDBC
+   {
+		public const int MAX_NAME = 40;
+	}
+}

@@ -1,0 +1,8 @@
+namespace cashDESKi
+{
+	public interface IPersonList : IDBOList
+	{
+		IPerson Janitor { get; }
+
+	}
+}

@@ -1,0 +1,10 @@
+namespace cashDESKi
+{
+	/// <summary>
+	/// Summary description for IPriceChangeList.
+	/// </summary>
+	public interface IPriceChangeList : IDBOList, IArchiveList
+	{
+		void ChangeCheck();
+	}
+}

@@ -1,0 +1,8 @@
+namespace cashDESKi
+{
+	public interface IProgramUserList : IDBOList
+	{
+		IProgramUser GetByLogin(string user);
+		IProgramUser GetRoot();
+	}
+}

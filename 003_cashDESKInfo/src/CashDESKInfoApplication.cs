@@ -1,0 +1,82 @@
+using System;
+using System.Windows.Forms;
+using cashDESKlan;
+using cashDESKi;
+using cashDESKi.Client;
+
+public class CashDESKInfoApplication : ClientApplication
+{
+    private bool _isLogLogin = false;
+    private bool _isLogChangeMoney = false;
+    private bool _isLogPayback = false;
+    private bool _isShowOpenforms = false;
+
+    public bool IsLogLogin
+    {
+        get { return _isLogLogin;}
+        set { _isLogLogin = value;}
+    }
+
+    public bool IsLogChangeMoney
+    {
+        get { return _isLogChangeMoney;}
+        set { _isLogChangeMoney = value;}
+    }
+
+    public bool IsLogPayback
+    {
+        get { return _isLogPayback;}
+        set { _isLogPayback = value;}
+    }
+
+    public bool IsShowOpenforms
+    {
+        get { return _isShowOpenforms; }
+        set { _isShowOpenforms = value; }
+    }
+
+    
+    // Contructor
+    // Contructor
+    // Contructor
+    // Contructor
+
+    public CashDESKInfoApplication() : base(AppID.CASHDESK_INFO, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\" + NAME_CASHDESK_INFO, "cashDeskInfo")
+    {
+        RefreshSettings();
+    }
+
+    // Interface ==========================================================================
+    // Interface ==========================================================================
+    // Interface ==========================================================================
+
+    public override void UpdateClient(CallbackInfo[] infos)
+    {
+        foreach (CallbackInfo info in infos)
+        {
+            if (info.id == 3) RestartServer();
+            else if (info.id == 100) RefreshSettings();
+        }
+    }
+
+    public override void UpdateWaitScreen(WaitScreenInfo info)
+    {
+    }
+
+    // Methoden ===========================================================================
+    // Methoden ===========================================================================
+    // Methoden ===========================================================================
+
+    private void RestartServer()
+    {
+        MessageBox.Show(LanguageMgr.Info(55), LanguageMgr.Title(1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+    }
+
+    public  void RefreshSettings()
+    {
+        IsLogLogin = GetObjectMgr().GetSettingsList().GetBoolValue("log.login.info", IsLogLogin);
+        IsLogChangeMoney = GetObjectMgr().GetSettingsList().GetBoolValue("log.changemoney.info", IsLogChangeMoney);
+        IsLogPayback = GetObjectMgr().GetSettingsList().GetBoolValue("log.payback.info", IsLogPayback);
+        IsShowOpenforms = GetObjectMgr().GetSettingsList().GetBoolValue("show.openforms", IsShowOpenforms);
+    }
+}

@@ -1,0 +1,65 @@
+namespace cashDESKlan {
+public abstract class F_PRODUCT
+{
+	public const int CUT_1 = 1;
+	public const int CUT_2 = 2;
+	public const int TONALITY = 3;
+	public const int COLORATION = 4;
+	public const int HIGHLIGHTS = 5;
+	public const int PERMED_HAIR = 6;
+	public const int CUR_HANDLING = 7;
+	public const int EYELASH_COLORING = 8;
+	public const int EYEBROW_COLORING = 9;
+	public const int EYEBROW_PLUCK = 10;
+	public const int CUR_KID = 11;
+	public const int SHAVE = 12;
+	public const int CUR_WATERLESS = 13;
+	public const int OTHER = 14;
+	public const int SPEED_TATTOO = 15;
+	public const int TATTOO = 16;
+	public const int CREATIVE_TATTOO = 17;
+	public const int EXTRA_COST = 18;
+	public const int HAIR_PACKING = 19;
+	public const int HAIR_EXTENTION = 20;
+	public const int SYNTETIC_WIG = 21;
+	public const int HAIR_WIG = 22;
+	public const int WIG = 23;
+	public const int TOUPET = 24;
+	public const int EXTENTIONS = 25;
+	public const int ROUND_BRUSH = 26;
+	public const int PADDLE_BRUSH = 27;
+	public const int STYLING_BRUSH = 28;
+	public const int JUMBO_KAMM = 29;
+	public const int HAIR_KAMM = 30;
+	public const int STIEL_KAMM = 31;
+	public const int HAARTROCKNER = 32;
+	public const int FOEN = 33;
+	public const int DIFFUSER = 34;
+	public const int FLAT_IRON = 35;
+	public const int HAIR_CLIPPER = 36;
+	public const int RAZOR = 37;
+	public const int PINCER = 38;
+	public const int LOCKENSTAB = 39;
+	public const int WELLEISEN = 40;
+	public const int HEIZWICKLER_SET = 41;
+	public const int HAIR_CLIPS = 42;
+	public const int BLONDIERUNG = 43;
+	public const int HAIR_COLOR = 44;
+	public const int UMHANG = 45;
+	public const int REMOVER = 46;
+	public const int AUFTRAGEFLASCHE = 47;
+	public const int SCHALE = 48;
+	public const int HANDSCHUHE = 49;
+	public const int PINSEL = 50;
+	public const int COLOR_CARD = 51;
+	public const int OXY_CREME = 52;
+	public const int SHAMPOO = 53;
+	public const int CONDITIONER = 54;
+	public const int HAIRGEL = 55;
+	public const int FORMING_CREAM = 56;
+	public const int POMADE = 57;
+	public const int PASTE = 58;
+	public const int BODY_WASH = 59;
+	public const int PARFUME = 60;
+}
+}

@@ -1,0 +1,67 @@
+namespace cashDESKlan {
+public abstract class SETUP
+{
+	public const int INSTALL = 1;
+	public const int UPDATE = 2;
+	public const int REPAIR = 3;
+	public const int DEINSTALL = 4;
+	public const int WELCOME_TO_INSTALL_CAPTION = 5;
+	public const int WELCOME_TO_INSTALL_DESC = 6;
+	public const int LICENSE_TXT = 7;
+	public const int I_ACCEPT_LICENSE = 8;
+	public const int TARGET_PATH = 9;
+	public const int TARGET_PATH_SELECT_TXT = 10;
+	public const int CANCEL_SETUP = 11;
+	public const int INSTALLATION = 12;
+	public const int CHECK_SAPDB_SERVER = 13;
+	public const int SAPDB_SERVER_EXISTS = 14;
+	public const int SAPDB_SERVER_INSTALL = 15;
+	public const int COPY_FILES = 16;
+	public const int CREATE_APP_DATA = 17;
+	public const int CREATE_CD_DB = 18;
+	public const int REGISTRY_CD_SERVER = 19;
+	public const int REGISTRY_CD_BY_WINDOWS = 20;
+	public const int LICENSE_CD = 21;
+	public const int TRAIL_LICENSE = 22;
+	public const int PREMIUM_LICENSE = 23;
+	public const int INSTALL_SUCCESSFULL = 24;
+	public const int QUESTION_RESTART = 25;
+	public const int INSTALL_FRAMEWORK = 26;
+	public const int INFO_FRAMEWORK = 27;
+	public const int INFO_SAPDB_SERVER = 28;
+	public const int WELCOME_TO_UPDATE_CAPTION = 29;
+	public const int WELCOME_TO_UPDATE_DESC = 30;
+	public const int UPDATE_WARNING = 31;
+	public const int UPDATE_ERROR_NEW_VERSION = 32;
+	public const int UPDATE_VERSION_NOT_FOUND = 33;
+	public const int STOP_CASHDESK_SERVER = 34;
+	public const int START_CASHDESK_SERVER = 35;
+	public const int UPDATE_SUCCESSFULL = 36;
+	public const int CD_REPAIR_OR_DELETE = 37;
+	public const int CD_ADMIN_TOOL = 38;
+	public const int VERSION = 39;
+	public const int RESTART_NOW = 40;
+	public const int RESTART_LATER = 41;
+	public const int PLEASE_SELECT = 42;
+	public const int REPAIR_DESCRIPTION = 43;
+	public const int WELCOME_TO_REPAIR_CAPTION = 44;
+	public const int WELCOME_TO_REPAIR_DESCRIPTION = 45;
+	public const int DO_REPAIR = 46;
+	public const int REPAIR_SUCCESSFULL = 47;
+	public const int UNINSTALL_DESCRIPTION = 48;
+	public const int WELCOME_TO_DEINSTALL_CAPTION = 49;
+	public const int WELCOME_TO_DEINSTALL_DESCRIPTION = 50;
+	public const int REMOVE_ALL_DATA_INFO = 51;
+	public const int REMOVE_PROGRAM_FILES = 52;
+	public const int REMOVE_DESKTOP_LINKS = 53;
+	public const int REMOVE_DB_AND_PROTOCOL = 54;
+	public const int REMOVE_REGISTRIES = 55;
+	public const int DO_DEINSTALL = 56;
+	public const int SAPDB_SERVER_REMOVE = 57;
+	public const int COMPLETE_INSTALL = 58;
+	public const int SEPERATE_INSTALL = 59;
+	public const int SEPERATE_INSTALL_SERVER = 60;
+	public const int SEPERATE_INSTALL_CASHSTATION = 61;
+	public const int SEPERATE_INSTALL_ADMIN = 62;
+}
+}

@@ -1,0 +1,97 @@
+using System;
+using System.Data.Odbc;
+using cashDESKi;
+using cashDESKlan;
+
+namespace cashDESKServer
+{
+  class SessionList : DBOList
+  {
+    #region Private Attribute
+    public int KasseID
+    {
+      get;
+      private set;
+    }
+    #endregion
+
+    #region Public Method
+
+    public SessionList(DBO parent, int kasseID)
+      : base(parent)
+    {
+      KasseID = kasseID;
+      if(kasseID>0)
+        Read();
+    }
+
+    public SessionList(db.IDatabase dbInst, string command)
+      : base(null, dbInst)
+    {
+      Read(command);
+    }
+
+    /// <summary>
+    /// Sichung der Sitzungen nach der Offline ID
+    /// </summary>
+    /// <param name="offID">Offline ID</param>
+    /// <returns>numerischer Index der Sitzung</returns>
+    public int SearchByOfflineID(int offID)
+    {
+      return 0;
+    }
+    #endregion
+
+    #region DBO Methods
+
+    protected override int CompareServerObj(IDBC.SortMode sortMode, bool ascending, IDBO obj_1, IDBO obj_2)
+    {
+      return 0;
+    }
+
+    protected override string Table
+    {
+      get
+      {
+        return "tSession";
+      }
+    }
+
+    protected override void Init(OdbcDataReader reader)
+    {
+      AddChild(new Session(this, reader));
+    }
+
+    /// <summary>
+    /// CallbakInfo erstellen
+    /// </summary>
+    /// <returns></returns>
+    protected override CallbackInfo GetCallbackInfo()
+    {
+      return new CallbackInfo(141);
+    }
+
+    protected override string SelectCommand
+    {
+      get
+      {
+        return string.Format("select * from {0} where (cID>0) and (cID_tCashStation={1})", Table, KasseID);
+      }
+    }
+
+    #endregion
+
+    #region Public Methods
+
+    public override IDBO CreateElement(Guid clientID)
+    {
+      Session session = new Session(this);
+
+      session.SetCreated(clientID);
+      AddChild(session);
+      return session;
+    }
+
+    #endregion
+  }
+}

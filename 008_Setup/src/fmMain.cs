@@ -1,0 +1,9 @@
+using System.Windows.Forms;
+
+namespace Setup
+{
+    public partial class fmMain : Form
+    {
+
+    }
+}
