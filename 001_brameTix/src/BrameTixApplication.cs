@@ -11,13 +11,13 @@ namespace brameTix
 		#region Properties
 		public static string DataPath
 		{
-			get	{ return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.Server)); }
+			get	{ return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.CASHDESK_SERVER)); }
 		}
 		#endregion Properties
 
 		
 		#region Methods
-		public BrameTixApplication() : base(cashDESKi.Application.AppID.Admin, DataPath, "brameTix")  {}
+		public BrameTixApplication() : base(cashDESKi.Application.AppID.CASHDESK_ADMIN, DataPath, "brameTix")  {}
 		#endregion Methods
 
 

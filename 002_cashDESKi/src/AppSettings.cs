@@ -97,15 +97,15 @@ namespace cashDESKi
 			String languageString = IniFile.ReadString(S_GLOBAL, K_LANGUAGE, "");
 			if (languageString.Equals("EN"))
 			{
-				Language = LanMgr.Type.EN;
+				Language = LanMgr.Type.English;
 			}
 			else if (languageString.Equals("RU"))
 			{
-				Language = LanMgr.Type.RU;
+				Language = LanMgr.Type.Russian;
 			}
 			else
 			{
-				Language = LanMgr.Type.DE;
+				Language = LanMgr.Type.German;
 			}
 
 			RemotePort = IniFile.ReadInteger(S_GLOBAL, K_REMOTE_PORT, 0);
@@ -121,10 +121,10 @@ namespace cashDESKi
 			String languageString = "";
 			switch (Language)
 			{
-				case LanMgr.Type.EN:
+				case LanMgr.Type.English:
 					languageString = "EN";
 					break;
-				case LanMgr.Type.RU:
+				case LanMgr.Type.Russian:
 					languageString = "RU";
 					break;
 				default:

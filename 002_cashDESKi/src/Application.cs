@@ -75,7 +75,7 @@ namespace cashDESKi
                 LogMgr.Info("**********************************************************************");
                 LogMgr.Info(string.Format("Product name: {0}  v: {1}", GetAppName(id), VERSION));
                 OperatingSystem os = Environment.OSVersion;
-                string arch = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE").ToString();
+                string arch = Environment.GetEnvironmentVariable("PROCESSOR_ARCHITECTURE");
                 LogMgr.Info(string.Format("OS {0} arch: {1} ({2}bits)", os.ToString(), arch, IntPtr.Size * 8));
                 LogMgr.Info(string.Format("OS SP:       {0}", os.ServicePack.ToString()));
                 LanMgr.CreateInstance(AppSettings.Language);

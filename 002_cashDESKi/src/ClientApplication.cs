@@ -229,7 +229,7 @@ namespace cashDESKi
                 try
                 {
                     LogMgr.Info("Anmeldedaten werden geprüft...");
-                    user = GetRegistrationMgr().UserLogin(GUID, userName, GlobalUtils.GetEncryptedData(pwd, "<ENCRYPTION_KEY>"));
+                    user = GetRegistrationMgr().UserLogin(GUID, userName, GlobalUtils.GetEncryptedData(pwd, Application.IV));
                     if (onlyThis != null && onlyThis.Dbid != user.Dbid)
                     {
                         if (rootAccept && user.IsFlagExists(2))

@@ -12,6 +12,9 @@ namespace cashDESKi {
   /* Deklaration Delegates */
   public delegate bool IsAlive();
 
+  /// <summary>Verbindung zum Server trennen.</summary>
+  public delegate void Disconnect();
+
   /// <summary>Callback im Server aufrufen.</summary>
   /// <param name="abainfo">CallbackInfo Objekt</param>
   public delegate void UpdateClient(CallbackInfo abainfo);

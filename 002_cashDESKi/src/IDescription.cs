@@ -14,4 +14,8 @@ namespace cashDESKi
 		void SetCustomerID	(System.Guid clientID, int id);
 		void SetText		(System.Guid clientID, string text);
 	}
+
+	public interface IDescriptionList : IDBOList
+	{
+	}
 }

@@ -8,4 +8,8 @@ namespace cashDESKi
 		void SetValue			(System.Guid clientID, int value);
 		float CalculatePrice	(float price);
 	}
+
+	public interface IHappyHourList : IDBOList
+	{
+	}
 }

@@ -4,6 +4,13 @@ namespace cashDESKi
 	/// <summary>
 	/// Summary description for iObjMgr.
 	/// </summary>
+	/// <summary>
+	/// Gemeinsame Basis der Objekt-Manager des Servers (ObjectMgr, ProductMgr, StatisticMgr).
+	/// </summary>
+	public interface _new_IDBOMgr
+	{
+	}
+
 	public interface IObjMgr : _new_IDBOMgr, IDBO
 	{		
 		void ResetClient(Guid inactiveClient);

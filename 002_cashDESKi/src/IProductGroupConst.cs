@@ -1,4 +1,3 @@
-using alvelio.generate.db.IDBC_C;
 
 
 namespace cashDESKi

@@ -15,4 +15,9 @@ namespace cashDESKi
 		void SetLinkProductGroupID	(System.Guid clientID, int no);
 		IProduct LoadLinkProduct();
 	}
+
+	public interface IProductLinkList : IDBOList
+	{
+		int ProductID { get; }
+	}
 }

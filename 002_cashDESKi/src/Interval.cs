@@ -1,4 +1,3 @@
-using cashDESKi.QUAVEFEN;
 using System.Data.Odbc;
 using cashDESKi.utils;
 using log4net;

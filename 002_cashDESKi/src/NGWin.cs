@@ -4,8 +4,6 @@ using System.Windows.Forms;
 
 namespace cashDESKi
 {
-    public delegate void UpdateClient( CallbackInfo info );
-    public delegate void UpdateWaitScreen( WaitScreenInfo info );
 
     public interface ISettingsList : IDBOList, IDBO
 	{
@@ -98,6 +96,10 @@ namespace cashDESKi
 		void SetDescription(Guid clientID, string desc);
 		byte[] GetImageData();
 		void SetImageData(Guid clientID, byte[] imageData);
+	}
+
+	public interface ISignatureList : IDBOList
+	{
 	}
 
 	public interface ISpecial : IDBO, IArchive, IBonusTransform
@@ -224,6 +226,10 @@ namespace cashDESKi
 		void SetDescription(Guid clientID, string desc);
 		bool IsFunctionActive(int no);
 		void SetFunctionActive(Guid clientID, int no, bool active);
+	}
+
+	public interface IUserGroupList : IDBOList
+	{
 	}
 
 	public interface IVoucher : IDBO, IArchive, IBonusTransform

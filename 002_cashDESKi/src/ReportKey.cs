@@ -1,4 +1,3 @@
-using cashDESKi.QUAVEFEN;
 using log4net;
 
 namespace cashDESKi

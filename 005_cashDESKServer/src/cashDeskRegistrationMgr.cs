@@ -77,11 +77,11 @@ namespace cashDESKServer
 
         public Guid RegisterClient(ClientInfo clientInfo)
         {
-            if(!clientInfo.application.Equals(Application.GetAppName(Application.AppID.Sale))
-                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.Manager))
-                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.Producter))
+            if(!clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK))
+                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ADMIN))
+                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ORDER))
                 && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.Timer))
-                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.Info)))
+                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_INFO)))
             {
                 throw new CashDeskException((int)Error.ID.CLIENT_INVALID, LanMgr.ErrorMessage((int)Error.ID.CLIENT_INVALID, clientInfo.application));
             }
@@ -98,7 +98,7 @@ namespace cashDESKServer
                     {
                         throw new CashDeskException((int)Error.ID.CLIENT_ALREADY_REGISTRED, LanMgr.ErrorMessage((int)Error.ID.CLIENT_ALREADY_REGISTRED, clientInfo.application));
                     }
-                    if (clients[x].clientInfo.application.Equals(Application.GetAppName(Application.AppID.Manager))
+                    if (clients[x].clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ADMIN))
                         && !clients[x].clientInfo.hostname.Equals(Dns.GetHostName())
                         && !clients[x].clientInfo.hostname.Equals("localhost")
                         && !clients[x].clientInfo.hostname.Equals("127.0.0."))
@@ -107,7 +107,7 @@ namespace cashDESKServer
                     }
                 }
 
-                if (clientInfo.application.Equals(Application.GetAppName(Application.AppID.Manager)) && !clientInfo.hostname.Equals(Dns.GetHostName()))
+                if (clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ADMIN)) && !clientInfo.hostname.Equals(Dns.GetHostName()))
                 {
                     if (app.IsOffline)
                         throw new CashDeskException((int)Error.ID.CLIENT_INVALID, LanMgr.ErrorMessage((int)Error.ID.CLIENT_INVALID, "database not online"));

@@ -1,7 +1,6 @@
 using System.Data.Odbc;
 using System.Net.Mail;
 using System.Net.Sockets;
-using cashDESKi.QUAVEFEN;
 
 namespace cashDESKi.Server
 {

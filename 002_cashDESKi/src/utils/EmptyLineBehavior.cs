@@ -1,11 +1,8 @@
-using cashDESKi.QUAVEFEN;
 using cashDESKi.Server;
 using HWND = System.IntPtr;
 using System;
 using System.Data.Odbc;
-using ADODB;
 using system = System;
-using ADOX;
 using System.Net.Mail;
 using cashDESKi.utils;
 using log4net;

@@ -1,0 +1,48 @@
+using System;
+using cashDESKlan;
+
+namespace cashDESKi
+{
+	/// <summary>
+	/// Konstanten der Lizenzierung. Die Lizenz-IDs folgen cashDESKlan.LIC_FUNCTION;
+	/// die Funktionen einer Lizenz tragen deren Wert.
+	/// </summary>
+	public abstract class ILicenseConst
+	{
+		public enum LID
+		{
+			ESSENTIAL = LIC_FUNCTION.ESSENTIAL,
+			PROFESSIONAL = LIC_FUNCTION.PROFESSIONAL,
+			FEATURES = LIC_FUNCTION.FEATURES,
+			ADMIN_CLIENT = LIC_FUNCTION.ADMIN_CLIENT,
+			FRISEURMODUL = LIC_FUNCTION.FRISEURMODUL,
+			GASTROMODUL = LIC_FUNCTION.GASTROMODUL,
+			WASHMODUL = LIC_FUNCTION.WASHMODUL,
+			Shop = 8,
+			CashStationOnOff = 9,
+			OPTION_PRIVATE_POINT = 10,
+			ACTION = 16,
+
+			REG_DEMO = ESSENTIAL,
+			TESTERWEITERUNG = ESSENTIAL,
+			REG_FULL = PROFESSIONAL,
+			VOLLVERSION = PROFESSIONAL,
+			PRICE_CHANGE = PROFESSIONAL,
+			Mailserver = PROFESSIONAL,
+			UsersGroups = PROFESSIONAL,
+			LOC_CASHSERVER = FEATURES,
+			FEATURE_DEVICE = FEATURES,
+			K_ADMIN_CLIENT_COUNT = ADMIN_CLIENT,
+			REG_MODUL_FRISEUR = FRISEURMODUL,
+			TablePlan = GASTROMODUL,
+			PRO_KITCHEN = GASTROMODUL,
+			Orders = WASHMODUL
+		}
+
+		[Flags]
+		public enum SFLAG
+		{
+			None = 0
+		}
+	}
+}
