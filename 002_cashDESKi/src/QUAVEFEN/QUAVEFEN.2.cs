@@ -16,13 +16,17 @@ namespace cashDESKi.QUAVEFEN
 
 	public delegate void RWTScrollBoxEventHandler( object sender, RWTScrollBoxEventArgs e );
 
+	public class RWTScrollBoxEventArgs : system.EventArgs
+	{
+	}
+
 	/// <summary>
 	/// Env√ºlle f√ºr die von RWT ver√∂ffentlichen Ereignisse im
 	/// FmLogin-Formular.
 	/// </summary>
 	public delegate void fmLoginEventHandler(object sender, fmLoginEventArgs e);
 
-	public enum RWTGradientMode
+	public enum QUAVEFENGradientMode
 	{
 		Horizontal,
 		Vertical,
@@ -31,7 +35,7 @@ namespace cashDESKi.QUAVEFEN
 		None
 	};
 
-	public enum RWTBorderStyle
+	public enum QUAVEFENBorderStyle
 	{
 		None,
 		LeftOnly,
@@ -41,7 +45,7 @@ namespace cashDESKi.QUAVEFEN
 		TopBottomOnly
 	};
 
-	public enum RWTVerticalAlignment
+	public enum QUAVEFENVerticalAlignment
 	{
 		Vertical   = ContentAlignment.TopCenter,     // 0x0002
 		Horizontal = ContentAlignment.BottomCenter   // 0x0200

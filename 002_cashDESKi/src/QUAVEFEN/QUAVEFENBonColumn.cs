@@ -11,8 +11,8 @@ namespace cashDESKi.QUAVEFEN
 
         protected Image _orderImage;
 
-        public readonly string strCustomer = LanMgr.Text(LanMgr.Section.QUAVEFEN, 104);
-        public readonly string strRabatt = LanMgr.Text(LanMgr.Section.QUAVEFEN, 101);
+        public readonly string strCustomer = LanMgr.Text(LanMgr.Section.Label, 104);
+        public readonly string strRabatt = LanMgr.Text(LanMgr.Section.Label, 101);
 
         public Brush borderBrush;
 

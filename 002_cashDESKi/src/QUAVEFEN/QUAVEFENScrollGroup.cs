@@ -282,7 +282,7 @@ namespace cashDESKi.QUAVEFEN
                 int rtmp = _hRight;
                 for (int i = 0; HeaderButtons != null && i < HeaderButtons.Count; i++)
                 {
-                    if (HeaderButtons[i].LRAlignment == LeftRightAlignment.Left)
+                    if (HeaderButtons[i].LRAlignment == RWTLRAlignment.Left)
                     {
                         HeaderButtons[i].Size = new Size(32, 32);
                         HeaderButtons[i].Location = new Point(_hLeft, _headerHeight / 2 - 16);
@@ -312,7 +312,7 @@ namespace cashDESKi.QUAVEFEN
                 rtmp = _bRight;
                 for (int i = 0; BottomButtons != null && i < BottomButtons.Count; i++)
                 {
-                    if (BottomButtons[i].LRAlignment == LeftRightAlignment.Left)
+                    if (BottomButtons[i].LRAlignment == RWTLRAlignment.Left)
                     {
                         BottomButtons[i].Size = new Size(32, 32);
                         BottomButtons[i].Location = new Point(_bLeft, this.Height - _headerHeight / 2 - 16);
