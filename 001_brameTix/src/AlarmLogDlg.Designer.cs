@@ -44,7 +44,7 @@ namespace brameTix
             this.filterThisYear = new System.Windows.Forms.ToolStripMenuItem();
             this.filterAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolBar = new System.Windows.Forms.ToolStrip();
-            this.alarmHeader = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.alarmHeader = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel4 = new System.Windows.Forms.Panel();
             this.laSignFrom = new System.Windows.Forms.Label();
             this.txtSignFrom = new System.Windows.Forms.TextBox();
@@ -287,9 +287,9 @@ namespace brameTix
             // 
             // alarmHeader
             // 
-            this.alarmHeader.Alignment = ((cashDESKi.QUAVEFEN.RWTVerticalAlignment)((cashDESKi.QUAVEFEN.RWTVerticalAlignment.Top | cashDESKi.QUAVEFEN.RWTVerticalAlignment.Left)));
+            this.alarmHeader.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.alarmHeader.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.alarmHeader.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.alarmHeader.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.alarmHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.alarmHeader.Caption = "#Fehlanmeldung#";
             this.alarmHeader.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -307,7 +307,7 @@ namespace brameTix
             this.alarmHeader.Name = "alarmHeader";
             this.alarmHeader.OffsetRight = 0;
             this.alarmHeader.Size = new System.Drawing.Size(356, 107);
-            this.alarmHeader.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.RaisedInner;
+            this.alarmHeader.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.alarmHeader.TabIndex = 70;
             // 
             // panel4
@@ -465,7 +465,7 @@ namespace brameTix
         private System.Windows.Forms.ToolStripMenuItem filterThisMonth;
         private System.Windows.Forms.ToolStripMenuItem filterThisYear;
         private System.Windows.Forms.ToolStripMenuItem filterAll;
-        private cashDESKi.QUAVEFEN.RWTHeader alarmHeader;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader alarmHeader;
         private System.Windows.Forms.Panel panel4;
         private System.Windows.Forms.PictureBox picAlarm48Ok;
         private System.Windows.Forms.PictureBox picAlarm48;

@@ -9,7 +9,7 @@ using cashDESKlan;
 
 namespace brameTix
 {
-    public partial class AlarmLogDlg : RWTTableDialog
+    public partial class AlarmLogDlg : QUAVEFENTableDialog
     {
         #region Attribute
 

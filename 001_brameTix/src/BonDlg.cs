@@ -6,7 +6,7 @@ using cashDESKi;
 
 namespace brameTix
 {
-    public class BonDlg : cashDESKi.QUAVEFEN.RWTTableDialog
+    public class BonDlg : cashDESKi.QUAVEFEN.QUAVEFENTableDialog
     {        
         private ICashStation cashDesk = null;
         private System.ComponentModel.IContainer components;

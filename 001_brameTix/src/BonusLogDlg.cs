@@ -342,9 +342,9 @@ namespace brameTix
             // 
             // infoHeader
             // 
-            this.infoHeader.Alignment = ((cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment)((cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Caption | cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Description)));
+            this.infoHeader.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.infoHeader.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.infoHeader.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.HorizontalCenter;
+            this.infoHeader.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.infoHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.infoHeader.Caption = "#Fehlanmeldung#";
             this.infoHeader.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

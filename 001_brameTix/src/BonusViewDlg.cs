@@ -97,9 +97,9 @@ namespace brameTix
 					gradient = 0;  // Kein Gradient
 				}
 				else if (gradient == 1)  // Horizontal
-					bonusCtrl.BackGradientMode = RWTGradientMode.Horizontal;
+					bonusCtrl.BackGradientMode = QUAVEFENGradientMode.Horizontal;
 				else if (gradient == 2)  // Vertical
-					bonusCtrl.BackGradientMode = RWTGradientMode.Vertical;
+					bonusCtrl.BackGradientMode = QUAVEFENGradientMode.Vertical;
 			}
 			catch(CashDeskException cde)
 			{
@@ -288,12 +288,12 @@ namespace brameTix
 			// bonusCtrl
 			// 
 			this.bonusCtrl.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.bonusCtrl.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonalFromRight;
+			this.bonusCtrl.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
 			this.bonusCtrl.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.bonusCtrl.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			this.bonusCtrl.Location = new System.Drawing.Point(8, 8);
 			this.bonusCtrl.Name = "bonusCtrl";
-			this.bonusCtrl.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Standard;
+			this.bonusCtrl.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.bonusCtrl.Size = new System.Drawing.Size(458, 236);
 			this.bonusCtrl.TabIndex = 38;
 			// 

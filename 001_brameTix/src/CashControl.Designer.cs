@@ -26,30 +26,30 @@ namespace brameTix
 			this.tbbCheck = new System.Windows.Forms.ToolStripButton();
 			this.split1 = new System.Windows.Forms.SplitContainer();
 			this.split2 = new System.Windows.Forms.SplitContainer();
-			this.gbFavorite = new cashDESKi.QUAVEFEN.RWTGroupBox();
+			this.gbFavorite = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
 			this.picCashStationError = new System.Windows.Forms.PictureBox();
 			this.fpaFavorite = new System.Windows.Forms.FlowLayoutPanel();
-			this.hSample = new cashDESKi.QUAVEFEN.RWTHeaderItem();
+			this.hSample = new cashDESKi.QUAVEFEN.QUAVEFENHeaderItem();
 			this.picCashStation = new System.Windows.Forms.PictureBox();
-			this.gbStatistic = new cashDESKi.QUAVEFEN.RWTGroupBox();
+			this.gbStatistic = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
 			this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
 			this.chbChangeMoney = new System.Windows.Forms.CheckBox();
 			this.chbDifferent = new System.Windows.Forms.CheckBox();
-			this.headerStatisticName = new cashDESKi.QUAVEFEN.RWTHeader();
+			this.headerStatisticName = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
 			this.chbDay = new System.Windows.Forms.CheckBox();
 			this.chbMonth = new System.Windows.Forms.CheckBox();
 			this.chbYear = new System.Windows.Forms.CheckBox();
-			this.statistic = new cashDESKi.QUAVEFEN.RWTStatistic();
-			this.gbInfo = new cashDESKi.QUAVEFEN.RWTGroupBox();
+			this.statistic = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
+			this.gbInfo = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
 			this.lbHistory = new System.Windows.Forms.ListBox();
-			this.headerHistory = new cashDESKi.QUAVEFEN.RWTHeader();
-			this.statisticBar = new cashDESKi.QUAVEFEN.RWTStatisticBar();
-			this.headerSession = new cashDESKi.QUAVEFEN.RWTHeader();
+			this.headerHistory = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+			this.statisticBar = new cashDESKi.QUAVEFEN.QUAVEFENStatisticBar();
+			this.headerSession = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
 			this.tlTopStatistic = new System.Windows.Forms.TableLayoutPanel();
-			this.headerProduct = new cashDESKi.QUAVEFEN.RWTHeader();
-			this.headerSales = new cashDESKi.QUAVEFEN.RWTHeader();
-			this.headerCustomer = new cashDESKi.QUAVEFEN.RWTHeader();
-			this.headerCalendar = new cashDESKi.QUAVEFEN.RWTHeader();
+			this.headerProduct = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+			this.headerSales = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+			this.headerCustomer = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+			this.headerCalendar = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
 			this.toolTipView = new System.Windows.Forms.ToolTip(this.components);
 			this.toolBar.SuspendLayout();
 			this.split1.Panel1.SuspendLayout();
@@ -167,7 +167,7 @@ namespace brameTix
 			// 
 			this.gbFavorite.BackgroundColor = System.Drawing.SystemColors.Control;
 			this.gbFavorite.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-			this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.gbFavorite.BorderColor = System.Drawing.SystemColors.WindowFrame;
 			this.gbFavorite.BorderThickness = 1F;
 			this.gbFavorite.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -179,10 +179,10 @@ namespace brameTix
 			this.gbFavorite.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.gbFavorite.HeaderColor = System.Drawing.SystemColors.Control;
 			this.gbFavorite.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.gbFavorite.HeaderHeight = 28;
 			this.gbFavorite.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbFavorite.HeaderImage")));
-			this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+			this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
 			this.gbFavorite.HeaderText = "#Kassensysteme#";
 			this.gbFavorite.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.gbFavorite.Location = new System.Drawing.Point(0, 0);
@@ -224,12 +224,12 @@ namespace brameTix
 			// 
 			// hSample
 			// 
-			this.hSample.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleCenter;
+			this.hSample.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Vertical;
 			this.hSample.AutoDeselected = false;
 			this.hSample.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.hSample.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.hSample.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.hSample.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-			this.hSample.BackItemGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.hSample.BackItemGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.hSample.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
 			this.hSample.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
 			this.hSample.Caption = "#Kasse 1#";
@@ -249,7 +249,7 @@ namespace brameTix
 			this.hSample.Name = "hSample";
 			this.hSample.Selected = false;
 			this.hSample.Size = new System.Drawing.Size(107, 72);
-			this.hSample.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.hSample.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.hSample.TabIndex = 3;
 			this.hSample.Visible = false;
 			// 
@@ -267,7 +267,7 @@ namespace brameTix
 			// 
 			this.gbStatistic.BackgroundColor = System.Drawing.SystemColors.Control;
 			this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-			this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
 			this.gbStatistic.BorderThickness = 1F;
 			this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -277,10 +277,10 @@ namespace brameTix
 			this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
 			this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.gbStatistic.HeaderHeight = 28;
 			this.gbStatistic.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbStatistic.HeaderImage")));
-			this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+			this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
 			this.gbStatistic.HeaderText = "#Auswertungen#";
 			this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.gbStatistic.Location = new System.Drawing.Point(0, 0);
@@ -367,9 +367,9 @@ namespace brameTix
 			// 
 			// headerStatisticName
 			// 
-			this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerStatisticName.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerStatisticName.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerStatisticName.Caption = "#Wechselgeld#";
 			this.headerStatisticName.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -388,7 +388,7 @@ namespace brameTix
 			this.headerStatisticName.Name = "headerStatisticName";
 			this.headerStatisticName.OffsetRight = 0;
 			this.headerStatisticName.Size = new System.Drawing.Size(231, 32);
-			this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+			this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerStatisticName.TabIndex = 13;
 			// 
 			// chbDay
@@ -453,7 +453,7 @@ namespace brameTix
 			// statistic
 			// 
 			this.statistic.BackGradientColor = System.Drawing.Color.White;
-			this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.tableLayoutPanel5.SetColumnSpan(this.statistic, 4);
 			this.statistic.DefaultValue = 85F;
 			this.statistic.DefaultValueCaption = "Vortag";
@@ -489,7 +489,7 @@ namespace brameTix
 			// 
 			this.gbInfo.BackgroundColor = System.Drawing.SystemColors.Control;
 			this.gbInfo.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-			this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.gbInfo.BorderColor = System.Drawing.SystemColors.WindowFrame;
 			this.gbInfo.BorderThickness = 1F;
 			this.gbInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -504,10 +504,10 @@ namespace brameTix
 			this.gbInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.gbInfo.HeaderColor = System.Drawing.SystemColors.Control;
 			this.gbInfo.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.gbInfo.HeaderHeight = 28;
 			this.gbInfo.HeaderImage = null;
-			this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+			this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
 			this.gbInfo.HeaderText = "#Kasse 2#";
 			this.gbInfo.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.gbInfo.Location = new System.Drawing.Point(0, 0);
@@ -540,10 +540,10 @@ namespace brameTix
 			// 
 			// headerHistory
 			// 
-			this.headerHistory.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerHistory.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerHistory.BackColor = System.Drawing.SystemColors.Control;
 			this.headerHistory.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerHistory.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerHistory.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerHistory.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerHistory.Caption = "#History#";
 			this.headerHistory.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -561,14 +561,14 @@ namespace brameTix
 			this.headerHistory.Name = "headerHistory";
 			this.headerHistory.OffsetRight = 0;
 			this.headerHistory.Size = new System.Drawing.Size(355, 42);
-			this.headerHistory.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+			this.headerHistory.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerHistory.TabIndex = 25;
 			// 
 			// statisticBar
 			// 
 			this.statisticBar.BackColor = System.Drawing.SystemColors.Control;
 			this.statisticBar.BackGradientColor = System.Drawing.Color.White;
-			this.statisticBar.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.statisticBar.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.statisticBar.DifferentBottomColor = System.Drawing.Color.Yellow;
 			this.statisticBar.Dock = System.Windows.Forms.DockStyle.Top;
 			this.statisticBar.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -598,10 +598,10 @@ namespace brameTix
 			// 
 			// headerSession
 			// 
-			this.headerSession.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerSession.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerSession.BackColor = System.Drawing.SystemColors.Control;
 			this.headerSession.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerSession.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerSession.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerSession.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerSession.Caption = "#offene Sitzung#";
 			this.headerSession.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -619,7 +619,7 @@ namespace brameTix
 			this.headerSession.Name = "headerSession";
 			this.headerSession.OffsetRight = 0;
 			this.headerSession.Size = new System.Drawing.Size(355, 50);
-			this.headerSession.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+			this.headerSession.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerSession.TabIndex = 23;
 			// 
 			// tlTopStatistic
@@ -643,9 +643,9 @@ namespace brameTix
 			// 
 			// headerProduct
 			// 
-			this.headerProduct.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerProduct.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerProduct.Caption = "#285#";
 			this.headerProduct.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -664,14 +664,14 @@ namespace brameTix
 			this.headerProduct.Name = "headerProduct";
 			this.headerProduct.OffsetRight = 0;
 			this.headerProduct.Size = new System.Drawing.Size(111, 90);
-			this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.headerProduct.TabIndex = 3;
 			// 
 			// headerSales
 			// 
-			this.headerSales.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerSales.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerSales.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerSales.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerSales.Caption = "#12.283,97 €#";
 			this.headerSales.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -690,14 +690,14 @@ namespace brameTix
 			this.headerSales.Name = "headerSales";
 			this.headerSales.OffsetRight = 0;
 			this.headerSales.Size = new System.Drawing.Size(111, 90);
-			this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.headerSales.TabIndex = 2;
 			// 
 			// headerCustomer
 			// 
-			this.headerCustomer.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerCustomer.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerCustomer.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerCustomer.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerCustomer.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerCustomer.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerCustomer.Caption = "#29#";
 			this.headerCustomer.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -716,15 +716,15 @@ namespace brameTix
 			this.headerCustomer.Name = "headerCustomer";
 			this.headerCustomer.OffsetRight = 0;
 			this.headerCustomer.Size = new System.Drawing.Size(111, 90);
-			this.headerCustomer.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.headerCustomer.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.headerCustomer.TabIndex = 1;
 			// 
 			// headerCalendar
 			// 
-			this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.MiddleLeft;
+			this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerCalendar.BackColor = System.Drawing.SystemColors.Control;
 			this.headerCalendar.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerCalendar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerCalendar.Caption = "#Heute#";
 			this.headerCalendar.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -742,7 +742,7 @@ namespace brameTix
 			this.headerCalendar.Name = "headerCalendar";
 			this.headerCalendar.OffsetRight = 0;
 			this.headerCalendar.Size = new System.Drawing.Size(355, 50);
-			this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+			this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerCalendar.TabIndex = 20;
 			// 
 			// CashControl
@@ -780,34 +780,34 @@ namespace brameTix
 		private System.Windows.Forms.ToolStripSeparator tbbSeparator;
 		private System.Windows.Forms.SplitContainer split1;
 		private System.Windows.Forms.SplitContainer split2;
-		private cashDESKi.QUAVEFEN.RWTGroupBox gbFavorite;
-		private cashDESKi.QUAVEFEN.RWTGroupBox gbStatistic;
-		private cashDESKi.QUAVEFEN.RWTGroupBox gbInfo;
+		private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbFavorite;
+		private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbStatistic;
+		private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbInfo;
 		private System.Windows.Forms.ToolStripButton tbbKasseMgr;
 		private System.Windows.Forms.FlowLayoutPanel fpaFavorite;
 		private System.Windows.Forms.ToolStripSplitButton tbbPrint;
 		private System.Windows.Forms.ToolStripMenuItem tbmStatisticPrint;
-		private cashDESKi.QUAVEFEN.RWTHeader headerCalendar;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCalendar;
 		private System.Windows.Forms.TableLayoutPanel tlTopStatistic;
-		private cashDESKi.QUAVEFEN.RWTHeader headerProduct;
-		private cashDESKi.QUAVEFEN.RWTHeader headerSales;
-		private cashDESKi.QUAVEFEN.RWTHeader headerCustomer;
-		private cashDESKi.QUAVEFEN.RWTHeader headerSession;
-		private cashDESKi.QUAVEFEN.RWTStatisticBar statisticBar;
-		private cashDESKi.QUAVEFEN.RWTHeader headerHistory;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerProduct;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerSales;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCustomer;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerSession;
+		private cashDESKi.QUAVEFEN.QUAVEFENStatisticBar statisticBar;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerHistory;
 		private System.Windows.Forms.ListBox lbHistory;
 		private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
 		private System.Windows.Forms.CheckBox chbChangeMoney;
 		private System.Windows.Forms.CheckBox chbDifferent;
-		private cashDESKi.QUAVEFEN.RWTHeader headerStatisticName;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerStatisticName;
 		private System.Windows.Forms.CheckBox chbDay;
 		private System.Windows.Forms.CheckBox chbMonth;
 		private System.Windows.Forms.CheckBox chbYear;
-		private cashDESKi.QUAVEFEN.RWTStatistic statistic;
+		private cashDESKi.QUAVEFEN.QUAVEFENStatistic statistic;
 		private System.Windows.Forms.PictureBox picCashStation;
 		private System.Windows.Forms.ToolStripButton tbbCheck;
 		private System.Windows.Forms.ToolTip toolTipView;
-		private cashDESKi.QUAVEFEN.RWTHeaderItem hSample;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeaderItem hSample;
 		private System.Windows.Forms.ToolStripButton tbbFavorite;
 		private System.Windows.Forms.PictureBox picCashStationError;
 	}

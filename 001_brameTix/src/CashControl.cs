@@ -34,7 +34,7 @@ namespace brameTix
 		/// Button currently highlighted in fpaFavorite; bnTemplate_Click and LoadKasse keep it in
 		/// step with selectedKasse.
 		/// </summary>
-		private RWTHeaderItem selectedButton;
+		private QUAVEFENHeaderItem selectedButton;
 		/// <summary>
 		/// Backing field of SelectedKasse; LoadKasse writes it directly when it reselects a
 		/// register, which skips the setter's reload.
@@ -146,7 +146,7 @@ namespace brameTix
 		{
 			// The sender is a button built by CreateCashStationButton, whose Tag holds its
 			// register; assigning the property triggers LoadEntry.
-			selectedButton = (RWTHeaderItem)sender;
+			selectedButton = (QUAVEFENHeaderItem)sender;
 			SelectedKasse = (ICashStation)selectedButton.Tag;
 			// The buttons are created with AutoDeselected false, so every other button is cleared
 			// here by hand.
@@ -154,7 +154,7 @@ namespace brameTix
 			{
 				if (!fpaFavorite.Controls[i].Equals(sender))
 				{
-					((RWTHeaderItem)fpaFavorite.Controls[i]).Selected = false;
+					((QUAVEFENHeaderItem)fpaFavorite.Controls[i]).Selected = false;
 				}
 			}
 		}
@@ -228,11 +228,11 @@ namespace brameTix
 				int selectedIndex = -1;
     
 				ICashStation firstKasse = null;
-				RWTHeaderItem firstButton = null;
+				QUAVEFENHeaderItem firstButton = null;
 				for (int i = 0; i < kasseList.Count; i++)
 				{
 					ICashStation k = (ICashStation)kasseList[i];
-					RWTHeaderItem btn = CreateCashStationButton(k);
+					QUAVEFENHeaderItem btn = CreateCashStationButton(k);
 					btn.Tag = k;
 					fpaFavorite.Controls.Add(btn);
 					if (i == 0)
@@ -288,10 +288,10 @@ namespace brameTix
 		/// template. The name is "bn" plus the Dbid. A click selects the register, and a
 		/// double-click opens the closing dialog through tbbCheck_Click.
 		/// </summary>
-		private RWTHeaderItem CreateCashStationButton(ICashStation kasse)
+		private QUAVEFENHeaderItem CreateCashStationButton(ICashStation kasse)
 		{
-			RWTHeaderItem btn = new RWTHeaderItem();
-			btn.Alignment = RWTVerticalAlignment.MiddleCenter;
+			QUAVEFENHeaderItem btn = new QUAVEFENHeaderItem();
+			btn.Alignment = QUAVEFENVerticalAlignment.Vertical;
 			btn.AutoDeselected = false;
 			btn.Description = "";
 			btn.Image = picCashStation.Image;

@@ -24,7 +24,7 @@ namespace brameTix
             this.tbbSeparator = new System.Windows.Forms.ToolStripSeparator();
             this.splitMain1 = new System.Windows.Forms.SplitContainer();
             this.splitMain2 = new System.Windows.Forms.SplitContainer();
-            this.gbFavorite = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbFavorite = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.bnConfiguration = new System.Windows.Forms.Button();
             this.fpaFavorite = new System.Windows.Forms.FlowLayoutPanel();
             this.bnJanitor = new System.Windows.Forms.Button();
@@ -33,17 +33,17 @@ namespace brameTix
             this.bnInvoices = new System.Windows.Forms.Button();
             this.bnOrders = new System.Windows.Forms.Button();
             this.bnTablePlan = new System.Windows.Forms.Button();
-            this.gbStatistic = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbStatistic = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.chbProduct = new System.Windows.Forms.CheckBox();
             this.chbSales = new System.Windows.Forms.CheckBox();
             this.chbCustomer = new System.Windows.Forms.CheckBox();
-            this.headerStatisticName = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerStatisticName = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.chbDay = new System.Windows.Forms.CheckBox();
             this.chbMonth = new System.Windows.Forms.CheckBox();
             this.chbYear = new System.Windows.Forms.CheckBox();
-            this.statistic = new cashDESKi.QUAVEFEN.RWTStatistic();
-            this.gbInfo = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.statistic = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
+            this.gbInfo = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.label1 = new System.Windows.Forms.Label();
             this.labEmail = new System.Windows.Forms.Label();
@@ -56,14 +56,14 @@ namespace brameTix
             this.labCity = new System.Windows.Forms.Label();
             this.labStreet2 = new System.Windows.Forms.Label();
             this.labStreet = new System.Windows.Forms.Label();
-            this.headerAddress = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerAddress = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel1 = new System.Windows.Forms.Panel();
             this.labDescription = new System.Windows.Forms.Label();
             this.tlTopStatistic = new System.Windows.Forms.TableLayoutPanel();
-            this.headerProduct = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerSales = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerCustomer = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerCalendar = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerProduct = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerSales = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerCustomer = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerCalendar = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.toolTipView = new System.Windows.Forms.ToolTip(this.components);
             this.bnArchive = new System.Windows.Forms.Button();
             this.toolBar.SuspendLayout();
@@ -158,7 +158,7 @@ namespace brameTix
             this.gbFavorite.BackColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbFavorite.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbFavorite.BorderThickness = 1F;
             this.gbFavorite.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -169,10 +169,10 @@ namespace brameTix
             this.gbFavorite.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbFavorite.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbFavorite.HeaderHeight = 28;
             this.gbFavorite.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbFavorite.HeaderImage")));
-            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbFavorite.HeaderText = "#Schnellzugriff#";
             this.gbFavorite.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbFavorite.Location = new System.Drawing.Point(0, 0);
@@ -347,7 +347,7 @@ namespace brameTix
             this.gbStatistic.BackColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbStatistic.BorderThickness = 1F;
             this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -357,10 +357,10 @@ namespace brameTix
             this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbStatistic.HeaderHeight = 28;
             this.gbStatistic.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbStatistic.HeaderImage")));
-            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbStatistic.HeaderText = "#Auswertungen#";
             this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbStatistic.Location = new System.Drawing.Point(0, 0);
@@ -469,9 +469,9 @@ namespace brameTix
             // 
             // headerStatisticName
             // 
-            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerStatisticName.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerStatisticName.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerStatisticName.Caption = "#Umsatz#";
             this.headerStatisticName.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -490,7 +490,7 @@ namespace brameTix
             this.headerStatisticName.Name = "headerStatisticName";
             this.headerStatisticName.OffsetRight = 0;
             this.headerStatisticName.Size = new System.Drawing.Size(231, 32);
-            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerStatisticName.TabIndex = 13;
             // 
             // chbDay
@@ -558,7 +558,7 @@ namespace brameTix
             // statistic
             // 
             this.statistic.BackGradientColor = System.Drawing.Color.White;
-            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.tableLayoutPanel5.SetColumnSpan(this.statistic, 4);
             this.statistic.DefaultValue = 0F;
             this.statistic.DefaultValueCaption = "Vortag";
@@ -595,7 +595,7 @@ namespace brameTix
             this.gbInfo.BackColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbInfo.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbInfo.BorderThickness = 1F;
             this.gbInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -611,10 +611,10 @@ namespace brameTix
             this.gbInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbInfo.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbInfo.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbInfo.HeaderHeight = 28;
             this.gbInfo.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbInfo.HeaderImage")));
-            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbInfo.HeaderText = "#Filiale 2#";
             this.gbInfo.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbInfo.Location = new System.Drawing.Point(0, 0);
@@ -785,9 +785,9 @@ namespace brameTix
             // 
             // headerAddress
             // 
-            this.headerAddress.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerAddress.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerAddress.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerAddress.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerAddress.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerAddress.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerAddress.Caption = "#Adresse#";
             this.headerAddress.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -805,7 +805,7 @@ namespace brameTix
             this.headerAddress.Name = "headerAddress";
             this.headerAddress.OffsetRight = 0;
             this.headerAddress.Size = new System.Drawing.Size(355, 42);
-            this.headerAddress.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerAddress.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerAddress.TabIndex = 16;
             // 
             // panel1
@@ -849,9 +849,9 @@ namespace brameTix
             // 
             // headerProduct
             // 
-            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerProduct.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerProduct.Caption = "#285#";
             this.headerProduct.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -870,14 +870,14 @@ namespace brameTix
             this.headerProduct.Name = "headerProduct";
             this.headerProduct.OffsetRight = 0;
             this.headerProduct.Size = new System.Drawing.Size(111, 90);
-            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerProduct.TabIndex = 3;
             // 
             // headerSales
             // 
-            this.headerSales.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerSales.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerSales.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerSales.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerSales.Caption = "#12.283,97 €#";
             this.headerSales.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -896,14 +896,14 @@ namespace brameTix
             this.headerSales.Name = "headerSales";
             this.headerSales.OffsetRight = 0;
             this.headerSales.Size = new System.Drawing.Size(111, 90);
-            this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerSales.TabIndex = 2;
             // 
             // headerCustomer
             // 
-            this.headerCustomer.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerCustomer.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCustomer.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCustomer.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerCustomer.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCustomer.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCustomer.Caption = "#29#";
             this.headerCustomer.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -922,14 +922,14 @@ namespace brameTix
             this.headerCustomer.Name = "headerCustomer";
             this.headerCustomer.OffsetRight = 0;
             this.headerCustomer.Size = new System.Drawing.Size(111, 90);
-            this.headerCustomer.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerCustomer.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerCustomer.TabIndex = 1;
             // 
             // headerCalendar
             // 
-            this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCalendar.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCalendar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCalendar.Caption = "#Heute#";
             this.headerCalendar.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -947,7 +947,7 @@ namespace brameTix
             this.headerCalendar.Name = "headerCalendar";
             this.headerCalendar.OffsetRight = 0;
             this.headerCalendar.Size = new System.Drawing.Size(355, 50);
-            this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerCalendar.TabIndex = 7;
             // 
             // bnArchive
@@ -1004,21 +1004,21 @@ namespace brameTix
         private System.Windows.Forms.ToolStripSeparator tbbSeparator;
         private System.Windows.Forms.SplitContainer splitMain1;
         private System.Windows.Forms.SplitContainer splitMain2;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbInfo;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbFavorite;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbFavorite;
         private System.Windows.Forms.FlowLayoutPanel fpaFavorite;
         private System.Windows.Forms.Button bnJanitor;
         private System.Windows.Forms.Button bnClosure;
         private System.Windows.Forms.Button bnSaleReport;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbStatistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbStatistic;
         private System.Windows.Forms.Button bnConfiguration;
-        private cashDESKi.QUAVEFEN.RWTHeader headerCalendar;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCalendar;
         private System.Windows.Forms.TableLayoutPanel tlTopStatistic;
-        private cashDESKi.QUAVEFEN.RWTHeader headerProduct;
-        private cashDESKi.QUAVEFEN.RWTHeader headerSales;
-        private cashDESKi.QUAVEFEN.RWTHeader headerCustomer;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerProduct;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerSales;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCustomer;
         private System.Windows.Forms.Label labDescription;
-        private cashDESKi.QUAVEFEN.RWTHeader headerAddress;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerAddress;
         private System.Windows.Forms.ToolStripSplitButton tbbPrint;
         private System.Windows.Forms.ToolStripMenuItem tbmStatisticPrint;
         private System.Windows.Forms.ToolStripMenuItem tbmCompanyListPrint;
@@ -1027,8 +1027,8 @@ namespace brameTix
         private System.Windows.Forms.CheckBox chbYear;
         private System.Windows.Forms.CheckBox chbDay;
         private System.Windows.Forms.CheckBox chbMonth;
-        private cashDESKi.QUAVEFEN.RWTHeader headerStatisticName;
-        private cashDESKi.QUAVEFEN.RWTStatistic statistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerStatisticName;
+        private cashDESKi.QUAVEFEN.QUAVEFENStatistic statistic;
         private System.Windows.Forms.CheckBox chbSales;
         private System.Windows.Forms.CheckBox chbCustomer;
         private System.Windows.Forms.CheckBox chbProduct;

@@ -3,7 +3,7 @@
  * the day's customer, sales and product figures and the address labels, then calls LoadStatistic.
  * LoadStatistic reads two groups of toggle buttons (measure and interval) and calls one of nine
  * loaders. Each loader queries the company list for the current period and the one before it and
- * feeds the RWTStatistic chart. mainCtrl is public and not assigned by this class, so branch data
+ * feeds the QUAVEFENStatistic chart. mainCtrl is public and not assigned by this class, so branch data
  * appears only when LoadEntry runs again after it has been set. The favorite buttons open modal
  * dialogs, enabled or shown according to user function rights and licenses.
  */
@@ -188,7 +188,7 @@ namespace brameTix
 
         private void bnConfiguration_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Schnellzugriff");
+            QUAVEFEN.ShowDevelopmentInfo("Schnellzugriff");
         }
 
         /// <summary>

@@ -32,17 +32,17 @@ namespace brameTix
             this.chbYear = new System.Windows.Forms.CheckBox();
             this.splitMain1 = new System.Windows.Forms.SplitContainer();
             this.splitMain2 = new System.Windows.Forms.SplitContainer();
-            this.gbFavorite = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbFavorite = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.bnConfiguration = new System.Windows.Forms.Button();
             this.fpaFavorite = new System.Windows.Forms.FlowLayoutPanel();
             this.bnAddDiscount = new System.Windows.Forms.Button();
             this.bnAddSpecial = new System.Windows.Forms.Button();
             this.bnQuickReport = new System.Windows.Forms.Button();
-            this.gbStatistic = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbStatistic = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
-            this.headerStatisticName = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.statistic = new cashDESKi.QUAVEFEN.RWTStatistic();
-            this.gbInfo = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.headerStatisticName = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.statistic = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
+            this.gbInfo = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tableLayoutPanel2 = new System.Windows.Forms.TableLayoutPanel();
             this.labMobileIcon = new System.Windows.Forms.Label();
             this.labMobile = new System.Windows.Forms.Label();
@@ -57,18 +57,18 @@ namespace brameTix
             this.labCity = new System.Windows.Forms.Label();
             this.labStreet2 = new System.Windows.Forms.Label();
             this.labStreet = new System.Windows.Forms.Label();
-            this.headerAddress = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerAddress = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.paBoni = new System.Windows.Forms.Panel();
             this.tableLayoutPanel3 = new System.Windows.Forms.TableLayoutPanel();
-            this.bnSpecial = new cashDESKi.QUAVEFEN.RWTImageButton();
-            this.bnDiscount = new cashDESKi.QUAVEFEN.RWTImageButton();
-            this.bnVoucher = new cashDESKi.QUAVEFEN.RWTImageButton();
-            this.headerBoni = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.bnSpecial = new cashDESKi.QUAVEFEN.QUAVEFENImageButton();
+            this.bnDiscount = new cashDESKi.QUAVEFEN.QUAVEFENImageButton();
+            this.bnVoucher = new cashDESKi.QUAVEFEN.QUAVEFENImageButton();
+            this.headerBoni = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.tlTopStatistic = new System.Windows.Forms.TableLayoutPanel();
-            this.headerProduct = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerSales = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerTime = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerCalendar = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerProduct = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerSales = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerTime = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerCalendar = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.toolBar.SuspendLayout();
             this.splitMain1.Panel1.SuspendLayout();
             this.splitMain1.Panel2.SuspendLayout();
@@ -270,7 +270,7 @@ namespace brameTix
             this.gbFavorite.BackColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbFavorite.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbFavorite.BorderThickness = 1F;
             this.gbFavorite.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -281,10 +281,10 @@ namespace brameTix
             this.gbFavorite.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbFavorite.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbFavorite.HeaderHeight = 28;
             this.gbFavorite.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbFavorite.HeaderImage")));
-            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbFavorite.HeaderText = "#Schnellzugriff#";
             this.gbFavorite.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbFavorite.Location = new System.Drawing.Point(0, 0);
@@ -398,7 +398,7 @@ namespace brameTix
             this.gbStatistic.BackColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbStatistic.BorderThickness = 1F;
             this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -408,10 +408,10 @@ namespace brameTix
             this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbStatistic.HeaderHeight = 28;
             this.gbStatistic.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbStatistic.HeaderImage")));
-            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbStatistic.HeaderText = "#Auswertungen#";
             this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbStatistic.Location = new System.Drawing.Point(0, 0);
@@ -457,9 +457,9 @@ namespace brameTix
             // 
             // headerStatisticName
             // 
-            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerStatisticName.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerStatisticName.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerStatisticName.Caption = "#Umsatz#";
             this.headerStatisticName.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -478,13 +478,13 @@ namespace brameTix
             this.headerStatisticName.Name = "headerStatisticName";
             this.headerStatisticName.OffsetRight = 0;
             this.headerStatisticName.Size = new System.Drawing.Size(231, 32);
-            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerStatisticName.TabIndex = 13;
             // 
             // statistic
             // 
             this.statistic.BackGradientColor = System.Drawing.Color.White;
-            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.tableLayoutPanel5.SetColumnSpan(this.statistic, 4);
             this.statistic.DefaultValue = 0F;
             this.statistic.DefaultValueCaption = "Vortag";
@@ -521,7 +521,7 @@ namespace brameTix
             this.gbInfo.BackColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbInfo.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbInfo.BorderThickness = 1F;
             this.gbInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -536,10 +536,10 @@ namespace brameTix
             this.gbInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbInfo.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbInfo.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbInfo.HeaderHeight = 28;
             this.gbInfo.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbInfo.HeaderImage")));
-            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbInfo.HeaderText = "#Kunde#";
             this.gbInfo.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbInfo.Location = new System.Drawing.Point(0, 0);
@@ -735,9 +735,9 @@ namespace brameTix
             // 
             // headerAddress
             // 
-            this.headerAddress.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerAddress.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerAddress.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerAddress.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerAddress.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerAddress.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerAddress.Caption = "#Adresse#";
             this.headerAddress.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -755,7 +755,7 @@ namespace brameTix
             this.headerAddress.Name = "headerAddress";
             this.headerAddress.OffsetRight = 0;
             this.headerAddress.Size = new System.Drawing.Size(355, 42);
-            this.headerAddress.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerAddress.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerAddress.TabIndex = 19;
             // 
             // paBoni
@@ -841,9 +841,9 @@ namespace brameTix
             // 
             // headerBoni
             // 
-            this.headerBoni.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerBoni.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerBoni.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerBoni.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerBoni.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerBoni.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerBoni.Caption = "#Rabatte und Gutscheine#";
             this.headerBoni.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -861,7 +861,7 @@ namespace brameTix
             this.headerBoni.Name = "headerBoni";
             this.headerBoni.OffsetRight = 0;
             this.headerBoni.Size = new System.Drawing.Size(355, 42);
-            this.headerBoni.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerBoni.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerBoni.TabIndex = 20;
             // 
             // tlTopStatistic
@@ -885,9 +885,9 @@ namespace brameTix
             // 
             // headerProduct
             // 
-            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerProduct.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerProduct.Caption = "#285#";
             this.headerProduct.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -906,14 +906,14 @@ namespace brameTix
             this.headerProduct.Name = "headerProduct";
             this.headerProduct.OffsetRight = 0;
             this.headerProduct.Size = new System.Drawing.Size(111, 90);
-            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerProduct.TabIndex = 3;
             // 
             // headerSales
             // 
-            this.headerSales.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerSales.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerSales.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerSales.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerSales.Caption = "#2.283,97 €#";
             this.headerSales.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -932,14 +932,14 @@ namespace brameTix
             this.headerSales.Name = "headerSales";
             this.headerSales.OffsetRight = 0;
             this.headerSales.Size = new System.Drawing.Size(111, 90);
-            this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerSales.TabIndex = 2;
             // 
             // headerTime
             // 
-            this.headerTime.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerTime.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerTime.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerTime.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerTime.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerTime.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerTime.Caption = "#3 Jahre#";
             this.headerTime.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -958,14 +958,14 @@ namespace brameTix
             this.headerTime.Name = "headerTime";
             this.headerTime.OffsetRight = 0;
             this.headerTime.Size = new System.Drawing.Size(111, 90);
-            this.headerTime.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerTime.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerTime.TabIndex = 1;
             // 
             // headerCalendar
             // 
-            this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCalendar.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCalendar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCalendar.Caption = "#Jahr 2011#";
             this.headerCalendar.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -983,7 +983,7 @@ namespace brameTix
             this.headerCalendar.Name = "headerCalendar";
             this.headerCalendar.OffsetRight = 0;
             this.headerCalendar.Size = new System.Drawing.Size(355, 50);
-            this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerCalendar.TabIndex = 7;
             // 
             // CustomerControl
@@ -1026,20 +1026,20 @@ namespace brameTix
         private System.Windows.Forms.ToolStripSplitButton tbbPrint;
         private System.Windows.Forms.ToolStripMenuItem tbmStatisticPrint;
         private System.Windows.Forms.ToolTip toolTipView;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbStatistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbStatistic;
         private System.Windows.Forms.SplitContainer splitMain1;
         private System.Windows.Forms.SplitContainer splitMain2;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbFavorite;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbFavorite;
         private System.Windows.Forms.Button bnConfiguration;
         private System.Windows.Forms.FlowLayoutPanel fpaFavorite;
         private System.Windows.Forms.Button bnAddDiscount;
         private System.Windows.Forms.Button bnQuickReport;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbInfo;
         private System.Windows.Forms.TableLayoutPanel tlTopStatistic;
-        private cashDESKi.QUAVEFEN.RWTHeader headerProduct;
-        private cashDESKi.QUAVEFEN.RWTHeader headerSales;
-        private cashDESKi.QUAVEFEN.RWTHeader headerTime;
-        private cashDESKi.QUAVEFEN.RWTHeader headerCalendar;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerProduct;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerSales;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerTime;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCalendar;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel2;
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Label labEmail;
@@ -1052,24 +1052,24 @@ namespace brameTix
         private System.Windows.Forms.Label labCity;
         private System.Windows.Forms.Label labStreet2;
         private System.Windows.Forms.Label labStreet;
-        private cashDESKi.QUAVEFEN.RWTHeader headerAddress;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerAddress;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel5;
         private System.Windows.Forms.CheckBox chbProduct;
         private System.Windows.Forms.CheckBox chbSales;
-        private cashDESKi.QUAVEFEN.RWTHeader headerStatisticName;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerStatisticName;
         private System.Windows.Forms.CheckBox chbDay;
         private System.Windows.Forms.CheckBox chbMonth;
         private System.Windows.Forms.CheckBox chbYear;
-        private cashDESKi.QUAVEFEN.RWTStatistic statistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENStatistic statistic;
         private System.Windows.Forms.Panel paBoni;
-        private cashDESKi.QUAVEFEN.RWTHeader headerBoni;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerBoni;
         private System.Windows.Forms.Button bnAddSpecial;
         private System.Windows.Forms.Label labMobile;
         private System.Windows.Forms.Label labMobileIcon;
         private System.Windows.Forms.TableLayoutPanel tableLayoutPanel3;
-        private cashDESKi.QUAVEFEN.RWTImageButton bnSpecial;
-        private cashDESKi.QUAVEFEN.RWTImageButton bnDiscount;
-        private cashDESKi.QUAVEFEN.RWTImageButton bnVoucher;
+        private cashDESKi.QUAVEFEN.QUAVEFENImageButton bnSpecial;
+        private cashDESKi.QUAVEFEN.QUAVEFENImageButton bnDiscount;
+        private cashDESKi.QUAVEFEN.QUAVEFENImageButton bnVoucher;
         private System.Windows.Forms.ToolStripButton tbNewsletter;
     }
 }

@@ -149,7 +149,7 @@ namespace brameTix
         #region Favorit
         private void bnConfiguration_Click(object sender, EventArgs e)
         {
-            cashDESKi.QUAVEFEN.RWT.ShowDevelopmentInfo("Schnellzugriff");
+            cashDESKi.QUAVEFEN.QUAVEFEN.ShowDevelopmentInfo("Schnellzugriff");
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace brameTix
 
         private void bnQuickReport_Click(object sender, EventArgs e)
         {
-            cashDESKi.QUAVEFEN.RWT.ShowDevelopmentInfo("Quick-Report durcken");
+            cashDESKi.QUAVEFEN.QUAVEFEN.ShowDevelopmentInfo("Quick-Report durcken");
         }
         #endregion
 
@@ -357,7 +357,7 @@ namespace brameTix
 			    if (item.GetBonus().EndDate.Year > 1900)
 			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Customer, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
 					
-				cashDESKi.QUAVEFEN.RWTToolStripItem entry = bnVoucher.AddEntry(null, string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Customer, 177), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign), strGueltig);
+				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnVoucher.AddEntry(null, string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Customer, 177), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign), strGueltig);
 				entry.Header.Click += new System.EventHandler(VoucherItem_Click);
 				entry.Header.AutoDeselected = true; 
 				entry.Header.Tag = item;
@@ -379,7 +379,7 @@ namespace brameTix
 				else
 					strPrice =  string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Customer, 240), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign); // Nachlass
 				
-				cashDESKi.QUAVEFEN.RWTToolStripItem entry = bnDiscount.AddEntry(null, strPrice, strGueltig);
+				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnDiscount.AddEntry(null, strPrice, strGueltig);
 				entry.Header.Click += new System.EventHandler(DiscountItem_Click);
 				entry.Header.AutoDeselected = true; 
 				entry.Header.Tag = item;
@@ -393,7 +393,7 @@ namespace brameTix
 			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Customer, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
 				// Buy and gift units are printed with no decimals, so 3 and 1 show as "3 +1" after
 				// the label text.
-				cashDESKi.QUAVEFEN.RWTToolStripItem entry = bnSpecial.AddEntry(null, string.Format("{0} {1} +{2}", LanMgr.Text(LanMgr.Section.Customer, 241), item.BuyUnit.ToString("0"), item.GiftUnit.ToString("0")), strGueltig); // Angebt
+				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnSpecial.AddEntry(null, string.Format("{0} {1} +{2}", LanMgr.Text(LanMgr.Section.Customer, 241), item.BuyUnit.ToString("0"), item.GiftUnit.ToString("0")), strGueltig); // Angebt
 				entry.Header.Click += new System.EventHandler(SpecialItem_Click);
 				entry.Header.AutoDeselected = true; 
 				entry.Header.Tag = item;
@@ -419,7 +419,7 @@ namespace brameTix
         /// </summary>
         private void VoucherItem_Click(object sender, EventArgs e)
         {
-			cashDESKi.QUAVEFEN.RWTHeaderItem item = (cashDESKi.QUAVEFEN.RWTHeaderItem)sender;
+			cashDESKi.QUAVEFEN.QUAVEFENHeaderItem item = (cashDESKi.QUAVEFEN.QUAVEFENHeaderItem)sender;
 			VoucherDlg dlg = new VoucherDlg(GetFiliale(), (IVoucher)item.Tag);
             // On OK the customer's voucher array is reset before LoadEntry rebuilds the entries
             // from GetVoucherArray, so the reset must come first.
@@ -433,7 +433,7 @@ namespace brameTix
 
 		private void DiscountItem_Click(object sender, EventArgs e)
 		{
-			cashDESKi.QUAVEFEN.RWTHeaderItem item = (cashDESKi.QUAVEFEN.RWTHeaderItem)sender;
+			cashDESKi.QUAVEFEN.QUAVEFENHeaderItem item = (cashDESKi.QUAVEFEN.QUAVEFENHeaderItem)sender;
 			// Edit mode passes the existing discount and 0 instead of a customer Dbid. After OK,
 			// ResetDiscountByAll runs before the reload.
 			DiscountDlg dlg = new DiscountDlg(GetFiliale(), (IDiscount)item.Tag, 0);
@@ -447,7 +447,7 @@ namespace brameTix
 
 		private void SpecialItem_Click(object sender, EventArgs e)
 		{
-			cashDESKi.QUAVEFEN.RWTHeaderItem item = (cashDESKi.QUAVEFEN.RWTHeaderItem)sender;
+			cashDESKi.QUAVEFEN.QUAVEFENHeaderItem item = (cashDESKi.QUAVEFEN.QUAVEFENHeaderItem)sender;
 			// Same edit flow as discounts: the existing special and 0 are passed, and on OK
 			// ResetSpecialByAll runs before LoadEntry.
 			SpecialDlg dlg = new SpecialDlg(GetFiliale(), (ISpecial)item.Tag, 0);

@@ -10,7 +10,7 @@ namespace brameTix
     /// <summary>
     /// Summary description for Customer.
     /// </summary>
-    public class CustomerDlg : RWTTableDialog
+    public class CustomerDlg : QUAVEFENTableDialog
     {
         #region Windows Form Designer generated code
         private System.ComponentModel.IContainer components;
@@ -67,8 +67,8 @@ namespace brameTix
         private System.Windows.Forms.TextBox txtInvoiceMax;
         private System.Windows.Forms.CheckBox chbInvoiceMax;
         private System.Windows.Forms.Label labValuta;
-        private cashDESKi.QUAVEFEN.RWTImageButton bnBonus;
-        private cashDESKi.QUAVEFEN.RWTImageButton bnRebate;
+        private cashDESKi.QUAVEFEN.QUAVEFENImageButton bnBonus;
+        private cashDESKi.QUAVEFEN.QUAVEFENImageButton bnRebate;
 
         /// <summary>
         /// Clean up any resources being used.
@@ -94,8 +94,8 @@ namespace brameTix
             ColIcon = new DataGridViewImageColumn();
             ColName = new DataGridViewTextBoxColumn();
             tabDepot = new TabPage();
-            bnBonus = new RWTImageButton();
-            bnRebate = new RWTImageButton();
+            bnBonus = new QUAVEFENImageButton();
+            bnRebate = new QUAVEFENImageButton();
             txtInvoiceMax = new TextBox();
             chbInvoiceMax = new CheckBox();
             chbNewsletter = new CheckBox();

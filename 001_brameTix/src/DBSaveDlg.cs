@@ -13,7 +13,7 @@ namespace brameTix
   /// <summary>
   /// Dialog zum Bearbeiten der Datensicherungsdaten
   /// </summary>
-  public class DBSaveDlg : cashDESKi.QUAVEFEN.RWTTableDialog
+  public class DBSaveDlg : cashDESKi.QUAVEFEN.QUAVEFENTableDialog
   {
     IContainer components;
     ToolStrip toolBar;

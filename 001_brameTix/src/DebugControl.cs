@@ -411,7 +411,7 @@ namespace brameTix
             // alarm
             // 
             this.alarm.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.alarm.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonallyTopLeft;
+            this.alarm.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.alarm.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.alarm.HeaderImage = ((System.Drawing.Image)(resources.GetObject("alarm.HeaderImage")));
             this.alarm.HeaderImagePadding = new System.Windows.Forms.Padding(0);
@@ -419,7 +419,7 @@ namespace brameTix
             this.alarm.Location = new System.Drawing.Point(3, 3);
             this.alarm.Name = "alarm";
             this.alarm.Size = new System.Drawing.Size(200, 60);
-            this.alarm.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Headerblock;
+            this.alarm.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.alarm.TabIndex = 11;
             this.alarm.HeaderCaptionClick += new System.EventHandler(this.alarm_HeaderCaptionClick);
             this.alarm.HeaderDescription1Click += new System.EventHandler(this.alarm_HeaderDescription1Click);
@@ -427,7 +427,7 @@ namespace brameTix
             // message
             // 
             this.message.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.message.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonallyTopLeft;
+            this.message.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.message.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.message.HeaderImage = ((System.Drawing.Image)(resources.GetObject("message.HeaderImage")));
             this.message.HeaderImagePadding = new System.Windows.Forms.Padding(0);
@@ -435,7 +435,7 @@ namespace brameTix
             this.message.Location = new System.Drawing.Point(209, 3);
             this.message.Name = "message";
             this.message.Size = new System.Drawing.Size(200, 60);
-            this.message.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Headerblock;
+            this.message.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.message.TabIndex = 14;
             this.message.HeaderCaptionClick += new System.EventHandler(this.message_HeaderCaptionClick);
             this.message.HeaderDescription1Click += new System.EventHandler(this.message_HeaderDescription1Click);
@@ -443,7 +443,7 @@ namespace brameTix
             // waitScreen
             // 
             this.waitScreen.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.waitScreen.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonallyTopLeft;
+            this.waitScreen.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.waitScreen.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.waitScreen.HeaderImage = ((System.Drawing.Image)(resources.GetObject("waitScreen.HeaderImage")));
             this.waitScreen.HeaderImagePadding = new System.Windows.Forms.Padding(0);
@@ -451,7 +451,7 @@ namespace brameTix
             this.waitScreen.Location = new System.Drawing.Point(415, 3);
             this.waitScreen.Name = "waitScreen";
             this.waitScreen.Size = new System.Drawing.Size(200, 66);
-            this.waitScreen.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Headerblock;
+            this.waitScreen.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.waitScreen.TabIndex = 12;
             this.waitScreen.HeaderCaptionClick += new System.EventHandler(this.waitScreen_HeaderCaptionClick);
             this.waitScreen.HeaderDescription1Click += new System.EventHandler(this.waitScreen_HeaderDescription1Click);
@@ -460,7 +460,7 @@ namespace brameTix
             // startScreen
             // 
             this.startScreen.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.startScreen.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonallyTopLeft;
+            this.startScreen.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.startScreen.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.startScreen.HeaderImage = ((System.Drawing.Image)(resources.GetObject("startScreen.HeaderImage")));
             this.startScreen.HeaderImagePadding = new System.Windows.Forms.Padding(0);
@@ -468,7 +468,7 @@ namespace brameTix
             this.startScreen.Location = new System.Drawing.Point(621, 3);
             this.startScreen.Name = "startScreen";
             this.startScreen.Size = new System.Drawing.Size(200, 66);
-            this.startScreen.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Headerblock;
+            this.startScreen.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.startScreen.TabIndex = 13;
             this.startScreen.HeaderCaptionClick += new System.EventHandler(this.startScreen_HeaderCaptionClick);
             this.startScreen.HeaderDescription1Click += new System.EventHandler(this.startScreen_HeaderDescription1Click);
@@ -476,7 +476,7 @@ namespace brameTix
             // productDisplay
             // 
             this.productDisplay.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonallyTopLeft;
+            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.productDisplay.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.productDisplay.HeaderImage = ((System.Drawing.Image)(resources.GetObject("productDisplay.HeaderImage")));
             this.productDisplay.HeaderImagePadding = new System.Windows.Forms.Padding(0);
@@ -484,7 +484,7 @@ namespace brameTix
             this.productDisplay.Location = new System.Drawing.Point(3, 75);
             this.productDisplay.Name = "productDisplay";
             this.productDisplay.Size = new System.Drawing.Size(200, 60);
-            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Headerblock;
+            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.productDisplay.TabIndex = 12;
             this.productDisplay.HeaderCaptionClick += new System.EventHandler(this.productDisplay_HeaderCaptionClick);
             this.productDisplay.HeaderDescription1Click += new System.EventHandler(this.productDisplay_HeaderDescription1Click);
@@ -595,7 +595,7 @@ namespace brameTix
             // headerGriechisch
             // 
             this.headerGriechisch.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerGriechisch.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonallyTopLeft;
+            this.headerGriechisch.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerGriechisch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerGriechisch.HeaderImage = ((System.Drawing.Image)(resources.GetObject("headerGriechisch.HeaderImage")));
             this.headerGriechisch.HeaderImagePadding = new System.Windows.Forms.Padding(0);
@@ -603,7 +603,7 @@ namespace brameTix
             this.headerGriechisch.Location = new System.Drawing.Point(615, 141);
             this.headerGriechisch.Name = "headerGriechisch";
             this.headerGriechisch.Size = new System.Drawing.Size(200, 60);
-            this.headerGriechisch.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Headerblock;
+            this.headerGriechisch.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerGriechisch.TabIndex = 15;
             this.headerGriechisch.HeaderCaptionClick += new System.EventHandler(this.headerGriechisch_HeaderCaptionClick_1);
             this.headerGriechisch.HeaderDescription1Click += new System.EventHandler(this.headerGriechisch_HeaderCaptionClick);

@@ -6,7 +6,7 @@ using System.Drawing;
 
 namespace brameTix
 {
-	public class DescriptionDlg : cashDESKi.QUAVEFEN.RWTTableDialog
+	public class DescriptionDlg : cashDESKi.QUAVEFEN.QUAVEFENTableDialog
 	{
 		private System.ComponentModel.IContainer components;
 		private System.Windows.Forms.ToolStrip toolBar;

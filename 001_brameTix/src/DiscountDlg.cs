@@ -12,7 +12,7 @@ namespace brameTix
     using System.Threading;
     using System.Windows.Forms;
 
-    public class DiscountDlg : RWTTableDialog
+    public class DiscountDlg : QUAVEFENTableDialog
     {
         private IContainer components;
         private cashDESKi.ICompany filiale;
@@ -663,7 +663,7 @@ namespace brameTix
             this.labLic.TextAlign = ContentAlignment.MiddleRight;
             this.ean.BackColor = Color.Transparent;
             this.ean.BackGradientColor = SystemColors.ControlDark;
-            this.ean.BackGradientMode = RWTGradientMode.Horizontal;
+            this.ean.BackGradientMode = QUAVEFENGradientMode.Horizontal;
             this.ean.BackgroundImageLayout = ImageLayout.Center;
             this.ean.ChecksumDigit = "5";
             this.ean.CountryCode = "210";
@@ -675,7 +675,7 @@ namespace brameTix
             this.ean.PaintVertical = false;
             this.ean.ProductCode = "00000";
             this.ean.Size = new Size(0x71, 0x16);
-            this.ean.SpecialBorderStyle = RWTBorderStyle.Inset;
+            this.ean.SpecialBorderStyle = QUAVEFENBorderStyle.None;
             this.ean.TabIndex = 0x98;
             this.ean.UseFullEAN = true;
             this.panel4.BorderStyle = BorderStyle.FixedSingle;

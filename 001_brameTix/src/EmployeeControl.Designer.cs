@@ -461,7 +461,7 @@ namespace brameTix
 			// 
 			// headerStatisticName
 			// 
-			this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerStatisticName.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerStatisticName.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
@@ -482,7 +482,7 @@ namespace brameTix
 			this.headerStatisticName.Name = "headerStatisticName";
 			this.headerStatisticName.OffsetRight = 0;
 			this.headerStatisticName.Size = new System.Drawing.Size(231, 32);
-			this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.Bottom;
+			this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerStatisticName.TabIndex = 13;
 			// 
 			// chbDay
@@ -774,7 +774,7 @@ namespace brameTix
 			// 
 			// headerAddress
 			// 
-			this.headerAddress.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerAddress.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerAddress.BackColor = System.Drawing.SystemColors.Control;
 			this.headerAddress.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerAddress.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
@@ -795,7 +795,7 @@ namespace brameTix
 			this.headerAddress.Name = "headerAddress";
 			this.headerAddress.OffsetRight = 0;
 			this.headerAddress.Size = new System.Drawing.Size(355, 42);
-			this.headerAddress.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.Bottom;
+			this.headerAddress.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerAddress.TabIndex = 21;
 			// 
 			// paDesc
@@ -829,7 +829,7 @@ namespace brameTix
 			// 
 			// headerProduct
 			// 
-			this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerProduct.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
@@ -855,7 +855,7 @@ namespace brameTix
 			// 
 			// headerSales
 			// 
-			this.headerSales.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerSales.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerSales.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerSales.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
@@ -881,7 +881,7 @@ namespace brameTix
 			// 
 			// headerCustomer
 			// 
-			this.headerCustomer.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerCustomer.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerCustomer.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerCustomer.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerCustomer.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
@@ -907,7 +907,7 @@ namespace brameTix
 			// 
 			// headerCalendar
 			// 
-			this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerCalendar.BackColor = System.Drawing.SystemColors.Control;
 			this.headerCalendar.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
@@ -928,7 +928,7 @@ namespace brameTix
 			this.headerCalendar.Name = "headerCalendar";
 			this.headerCalendar.OffsetRight = 0;
 			this.headerCalendar.Size = new System.Drawing.Size(355, 50);
-			this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.Bottom;
+			this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
 			this.headerCalendar.TabIndex = 19;
 			// 
 			// EmployeeControl

@@ -9,7 +9,7 @@ using System.Runtime.Remoting;
 
 namespace brameTix
 {
-    public partial class EmployeeDlg : RWTTableDialog
+    public partial class EmployeeDlg : QUAVEFENTableDialog
     {
         private int minPwdLength = 0;
 

@@ -164,9 +164,9 @@ namespace brameTix
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Center;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.DiagonalRight;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Mitarbeiter exportieren#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -185,7 +185,7 @@ namespace brameTix
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(420, 49);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.Header;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.header.TabIndex = 148;
             // 
             // picProducts
@@ -220,7 +220,7 @@ namespace brameTix
             this.Controls.Add(this.labFile);
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "ExportDlg";
-            this.StdSize = cashDESKi.QUAVEFEN.STDSize.Small;
+            this.StdSize = cashDESKi.QUAVEFEN.STDSize.MINOR;
             this.Text = "#Exportieren#";
             this.Controls.SetChildIndex(this.labFile, 0);
             this.Controls.SetChildIndex(this.txtFile, 0);

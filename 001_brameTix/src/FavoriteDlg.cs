@@ -10,7 +10,7 @@ using cashDESKi.QUAVEFEN;
 
 namespace brameTix
 {
-    public class FavoriteDlg : RWTTableDialog
+    public class FavoriteDlg : QUAVEFENTableDialog
     {
         private ICompany filiale;
 
@@ -43,7 +43,7 @@ namespace brameTix
         private Label label1;
         private Button bnDelete;
         private Button bnSearch;
-        private RWTProductItem productDisplay;
+        private QUAVEFENProductItem productDisplay;
         private Label labPreview;
         private ComboBox cbKasse;
         private DataGridViewImageColumn ColIcon;
@@ -491,7 +491,7 @@ namespace brameTix
             this.label1 = new System.Windows.Forms.Label();
             this.bnSearch = new System.Windows.Forms.Button();
             this.bnDelete = new System.Windows.Forms.Button();
-            this.productDisplay = new cashDESKi.QUAVEFEN.RWTProductItem();
+            this.productDisplay = new cashDESKi.QUAVEFEN.QUAVEFENProductItem();
             this.labPreview = new System.Windows.Forms.Label();
             this.cbKasse = new System.Windows.Forms.ComboBox();
             this.splitHeader.Panel1.SuspendLayout();
@@ -690,13 +690,13 @@ namespace brameTix
             // 
             // productDisplay
             // 
-            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.productDisplay.AutoDeselected = false;
             this.productDisplay.BackColor = System.Drawing.SystemColors.Control;
             this.productDisplay.BackGradientColor = System.Drawing.SystemColors.Control;
-            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.productDisplay.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.productDisplay.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
             this.productDisplay.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
             this.productDisplay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -724,7 +724,7 @@ namespace brameTix
             this.productDisplay.SelectButtonVisible = false;
             this.productDisplay.Selected = false;
             this.productDisplay.Size = new System.Drawing.Size(306, 60);
-            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.RaisedInner;
+            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.productDisplay.TabIndex = 81;
             this.productDisplay.Unit = "";
             this.productDisplay.UnitCount = 0F;

@@ -7,7 +7,7 @@ using cashDESKi.QUAVEFEN;
 using cashDESKlan;
 
 namespace brameTix {
-	public partial class FilialeDlg : RWTTableDialog {
+	public partial class FilialeDlg : QUAVEFENTableDialog {
 		private BrameTixApplication App {
 			get { return cashDESKi.Application.App as BrameTixApplication; }
 		}

@@ -1047,7 +1047,7 @@ namespace brameTix
 
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.TreeView table;
-        private RWTHeader header;
+        private QUAVEFENHeader header;
         private System.Windows.Forms.Button bnInstall;
         private System.Windows.Forms.CheckBox chbDeleteAll;
         protected System.Windows.Forms.Label laEntryname;
@@ -1056,8 +1056,8 @@ namespace brameTix
         private System.Windows.Forms.ToolStripButton tbNew;
         private System.Windows.Forms.ToolStripButton tbDelete;
         private System.Windows.Forms.ToolStrip toolBar;
-        private RWTGroupItem displayGroup;
-        private RWTProductItem displayProduct;
+        private QUAVEFENGroupItem displayGroup;
+        private QUAVEFENProductItem displayProduct;
         private System.Windows.Forms.ImageList imageList;
 
         /// <summary>
@@ -1128,14 +1128,14 @@ namespace brameTix
                 treeNode27});
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(FriseurAssistent));
             this.table = new System.Windows.Forms.TreeView();
-            this.header = new RWTHeader();
+            this.header = new QUAVEFENHeader();
             this.bnInstall = new System.Windows.Forms.Button();
             this.chbDeleteAll = new System.Windows.Forms.CheckBox();
             this.laEntryname = new System.Windows.Forms.Label();
             this.paEntry = new System.Windows.Forms.Panel();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.displayProduct = new RWTProductItem();
-            this.displayGroup = new RWTGroupItem();
+            this.displayProduct = new QUAVEFENProductItem();
+            this.displayGroup = new QUAVEFENGroupItem();
             this.tbNew = new System.Windows.Forms.ToolStripButton();
             this.tbDelete = new System.Windows.Forms.ToolStripButton();
             this.toolBar = new System.Windows.Forms.ToolStrip();
@@ -1221,9 +1221,9 @@ namespace brameTix
             // 
             // header
             // 
-            this.header.Alignment = RWTVerticalAlignment.Middle;
+            this.header.Alignment = QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = RWTGradientMode.BackwardDiagonal;
+            this.header.BackGradientMode = QUAVEFENGradientMode.BackwardDiagonal;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Friseur-Modul#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, 0);
@@ -1241,7 +1241,7 @@ namespace brameTix
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(634, 69);
-            this.header.SpecialBorderStyle = RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = QUAVEFENBorderStyle.None;
             this.header.TabIndex = 81;
             // 
             // bnInstall
@@ -1303,13 +1303,13 @@ namespace brameTix
             // 
             // displayProduct
             // 
-            this.displayProduct.Alignment = RWTVerticalAlignment.Middle;
+            this.displayProduct.Alignment = QUAVEFENVerticalAlignment.Horizontal;
             this.displayProduct.AutoDeselected = false;
             this.displayProduct.BackColor = System.Drawing.SystemColors.Control;
             this.displayProduct.BackGradientColor = System.Drawing.SystemColors.Control;
-            this.displayProduct.BackGradientMode = RWTGradientMode.None;
+            this.displayProduct.BackGradientMode = QUAVEFENGradientMode.None;
             this.displayProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.displayProduct.BackItemGradientMode = RWTGradientMode.None;
+            this.displayProduct.BackItemGradientMode = QUAVEFENGradientMode.None;
             this.displayProduct.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
             this.displayProduct.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
             this.displayProduct.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1337,7 +1337,7 @@ namespace brameTix
             this.displayProduct.SelectButtonVisible = false;
             this.displayProduct.Selected = false;
             this.displayProduct.Size = new System.Drawing.Size(367, 71);
-            this.displayProduct.SpecialBorderStyle = RWTBorderStyle.None;
+            this.displayProduct.SpecialBorderStyle = QUAVEFENBorderStyle.None;
             this.displayProduct.TabIndex = 88;
             this.displayProduct.Unit = "";
             this.displayProduct.UnitCount = 0F;
@@ -1349,13 +1349,13 @@ namespace brameTix
             // 
             // displayGroup
             // 
-            this.displayGroup.Alignment = RWTVerticalAlignment.Middle;
+            this.displayGroup.Alignment = QUAVEFENVerticalAlignment.Horizontal;
             this.displayGroup.AutoDeselected = false;
             this.displayGroup.BackColor = System.Drawing.SystemColors.Control;
             this.displayGroup.BackGradientColor = System.Drawing.SystemColors.Control;
-            this.displayGroup.BackGradientMode = RWTGradientMode.None;
+            this.displayGroup.BackGradientMode = QUAVEFENGradientMode.None;
             this.displayGroup.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.displayGroup.BackItemGradientMode = RWTGradientMode.None;
+            this.displayGroup.BackItemGradientMode = QUAVEFENGradientMode.None;
             this.displayGroup.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
             this.displayGroup.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
             this.displayGroup.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -1365,7 +1365,7 @@ namespace brameTix
             this.displayGroup.CaptionHeight = -1;
             this.displayGroup.CountsColor = System.Drawing.SystemColors.ControlDark;
             this.displayGroup.CountsGradientColor = System.Drawing.SystemColors.Control;
-            this.displayGroup.CountsGradientMode = RWTGradientMode.BackwardDiagonal;
+            this.displayGroup.CountsGradientMode = QUAVEFENGradientMode.BackwardDiagonal;
             this.displayGroup.Description = "Description";
             this.displayGroup.DescriptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             this.displayGroup.DescriptionSpace = 10;
@@ -1381,7 +1381,7 @@ namespace brameTix
             this.displayGroup.Selected = false;
             this.displayGroup.ShowCountArea = true;
             this.displayGroup.Size = new System.Drawing.Size(367, 71);
-            this.displayGroup.SpecialBorderStyle = RWTBorderStyle.None;
+            this.displayGroup.SpecialBorderStyle = QUAVEFENBorderStyle.None;
             this.displayGroup.TabIndex = 84;
             this.displayGroup.UnderGroup = false;
             // 

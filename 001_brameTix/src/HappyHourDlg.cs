@@ -11,13 +11,13 @@ namespace brameTix
     /// <summary>
     ///  Die Klasse HappyHourDlg ist die Oberfläche um einen oder mehrere
     ///  Rabatte zu bearbeiten und abzuspeichern. Die HappyHourDlg Klasse ist
-    ///  eine Ableitung der RWTTableDialog Klasse, die wiederrum eine
+    ///  eine Ableitung der QUAVEFENTableDialog Klasse, die wiederrum eine
     ///  Ableitung der Dialog Klasse ist. Die Dialog Klasse definiert alle
     ///  Methoden, die für die Klassenhierarchie notwendig sind.
     ///  Die HappyHourDlg Klasse benutzt auch die App, DataChanged Variablen
     ///  der Vaterklasse.
     /// </summary>
-    public class HappyHourDlg : cashDESKi.QUAVEFEN.RWTTableDialog
+    public class HappyHourDlg : cashDESKi.QUAVEFEN.QUAVEFENTableDialog
     {
         // Flags der Datenbankobjekte
         private const int FLAG_LOCKED = 1;

@@ -47,20 +47,20 @@ namespace brameTix
             this.tbmStatisticPrint = new System.Windows.Forms.ToolStripMenuItem();
             this.tbbAddInfoMgr = new System.Windows.Forms.ToolStripButton();
             this.splitMain2 = new System.Windows.Forms.SplitContainer();
-            this.gbFavorite = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbFavorite = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tabBon = new System.Windows.Forms.DataGridView();
             this.ColName = new cashDESKi.QUAVEFEN.RWTdgvAffiliationColumn2();
-            this.gbStatistic = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbStatistic = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.chbDay = new System.Windows.Forms.CheckBox();
             this.chbMonth = new System.Windows.Forms.CheckBox();
             this.chbYear = new System.Windows.Forms.CheckBox();
             this.chbVisitCount = new System.Windows.Forms.CheckBox();
             this.chbTopSales = new System.Windows.Forms.CheckBox();
-            this.headerStatisticName = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.statistic = new cashDESKi.QUAVEFEN.RWTStatistic();
+            this.headerStatisticName = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.statistic = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
             this.splitMain1 = new System.Windows.Forms.SplitContainer();
-            this.gbInfo = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbInfo = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.picInvoicePayment = new System.Windows.Forms.PictureBox();
             this.picCashlessPayment = new System.Windows.Forms.PictureBox();
             this.picCashPayment = new System.Windows.Forms.PictureBox();
@@ -69,11 +69,11 @@ namespace brameTix
             this.panel2 = new System.Windows.Forms.Panel();
             this.lbHistory = new System.Windows.Forms.ListBox();
             this.panel3 = new System.Windows.Forms.Panel();
-            this.headerAddInfo = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerAddInfo = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel4 = new System.Windows.Forms.Panel();
             this.paBooking = new System.Windows.Forms.FlowLayoutPanel();
             this.panel5 = new System.Windows.Forms.Panel();
-            this.headerDetails = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerDetails = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel1 = new System.Windows.Forms.Panel();
             this.toolTipView = new System.Windows.Forms.ToolTip(this.components);
             this.picOrderPayment = new System.Windows.Forms.PictureBox();
@@ -169,7 +169,7 @@ namespace brameTix
             this.gbFavorite.BackColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.gbFavorite.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbFavorite.BorderThickness = 1F;
             this.gbFavorite.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -179,10 +179,10 @@ namespace brameTix
             this.gbFavorite.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbFavorite.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.gbFavorite.HeaderHeight = 28;
             this.gbFavorite.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbFavorite.HeaderImage")));
-            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
             this.gbFavorite.HeaderText = "#Bons#";
             this.gbFavorite.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbFavorite.Location = new System.Drawing.Point(0, 0);
@@ -256,7 +256,7 @@ namespace brameTix
             this.ColName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.ColName.BackGModeSelectionOnly = true;
             this.ColName.BackGradientColor = System.Drawing.SystemColors.ScrollBar;
-            this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ColName.DefaultCellStyle = dataGridViewCellStyle5;
             this.ColName.DescFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -275,7 +275,7 @@ namespace brameTix
             this.gbStatistic.BackColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbStatistic.BorderThickness = 1F;
             this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -285,10 +285,10 @@ namespace brameTix
             this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.gbStatistic.HeaderHeight = 28;
             this.gbStatistic.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbStatistic.HeaderImage")));
-            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
             this.gbStatistic.HeaderText = "#Auswertungen#";
             this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbStatistic.Location = new System.Drawing.Point(0, 0);
@@ -433,9 +433,9 @@ namespace brameTix
             // 
             // headerStatisticName
             // 
-            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center_JustifyRight;
+            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerStatisticName.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.headerStatisticName.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerStatisticName.Caption = "#Meistgekauftes#";
             this.headerStatisticName.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -454,13 +454,13 @@ namespace brameTix
             this.headerStatisticName.Name = "headerStatisticName";
             this.headerStatisticName.OffsetRight = 0;
             this.headerStatisticName.Size = new System.Drawing.Size(231, 32);
-            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.BottomNoBorderRight;
+            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerStatisticName.TabIndex = 22;
             // 
             // statistic
             // 
             this.statistic.BackGradientColor = System.Drawing.Color.White;
-            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.tableLayoutPanel5.SetColumnSpan(this.statistic, 4);
             this.statistic.DefaultValue = 0F;
             this.statistic.DefaultValueCaption = "Vormonat";
@@ -516,7 +516,7 @@ namespace brameTix
             this.gbInfo.BackColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.gbInfo.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbInfo.BorderThickness = 1F;
             this.gbInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -534,10 +534,10 @@ namespace brameTix
             this.gbInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbInfo.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbInfo.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.gbInfo.HeaderHeight = 28;
             this.gbInfo.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbInfo.HeaderImage")));
-            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
             this.gbInfo.HeaderText = "#Details#";
             this.gbInfo.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbInfo.Location = new System.Drawing.Point(0, 0);
@@ -651,9 +651,9 @@ namespace brameTix
             // 
             // headerAddInfo
             // 
-            this.headerAddInfo.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center_JustifyRight;
+            this.headerAddInfo.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerAddInfo.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerAddInfo.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.headerAddInfo.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.headerAddInfo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerAddInfo.Caption = "#Vorlieben / Nützliches#";
             this.headerAddInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -671,7 +671,7 @@ namespace brameTix
             this.headerAddInfo.Name = "headerAddInfo";
             this.headerAddInfo.OffsetRight = 0;
             this.headerAddInfo.Size = new System.Drawing.Size(353, 42);
-            this.headerAddInfo.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.BottomNoBorderRight;
+            this.headerAddInfo.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerAddInfo.TabIndex = 25;
             // 
             // panel4
@@ -707,9 +707,9 @@ namespace brameTix
             // 
             // headerDetails
             // 
-            this.headerDetails.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center_JustifyRight;
+            this.headerDetails.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerDetails.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerDetails.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.headerDetails.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.headerDetails.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerDetails.Caption = "#16.05.2012 11:54:23 (Max Mustermann)#";
             this.headerDetails.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -727,7 +727,7 @@ namespace brameTix
             this.headerDetails.Name = "headerDetails";
             this.headerDetails.OffsetRight = 0;
             this.headerDetails.Size = new System.Drawing.Size(353, 42);
-            this.headerDetails.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.BottomNoBorderRight;
+            this.headerDetails.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerDetails.TabIndex = 25;
             // 
             // panel1
@@ -793,27 +793,27 @@ namespace brameTix
         private ToolStripSplitButton tbbPrint;
         private ToolStripMenuItem tbmStatisticPrint;
         private SplitContainer splitMain2;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbFavorite;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbFavorite;
         private DataGridView tabBon;
         private cashDESKi.QUAVEFEN.RWTdgvAffiliationColumn2 ColName;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbStatistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbStatistic;
         private TableLayoutPanel tableLayoutPanel5;
         private CheckBox chbVisitCount;
         private CheckBox chbTopSales;
-        private cashDESKi.QUAVEFEN.RWTHeader headerStatisticName;
-        private cashDESKi.QUAVEFEN.RWTStatistic statistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerStatisticName;
+        private cashDESKi.QUAVEFEN.QUAVEFENStatistic statistic;
         private SplitContainer splitMain1;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbInfo;
         private Panel panel1;
         private Panel panel2;
-        private cashDESKi.QUAVEFEN.RWTHeader headerAddInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerAddInfo;
         private Panel panel3;
         private CheckBox chbDay;
         private CheckBox chbMonth;
         private CheckBox chbYear;
         private Panel panel4;
         private Panel panel5;
-        private cashDESKi.QUAVEFEN.RWTHeader headerDetails;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerDetails;
         private FlowLayoutPanel paBooking;
         private ToolTip toolTipView;
         private PictureBox picInvoicePayment;

@@ -586,29 +586,29 @@ namespace brameTix
             this.tbbInvoiceMgr = new System.Windows.Forms.ToolStripButton();
             this.splitMain1 = new System.Windows.Forms.SplitContainer();
             this.splitMain2 = new System.Windows.Forms.SplitContainer();
-            this.gbFavorite = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbFavorite = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tabInvoices = new System.Windows.Forms.DataGridView();
             this.ColName = new cashDESKi.QUAVEFEN.RWTdgvAffiliationColumn2();
-            this.gbStatistic = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbStatistic = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tableLayoutPanel5 = new System.Windows.Forms.TableLayoutPanel();
             this.chbProduct = new System.Windows.Forms.CheckBox();
             this.chbSales = new System.Windows.Forms.CheckBox();
-            this.headerStatisticName = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.statistic = new cashDESKi.QUAVEFEN.RWTStatistic();
-            this.gbInfo = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.headerStatisticName = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.statistic = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
+            this.gbInfo = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.picNotPaid = new System.Windows.Forms.PictureBox();
             this.picPaid = new System.Windows.Forms.PictureBox();
             this.picSend = new System.Windows.Forms.PictureBox();
             this.picInfo = new System.Windows.Forms.PictureBox();
-            this.headerActivityInfo = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerActivity = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerActivityInfo = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerActivity = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel1 = new System.Windows.Forms.Panel();
             this.labDescription = new System.Windows.Forms.Label();
             this.tlTopStatistic = new System.Windows.Forms.TableLayoutPanel();
-            this.headerProduct = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerSales = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerTime = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerCalendar = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerProduct = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerSales = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerTime = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerCalendar = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.toolBar.SuspendLayout();
             this.splitMain1.Panel1.SuspendLayout();
             this.splitMain1.Panel2.SuspendLayout();
@@ -755,7 +755,7 @@ namespace brameTix
             this.gbFavorite.BackColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.gbFavorite.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.gbFavorite.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbFavorite.BorderThickness = 1F;
             this.gbFavorite.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -765,10 +765,10 @@ namespace brameTix
             this.gbFavorite.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbFavorite.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbFavorite.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.gbFavorite.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.gbFavorite.HeaderHeight = 28;
             this.gbFavorite.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbFavorite.HeaderImage")));
-            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.StandardHeader;
+            this.gbFavorite.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbFavorite.HeaderText = "#Rechnungen#";
             this.gbFavorite.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbFavorite.Location = new System.Drawing.Point(0, 0);
@@ -842,7 +842,7 @@ namespace brameTix
             this.ColName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.ColName.BackGModeSelectionOnly = true;
             this.ColName.BackGradientColor = System.Drawing.SystemColors.ScrollBar;
-            this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             dataGridViewCellStyle5.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.ColName.DefaultCellStyle = dataGridViewCellStyle5;
             this.ColName.DescFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -861,7 +861,7 @@ namespace brameTix
             this.gbStatistic.BackColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbStatistic.BorderThickness = 1F;
             this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -871,10 +871,10 @@ namespace brameTix
             this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.gbStatistic.HeaderHeight = 28;
             this.gbStatistic.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbStatistic.HeaderImage")));
-            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.StandardHeader;
+            this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbStatistic.HeaderText = "#Auswertungen#";
             this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbStatistic.Location = new System.Drawing.Point(0, 0);
@@ -957,9 +957,9 @@ namespace brameTix
             // 
             // headerStatisticName
             // 
-            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerStatisticName.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerStatisticName.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerStatisticName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerStatisticName.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerStatisticName.Caption = "#Offene Rechnungen#";
             this.headerStatisticName.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -978,13 +978,13 @@ namespace brameTix
             this.headerStatisticName.Name = "headerStatisticName";
             this.headerStatisticName.OffsetRight = 0;
             this.headerStatisticName.Size = new System.Drawing.Size(231, 32);
-            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Radius2;
+            this.headerStatisticName.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerStatisticName.TabIndex = 22;
             // 
             // statistic
             // 
             this.statistic.BackGradientColor = System.Drawing.Color.White;
-            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.tableLayoutPanel5.SetColumnSpan(this.statistic, 4);
             this.statistic.DefaultValue = 0F;
             this.statistic.DefaultValueCaption = "";
@@ -1021,7 +1021,7 @@ namespace brameTix
             this.gbInfo.BackColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundColor = System.Drawing.SystemColors.Control;
             this.gbInfo.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.gbInfo.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.gbInfo.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbInfo.BorderThickness = 1F;
             this.gbInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -1040,10 +1040,10 @@ namespace brameTix
             this.gbInfo.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.gbInfo.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbInfo.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.gbInfo.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.gbInfo.HeaderHeight = 28;
             this.gbInfo.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbInfo.HeaderImage")));
-            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.StandardHeader;
+            this.gbInfo.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbInfo.HeaderText = "#Rechnung xxx#";
             this.gbInfo.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbInfo.Location = new System.Drawing.Point(0, 0);
@@ -1102,9 +1102,9 @@ namespace brameTix
             // 
             // headerActivityInfo
             // 
-            this.headerActivityInfo.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerActivityInfo.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerActivityInfo.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerActivityInfo.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerActivityInfo.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerActivityInfo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerActivityInfo.Caption = "#Rechnung wurde erstellt#";
             this.headerActivityInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1122,14 +1122,14 @@ namespace brameTix
             this.headerActivityInfo.Name = "headerActivityInfo";
             this.headerActivityInfo.OffsetRight = 0;
             this.headerActivityInfo.Size = new System.Drawing.Size(355, 42);
-            this.headerActivityInfo.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerActivityInfo.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerActivityInfo.TabIndex = 25;
             // 
             // headerActivity
             // 
-            this.headerActivity.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerActivity.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerActivity.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerActivity.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerActivity.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerActivity.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerActivity.Caption = "#letzte Aktivität#";
             this.headerActivity.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1147,7 +1147,7 @@ namespace brameTix
             this.headerActivity.Name = "headerActivity";
             this.headerActivity.OffsetRight = 0;
             this.headerActivity.Size = new System.Drawing.Size(355, 42);
-            this.headerActivity.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Radius2;
+            this.headerActivity.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerActivity.TabIndex = 24;
             // 
             // panel1
@@ -1192,9 +1192,9 @@ namespace brameTix
             // 
             // headerProduct
             // 
-            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerProduct.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerProduct.Caption = "#5#";
             this.headerProduct.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1213,14 +1213,14 @@ namespace brameTix
             this.headerProduct.Name = "headerProduct";
             this.headerProduct.OffsetRight = 0;
             this.headerProduct.Size = new System.Drawing.Size(111, 90);
-            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerProduct.TabIndex = 3;
             // 
             // headerSales
             // 
-            this.headerSales.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerSales.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerSales.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerSales.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerSales.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerSales.Caption = "#83,97 €#";
             this.headerSales.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1239,14 +1239,14 @@ namespace brameTix
             this.headerSales.Name = "headerSales";
             this.headerSales.OffsetRight = 0;
             this.headerSales.Size = new System.Drawing.Size(111, 90);
-            this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerSales.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerSales.TabIndex = 2;
             // 
             // headerTime
             // 
-            this.headerTime.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerTime.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerTime.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerTime.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerTime.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerTime.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerTime.Caption = "#8 Tage#";
             this.headerTime.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1265,14 +1265,14 @@ namespace brameTix
             this.headerTime.Name = "headerTime";
             this.headerTime.OffsetRight = 0;
             this.headerTime.Size = new System.Drawing.Size(111, 90);
-            this.headerTime.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerTime.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerTime.TabIndex = 1;
             // 
             // headerCalendar
             // 
-            this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VTA_Test1;
+            this.headerCalendar.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCalendar.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.headerCalendar.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.headerCalendar.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCalendar.Caption = "#11.01.2012 12:32:22#";
             this.headerCalendar.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1290,7 +1290,7 @@ namespace brameTix
             this.headerCalendar.Name = "headerCalendar";
             this.headerCalendar.OffsetRight = 0;
             this.headerCalendar.Size = new System.Drawing.Size(355, 50);
-            this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Radius2;
+            this.headerCalendar.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerCalendar.TabIndex = 9;
             // 
             // InvoiceControl
@@ -1332,11 +1332,11 @@ namespace brameTix
         private System.Windows.Forms.ToolStrip toolBar;
         private System.Windows.Forms.ToolStripSplitButton tbbPrint;
         private System.Windows.Forms.ToolStripMenuItem tbmStatisticPrint;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbStatistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbStatistic;
         private System.Windows.Forms.SplitContainer splitMain1;
         private System.Windows.Forms.SplitContainer splitMain2;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbFavorite;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbFavorite;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbInfo;
         /// <summary>
         /// Has a single custom column. Each row's Tag holds the IBon it shows.
         /// </summary>
@@ -1349,15 +1349,15 @@ namespace brameTix
         /// <summary>
         /// The bar chart; LoadStatistic sets its Value and Total.
         /// </summary>
-        private cashDESKi.QUAVEFEN.RWTStatistic statistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENStatistic statistic;
         private System.Windows.Forms.CheckBox chbProduct;
         private System.Windows.Forms.CheckBox chbSales;
-        private cashDESKi.QUAVEFEN.RWTHeader headerStatisticName;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerStatisticName;
         private System.Windows.Forms.TableLayoutPanel tlTopStatistic;
-        private cashDESKi.QUAVEFEN.RWTHeader headerProduct;
-        private cashDESKi.QUAVEFEN.RWTHeader headerSales;
-        private cashDESKi.QUAVEFEN.RWTHeader headerTime;
-        private cashDESKi.QUAVEFEN.RWTHeader headerCalendar;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerProduct;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerSales;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerTime;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCalendar;
         private System.Windows.Forms.Label labDescription;
         /// <summary>
         /// These four hidden picture boxes only hold images, which LoadEntry copies into
@@ -1367,8 +1367,8 @@ namespace brameTix
         private System.Windows.Forms.PictureBox picPaid;
         private System.Windows.Forms.PictureBox picSend;
         private System.Windows.Forms.PictureBox picInfo;
-        private cashDESKi.QUAVEFEN.RWTHeader headerActivityInfo;
-        private cashDESKi.QUAVEFEN.RWTHeader headerActivity;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerActivityInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerActivity;
         private System.Windows.Forms.Panel panel1;
         private System.Windows.Forms.ToolStripButton tbbInvoiceMgr;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;

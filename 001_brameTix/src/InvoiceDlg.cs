@@ -9,7 +9,7 @@ using System.Windows.Forms;
 
 namespace brameTix
 {
-    public partial class InvoiceDlg : RWTTableDialog
+    public partial class InvoiceDlg : QUAVEFENTableDialog
     {
         ICompany company = null;
 

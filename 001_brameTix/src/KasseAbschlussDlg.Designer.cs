@@ -49,7 +49,7 @@ namespace brameTix
             this.txtChangeMoney = new System.Windows.Forms.TextBox();
             this.laChangeMoney = new System.Windows.Forms.Label();
             this.cbEmployee = new System.Windows.Forms.ComboBox();
-            this.headerLastClose = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerLastClose = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.splitHeader.Panel1.SuspendLayout();
             this.splitHeader.Panel2.SuspendLayout();
             this.splitHeader.SuspendLayout();
@@ -466,9 +466,9 @@ namespace brameTix
             // 
             // headerLastClose
             // 
-            this.headerLastClose.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerLastClose.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerLastClose.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerLastClose.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.headerLastClose.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.headerLastClose.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerLastClose.Caption = "#letzter Abschluss#";
             this.headerLastClose.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -485,7 +485,7 @@ namespace brameTix
             this.headerLastClose.Name = "headerLastClose";
             this.headerLastClose.OffsetRight = 0;
             this.headerLastClose.Size = new System.Drawing.Size(356, 49);
-            this.headerLastClose.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Bottom;
+            this.headerLastClose.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.BottomOnly;
             this.headerLastClose.TabIndex = 166;
             // 
             // KasseAbschlussDlg
@@ -555,6 +555,6 @@ namespace brameTix
         private System.Windows.Forms.Label laChangeMoney;
         private System.Windows.Forms.ComboBox cbEmployee;
         private System.Windows.Forms.ToolStripButton tbPrint;
-        private cashDESKi.QUAVEFEN.RWTHeader headerLastClose;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerLastClose;
     }
 }

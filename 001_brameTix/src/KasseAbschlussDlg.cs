@@ -8,7 +8,7 @@ using System.Runtime.Remoting;
 
 namespace brameTix
 {
-    public partial class KasseAbschlussDlg : cashDESKi.QUAVEFEN.RWTTableDialog
+    public partial class KasseAbschlussDlg : cashDESKi.QUAVEFEN.QUAVEFENTableDialog
     {
         private float tmpPayOff = 0;
         private float tmpChangeMoney = 0;

@@ -37,7 +37,7 @@ namespace brameTix
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MainControl));
             this.paTrennlinieOben = new System.Windows.Forms.Panel();
             this.split1 = new System.Windows.Forms.SplitContainer();
-            this.gbCompany = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbCompany = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.tabCompany = new System.Windows.Forms.DataGridView();
             this.ColName = new cashDESKi.QUAVEFEN.RWTdgvHeaderColumn();
             this.tbFiliale = new System.Windows.Forms.ToolStrip();
@@ -106,7 +106,7 @@ namespace brameTix
             // 
             this.gbCompany.BackgroundColor = System.Drawing.Color.FromArgb( ( (int)( ( (byte)( 254 ) ) ) ), ( (int)( ( (byte)( 254 ) ) ) ), ( (int)( ( (byte)( 254 ) ) ) ) );
             this.gbCompany.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbCompany.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.gbCompany.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbCompany.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbCompany.BorderThickness = 1F;
             this.gbCompany.CaptionFont = new System.Drawing.Font( "Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold );
@@ -117,10 +117,10 @@ namespace brameTix
             this.gbCompany.Font = new System.Drawing.Font( "Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
             this.gbCompany.HeaderColor = System.Drawing.SystemColors.Control;
             this.gbCompany.HeaderGradientColor = System.Drawing.SystemColors.ScrollBar;
-            this.gbCompany.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbCompany.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbCompany.HeaderHeight = 32;
             this.gbCompany.HeaderImage = null;
-            this.gbCompany.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+            this.gbCompany.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
             this.gbCompany.HeaderText = "#Filialen#";
             this.gbCompany.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbCompany.Location = new System.Drawing.Point( 0, 5 );
@@ -184,7 +184,7 @@ namespace brameTix
             // 
             this.ColName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
             this.ColName.BackGradientColor = System.Drawing.SystemColors.ScrollBar;
-            this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             dataGridViewCellStyle3.Font = new System.Drawing.Font( "Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
             this.ColName.DefaultCellStyle = dataGridViewCellStyle3;
             this.ColName.DescFont = new System.Drawing.Font( "Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
@@ -414,7 +414,7 @@ namespace brameTix
 
         private System.Windows.Forms.Panel paTrennlinieOben;
         private System.Windows.Forms.SplitContainer split1;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbCompany;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbCompany;
         private System.Windows.Forms.ToolStrip tbFiliale;
         private System.Windows.Forms.ToolStripButton tbbFilialeMgr;
         private System.Windows.Forms.TabControl tab;

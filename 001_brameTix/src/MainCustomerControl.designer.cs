@@ -36,7 +36,7 @@ namespace brameTix
 			this.paTrennlinieOben = new System.Windows.Forms.Panel();
 			this.imageList = new System.Windows.Forms.ImageList(this.components);
 			this.split1 = new System.Windows.Forms.SplitContainer();
-			this.gbCustomer = new cashDESKi.QUAVEFEN.RWTGroupBox();
+			this.gbCustomer = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
 			this.tabCustomer = new System.Windows.Forms.DataGridView();
 			this.ColName = new cashDESKi.QUAVEFEN.RWTdgvHeaderColumn();
 			this.tbCustomer = new System.Windows.Forms.ToolStrip();
@@ -113,7 +113,7 @@ namespace brameTix
 			this.gbCustomer.AutoValidate = System.Windows.Forms.AutoValidate.EnableAllowFocusChange;
 			this.gbCustomer.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(254)))), ((int)(((byte)(254)))));
 			this.gbCustomer.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-			this.gbCustomer.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+			this.gbCustomer.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
 			this.gbCustomer.BorderColor = System.Drawing.SystemColors.WindowFrame;
 			this.gbCustomer.BorderThickness = 1F;
 			this.gbCustomer.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold);
@@ -124,10 +124,10 @@ namespace brameTix
 			this.gbCustomer.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
 			this.gbCustomer.HeaderColor = System.Drawing.SystemColors.Control;
 			this.gbCustomer.HeaderGradientColor = System.Drawing.SystemColors.ScrollBar;
-			this.gbCustomer.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+			this.gbCustomer.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
 			this.gbCustomer.HeaderHeight = 32;
 			this.gbCustomer.HeaderImage = null;
-			this.gbCustomer.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+			this.gbCustomer.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
 			this.gbCustomer.HeaderText = "#Kunden#";
 			this.gbCustomer.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.gbCustomer.Location = new System.Drawing.Point(0, 5);
@@ -191,7 +191,7 @@ namespace brameTix
 			//
 			this.ColName.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
 			this.ColName.BackGradientColor = System.Drawing.SystemColors.ScrollBar;
-			this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+			this.ColName.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
 			dataGridViewCellStyle3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Bold);
 			this.ColName.DefaultCellStyle = dataGridViewCellStyle3;
 			this.ColName.DescFont = new System.Drawing.Font("Microsoft Sans Serif", 9F);
@@ -405,7 +405,7 @@ namespace brameTix
 
 		private System.Windows.Forms.Panel paTrennlinieOben;
 		private System.Windows.Forms.SplitContainer split1;
-		private cashDESKi.QUAVEFEN.RWTGroupBox gbCustomer;
+		private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbCustomer;
 		private System.Windows.Forms.ToolStrip tbCustomer;
 		private System.Windows.Forms.ToolStripButton tbbCustomerMgr;
 		private System.Windows.Forms.DataGridView tabCustomer;

@@ -13,7 +13,7 @@ namespace brameTix
 	/// <summary>
 	/// Zusammenfassung für MsgLogDlg.
 	/// </summary>
-	public class MsgLogDlg : RWTTableDialog
+	public class MsgLogDlg : QUAVEFENTableDialog
 	{
 		private System.ComponentModel.IContainer components;
 		private DataGridView table;
@@ -24,7 +24,7 @@ namespace brameTix
 		private System.Windows.Forms.ToolStripMenuItem filterThisMonth;
 		private System.Windows.Forms.ToolStripMenuItem filterThisYear;
 		private System.Windows.Forms.ToolStripMenuItem filterAll;
-		private RWTHeader msgHeader;
+		private QUAVEFENHeader msgHeader;
 		private System.Windows.Forms.ToolStripButton tbSign;
 		private System.Windows.Forms.Panel panel4;
 		private System.Windows.Forms.PictureBox picWarning48;
@@ -420,7 +420,7 @@ namespace brameTix
             this.filterThisYear = new System.Windows.Forms.ToolStripMenuItem();
             this.filterAll = new System.Windows.Forms.ToolStripMenuItem();
             this.toolBar = new System.Windows.Forms.ToolStrip();
-            this.msgHeader = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.msgHeader = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel4 = new System.Windows.Forms.Panel();
             this.laSignFrom = new System.Windows.Forms.Label();
             this.txtSignFrom = new System.Windows.Forms.TextBox();
@@ -710,9 +710,9 @@ namespace brameTix
             // 
             // msgHeader
             // 
-            this.msgHeader.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom;
+            this.msgHeader.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.msgHeader.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.msgHeader.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.msgHeader.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.msgHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.msgHeader.Caption = "#Warnung#";
             this.msgHeader.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -729,7 +729,7 @@ namespace brameTix
             this.msgHeader.Name = "msgHeader";
             this.msgHeader.OffsetRight = 0;
             this.msgHeader.Size = new System.Drawing.Size(356, 107);
-            this.msgHeader.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.msgHeader.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.msgHeader.TabIndex = 70;
             // 
             // panel4

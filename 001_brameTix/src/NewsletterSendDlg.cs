@@ -19,7 +19,7 @@ namespace brameTix
     /// <summary>
     ///  Dialog zum Verschicken von Newslettern
     /// </summary>
-    public class NewsletterSendDlg : RWTDialog
+    public class NewsletterSendDlg : QUAVEFENDialog
     {
         /// <summary>
         /// Gibt die Applicationseinstellungen zurück
@@ -34,7 +34,7 @@ namespace brameTix
         private BrameTixApplication app = (BrameTixApplication)cashDESKi.Application.App;
 
         private IContainer components;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private Button bnAddAll;
         private Button bnAdd;
         private Button bnRemoveAll;
@@ -660,7 +660,7 @@ namespace brameTix
             DataGridViewCellStyle dataGridViewCellStyle6 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle7 = new DataGridViewCellStyle();
             DataGridViewCellStyle dataGridViewCellStyle8 = new DataGridViewCellStyle();
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnAddAll = new System.Windows.Forms.Button();
             this.bnAdd = new System.Windows.Forms.Button();
             this.bnRemoveAll = new System.Windows.Forms.Button();
@@ -716,9 +716,9 @@ namespace brameTix
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Newsletter erstellen#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -735,7 +735,7 @@ namespace brameTix
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(610, 55);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 28;
             this.header.TabStop = false;
             // 

@@ -49,7 +49,7 @@ namespace brameTix
             this.txtSignTime = new System.Windows.Forms.TextBox();
             this.laSignFrom = new System.Windows.Forms.Label();
             this.txtSignFrom = new System.Windows.Forms.TextBox();
-            this.headerActivityInfo = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerActivityInfo = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.picNotPaid = new System.Windows.Forms.PictureBox();
             this.picPaid = new System.Windows.Forms.PictureBox();
             this.picInfo = new System.Windows.Forms.PictureBox();
@@ -389,9 +389,9 @@ namespace brameTix
             // 
             // headerActivityInfo
             // 
-            this.headerActivityInfo.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Top;
+            this.headerActivityInfo.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerActivityInfo.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerActivityInfo.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertikal;
+            this.headerActivityInfo.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.headerActivityInfo.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerActivityInfo.Caption = "#Rechnung wurde erstellt#";
             this.headerActivityInfo.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -409,7 +409,7 @@ namespace brameTix
             this.headerActivityInfo.Name = "headerActivityInfo";
             this.headerActivityInfo.OffsetRight = 0;
             this.headerActivityInfo.Size = new System.Drawing.Size(362, 42);
-            this.headerActivityInfo.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.NONE;
+            this.headerActivityInfo.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerActivityInfo.TabIndex = 108;
             // 
             // picNotPaid
@@ -618,7 +618,7 @@ namespace brameTix
         private System.Windows.Forms.TextBox txtSignTime;
         private System.Windows.Forms.Label laSignFrom;
         private System.Windows.Forms.TextBox txtSignFrom;
-        private cashDESKi.QUAVEFEN.RWTHeader headerActivityInfo;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerActivityInfo;
         private System.Windows.Forms.PictureBox picNotPaid;
         private System.Windows.Forms.PictureBox picPaid;
         private System.Windows.Forms.PictureBox picInfo;

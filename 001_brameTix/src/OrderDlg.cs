@@ -10,7 +10,7 @@ namespace brameTix
     /// <summary>
     /// Der Dialog dient zum Anzeigen von Kundenrechnungen sowie zum Markieren dieser Rechnungen als bezahlt oder nicht bezahlt.
     /// </summary>
-    public partial class OrderDlg : RWTTableDialog
+    public partial class OrderDlg : QUAVEFENTableDialog
     {
         /// <summary>
         /// Ruft die Instanz der Anwendung ab.

@@ -7,8 +7,8 @@ using cashDESKlan;
 using cashDESKi.QUAVEFEN;
 
 namespace brameTix {
-  #region Pfand-Dialog RWTTableDialog
-  public class PawnDlg : RWTTableDialog {
+  #region Pfand-Dialog QUAVEFENTableDialog
+  public class PawnDlg : QUAVEFENTableDialog {
   #region Felder
     private BrameTixApplication App {
       get { return (BrameTixApplication) cashDESKi.Application.App; }

@@ -420,10 +420,9 @@ namespace brameTix
 			// 
 			// changesHeader
 			// 
-			this.changesHeader.Alignment = ((cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment)(((cashDESKi.QUAVEFEN.QUAVEFENHorizontalAlignment.Left | cashDESKi.QUAVEFEN.QUAVEFENHorizontalAlignment.Right)
-						| cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle)));
+			this.changesHeader.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.changesHeader.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.changesHeader.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.DiagonalDown;
+			this.changesHeader.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
 			this.changesHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.changesHeader.Caption = "#Fehlanmeldung#";
 			this.changesHeader.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -454,10 +453,9 @@ namespace brameTix
 			// 
 			// oldData
 			// 
-			this.oldData.Alignment = ((cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment)(((cashDESKi.QUAVEFEN.QUAVEFENHorizontalAlignment.Left | cashDESKi.QUAVEFEN.QUAVEFENHorizontalAlignment.Right)
-						| cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle)));
+			this.oldData.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.oldData.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.oldData.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.DiagonalDown;
+			this.oldData.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
 			this.oldData.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.oldData.Caption = "#Alter Zustand#";
 			this.oldData.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -480,10 +478,9 @@ namespace brameTix
 			// 
 			// newData
 			// 
-			this.newData.Alignment = ((cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment)(((cashDESKi.QUAVEFEN.QUAVEFENHorizontalAlignment.Left | cashDESKi.QUAVEFEN.QUAVEFENHorizontalAlignment.Right)
-						| cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle)));
+			this.newData.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.newData.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.newData.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.DiagonalDown;
+			this.newData.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
 			this.newData.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.newData.Caption = "#Neuer Zustand#";
 			this.newData.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

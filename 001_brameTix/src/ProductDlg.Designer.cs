@@ -89,7 +89,7 @@ namespace brameTix
             this.bnDeleteImage = new System.Windows.Forms.Button();
             this.bnColor = new System.Windows.Forms.Button();
             this.bnDeleteColor = new System.Windows.Forms.Button();
-            this.productDisplay = new cashDESKi.QUAVEFEN.RWTProductItem();
+            this.productDisplay = new cashDESKi.QUAVEFEN.QUAVEFENProductItem();
             this.cbProductGroups = new System.Windows.Forms.ComboBox();
             this.openImgDialog = new System.Windows.Forms.OpenFileDialog();
             this.miniToolStrip = new System.Windows.Forms.ToolStrip();
@@ -907,13 +907,13 @@ namespace brameTix
             // 
             // productDisplay
             // 
-            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.BottomCenter;
+            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.productDisplay.AutoDeselected = false;
             this.productDisplay.BackColor = System.Drawing.SystemColors.Control;
             this.productDisplay.BackGradientColor = System.Drawing.SystemColors.Control;
-            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.productDisplay.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.productDisplay.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
             this.productDisplay.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
             this.productDisplay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -942,7 +942,7 @@ namespace brameTix
             this.productDisplay.SelectButtonVisible = false;
             this.productDisplay.Selected = false;
             this.productDisplay.Size = new System.Drawing.Size(330, 60);
-            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.productDisplay.TabIndex = 46;
             this.productDisplay.Unit = "";
             this.productDisplay.UnitCount = 0F;
@@ -1073,7 +1073,7 @@ namespace brameTix
         private System.Windows.Forms.TabPage tabPage4;
         private System.Windows.Forms.ComboBox cbProductGroups;
         private System.Windows.Forms.CheckBox chbFlagPriceChange;
-        private cashDESKi.QUAVEFEN.RWTProductItem productDisplay;
+        private cashDESKi.QUAVEFEN.QUAVEFENProductItem productDisplay;
         private System.Windows.Forms.Button bnImage;
         private System.Windows.Forms.Button bnDeleteImage;
         private System.Windows.Forms.Button bnColor;

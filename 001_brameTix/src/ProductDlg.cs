@@ -20,7 +20,7 @@ using System.Linq;
 
 namespace brameTix
 {
-    public partial class ProductDlg : RWTTableDialog
+    public partial class ProductDlg : QUAVEFENTableDialog
     {
         private BrameTixApplication App
         {

@@ -12,7 +12,7 @@ using cashDESKlan;
 namespace brameTix
 {
 
-    public class ProductGroupDlg : RWTTableDialog
+    public class ProductGroupDlg : QUAVEFENTableDialog
     {
         #region Properties
 
@@ -579,7 +579,7 @@ namespace brameTix
             this.laDesc = new System.Windows.Forms.Label();
             this.txtName = new System.Windows.Forms.TextBox();
             this.laName = new System.Windows.Forms.Label();
-            this.productDisplay = new cashDESKi.QUAVEFEN.RWTGroupItem();
+            this.productDisplay = new cashDESKi.QUAVEFEN.QUAVEFENGroupItem();
             this.labPreview = new System.Windows.Forms.Label();
             this.bnDeleteImage = new System.Windows.Forms.Button();
             this.bnImage = new System.Windows.Forms.Button();
@@ -834,13 +834,13 @@ namespace brameTix
             // 
             // productDisplay
             // 
-            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom;
+            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.productDisplay.AutoDeselected = false;
             this.productDisplay.BackColor = System.Drawing.SystemColors.Control;
             this.productDisplay.BackGradientColor = System.Drawing.SystemColors.Control;
-            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.productDisplay.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.productDisplay.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
             this.productDisplay.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
             this.productDisplay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -850,7 +850,7 @@ namespace brameTix
             this.productDisplay.CaptionHeight = -1;
             this.productDisplay.CountsColor = System.Drawing.SystemColors.ControlDark;
             this.productDisplay.CountsGradientColor = System.Drawing.SystemColors.Control;
-            this.productDisplay.CountsGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.DiagonalLeft;
+            this.productDisplay.CountsGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.productDisplay.Description = "Description";
             this.productDisplay.DescriptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.productDisplay.DescriptionSpace = 10;
@@ -869,7 +869,7 @@ namespace brameTix
             this.productDisplay.Selected = false;
             this.productDisplay.ShowCountArea = true;
             this.productDisplay.Size = new System.Drawing.Size(330, 60);
-            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.productDisplay.TabIndex = 78;
             this.productDisplay.UnderGroup = false;
             this.productDisplay.MouseLeave += new System.EventHandler(this.productDisplay_MouseLeave);
@@ -981,7 +981,7 @@ namespace brameTix
         private Label laDesc;
         private TextBox txtName;
         private Label laName;
-        private RWTGroupItem productDisplay;
+        private QUAVEFENGroupItem productDisplay;
         private Label labPreview;
         private Button bnImage;
         private Button bnDeleteImage;

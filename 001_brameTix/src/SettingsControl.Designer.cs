@@ -93,7 +93,7 @@ namespace brameTix
             // global
             // 
             this.global.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.global.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.global.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.global.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.global.HeaderImage = ((System.Drawing.Image)(resources.GetObject("global.HeaderImage")));
             this.global.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -101,7 +101,7 @@ namespace brameTix
             this.global.Location = new System.Drawing.Point(3, 3);
             this.global.Name = "global";
             this.global.Size = new System.Drawing.Size(260, 80);
-            this.global.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.global.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.global.TabIndex = 10;
             this.global.HeaderCaptionClick += new System.EventHandler(this.global_HeaderCaptionClick);
             this.global.HeaderDescription1Click += new System.EventHandler(this.global_HeaderCaptionClick);
@@ -110,7 +110,7 @@ namespace brameTix
             // changeMoney
             // 
             this.changeMoney.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.changeMoney.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.changeMoney.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.changeMoney.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.changeMoney.HeaderImage = ((System.Drawing.Image)(resources.GetObject("changeMoney.HeaderImage")));
             this.changeMoney.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -118,7 +118,7 @@ namespace brameTix
             this.changeMoney.Location = new System.Drawing.Point(269, 3);
             this.changeMoney.Name = "changeMoney";
             this.changeMoney.Size = new System.Drawing.Size(260, 80);
-            this.changeMoney.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.changeMoney.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.changeMoney.TabIndex = 9;
             this.changeMoney.HeaderCaptionClick += new System.EventHandler(this.changeMoney_HeaderCaptionClick);
             this.changeMoney.HeaderDescription1Click += new System.EventHandler(this.changeMoney_HeaderCaptionClick);
@@ -127,7 +127,7 @@ namespace brameTix
             // database
             // 
             this.database.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.database.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.database.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.database.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.database.HeaderImage = ((System.Drawing.Image)(resources.GetObject("database.HeaderImage")));
             this.database.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -135,7 +135,7 @@ namespace brameTix
             this.database.Location = new System.Drawing.Point(535, 3);
             this.database.Name = "database";
             this.database.Size = new System.Drawing.Size(260, 80);
-            this.database.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.database.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.database.TabIndex = 11;
             this.database.HeaderCaptionClick += new System.EventHandler(this.database_HeaderCaptionClick);
             this.database.HeaderDescription1Click += new System.EventHandler(this.database_HeaderCaptionClick);
@@ -144,7 +144,7 @@ namespace brameTix
             // cashDesk
             // 
             this.cashDesk.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.cashDesk.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.cashDesk.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.cashDesk.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.cashDesk.HeaderImage = ((System.Drawing.Image)(resources.GetObject("cashDesk.HeaderImage")));
             this.cashDesk.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -152,7 +152,7 @@ namespace brameTix
             this.cashDesk.Location = new System.Drawing.Point(3, 89);
             this.cashDesk.Name = "cashDesk";
             this.cashDesk.Size = new System.Drawing.Size(260, 80);
-            this.cashDesk.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.cashDesk.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.cashDesk.TabIndex = 12;
             this.cashDesk.HeaderCaptionClick += new System.EventHandler(this.cashDesk_HeaderCaptionClick);
             this.cashDesk.HeaderDescription1Click += new System.EventHandler(this.cashDesk_HeaderCaptionClick);
@@ -161,7 +161,7 @@ namespace brameTix
             // display
             // 
             this.display.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.display.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.display.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.display.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.display.HeaderImage = ((System.Drawing.Image)(resources.GetObject("display.HeaderImage")));
             this.display.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -169,7 +169,7 @@ namespace brameTix
             this.display.Location = new System.Drawing.Point(269, 89);
             this.display.Name = "display";
             this.display.Size = new System.Drawing.Size(260, 80);
-            this.display.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.display.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.display.TabIndex = 13;
             this.display.HeaderCaptionClick += new System.EventHandler(this.display_HeaderCaptionClick);
             this.display.HeaderDescription1Click += new System.EventHandler(this.display_HeaderCaptionClick);
@@ -178,7 +178,7 @@ namespace brameTix
             // bonus
             // 
             this.bonus.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.bonus.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.bonus.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.bonus.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.bonus.HeaderImage = ((System.Drawing.Image)(resources.GetObject("bonus.HeaderImage")));
             this.bonus.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -186,7 +186,7 @@ namespace brameTix
             this.bonus.Location = new System.Drawing.Point(535, 89);
             this.bonus.Name = "bonus";
             this.bonus.Size = new System.Drawing.Size(260, 80);
-            this.bonus.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.bonus.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.bonus.TabIndex = 14;
             this.bonus.HeaderCaptionClick += new System.EventHandler(this.bonus_HeaderCaptionClick);
             this.bonus.HeaderDescription1Click += new System.EventHandler(this.bonus_HeaderCaptionClick);
@@ -195,7 +195,7 @@ namespace brameTix
             // email
             // 
             this.email.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.email.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+            this.email.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.email.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.email.HeaderImage = ((System.Drawing.Image)(resources.GetObject("email.HeaderImage")));
             this.email.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -203,7 +203,7 @@ namespace brameTix
             this.email.Location = new System.Drawing.Point(3, 175);
             this.email.Name = "email";
             this.email.Size = new System.Drawing.Size(260, 80);
-            this.email.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.email.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.email.TabIndex = 15;
             this.email.HeaderCaptionClick += new System.EventHandler(this.email_HeaderCaptionClick);
             this.email.HeaderDescription1Click += new System.EventHandler(this.email_HeaderCaptionClick);

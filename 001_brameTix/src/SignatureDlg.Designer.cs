@@ -38,7 +38,7 @@ namespace brameTix
             this.openImgDialog = new System.Windows.Forms.OpenFileDialog();
             this.txtSign = new System.Windows.Forms.TextBox();
             this.labSign = new System.Windows.Forms.Label();
-            this.headerView = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerView = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.splitHeader.Panel1.SuspendLayout();
             this.splitHeader.SuspendLayout();
             this.splitMain.Panel1.SuspendLayout();
@@ -293,10 +293,10 @@ namespace brameTix
             // 
             // headerView
             // 
-            this.headerView.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom;
+            this.headerView.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerView.BackColor = System.Drawing.Color.White;
             this.headerView.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerView.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerView.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerView.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerView.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.headerView.Caption = "Caption";
@@ -314,7 +314,7 @@ namespace brameTix
             this.headerView.Name = "headerView";
             this.headerView.OffsetRight = 0;
             this.headerView.Size = new System.Drawing.Size(337, 68);
-            this.headerView.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerView.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerView.TabIndex = 112;
             // 
             // SignatureDlg
@@ -372,6 +372,6 @@ namespace brameTix
         private System.Windows.Forms.OpenFileDialog openImgDialog;
         private System.Windows.Forms.TextBox txtSign;
         private System.Windows.Forms.Label labSign;
-        private cashDESKi.QUAVEFEN.RWTHeader headerView;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerView;
     }
 }

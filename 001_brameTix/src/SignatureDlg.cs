@@ -11,7 +11,7 @@ using System.Threading;
 
 namespace brameTix
 {
-    public partial class SignatureDlg : RWTTableDialog
+    public partial class SignatureDlg : QUAVEFENTableDialog
     {
         #region Properties
         

@@ -11,7 +11,7 @@ using cashDESKlan;
 
 namespace brameTix
 {
-    public class SpecialDlg : cashDESKi.QUAVEFEN.RWTTableDialog
+    public class SpecialDlg : cashDESKi.QUAVEFEN.QUAVEFENTableDialog
     {
         #region Private Elemente
         private System.Windows.Forms.ColorDialog colorDialog;
@@ -1361,7 +1361,7 @@ namespace brameTix
             // 
             this.ean.BackColor = System.Drawing.Color.Transparent;
             this.ean.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.ean.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Lowering;
+            this.ean.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.ean.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.ean.ChecksumDigit = "5";
             this.ean.CountryCode = "210";
@@ -1373,7 +1373,7 @@ namespace brameTix
             this.ean.PaintVertical = false;
             this.ean.ProductCode = "00000";
             this.ean.Size = new System.Drawing.Size(113, 22);
-            this.ean.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Solid;
+            this.ean.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.ean.TabIndex = 152;
             this.ean.UseFullEAN = true;
             // 

@@ -16,7 +16,7 @@ namespace brameTix
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StartAssistent));
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnNext = new System.Windows.Forms.Button();
             this.laEntryname = new System.Windows.Forms.Label();
             this.paAdmin = new System.Windows.Forms.Panel();
@@ -62,9 +62,9 @@ namespace brameTix
             this.tbDelete = new System.Windows.Forms.ToolStripButton();
             this.toolBar = new System.Windows.Forms.ToolStrip();
             this.imageList = new System.Windows.Forms.ImageList();
-            this.headerAdmin = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerCompany = new cashDESKi.QUAVEFEN.RWTHeader();
-            this.headerProduct = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerAdmin = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerCompany = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
+            this.headerProduct = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnPreview = new System.Windows.Forms.Button();
             this.picOkGrey = new System.Windows.Forms.PictureBox();
             this.picOk = new System.Windows.Forms.PictureBox();
@@ -146,9 +146,9 @@ namespace brameTix
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#cashDESK - Neustart#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -166,7 +166,7 @@ namespace brameTix
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(634, 69);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 81;
             // 
             // bnNext
@@ -631,9 +631,9 @@ namespace brameTix
             // 
             // headerAdmin
             // 
-            this.headerAdmin.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerAdmin.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerAdmin.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerAdmin.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerAdmin.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerAdmin.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerAdmin.Caption = "#Administrator#";
             this.headerAdmin.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -650,14 +650,14 @@ namespace brameTix
             this.headerAdmin.Name = "headerAdmin";
             this.headerAdmin.OffsetRight = 0;
             this.headerAdmin.Size = new System.Drawing.Size(219, 42);
-            this.headerAdmin.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerAdmin.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerAdmin.TabIndex = 85;
             // 
             // headerCompany
             // 
-            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCompany.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCompany.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCompany.Caption = "#Filiale#";
             this.headerCompany.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -674,14 +674,14 @@ namespace brameTix
             this.headerCompany.Name = "headerCompany";
             this.headerCompany.OffsetRight = 0;
             this.headerCompany.Size = new System.Drawing.Size(219, 42);
-            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerCompany.TabIndex = 86;
             // 
             // headerProduct
             // 
-            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.headerProduct.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerProduct.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerProduct.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerProduct.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerProduct.Caption = "#Sortiment#";
             this.headerProduct.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -698,7 +698,7 @@ namespace brameTix
             this.headerProduct.Name = "headerProduct";
             this.headerProduct.OffsetRight = 0;
             this.headerProduct.Size = new System.Drawing.Size(219, 42);
-            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerProduct.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerProduct.TabIndex = 87;
             // 
             // bnPreview
@@ -1367,7 +1367,7 @@ namespace brameTix
             this.ResumeLayout(false);
         }
 
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private System.Windows.Forms.Button bnNext;
         protected System.Windows.Forms.Label laEntryname;
         protected System.Windows.Forms.Panel paAdmin;
@@ -1376,9 +1376,9 @@ namespace brameTix
         private System.Windows.Forms.ToolStripButton tbDelete;
         private System.Windows.Forms.ToolStrip toolBar;
         private System.Windows.Forms.ImageList imageList;
-        private cashDESKi.QUAVEFEN.RWTHeader headerAdmin;
-        private cashDESKi.QUAVEFEN.RWTHeader headerCompany;
-        private cashDESKi.QUAVEFEN.RWTHeader headerProduct;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerAdmin;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCompany;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerProduct;
         private System.Windows.Forms.Button bnPreview;
         private System.Windows.Forms.PictureBox picOkGrey;
         private System.Windows.Forms.PictureBox picOk;

@@ -14,7 +14,7 @@ using System.Drawing.Drawing2D;
 
 namespace brameTix
 {
-    public partial class TablePlanDlg : RWTDialog
+    public partial class TablePlanDlg : QUAVEFENDialog
     {
         BrameTixApplication App { get { return (BrameTixApplication)Application.App; } }
 

@@ -42,10 +42,10 @@ namespace brameTix
             this.label1 = new System.Windows.Forms.Label();
             this.bnSearch = new System.Windows.Forms.Button();
             this.bnDelete = new System.Windows.Forms.Button();
-            this.productDisplay = new cashDESKi.QUAVEFEN.RWTProductItem();
+            this.productDisplay = new cashDESKi.QUAVEFEN.QUAVEFENProductItem();
             this.labPreview = new System.Windows.Forms.Label();
             this.cbKasse = new System.Windows.Forms.ComboBox();
-            this.gbView = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbView = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.rb1 = new System.Windows.Forms.RadioButton();
             this.rb2 = new System.Windows.Forms.RadioButton();
             this.rb3 = new System.Windows.Forms.RadioButton();
@@ -218,13 +218,13 @@ namespace brameTix
             // 
             // productDisplay
             // 
-            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VerticalCenter;
+            this.productDisplay.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.productDisplay.AutoDeselected = false;
             this.productDisplay.BackColor = System.Drawing.SystemColors.Control;
             this.productDisplay.BackGradientColor = System.Drawing.SystemColors.Control;
-            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.productDisplay.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.productDisplay.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
-            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.productDisplay.BackItemGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.productDisplay.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
             this.productDisplay.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
             this.productDisplay.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
@@ -253,7 +253,7 @@ namespace brameTix
             this.productDisplay.SelectButtonVisible = false;
             this.productDisplay.Selected = false;
             this.productDisplay.Size = new System.Drawing.Size(306, 60);
-            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.productDisplay.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.productDisplay.TabIndex = 81;
             this.productDisplay.Unit = "";
             this.productDisplay.UnitCount = 0F;
@@ -292,7 +292,7 @@ namespace brameTix
             this.gbView.BackColor = System.Drawing.Color.White;
             this.gbView.BackgroundColor = System.Drawing.Color.Transparent;
             this.gbView.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-            this.gbView.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.WindowsXP;
+            this.gbView.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.gbView.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
             this.gbView.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbView.BorderThickness = 1F;
@@ -300,10 +300,10 @@ namespace brameTix
             this.gbView.CaptionForeColor = System.Drawing.Color.Black;
             this.gbView.HeaderColor = System.Drawing.Color.LightCyan;
             this.gbView.HeaderGradientColor = System.Drawing.Color.SteelBlue;
-            this.gbView.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbView.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbView.HeaderHeight = 0;
             this.gbView.HeaderImage = null;
-            this.gbView.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+            this.gbView.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
             this.gbView.HeaderText = "";
             this.gbView.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbView.Location = new System.Drawing.Point(108, 122);
@@ -418,7 +418,7 @@ namespace brameTix
             this.HelpButton = true;
             this.Name = "TablePlanDlg";
             this.ShowIcon = false;
-            this.StdSize = cashDESKi.QUAVEFEN.STDSize.L;
+            this.StdSize = cashDESKi.QUAVEFEN.STDSize.MAJOR;
             this.Text = "#Tischplan#";
             this.Load += new System.EventHandler(this.TablePlanDlg_Load);
             this.Controls.SetChildIndex(this.rb3, 0);
@@ -454,12 +454,12 @@ namespace brameTix
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.Button bnDelete;
         private System.Windows.Forms.Button bnSearch;
-        private cashDESKi.QUAVEFEN.RWTProductItem productDisplay;
+        private cashDESKi.QUAVEFEN.QUAVEFENProductItem productDisplay;
         private System.Windows.Forms.Label labPreview;
         private System.Windows.Forms.ComboBox cbKasse;
         private System.Windows.Forms.DataGridViewImageColumn ColIcon;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColProduct;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbView;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbView;
         private System.Windows.Forms.RadioButton rb1;
         private System.Windows.Forms.RadioButton rb2;
         private System.Windows.Forms.RadioButton rb3;

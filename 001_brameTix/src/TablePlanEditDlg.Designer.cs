@@ -160,7 +160,7 @@ namespace brameTix
 			this.bnTable.BackColor = System.Drawing.Color.Transparent;
 			this.bnTable.BackgroundColor = System.Drawing.SystemColors.Control;
 			this.bnTable.BackgroundGradientColor = System.Drawing.SystemColors.ActiveCaption;
-			this.bnTable.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.GlassSphere;
+			this.bnTable.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.bnTable.BackItemOriginalColor = System.Drawing.SystemColors.ActiveCaption;
 			this.bnTable.BackItemPressColor = System.Drawing.SystemColors.ControlDarkDark;
 			this.bnTable.BackItemSelectedColor = System.Drawing.SystemColors.ControlDark;
@@ -174,10 +174,10 @@ namespace brameTix
 			this.bnTable.Cursor = System.Windows.Forms.Cursors.SizeAll;
 			this.bnTable.HeaderColor = System.Drawing.SystemColors.Control;
 			this.bnTable.HeaderGradientColor = System.Drawing.SystemColors.Control;
-			this.bnTable.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.bnTable.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.bnTable.HeaderHeight = 18;
 			this.bnTable.HeaderImage = null;
-			this.bnTable.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+			this.bnTable.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
 			this.bnTable.HeaderText = "";
 			this.bnTable.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.bnTable.Location = new System.Drawing.Point(34, 51);
@@ -214,7 +214,7 @@ namespace brameTix
 			this.Controls.Add(this.labForm);
 			this.Name = "TablePlanEditDlg";
 			this.ShowIcon = false;
-			this.StdSize = cashDESKi.QUAVEFEN.STDSize.Medium;
+			this.StdSize = cashDESKi.QUAVEFEN.STDSize.MIDDLE;
 			this.Text = "#Tischdaten#";
 			this.Load += new System.EventHandler(this.VariantEditDlg_Load);
 			this.Controls.SetChildIndex(this.labForm, 0);

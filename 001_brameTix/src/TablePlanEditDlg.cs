@@ -6,7 +6,7 @@ using cashDESKi;
 
 namespace brameTix
 {
-    public partial class TablePlanEditDlg : cashDESKi.QUAVEFEN.RWTDialog
+    public partial class TablePlanEditDlg : cashDESKi.QUAVEFEN.QUAVEFENDialog
     {
         private const int FlagEllipse = 2;
         private const int FlagRectangle = 4;

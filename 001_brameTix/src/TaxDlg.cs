@@ -11,7 +11,7 @@ namespace brameTix {
     /// <summary>
     /// ATaxDlg ist die Oberfläche zum bearbeiten der MwSt.
     /// </summary>
-    public class TaxDlg : RWTTableDialog {
+    public class TaxDlg : QUAVEFENTableDialog {
         private System.ComponentModel.IContainer components;
         private System.Windows.Forms.ToolStrip toolBar;
         private System.Windows.Forms.ToolStripButton tbNew;
@@ -42,10 +42,10 @@ namespace brameTix {
         public TaxDlg(ITax init) {
             InitializeComponent();
             bnKeybord.Visible = true;
-            InitLinks(table, tbNew, tbDelete); // InitLinks from RWTTableDialog
+            InitLinks(table, tbNew, tbDelete); // InitLinks from QUAVEFENTableDialog
             SetText(); // SetText is overridden in this class
             LoadData(init); // LoadData is overridden
-            table_SelectionChanged(null, null); // RWTTableDialog method
+            table_SelectionChanged(null, null); // QUAVEFENTableDialog method
         }
 
         private void TaxDlg_Load(object sender, EventArgs e) {
@@ -55,7 +55,7 @@ namespace brameTix {
             }
         }
 
-        #region Überschriebene Methoden aus RWTTableDialog
+        #region Überschriebene Methoden aus QUAVEFENTableDialog
 
         /// <summary>
         /// Setzt alle texte
@@ -99,7 +99,7 @@ namespace brameTix {
                     if (toSelect != null && toSelect.Equals(obj))
                         indx = i;
                 }
-                SelectTableItem(indx, toSelect); // RWTTableDialog method
+                SelectTableItem(indx, toSelect); // QUAVEFENTableDialog method
                 table.Invalidate();
             }
             catch (CashDeskException cde) {
@@ -263,7 +263,7 @@ namespace brameTix {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
                 MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
-            DataChanged = false; // RWTTableDialog property
+            DataChanged = false; // QUAVEFENTableDialog property
         }
 
         /// <summary>
@@ -279,7 +279,7 @@ namespace brameTix {
             try
             {
                 App.GetObjectMgr().GetTaxList().Save(App.GUID);
-                DataChanged = false; // RWTTableDialog property
+                DataChanged = false; // QUAVEFENTableDialog property
                 LoadData(SelectedObj); // Reload to reflect saved state
                 return true;
             }
@@ -325,7 +325,7 @@ namespace brameTix {
                 TextBox tb = (TextBox)sender;
 
                 if (tb.Text.Trim().Equals("") || (sender.Equals(txtPercent) && (txtPercent.Text.Equals("0") || txtPercent.Text.Equals("00")))) {
-                    tb.BackColor = NotEmptyBkgColor; // NotEmptyBkgColor from RWTTableDialog
+                    tb.BackColor = NotEmptyBkgColor; // NotEmptyBkgColor from QUAVEFENTableDialog
                     table.SelectedRows[0].Cells[0].Value = picStateRed.Image;
                 } else {
                     tb.BackColor = Color.White;

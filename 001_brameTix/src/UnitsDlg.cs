@@ -8,7 +8,7 @@ using cashDESKi.QUAVEFEN;
 
 namespace brameTix
 {
-    public partial class UnitsDlg : RWTTableDialog
+    public partial class UnitsDlg : QUAVEFENTableDialog
     {
         private BrameTixApplication App
         {

@@ -10,7 +10,7 @@ using cashDESKi.QUAVEFEN;
 
 namespace brameTix
 {
-    public partial class UserAccount : RWTTableDialog
+    public partial class UserAccount : QUAVEFENTableDialog
     {
         private const int FlagLocked = 1;
         private const int FlagAdministrator = 2;

@@ -87,7 +87,7 @@ namespace brameTix
 			// ean
 			// 
 			this.ean.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.ean.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.ean.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.ean.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.ean.ChecksumDigit = "0";
 			this.ean.CountryCode = "000";
@@ -99,14 +99,14 @@ namespace brameTix
 			this.ean.PaintVertical = false;
 			this.ean.ProductCode = "00000";
 			this.ean.Size = new System.Drawing.Size(113, 38);
-			this.ean.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.ean.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.ean.TabIndex = 142;
 			this.ean.UseFullEAN = true;
 			// 
 			// ean8
 			// 
 			this.ean8.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.ean8.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+			this.ean8.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.ean8.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.ean8.ChecksumDigit = "0";
 			this.ean8.CountryCode = "00";
@@ -117,7 +117,7 @@ namespace brameTix
 			this.ean8.PaintVertical = false;
 			this.ean8.ProductCode = "00000";
 			this.ean8.Size = new System.Drawing.Size(85, 38);
-			this.ean8.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.ean8.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.ean8.TabIndex = 148;
 			this.ean8.UseFullEAN = true;
 			this.ean8.Visible = false;
@@ -390,7 +390,7 @@ namespace brameTix
 			this.Controls.Add(this.labSalePrice);
 			this.Name = "VariantEditDlg";
 			this.ShowIcon = false;
-			this.StdSize = cashDESKi.QUAVEFEN.STDSize.Small;
+			this.StdSize = cashDESKi.QUAVEFEN.STDSize.MINOR;
 			this.Text = "xxx #Artikelmerkmal#";
 			this.Load += new System.EventHandler(this.VariantEditDlg_Load);
 			this.Controls.SetChildIndex(this.labSalePrice, 0);

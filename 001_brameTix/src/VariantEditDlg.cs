@@ -8,7 +8,7 @@ using cashDESKlan;
 
 namespace brameTix
 {	
-	public partial class VariantEditDlg : RWTDialog
+	public partial class VariantEditDlg : QUAVEFENDialog
 	{
 		private const int UNIT_CALCULATE = 4;
 		private const int UNIT_MIN = 16;

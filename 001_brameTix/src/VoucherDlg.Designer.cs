@@ -309,7 +309,7 @@ namespace brameTix
       // 
       this.ean.BackColor = System.Drawing.Color.Transparent;
       this.ean.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-      this.ean.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+      this.ean.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
       this.ean.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.ean.ChecksumDigit = "5";
       this.ean.CountryCode = "210";
@@ -321,7 +321,7 @@ namespace brameTix
       this.ean.PaintVertical = false;
       this.ean.ProductCode = "00000";
       this.ean.Size = new System.Drawing.Size(113, 22);
-      this.ean.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+      this.ean.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
       this.ean.TabIndex = 121;
       this.ean.UseFullEAN = true;
       // 

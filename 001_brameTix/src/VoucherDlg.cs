@@ -14,7 +14,7 @@ namespace brameTix
   /// <summary>
   /// Bonusverwaltung
   /// </summary> 
-  public partial class VoucherDlg : RWTTableDialog
+  public partial class VoucherDlg : QUAVEFENTableDialog
   {
     private ICompany filiale;
 

@@ -150,8 +150,8 @@ namespace brameTix
             this.paMain = new System.Windows.Forms.Panel();
             this.timer = new System.Windows.Forms.Timer(this.components);
             this.tbImageList = new System.Windows.Forms.ImageList(this.components);
-            this.gbHeader = new cashDESKi.QUAVEFEN.RWTGroupBox();
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.gbHeader = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnTouchMenu = new System.Windows.Forms.CheckBox();
             this.panel2 = new System.Windows.Forms.Panel();
             this.panel5 = new System.Windows.Forms.Panel();
@@ -1202,7 +1202,7 @@ namespace brameTix
             // 
             this.gbHeader.BackgroundColor = System.Drawing.Color.SkyBlue;
             this.gbHeader.BackgroundGradientColor = System.Drawing.Color.SteelBlue;
-            this.gbHeader.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbHeader.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.gbHeader.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbHeader.BorderThickness = 1F;
@@ -1217,10 +1217,10 @@ namespace brameTix
             this.gbHeader.ForeColor = System.Drawing.Color.Black;
             this.gbHeader.HeaderColor = System.Drawing.Color.Gray;
             this.gbHeader.HeaderGradientColor = System.Drawing.Color.Black;
-            this.gbHeader.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.gbHeader.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.gbHeader.HeaderHeight = 35;
             this.gbHeader.HeaderImage = null;
-            this.gbHeader.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Up;
+            this.gbHeader.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
             this.gbHeader.HeaderText = "";
             this.gbHeader.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbHeader.Location = new System.Drawing.Point(0, 63);
@@ -1241,10 +1241,10 @@ namespace brameTix
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackColor = System.Drawing.Color.Transparent;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.vertical_right;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#cashDESK - Administrationsanwendung#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1263,7 +1263,7 @@ namespace brameTix
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(796, 42);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 28;
             // 
             // bnTouchMenu
@@ -1357,12 +1357,12 @@ namespace brameTix
         #endregion
         #region Menu, ToolBar, Timer
 
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbHeader;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbHeader;
         private System.Windows.Forms.CheckBox bnTouchMenu;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Button bnClose;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
 
         private System.Windows.Forms.Panel paMain;
 

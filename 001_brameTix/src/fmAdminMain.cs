@@ -807,37 +807,37 @@ namespace brameTix
 
         private void mImportEmployee_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Mitarbeiter importieren");
+            QUAVEFEN.ShowDevelopmentInfo("Mitarbeiter importieren");
         }
 
         private void mImportGroup_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Produktgruppen importieren");
+            QUAVEFEN.ShowDevelopmentInfo("Produktgruppen importieren");
         }
 
         private void mImportProduct_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Produkte importieren");
+            QUAVEFEN.ShowDevelopmentInfo("Produkte importieren");
         }
 
         private void mExportEmployee_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Mitarbeiter exportieren");
+            QUAVEFEN.ShowDevelopmentInfo("Mitarbeiter exportieren");
         }
 
         private void mExportGroup_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Produktgruppen exportieren");
+            QUAVEFEN.ShowDevelopmentInfo("Produktgruppen exportieren");
         }
 
         private void mExportProduct_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Produkte exportieren");
+            QUAVEFEN.ShowDevelopmentInfo("Produkte exportieren");
         }
 
         private void mExportSales_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Umsatzdaten exportieren");
+            QUAVEFEN.ShowDevelopmentInfo("Umsatzdaten exportieren");
         }
 
         private void mLogout_Click(object sender, EventArgs e)
@@ -985,7 +985,7 @@ namespace brameTix
             }
             else
             {
-                RWT.ShowDevelopmentInfo("Gutscheine verwalten");
+                QUAVEFEN.ShowDevelopmentInfo("Gutscheine verwalten");
             }
         }
 
@@ -998,7 +998,7 @@ namespace brameTix
             }
             else
             {
-                RWT.ShowDevelopmentInfo("Nachlässe / Rabatte verwalten");
+                QUAVEFEN.ShowDevelopmentInfo("Nachlässe / Rabatte verwalten");
             }
         }
 
@@ -1017,7 +1017,7 @@ namespace brameTix
             }
             else
             {
-                RWT.ShowDevelopmentInfo("Angebote verwalten");
+                QUAVEFEN.ShowDevelopmentInfo("Angebote verwalten");
             }
         }
 
@@ -1047,12 +1047,12 @@ namespace brameTix
 
         private void mRegistration_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Produkt registrieren");
+            QUAVEFEN.ShowDevelopmentInfo("Produkt registrieren");
         }
 
         private void mUpdate_Click(object sender, EventArgs e)
         {
-            RWT.ShowDevelopmentInfo("Produkt aktualisieren");
+            QUAVEFEN.ShowDevelopmentInfo("Produkt aktualisieren");
         }
 
         private void mModulAssistent_Click(object sender, EventArgs e)

@@ -91,7 +91,7 @@ namespace brameTix
             // alarm
             // 
             this.alarm.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.alarm.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BT;
+            this.alarm.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.alarm.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.alarm.HeaderImage = ((System.Drawing.Image)(resources.GetObject("alarm.HeaderImage")));
             this.alarm.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -99,7 +99,7 @@ namespace brameTix
             this.alarm.Location = new System.Drawing.Point(3, 3);
             this.alarm.Name = "alarm";
             this.alarm.Size = new System.Drawing.Size(260, 80);
-            this.alarm.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Flat;
+            this.alarm.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.alarm.TabIndex = 0;
             this.alarm.HeaderCaptionClick += new System.EventHandler(this.alarm_HeaderCaptionClick);
             this.alarm.HeaderDescription1Click += new System.EventHandler(this.alarm_HeaderDescription1Click);
@@ -108,7 +108,7 @@ namespace brameTix
             // message
             // 
             this.message.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.message.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BT;
+            this.message.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.message.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.message.HeaderImage = ((System.Drawing.Image)(resources.GetObject("message.HeaderImage")));
             this.message.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -116,7 +116,7 @@ namespace brameTix
             this.message.Location = new System.Drawing.Point(269, 3);
             this.message.Name = "message";
             this.message.Size = new System.Drawing.Size(260, 80);
-            this.message.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Flat;
+            this.message.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.message.TabIndex = 1;
             this.message.HeaderCaptionClick += new System.EventHandler(this.message_HeaderCaptionClick);
             this.message.HeaderDescription1Click += new System.EventHandler(this.message_HeaderDescription1Click);
@@ -125,7 +125,7 @@ namespace brameTix
             // price
             // 
             this.price.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.price.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BT;
+            this.price.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.price.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.price.HeaderImage = ((System.Drawing.Image)(resources.GetObject("price.HeaderImage")));
             this.price.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -133,7 +133,7 @@ namespace brameTix
             this.price.Location = new System.Drawing.Point(535, 3);
             this.price.Name = "price";
             this.price.Size = new System.Drawing.Size(260, 80);
-            this.price.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Flat;
+            this.price.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.price.TabIndex = 2;
             this.price.HeaderCaptionClick += new System.EventHandler(this.priceChanges_HeaderCaptionClick);
             this.price.HeaderDescription1Click += new System.EventHandler(this.priceChange_HeaderDescription1Click);
@@ -142,7 +142,7 @@ namespace brameTix
             // revision
             // 
             this.revision.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.revision.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BT;
+            this.revision.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.revision.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.revision.HeaderImage = ((System.Drawing.Image)(resources.GetObject("revision.HeaderImage")));
             this.revision.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -150,13 +150,13 @@ namespace brameTix
             this.revision.Location = new System.Drawing.Point(3, 89);
             this.revision.Name = "revision";
             this.revision.Size = new System.Drawing.Size(260, 80);
-            this.revision.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Flat;
+            this.revision.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.revision.TabIndex = 4;
             // 
             // coupon
             // 
             this.coupon.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.coupon.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BT;
+            this.coupon.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.coupon.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.coupon.HeaderImage = ((System.Drawing.Image)(resources.GetObject("coupon.HeaderImage")));
             this.coupon.HeaderImagePadding = new System.Windows.Forms.Padding(10, 20, 0, 0);
@@ -164,7 +164,7 @@ namespace brameTix
             this.coupon.Location = new System.Drawing.Point(269, 89);
             this.coupon.Name = "coupon";
             this.coupon.Size = new System.Drawing.Size(260, 80);
-            this.coupon.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Flat;
+            this.coupon.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.coupon.TabIndex = 5;
             this.coupon.HeaderCaptionClick += new System.EventHandler(this.bonus_HeaderCaptionClick);
             this.coupon.HeaderDescription1Click += new System.EventHandler(this.bonus_HeaderDescription1Click);

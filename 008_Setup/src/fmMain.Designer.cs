@@ -32,7 +32,7 @@ namespace Setup
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fmMain));
             this.paMain = new System.Windows.Forms.Panel();
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.picInstall = new System.Windows.Forms.PictureBox();
             this.bnEnglish = new System.Windows.Forms.Button();
             this.bnRussia = new System.Windows.Forms.Button();
@@ -52,9 +52,9 @@ namespace Setup
             // 
             // header
             // 
-            this.header.Alignment = ((cashDESKi.QUAVEFEN.RWTVerticalAlignment)((cashDESKi.QUAVEFEN.RWTVerticalAlignment.Top | cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom)));
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "Caption";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -73,7 +73,7 @@ namespace Setup
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(500, 62);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 25;
             // 
             // picInstall
@@ -149,7 +149,7 @@ namespace Setup
         #endregion
 
         private System.Windows.Forms.Panel paMain;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         public static bool TEST { get { return false; } }
         public static readonly bool FRAMEWORK_AND_SAP_EXISTS = 
             System.IO.Directory.Exists(".\\maxdb32") && System.IO.Directory.Exists(".\\maxdb64");

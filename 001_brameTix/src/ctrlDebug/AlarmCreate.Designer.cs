@@ -18,7 +18,7 @@ namespace brameTix.ctrlDebug
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(AlarmCreate));
             this.label1 = new System.Windows.Forms.Label();
             this.cbFiliale = new System.Windows.Forms.ComboBox();
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.rbInvConnection = new System.Windows.Forms.RadioButton();
             this.rbInvLogin = new System.Windows.Forms.RadioButton();
             this.bnCreate = new System.Windows.Forms.Button();
@@ -146,7 +146,7 @@ namespace brameTix.ctrlDebug
 
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cbFiliale;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private System.Windows.Forms.RadioButton rbInvConnection;
         private System.Windows.Forms.RadioButton rbInvLogin;
         private System.Windows.Forms.Button bnCreate;

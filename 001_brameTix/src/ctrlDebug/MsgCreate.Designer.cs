@@ -31,7 +31,7 @@ namespace brameTix.ctrlDebug
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(MsgCreate));
             this.label1 = new System.Windows.Forms.Label();
             this.cbFiliale = new System.Windows.Forms.ComboBox();
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnCreate = new System.Windows.Forms.Button();
             this.rbError = new System.Windows.Forms.RadioButton();
             this.rbWarning = new System.Windows.Forms.RadioButton();
@@ -73,9 +73,9 @@ namespace brameTix.ctrlDebug
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.VerticalTop;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.FromTopToBottom;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Caption#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -92,7 +92,7 @@ namespace brameTix.ctrlDebug
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(370, 89);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 44;
             // 
             // bnCreate
@@ -209,7 +209,7 @@ namespace brameTix.ctrlDebug
         #endregion
         private System.Windows.Forms.Label label1;
         private System.Windows.Forms.ComboBox cbFiliale;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private System.Windows.Forms.Button bnCreate;
         private System.Windows.Forms.RadioButton rbError;
         private System.Windows.Forms.RadioButton rbWarning;

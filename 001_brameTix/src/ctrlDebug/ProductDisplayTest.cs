@@ -36,8 +36,8 @@ namespace brameTix.ctrlDebug
 
         private void item_Click(object sender, EventArgs e)
         {
-            // The sender must be an RWTButtonItem, or the cast throws.
-            MessageBox.Show(((cashDESKi.QUAVEFEN.RWTButtonItem)sender).Name);
+            // The sender must be an QUAVEFENButtonItem, or the cast throws.
+            MessageBox.Show(((cashDESKi.QUAVEFEN.QUAVEFENButtonItem)sender).Name);
         }
 
 

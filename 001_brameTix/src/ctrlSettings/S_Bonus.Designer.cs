@@ -26,7 +26,7 @@ namespace brameTix.ctrlSettings
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(S_Bonus));
-      this.header = new dalleRioi.RWT.RWTHeader();
+      this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
       this.chbWithEAN = new System.Windows.Forms.CheckBox();
       this.labTxtColor = new System.Windows.Forms.Label();
       this.colorDialog = new System.Windows.Forms.ColorDialog();
@@ -40,7 +40,7 @@ namespace brameTix.ctrlSettings
       this.panel4 = new System.Windows.Forms.Panel();
       this.labBkgTxt = new System.Windows.Forms.Label();
       this.openImgDialog = new System.Windows.Forms.OpenFileDialog();
-      this.bonus = new dalleRioi.RWT.RWTBonus();
+      this.bonus = new cashDESKi.QUAVEFEN.RWTBonus();
       ((System.ComponentModel.ISupportInitialize)(this.picOk)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.picLock)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.picProductAdd)).BeginInit();
@@ -54,9 +54,9 @@ namespace brameTix.ctrlSettings
       // 
       // header
       // 
-      this.header.Alignment = dalleRioi.RWT.RWTVerticalAlignment.Bottom;
+      this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
       this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-      this.header.BackGradientMode = dalleRioi.RWT.RWTGradientMode.None;
+      this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
       this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.header.Caption = "#Gutscheineinstellungen#";
       this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -73,7 +73,7 @@ namespace brameTix.ctrlSettings
       this.header.Name = "header";
       this.header.OffsetRight = 0;
       this.header.Size = new System.Drawing.Size(610, 55);
-      this.header.SpecialBorderStyle = dalleRioi.RWT.RWTBorderStyle.None;
+      this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
       this.header.TabIndex = 27;
       this.header.TabStop = false;
       // 
@@ -191,13 +191,13 @@ namespace brameTix.ctrlSettings
       // bonus
       // 
       this.bonus.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-      this.bonus.BackGradientMode = dalleRioi.RWT.RWTGradientMode.None;
+      this.bonus.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
       this.bonus.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.bonus.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
       this.bonus.Location = new System.Drawing.Point(166, 168);
       this.bonus.Name = "bonus";
       this.bonus.Size = new System.Drawing.Size(458, 200);
-      this.bonus.SpecialBorderStyle = dalleRioi.RWT.RWTBorderStyle.None;
+      this.bonus.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
       this.bonus.TabIndex = 103;
       // 
       // S_Bonus
@@ -250,7 +250,7 @@ namespace brameTix.ctrlSettings
       this.PerformLayout();
     }
 
-    private dalleRioi.RWT.RWTHeader header;
+    private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
     private System.Windows.Forms.CheckBox chbWithEAN;
     private System.Windows.Forms.Label labTxtColor;
     private System.Windows.Forms.ColorDialog colorDialog;
@@ -264,6 +264,6 @@ namespace brameTix.ctrlSettings
     private System.Windows.Forms.Panel panel4;
     private System.Windows.Forms.Label labBkgTxt;
     private System.Windows.Forms.OpenFileDialog openImgDialog;
-    private dalleRioi.RWT.RWTBonus bonus;
+    private cashDESKi.QUAVEFEN.RWTBonus bonus;
   }
 }

@@ -7,11 +7,11 @@ using System.IO;
 using System.Windows.Forms;
 using dalleRioi;
 using dalleRiolan;
-using RWT = dalleRioi.RWT;
+using RWT = cashDESKi.QUAVEFEN;
 
 namespace brameTix.ctrlSettings
 {
-  public partial class S_Bonus : RWT.RWTDialog
+  public partial class S_Bonus : RWT.QUAVEFENDialog
   {
     Image image;
 
@@ -52,13 +52,13 @@ namespace brameTix.ctrlSettings
       switch(cbBkgGradient.SelectedIndex)
       {
         case 1:
-          bonus.BackGradientMode = RWT.RWTGradientMode.Vertical;
+          bonus.BackGradientMode = RWT.QUAVEFENGradientMode.Vertical;
           break;
         case 2:
-          bonus.BackGradientMode = RWT.RWTGradientMode.Horizontal;
+          bonus.BackGradientMode = RWT.QUAVEFENGradientMode.Horizontal;
           break;
         default:
-          bonus.BackGradientMode = RWT.RWTGradientMode.None;
+          bonus.BackGradientMode = RWT.QUAVEFENGradientMode.None;
           break;
       }
     }
@@ -139,7 +139,7 @@ namespace brameTix.ctrlSettings
 
         // Farbverlauf deaktivieren
         cbBkgGradient.SelectedIndex = 0;
-        bonus.BackGradientMode = RWT.RWTGradientMode.None;
+        bonus.BackGradientMode = RWT.QUAVEFENGradientMode.None;
 
         // Tag mit Daten belegen
         bonus.Tag = data;
@@ -232,15 +232,15 @@ namespace brameTix.ctrlSettings
         {
           case 1:
             cbBkgGradient.SelectedIndex = 1;
-            bonus.BackGradientMode = RWT.RWTGradientMode.Vertical;
+            bonus.BackGradientMode = RWT.QUAVEFENGradientMode.Vertical;
             break;
           case 2:
             cbBkgGradient.SelectedIndex = 2;
-            bonus.BackGradientMode = RWT.RWTGradientMode.Horizontal;
+            bonus.BackGradientMode = RWT.QUAVEFENGradientMode.Horizontal;
             break;
           default:
             cbBkgGradient.SelectedIndex = 0;
-            bonus.BackGradientMode = RWT.RWTGradientMode.None;
+            bonus.BackGradientMode = RWT.QUAVEFENGradientMode.None;
             break;
         }
 
@@ -252,7 +252,7 @@ namespace brameTix.ctrlSettings
         if (image != null)
         {
           bonus.BackgroundImage = image;
-          bonus.BackGradientMode = RWT.RWTGradientMode.None;
+          bonus.BackGradientMode = RWT.QUAVEFENGradientMode.None;
         }
         bonus.Tag = data;
       }

@@ -10,7 +10,7 @@ namespace brameTix.ctrlSettings
     using System.Resources;
     using System.Windows.Forms;
 
-    public class S_CashDesk : RWTDialog
+    public class S_CashDesk : QUAVEFENDialog
     {
         private CheckBox chbDifferentShow;
         private CheckBox chbLogChangeMoney;
@@ -18,7 +18,7 @@ namespace brameTix.ctrlSettings
         private CheckBox chbLogPayBack;
         private BrameTixApplication app = (BrameTixApplication) cashDESKi.Application.App;
         private IContainer components;
-        private RWTHeader header;
+        private QUAVEFENHeader header;
         private Label labTax;
         private ComboBox cbTax;
         private CheckBox chbGroup;
@@ -252,7 +252,7 @@ namespace brameTix.ctrlSettings
         private void InitializeComponent()
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(S_CashDesk));
-            this.header = new RWTHeader();
+            this.header = new QUAVEFENHeader();
             this.chbLogLogin = new CheckBox();
             this.chbLogPayBack = new CheckBox();
             this.chbLogChangeMoney = new CheckBox();
@@ -271,9 +271,9 @@ namespace brameTix.ctrlSettings
             ((ISupportInitialize)this.picStateBlue).BeginInit();
             ((ISupportInitialize)this.picStateGreen).BeginInit();
             base.SuspendLayout();
-            this.header.Alignment = RWTVerticalAlignment.top;
+            this.header.Alignment = QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = SystemColors.ControlDark;
-            this.header.BackGradientMode = RWTGradientMode.TopBottom;
+            this.header.BackGradientMode = QUAVEFENGradientMode.Vertical;
             this.header.BackgroundImageLayout = ImageLayout.Center;
             this.header.Caption = "#Kasseneinstellungen#";
             this.header.CaptionFont = new Font("Microsoft Sans Serif", 9f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -290,7 +290,7 @@ namespace brameTix.ctrlSettings
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new Size(610, 0x37);
-            this.header.SpecialBorderStyle = RWTBorderStyle.normal;
+            this.header.SpecialBorderStyle = QUAVEFENBorderStyle.None;
             this.header.TabIndex = 0x1d;
             this.header.TabStop = false;
             this.chbLogLogin.AutoSize = true;

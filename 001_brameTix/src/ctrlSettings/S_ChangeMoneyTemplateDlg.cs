@@ -15,7 +15,7 @@ namespace brameTix.ctrlSettings
   /// <summary>
   /// Base class for settings dialogs that require configuring for multiple currencies
   /// </summary>
-	public class S_ChangeMoneyTemplateDlg : RWTDialog
+	public class S_ChangeMoneyTemplateDlg : QUAVEFENDialog
 	{
 		// Um auf die jeweils aktuelle Applikation bzw. effektiv auf das berechtigte ObjectMgr-Interface zugreifen zu können.
 		private BrameTixApplication app = (BrameTixApplication)cashDESKi.Application.App;
@@ -36,7 +36,7 @@ namespace brameTix.ctrlSettings
     }
     #region Windows-Designer
 		private System.ComponentModel.IContainer components;
-		private RWTHeader header;
+		private QUAVEFENHeader header;
 		private TextBox txtResult;
 		private Label labValuta;
 		private Panel panel2;
@@ -135,7 +135,7 @@ namespace brameTix.ctrlSettings
     }
 
 		/// <summary>
-		/// Abstrakte Methode in RWTDialog. Setzt die aktuell eingestellte Sprache in allen Controls des 
+		/// Abstrakte Methode in QUAVEFENDialog. Setzt die aktuell eingestellte Sprache in allen Controls des 
 		/// aktuellen Forms neu aus der LanMgr. In einer abgeleiteten Klasse S_xxxDlg wird
 		/// die Methode so aussehen: 
 		/// private void SetText() 
@@ -157,7 +157,7 @@ namespace brameTix.ctrlSettings
 
 		/// <summary>
 		/// Zieht sich Daten aus einer abgeleiteten Instanz von IDBOContainer und lädt sie in die GUI.
-		/// Abstrakte Methode in RWTDialog.
+		/// Abstrakte Methode in QUAVEFENDialog.
 		/// </summary>
 		public override void LoadData()
 		{
@@ -259,7 +259,7 @@ namespace brameTix.ctrlSettings
 
 		/// <summary>
 		/// Speichert geänderte Daten.
-		/// Abstrakte Methode in RWTDialog
+		/// Abstrakte Methode in QUAVEFENDialog
 		/// </summary>
 		/// <returns>bool in Abhängigkeit, ob das Speichern erfolgreich geklappt hat.</returns>
     public override bool SaveChangedData()
@@ -294,7 +294,7 @@ namespace brameTix.ctrlSettings
 
 		/// <summary>
 		/// Bricht Änderungen an den Daten ab.
-		/// Abstrakte Methode in RWTDialog
+		/// Abstrakte Methode in QUAVEFENDialog
 		/// </summary>
     public override void ResetChangedData()
 		{
@@ -362,7 +362,7 @@ namespace brameTix.ctrlSettings
       this.valutaDisplay3 = new cashDESKi.QUAVEFEN.ValutaDisplay();
       this.valutaDisplay2 = new cashDESKi.QUAVEFEN.ValutaDisplay();
       this.valutaDisplay1 = new cashDESKi.QUAVEFEN.ValutaDisplay();
-      this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+      this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
       ((System.ComponentModel.ISupportInitialize)(this.picOk)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.picLock)).BeginInit();
       ((System.ComponentModel.ISupportInitialize)(this.picProductAdd)).BeginInit();
@@ -712,10 +712,10 @@ namespace brameTix.ctrlSettings
       // 
       // header
       // 
-      this.header.Alignment = ((cashDESKi.QUAVEFEN.RWTVerticalAlignment)((cashDESKi.QUAVEFEN.RWTVerticalAlignment.Top | cashDESKi.QUAVEFEN.RWTVerticalAlignment.Middle)));
+      this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
       this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-      this.header.BackGradientMode = ((cashDESKi.QUAVEFEN.RWTGradientMode)(((cashDESKi.QUAVEFEN.RWTGradientMode.HorizontalCenter | cashDESKi.QUAVEFEN.RWTGradientMode.VerticalCenter)
-                  | cashDESKi.QUAVEFEN.RWTGradientMode.RadialCenter)));
+      this.header.BackGradientMode = ((cashDESKi.QUAVEFEN.QUAVEFENGradientMode)(((cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal | cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical)
+                  | cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None)));
       this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.header.Caption = "#Wechselgeldeinstellungen#";
       this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -732,7 +732,7 @@ namespace brameTix.ctrlSettings
       this.header.Name = "header";
       this.header.OffsetRight = 0;
       this.header.Size = new System.Drawing.Size(610, 55);
-      this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+      this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
       this.header.TabIndex = 21;
       this.header.TabStop = false;
       // 

@@ -4,11 +4,11 @@ using cashDESKi;
 
 namespace brameTix.ctrlSettings
 {
-    public class S_Database : cashDESKi.QUAVEFEN.RWTDialog
+    public class S_Database : cashDESKi.QUAVEFEN.QUAVEFENDialog
 
     {
         private System.ComponentModel.IContainer components;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private System.Windows.Forms.RadioButton radioButton3;
         private System.Windows.Forms.RadioButton radioButton2;
         private System.Windows.Forms.CheckBox chbAutoSave;
@@ -230,7 +230,7 @@ namespace brameTix.ctrlSettings
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(S_Database));
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.radioButton3 = new System.Windows.Forms.RadioButton();
             this.radioButton2 = new System.Windows.Forms.RadioButton();
             this.chbAutoSave = new System.Windows.Forms.CheckBox();
@@ -251,9 +251,9 @@ namespace brameTix.ctrlSettings
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Datenbank Einstellungen#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -270,7 +270,7 @@ namespace brameTix.ctrlSettings
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(610, 55);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 28;
             this.header.TabStop = false;
             // 

@@ -34,7 +34,7 @@ namespace brameTix.ctrlSettings
     private void InitializeComponent()
     {
       System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager( typeof( S_Display ) );
-      this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+      this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
       this.chbForTouch = new System.Windows.Forms.CheckBox();
       ( (System.ComponentModel.ISupportInitialize)( this.picOk ) ).BeginInit();
       ( (System.ComponentModel.ISupportInitialize)( this.picLock ) ).BeginInit();
@@ -49,9 +49,9 @@ namespace brameTix.ctrlSettings
       // 
       // header
       // 
-      this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Center;
+      this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
       this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-      this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+      this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
       this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.header.Caption = "#Display Einstellungen#";
       this.header.CaptionFont = new System.Drawing.Font( "Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ( (byte)( 0 ) ) );
@@ -68,7 +68,7 @@ namespace brameTix.ctrlSettings
       this.header.Name = "header";
       this.header.OffsetRight = 0;
       this.header.Size = new System.Drawing.Size( 610, 55 );
-      this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+      this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
       this.header.TabIndex = 27;
       this.header.TabStop = false;
       // 
@@ -114,7 +114,7 @@ namespace brameTix.ctrlSettings
 
     #endregion
 
-    private cashDESKi.QUAVEFEN.RWTHeader header;
+    private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
     private CheckBox chbForTouch;
   }
 }

@@ -7,7 +7,7 @@ using cashDESKi.QUAVEFEN;
 
 namespace brameTix.ctrlSettings
 {
-  public partial class S_Display : RWTDialog
+  public partial class S_Display : QUAVEFENDialog
   {
     public BrameTixApplication App
     {

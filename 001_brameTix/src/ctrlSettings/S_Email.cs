@@ -5,7 +5,7 @@ using cashDESKlan;
 
 namespace brameTix.ctrlSettings
 {
-  public class S_Email : cashDESKi.QUAVEFEN.RWTDialog
+  public class S_Email : cashDESKi.QUAVEFEN.QUAVEFENDialog
   {
     #region Variablen
     /// <summary>Anwendung</summary>
@@ -329,7 +329,7 @@ namespace brameTix.ctrlSettings
 
     #region Vom Designer generierter Code
     private System.ComponentModel.IContainer components;
-    private cashDESKi.QUAVEFEN.RWTHeader header;
+    private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
     private System.Windows.Forms.Label labServer;
     private System.Windows.Forms.Label labPort;
     private System.Windows.Forms.PictureBox picGerman;
@@ -376,7 +376,7 @@ namespace brameTix.ctrlSettings
     private void InitializeComponent()
     {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(S_Email));
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.labServer = new System.Windows.Forms.Label();
             this.labPort = new System.Windows.Forms.Label();
             this.picGerman = new System.Windows.Forms.PictureBox();
@@ -417,9 +417,9 @@ namespace brameTix.ctrlSettings
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Email - Einstellungen#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -436,7 +436,7 @@ namespace brameTix.ctrlSettings
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(610, 55);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 26;
             this.header.TabStop = false;
             // 

@@ -29,7 +29,7 @@ namespace brameTix.ctrlSettings
         private void InitializeComponent()
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(brameTix.ctrlSettings.S_Global));
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.labLanguage = new System.Windows.Forms.Label();
             this.cbLanguage = new System.Windows.Forms.ComboBox();
             this.picLanguage = new System.Windows.Forms.PictureBox();
@@ -39,7 +39,7 @@ namespace brameTix.ctrlSettings
             this.picGerman = new System.Windows.Forms.PictureBox();
             this.picEnglish = new System.Windows.Forms.PictureBox();
             this.picRussia = new System.Windows.Forms.PictureBox();
-            this.headerWarning = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerWarning = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.chbEasyUserchange = new System.Windows.Forms.CheckBox();
             this.rbPwdGenerate = new System.Windows.Forms.RadioButton();
             this.rbPwdIgnore = new System.Windows.Forms.RadioButton();
@@ -62,9 +62,9 @@ namespace brameTix.ctrlSettings
             // 
             // header
             // 
-            this.header.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.AlignTop;
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "#Allgemeine Einstellungen#";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -81,7 +81,7 @@ namespace brameTix.ctrlSettings
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(610, 55);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Normal;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 26;
             this.header.TabStop = false;
             // 
@@ -186,9 +186,9 @@ namespace brameTix.ctrlSettings
             // 
             // headerWarning
             // 
-            this.headerWarning.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.AlignTop;
+            this.headerWarning.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerWarning.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerWarning.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BackwardDiagonal;
+            this.headerWarning.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.BackwardDiagonal;
             this.headerWarning.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerWarning.Caption = "";
             this.headerWarning.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -207,7 +207,7 @@ namespace brameTix.ctrlSettings
             this.headerWarning.Name = "headerWarning";
             this.headerWarning.OffsetRight = 0;
             this.headerWarning.Size = new System.Drawing.Size(473, 41);
-            this.headerWarning.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.Normal;
+            this.headerWarning.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerWarning.TabIndex = 135;
             this.headerWarning.Visible = false;
             // 
@@ -330,7 +330,7 @@ namespace brameTix.ctrlSettings
 
         #endregion
 
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private System.Windows.Forms.Label labLanguage;
         private System.Windows.Forms.ComboBox cbLanguage;
         private System.Windows.Forms.PictureBox picLanguage;
@@ -340,7 +340,7 @@ namespace brameTix.ctrlSettings
         private System.Windows.Forms.PictureBox picGerman;
         private System.Windows.Forms.PictureBox picEnglish;
         private System.Windows.Forms.PictureBox picRussia;
-        private cashDESKi.QUAVEFEN.RWTHeader headerWarning;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerWarning;
         private System.Windows.Forms.CheckBox chbEasyUserchange;
         private System.Windows.Forms.RadioButton rbPwdGenerate;
         private System.Windows.Forms.RadioButton rbPwdIgnore;

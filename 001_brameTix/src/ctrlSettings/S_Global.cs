@@ -10,7 +10,7 @@ using cashDESKlan;
 
 namespace brameTix.ctrlSettings
 {
-    public partial class S_Global : RWTDialog
+    public partial class S_Global : QUAVEFENDialog
     {
         private BrameTixApplication app = (BrameTixApplication)cashDESKi.Application.App;
         public BrameTixApplication App

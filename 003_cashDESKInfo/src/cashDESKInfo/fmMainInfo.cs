@@ -12,8 +12,8 @@ namespace cashDESKInfo
     public class fmMainInfo : System.Windows.Forms.Form
     {
         private System.Windows.Forms.Panel paMain;
-        private cashDESKi.QUAVEFEN.RWTGroupBox gbHeader;
-        private cashDESKi.QUAVEFEN.RWTHeader header;
+        private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbHeader;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader header;
         private System.Windows.Forms.Panel paDateTime;
         private System.Windows.Forms.Label laDate;
         private System.Windows.Forms.Label laTime;
@@ -112,9 +112,9 @@ namespace cashDESKInfo
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(fmMainInfo));
             this.paMain = new System.Windows.Forms.Panel();
-            this.gbHeader = new cashDESKi.QUAVEFEN.RWTGroupBox();
+            this.gbHeader = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
             this.bnSettings = new System.Windows.Forms.CheckBox();
-            this.header = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.paDateTime = new System.Windows.Forms.Panel();
             this.laDate = new System.Windows.Forms.Label();
             this.laTime = new System.Windows.Forms.Label();
@@ -145,7 +145,7 @@ namespace cashDESKInfo
             // 
             this.gbHeader.BackgroundColor = System.Drawing.Color.SkyBlue;
             this.gbHeader.BackgroundGradientColor = System.Drawing.Color.SteelBlue;
-            this.gbHeader.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.gbHeader.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.gbHeader.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.gbHeader.BorderColor = System.Drawing.SystemColors.WindowFrame;
             this.gbHeader.BorderThickness = 1F;
@@ -164,10 +164,10 @@ namespace cashDESKInfo
             this.gbHeader.ForeColor = System.Drawing.Color.Black;
             this.gbHeader.HeaderColor = System.Drawing.Color.Gray;
             this.gbHeader.HeaderGradientColor = System.Drawing.Color.Black;
-            this.gbHeader.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.ForwardDiagonal;
+            this.gbHeader.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.ForwardDiagonal;
             this.gbHeader.HeaderHeight = 35;
             this.gbHeader.HeaderImage = null;
-            this.gbHeader.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.GB_HEADER_POSITION_LEFT;
+            this.gbHeader.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
             this.gbHeader.HeaderText = "";
             this.gbHeader.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             this.gbHeader.Location = new System.Drawing.Point(0, 0);
@@ -212,10 +212,10 @@ namespace cashDESKInfo
             // 
             // header
             // 
-            this.header.Alignment = ((cashDESKi.QUAVEFEN.RWTVerticalAlignment)(((int)cashDESKi.QUAVEFEN.RWTVerticalAlignment.FlagAlignMiddle | (int)cashDESKi.QUAVEFEN.RWTBasePanel.RWTHorizontalAlignment.FlagAlignRight)));
+            this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.header.BackColor = System.Drawing.Color.Transparent;
             this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.header.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.HorizontalCenter;
+            this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
             this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.header.Caption = "Kasse 1";
             this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -234,7 +234,7 @@ namespace cashDESKInfo
             this.header.Name = "header";
             this.header.OffsetRight = 0;
             this.header.Size = new System.Drawing.Size(400, 42);
-            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.NONE;
+            this.header.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.header.TabIndex = 26;
             // 
             // paDateTime

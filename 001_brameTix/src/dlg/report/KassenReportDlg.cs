@@ -12,7 +12,7 @@ using cashDESKlan;
 
 namespace brameTix.dlg.report
 {
-	public class KassenReportDlg : RWTReportDialog {
+	public class KassenReportDlg : QUAVEFENReportDialog {
 		protected BrameTixApplication App = (BrameTixApplication)cashDESKi.Application.App;
 		private System.ComponentModel.IContainer components;
 		private CheckBox chbDay;
@@ -26,7 +26,7 @@ namespace brameTix.dlg.report
 		private Panel panel7;
 		private Panel panel8;
 		private CheckBox bnCompanyOnly;
-		private cashDESKi.QUAVEFEN.RWTHeader headerCompany;
+		private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCompany;
 		private Label labSData;
 		private ICompany company = null;
 		private object[] data = null;
@@ -412,7 +412,7 @@ namespace brameTix.dlg.report
 			this.panel8 = new System.Windows.Forms.Panel();
 			this.labSData = new System.Windows.Forms.Label();
 			this.lbDesc = new System.Windows.Forms.ListBox();
-			this.headerCompany = new cashDESKi.QUAVEFEN.RWTHeader();
+			this.headerCompany = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
 			this.bnCompanyOnly = new System.Windows.Forms.CheckBox();
 			this.cbEmployee = new System.Windows.Forms.ComboBox();
 			this.splitMain.Panel1.SuspendLayout();
@@ -615,9 +615,9 @@ namespace brameTix.dlg.report
 			// 
 			// headerCompany
 			// 
-			this.headerCompany.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Top | cashDESKi.QUAVEFEN.RWTVerticalAlignment.Left;
+			this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerCompany.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Solid;
+			this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerCompany.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
 			this.headerCompany.Caption = "#Filiale 1#";
 			this.headerCompany.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -636,7 +636,7 @@ namespace brameTix.dlg.report
 			this.headerCompany.Name = "headerCompany";
 			this.headerCompany.OffsetRight = 0;
 			this.headerCompany.Size = new System.Drawing.Size(299, 57);
-			this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+			this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
 			this.headerCompany.TabIndex = 0;
 			// 
 			// bnCompanyOnly

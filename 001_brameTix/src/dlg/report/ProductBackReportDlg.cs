@@ -10,15 +10,15 @@ using cashDESKi.device;
 
 namespace brameTix.dlg.report
 {
-    public class ProductBackReportDlg : RWTReportDialog
+    public class ProductBackReportDlg : QUAVEFENReportDialog
     {
         #region "IDE managed Code"
         private System.ComponentModel.IContainer components;
         private ToolTip toolTipView;
         private Panel panel8;
-        private RWTHeader headerCompany;
+        private QUAVEFENHeader headerCompany;
         private Panel panel7;
-        private RWTHeader info;
+        private QUAVEFENHeader info;
         private RadioButton rbAll;
         private RadioButton rbCompact;
         private Label labTo;
@@ -51,9 +51,9 @@ namespace brameTix.dlg.report
             this.panel8 = new System.Windows.Forms.Panel();
             this.labSData = new System.Windows.Forms.Label();
             this.lbDesc = new System.Windows.Forms.ListBox();
-            this.headerCompany = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerCompany = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel7 = new System.Windows.Forms.Panel();
-            this.info = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.info = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.rbAll = new System.Windows.Forms.RadioButton();
             this.rbCompact = new System.Windows.Forms.RadioButton();
             this.labTo = new System.Windows.Forms.Label();
@@ -160,9 +160,9 @@ namespace brameTix.dlg.report
             // 
             // headerCompany
             // 
-            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.vaCenterVisible;
+            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCompany.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.gmNone;
+            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCompany.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCompany.Caption = "#Filiale 1#";
             this.headerCompany.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -181,7 +181,7 @@ namespace brameTix.dlg.report
             this.headerCompany.Name = "headerCompany";
             this.headerCompany.OffsetRight = 0;
             this.headerCompany.Size = new System.Drawing.Size(299, 57);
-            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.RWT_BORDER_NONE;
+            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerCompany.TabIndex = 0;
             // 
             // panel7
@@ -194,9 +194,9 @@ namespace brameTix.dlg.report
             // 
             // info
             // 
-            this.info.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.vaCenterVisible;
+            this.info.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.info.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.info.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.gmNone;
+            this.info.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.info.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.info.Caption = "#Es wird ein Gesamtumsatz ausgewiesen.#";
             this.info.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -213,7 +213,7 @@ namespace brameTix.dlg.report
             this.info.Name = "info";
             this.info.OffsetRight = 0;
             this.info.Size = new System.Drawing.Size(299, 51);
-            this.info.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.RWT_BORDER_NONE;
+            this.info.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.info.TabIndex = 43;
             // 
             // rbAll

@@ -12,7 +12,7 @@ using cashDESKlan;
 
 namespace brameTix.dlg.report
 {
-    public class ProductReportDlg : RWTReportDialog
+    public class ProductReportDlg : QUAVEFENReportDialog
     {
         #region construction and destruction
         
@@ -489,9 +489,9 @@ namespace brameTix.dlg.report
 
         // properties
         private Panel panel8;
-        private RWTHeader headerCompany;
+        private QUAVEFENHeader headerCompany;
         private Panel panel7;
-        private RWTHeader info;
+        private QUAVEFENHeader info;
         private RadioButton rbAll;
         private RadioButton rbCompact;
         private Label labTo;
@@ -530,9 +530,9 @@ namespace brameTix.dlg.report
             this.panel8 = new System.Windows.Forms.Panel();
             this.labSData = new System.Windows.Forms.Label();
             this.lbDesc = new System.Windows.Forms.ListBox();
-            this.headerCompany = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerCompany = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.panel7 = new System.Windows.Forms.Panel();
-            this.info = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.info = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.rbAll = new System.Windows.Forms.RadioButton();
             this.rbCompact = new System.Windows.Forms.RadioButton();
             this.labTo = new System.Windows.Forms.Label();
@@ -639,9 +639,9 @@ namespace brameTix.dlg.report
             // 
             // headerCompany
             // 
-            this.headerCompany.Alignment = ((cashDESKi.QUAVEFEN.RWTVerticalAlignment)(cashDESKi.QUAVEFEN.RWTVerticalAlignment.VerticalTop|cashDESKi.QUAVEFEN.RWTVerticalAlignment.VerticalBottom));
+            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCompany.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.NONE;
+            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCompany.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCompany.Caption = "#Filiale 1#";
             this.headerCompany.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -660,7 +660,7 @@ namespace brameTix.dlg.report
             this.headerCompany.Name = "headerCompany";
             this.headerCompany.OffsetRight = 0;
             this.headerCompany.Size = new System.Drawing.Size(299, 57);
-            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.SBS_NONE;
+            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerCompany.TabIndex = 0;
             // 
             // panel7
@@ -673,9 +673,9 @@ namespace brameTix.dlg.report
             // 
             // info
             // 
-            this.info.Alignment = ((cashDESKi.QUAVEFEN.RWTVerticalAlignment)(cashDESKi.QUAVEFEN.RWTVerticalAlignment.VerticalTop|cashDESKi.QUAVEFEN.RWTVerticalAlignment.VerticalBottom));
+            this.info.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.info.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.info.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.NONE;
+            this.info.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.info.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.info.Caption = "#Es wird ein Gesamtumsatz ausgewiesen.#";
             this.info.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -692,7 +692,7 @@ namespace brameTix.dlg.report
             this.info.Name = "info";
             this.info.OffsetRight = 0;
             this.info.Size = new System.Drawing.Size(299, 51);
-            this.info.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.SBS_NONE;
+            this.info.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.info.TabIndex = 43;
             // 
             // rbAll

@@ -22,15 +22,15 @@ namespace brameTix.dlg.report
             this.chbDay = new System.Windows.Forms.CheckBox();
             this.chbMonth = new System.Windows.Forms.CheckBox();
             this.chbYear = new System.Windows.Forms.CheckBox();
-            this.info = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.info = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.labFrom = new System.Windows.Forms.Label();
             this.dtFrom = new System.Windows.Forms.DateTimePicker();
             this.panel7 = new System.Windows.Forms.Panel();
             this.panel8 = new System.Windows.Forms.Panel();
-            this.statistic = new cashDESKi.QUAVEFEN.RWTStatistic();
+            this.statistic = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
             this.labSData = new System.Windows.Forms.Label();
             this.lbDesc = new System.Windows.Forms.ListBox();
-            this.headerCompany = new cashDESKi.QUAVEFEN.RWTHeader();
+            this.headerCompany = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnCompanyOnly = new System.Windows.Forms.CheckBox();
             this.toolTipView = new System.Windows.Forms.ToolTip(this.components);
             this.chbChangeMoney = new System.Windows.Forms.CheckBox();
@@ -145,9 +145,9 @@ namespace brameTix.dlg.report
             // 
             // info
             // 
-            this.info.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom;
+            this.info.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.info.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.info.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.info.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.info.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.info.Caption = "#Es wird ein Gesamtumsatz ausgewiesen.#";
             this.info.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -164,7 +164,7 @@ namespace brameTix.dlg.report
             this.info.Name = "info";
             this.info.OffsetRight = 0;
             this.info.Size = new System.Drawing.Size(299, 51);
-            this.info.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.info.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.info.TabIndex = 41;
             // 
             // labFrom
@@ -211,7 +211,7 @@ namespace brameTix.dlg.report
             // 
             this.statistic.BackColor = System.Drawing.Color.White;
             this.statistic.BackGradientColor = System.Drawing.Color.Silver;
-            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+            this.statistic.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
             this.statistic.DefaultValue = 0F;
             this.statistic.DefaultValueCaption = "Vortag";
             this.statistic.DefaultValueFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -276,9 +276,9 @@ namespace brameTix.dlg.report
             // 
             // headerCompany
             // 
-            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.RWTVerticalAlignment.Bottom;
+            this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
             this.headerCompany.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.None;
+            this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
             this.headerCompany.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
             this.headerCompany.Caption = "#Filiale 1#";
             this.headerCompany.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -297,7 +297,7 @@ namespace brameTix.dlg.report
             this.headerCompany.Name = "headerCompany";
             this.headerCompany.OffsetRight = 0;
             this.headerCompany.Size = new System.Drawing.Size(299, 57);
-            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.RWTBorderStyle.None;
+            this.headerCompany.SpecialBorderStyle = cashDESKi.QUAVEFEN.QUAVEFENBorderStyle.None;
             this.headerCompany.TabIndex = 0;
             // 
             // bnCompanyOnly
@@ -386,19 +386,19 @@ namespace brameTix.dlg.report
         private System.Windows.Forms.CheckBox chbDay;
         private System.Windows.Forms.CheckBox chbMonth;
         private System.Windows.Forms.CheckBox chbYear;
-        private cashDESKi.QUAVEFEN.RWTHeader info;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader info;
         private System.Windows.Forms.Label labFrom;
         private System.Windows.Forms.DateTimePicker dtFrom;
         private System.Windows.Forms.Panel panel7;
         private System.Windows.Forms.Panel panel8;
         private System.Windows.Forms.Label labSData;
-        private cashDESKi.QUAVEFEN.RWTHeader headerCompany;
+        private cashDESKi.QUAVEFEN.QUAVEFENHeader headerCompany;
         private System.Windows.Forms.CheckBox bnCompanyOnly;
         private System.Windows.Forms.ToolTip toolTipView;
         private System.Windows.Forms.CheckBox chbProducts;
         private System.Windows.Forms.CheckBox chbCustomer;
         private System.Windows.Forms.CheckBox chbChangeMoney;
-        private cashDESKi.QUAVEFEN.RWTStatistic statistic;
+        private cashDESKi.QUAVEFEN.QUAVEFENStatistic statistic;
         private System.Windows.Forms.ListBox lbDesc;
     }
 }

@@ -12,7 +12,7 @@ using cashDESKlan;
 
 namespace brameTix.dlg.report
 {
-	public partial class QuickReportDlg : RWTReportDialog
+	public partial class QuickReportDlg : QUAVEFENReportDialog
 	{
         protected new BrameTixApplication app = (BrameTixApplication)cashDESKi.Application.App;
         private ICompany company;
@@ -208,7 +208,7 @@ namespace brameTix.dlg.report
                 header.Description,
                 headerCompany.Description, CASH_DESK_STR);
 
-            RWTStatistic stat = null;
+            QUAVEFENStatistic stat = null;
             ReportObj[] items = null;
 
             while (currentCtrlIndex++ < 5)
@@ -278,7 +278,7 @@ namespace brameTix.dlg.report
                 FreeArea.Width - header.Image.Width - 20,
                 FreeArea.Height - 20);
 
-            RWTStatistic stat = null;
+            QUAVEFENStatistic stat = null;
             ReportObj[] items = null;
 
             while (currentCtrlIndex++ < 5)
@@ -347,7 +347,7 @@ namespace brameTix.dlg.report
         }
         #endregion
         #region Other Functions
-        private RWTStatistic GetNextStatisticControl()
+        private QUAVEFENStatistic GetNextStatisticControl()
         {
             if (currentCtrlIndex == 0)
             {

@@ -1371,7 +1371,7 @@ namespace brameTix.dlg.report
 			// 
 			// info
 			// 
-			this.info.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.info.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.info.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.info.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.info.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
@@ -1445,7 +1445,7 @@ namespace brameTix.dlg.report
 			// 
 			// headerCompany
 			// 
-			this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Middle;
+			this.headerCompany.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
 			this.headerCompany.BackGradientColor = System.Drawing.SystemColors.ControlDark;
 			this.headerCompany.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None;
 			this.headerCompany.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;

@@ -45,10 +45,10 @@ namespace brameTix.dlg.report
 
         private System.ComponentModel.IContainer components;
 
-        private RWTGroupBox gbStatistic;
-        private RWTStatistic statistic1;
-        private RWTStatistic statistic3;
-        private RWTStatistic statistic2;
+        private QUAVEFENGroupBox gbStatistic;
+        private QUAVEFENStatistic statistic1;
+        private QUAVEFENStatistic statistic3;
+        private QUAVEFENStatistic statistic2;
 
         private CheckBox chbProduct;
         private CheckBox chbSales;
@@ -1197,7 +1197,7 @@ namespace brameTix.dlg.report
         {
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StatisticPrintDlg));
-			this.gbStatistic = new RWTGroupBox();
+			this.gbStatistic = new QUAVEFENGroupBox();
 			this.picCount = new System.Windows.Forms.PictureBox();
 			this.lab3 = new System.Windows.Forms.Label();
 			this.lab2 = new System.Windows.Forms.Label();
@@ -1207,9 +1207,9 @@ namespace brameTix.dlg.report
 			this.chbProduct = new System.Windows.Forms.CheckBox();
 			this.chbSales = new System.Windows.Forms.CheckBox();
 			this.chbCustomer = new System.Windows.Forms.CheckBox();
-			this.statistic3 = new cashDESKi.QUAVEFEN.RWTStatistic();
-			this.statistic2 = new cashDESKi.QUAVEFEN.RWTStatistic();
-			this.statistic1 = new cashDESKi.QUAVEFEN.RWTStatistic();
+			this.statistic3 = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
+			this.statistic2 = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
+			this.statistic1 = new cashDESKi.QUAVEFEN.QUAVEFENStatistic();
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.bnZoomMinus = new System.Windows.Forms.Button();
 			this.panel4 = new System.Windows.Forms.Panel();
@@ -1245,7 +1245,7 @@ namespace brameTix.dlg.report
 			this.gbStatistic.BackColor = System.Drawing.Color.White;
 			this.gbStatistic.BackgroundColor = System.Drawing.Color.FromArgb(((int)(((byte)(254)))), ((int)(((byte)(254)))), ((int)(((byte)(254)))));
 			this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-			this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.BToT;
+			this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
 			this.gbStatistic.BorderThickness = 1F;
 			this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -1267,10 +1267,10 @@ namespace brameTix.dlg.report
 			this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
 			this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.LToR;
+			this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
 			this.gbStatistic.HeaderHeight = 28;
 			this.gbStatistic.HeaderImage = ((System.Drawing.Image)(resources.GetObject("gbStatistic.HeaderImage")));
-			this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Left;
+			this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Left;
 			this.gbStatistic.HeaderText = "#Auswertungen#";
 			this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.gbStatistic.Location = new System.Drawing.Point(8, 8);
@@ -1407,7 +1407,7 @@ namespace brameTix.dlg.report
 			// statistic3
 			// 
 			this.statistic3.BackGradientColor = System.Drawing.Color.White;
-			this.statistic3.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.LToR;
+			this.statistic3.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
 			this.statistic3.DefaultValue = 0F;
 			this.statistic3.DefaultValueCaption = "Vortag";
 			this.statistic3.DefaultValueFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1440,7 +1440,7 @@ namespace brameTix.dlg.report
 			// statistic2
 			// 
 			this.statistic2.BackGradientColor = System.Drawing.Color.White;
-			this.statistic2.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.LToR;
+			this.statistic2.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
 			this.statistic2.DefaultValue = 0F;
 			this.statistic2.DefaultValueCaption = "Vortag";
 			this.statistic2.DefaultValueFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1473,7 +1473,7 @@ namespace brameTix.dlg.report
 			// statistic1
 			// 
 			this.statistic1.BackGradientColor = System.Drawing.Color.White;
-			this.statistic1.BackGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.LToR;
+			this.statistic1.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
 			this.statistic1.DefaultValue = 0F;
 			this.statistic1.DefaultValueCaption = "Vortag";
 			this.statistic1.DefaultValueFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

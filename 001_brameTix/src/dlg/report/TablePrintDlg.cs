@@ -36,7 +36,7 @@ namespace brameTix.dlg.report
 		private int cur;
 
 		private System.ComponentModel.IContainer components;
-		private cashDESKi.QUAVEFEN.RWTGroupBox gbStatistic;
+		private cashDESKi.QUAVEFEN.QUAVEFENGroupBox gbStatistic;
 		protected System.Windows.Forms.Panel panel3;
 		protected System.Windows.Forms.Button bnZoomMinus;
 		private System.Windows.Forms.Panel panel4;
@@ -493,7 +493,7 @@ namespace brameTix.dlg.report
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle2 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle3 = new System.Windows.Forms.DataGridViewCellStyle();
 			System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle4 = new System.Windows.Forms.DataGridViewCellStyle();
-			this.gbStatistic = new cashDESKi.QUAVEFEN.RWTGroupBox();
+			this.gbStatistic = new cashDESKi.QUAVEFEN.QUAVEFENGroupBox();
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.bnZoomMinus = new System.Windows.Forms.Button();
 			this.panel4 = new System.Windows.Forms.Panel();
@@ -527,7 +527,7 @@ namespace brameTix.dlg.report
 			this.gbStatistic.BackColor = System.Drawing.SystemColors.Control;
 			this.gbStatistic.BackgroundColor = System.Drawing.SystemColors.Control;
 			this.gbStatistic.BackgroundGradientColor = System.Drawing.SystemColors.Control;
-			this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Vertical;
+			this.gbStatistic.BackgroundGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical;
 			this.gbStatistic.BorderColor = System.Drawing.SystemColors.WindowFrame;
 			this.gbStatistic.BorderThickness = 1F;
 			this.gbStatistic.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
@@ -536,10 +536,10 @@ namespace brameTix.dlg.report
 			this.gbStatistic.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.gbStatistic.HeaderColor = System.Drawing.SystemColors.Control;
 			this.gbStatistic.HeaderGradientColor = System.Drawing.SystemColors.ControlDark;
-			this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.RWTGradientMode.Horizontal;
+			this.gbStatistic.HeaderGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
 			this.gbStatistic.HeaderHeight = 28;
 			this.gbStatistic.HeaderImage = null;
-			this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.RWTGroupBox.GroupBoxHeaderPosition.Top;
+			this.gbStatistic.HeaderPosition = cashDESKi.QUAVEFEN.QUAVEFENGroupBox.GroupBoxHeaderPosition.Top;
 			this.gbStatistic.HeaderText = "#Filialen#";
 			this.gbStatistic.HeaderTextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
 			this.gbStatistic.Location = new System.Drawing.Point(8, 8);
