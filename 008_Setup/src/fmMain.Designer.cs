@@ -204,8 +204,8 @@ namespace Setup
 
         public static readonly int VERSION_INT = cashDESKi.Application.VERSION_INT;
         public static readonly string VERSION_STR = cashDESKi.Application.VERSION;
-        private string installPath = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) +
-            "\\WelleVio\\cashDESK";
+        private string installPath = System.IO.Path.Combine(System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) is string pf && pf.Length > 0 ? pf : "/opt",
+            "WelleVio", "cashDESK");
         private string installPathSAP = System.Environment.GetFolderPath(System.Environment.SpecialFolder.ProgramFiles) +
             "\\SAPDB";
 
@@ -286,8 +286,8 @@ namespace Setup
             catch (Exception)
             {
             }
-            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.MONEY);
-            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.DE_DE);
+            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.Euro);
+            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.German);
 
             logger.Info("**********************************************************************");
         }
@@ -305,7 +305,7 @@ namespace Setup
             }
             else
             {
-                string installDir = RegEditUtils.GetInstallDir();
+                string installDir = cashDESKi.RegEditUtils.GetInstallDir();
 
                 if (string.IsNullOrEmpty(installDir))
                 {
@@ -323,16 +323,16 @@ namespace Setup
             switch (Action)
             {
                 case ACTION.INSTALL:
-                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 1), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 39), VERSION_STR); }
+                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 1), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 39), VERSION_STR); }
                     break;
                 case ACTION.UPDATE:
-                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 2), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 39), VERSION_STR); }
+                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 2), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 39), VERSION_STR); }
                     break;
                 case ACTION.REPAIR:
-                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 3), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 39), VERSION_STR); }
+                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 3), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 39), VERSION_STR); }
                     break;
                 case ACTION.UNINSTALL:
-                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 4), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SETUP, 39), VERSION_STR); }
+                    { this.Text = string.Format("cashDESK {0} - {1} {2}", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 4), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Setup, 39), VERSION_STR); }
                     break;
                 default:
                     { this.Text = "cashDESK"; }
@@ -381,24 +381,24 @@ namespace Setup
 
         private void bnGerman_Click(object sender, EventArgs e)
         {
-            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.MONEY);
-            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.DE_DE);
+            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.Euro);
+            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.German);
             SetText();
             CurrentPage.SetText();
         }
 
         private void bnRussia_Click(object sender, EventArgs e)
         {
-            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.RUBEL);
-            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.RU_RU);
+            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.Rubel);
+            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.Russian);
             SetText();
             CurrentPage.SetText();
         }
 
         private void bnEnglish_Click(object sender, EventArgs e)
         {
-            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.EURO);
-            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.EN_US);
+            cashDESKi.ValutaMgr.CreateInstance(cashDESKi.ValutaMgr.Type.Euro);
+            cashDESKlan.LanMgr.CreateInstance(cashDESKlan.LanMgr.Type.English);
             SetText();
             CurrentPage.SetText();
         }

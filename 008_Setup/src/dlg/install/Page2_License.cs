@@ -28,10 +28,10 @@ namespace Setup.dlg.install
 
 		public override void SetText()
 		{
-			base.setupDlg.Caption = LanMgr.Text(LanMgr.Section.install, 7);
+			base.setupDlg.Caption = LanMgr.Text(LanMgr.Section.Setup, 7);
 			base.setupDlg.Description = "";
 
-			chAccept.Text = LanMgr.Text(LanMgr.Section.install, 8);
+			chAccept.Text = LanMgr.Text(LanMgr.Section.Setup, 8);
 		}
 
 		public override void NextClick()
