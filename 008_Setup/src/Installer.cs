@@ -73,6 +73,41 @@ namespace Setup
 			}
 		}
 
+		/// <summary>Programme mit Menüeintrag und Desktopverknüpfung, und ihre Namen.</summary>
+		static readonly string[,] LINKS = {
+			{ "brameTix.exe", cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.CASHDESK_ADMIN) },
+			{ "cashDESKInfo.exe", cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.CASHDESK_INFO) } };
+
+		/// <summary>Menü (freedesktop: ~/.local/share/applications) und Desktop, sofern es ihn gibt.</summary>
+		static string[] LinkDirs()
+		{
+			string menu = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "applications");
+			Directory.CreateDirectory(menu);
+			string desktop = Environment.GetFolderPath(Environment.SpecialFolder.DesktopDirectory);
+			return Directory.Exists(desktop) ? new string[] { menu, desktop } : new string[] { menu };
+		}
+
+		/// <summary>Legt Menüeinträge und Desktopverknüpfungen (.desktop) der installierten Programme an.</summary>
+		public static void CreateLinks(string installDir)
+		{
+			foreach (string dir in LinkDirs())
+				for (int i = 0; i < LINKS.GetLength(0); i++)
+				{
+					string exe = Path.Combine(installDir, LINKS[i, 0]);
+					if (File.Exists(exe))
+						File.WriteAllText(Path.Combine(dir, Path.GetFileNameWithoutExtension(exe) + ".desktop"),
+							"[Desktop Entry]\nType=Application\nName=" + LINKS[i, 1] + "\nPath=" + installDir +
+							"\nExec=env LANG=de_DE.UTF-8 MONO_IOMAP=all mono \"" + exe + "\"\n");
+				}
+		}
+
+		public static void RemoveLinks()
+		{
+			foreach (string dir in LinkDirs())
+				for (int i = 0; i < LINKS.GetLength(0); i++)
+					File.Delete(Path.Combine(dir, Path.GetFileNameWithoutExtension(LINKS[i, 0]) + ".desktop"));
+		}
+
 		/// <summary>
 		/// Schreibt Installationsordner, Installationsart und Version; mit startCode auch den Startcode
 		/// (Installationsdatum), den SysMgr.CheckInstallDate prüft.

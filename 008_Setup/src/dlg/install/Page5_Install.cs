@@ -19,7 +19,7 @@ namespace Setup.dlg.install
 			string path = setupDlg.InstallPath;
 			bool server = setupDlg.IsInstall(fmMain.FLAG_SERVER);
 			if (Step(16, delegate { Installer.CopyFiles(path, server); }) &&
-				Step(20, delegate { Installer.WriteRegistry(path, setupDlg.installMode, true); }) &&
+				Step(20, delegate { Installer.WriteRegistry(path, setupDlg.installMode, true); Installer.CreateLinks(path); }) &&
 				server && File.Exists(Path.Combine(path, Installer.SERVER_FILE)) &&
 				Step(19, delegate { SysMgr.InstallCashDESKService(Path.Combine(path, Installer.SERVER_FILE)); }))
 			{

@@ -4,7 +4,7 @@ using cashDESKlan;
 
 namespace Setup.dlg.repair
 {
-	/// <summary>Reparatur: schreibt die Registry-Werte neu (Installationsordner, -art, Version; der Startcode bleibt).</summary>
+	/// <summary>Reparatur: schreibt die Registry-Werte (Installationsordner, -art, Version; der Startcode bleibt), Menüeinträge und Desktopverknüpfungen neu.</summary>
 	public class Page1_Welcome : SetupPage
 	{
 		public Page1_Welcome(fmMain setupDlg)
@@ -40,7 +40,7 @@ namespace Setup.dlg.repair
 
 			protected override void Steps()
 			{
-				Step(20, delegate { Installer.WriteRegistry(setupDlg.InstallPath, setupDlg.installMode, false); });
+				Step(20, delegate { Installer.WriteRegistry(setupDlg.InstallPath, setupDlg.installMode, false); Installer.CreateLinks(setupDlg.InstallPath); });
 			}
 		}
 	}

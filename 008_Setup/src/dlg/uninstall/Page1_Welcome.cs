@@ -6,7 +6,7 @@ using cashDESKlan;
 
 namespace Setup.dlg.uninstall
 {
-	/// <summary>Deinstallation: Server abmelden, Programmdateien, auf Wunsch Daten und Protokolle, Registry entfernen.</summary>
+	/// <summary>Deinstallation: Server abmelden, Programmdateien, Verknüpfungen, auf Wunsch Daten und Protokolle, Registry entfernen.</summary>
 	public class Page1_Welcome : SetupPage
 	{
 		readonly CheckBox chRemoveData = new CheckBox();
@@ -56,6 +56,7 @@ namespace Setup.dlg.uninstall
 					Step(55, delegate { SysMgr.UninstallService(server); });
 				}
 				Step(52, delegate { Installer.RemoveFiles(path); });
+				Step(53, Installer.RemoveLinks);
 				if (removeData)
 					Step(54, Installer.RemoveData);
 				Step(55, Installer.RemoveRegistry);

@@ -16,7 +16,7 @@ namespace Setup.dlg.update
 			bool server = setupDlg.IsInstall(fmMain.FLAG_SERVER);
 			if ((!server || Step(34, SysMgr.StopCashDESKService)) &&
 				Step(16, delegate { Installer.CopyFiles(setupDlg.InstallPath, server); }) &&
-				Step(20, delegate { Installer.WriteRegistry(setupDlg.InstallPath, setupDlg.installMode, false); }) && server)
+				Step(20, delegate { Installer.WriteRegistry(setupDlg.InstallPath, setupDlg.installMode, false); Installer.CreateLinks(setupDlg.InstallPath); }) && server)
 			{
 				Step(35, SysMgr.StartCashDESKService);
 			}
