@@ -127,7 +127,7 @@ namespace cashDESKi
                 InitClientInfo();
 
                 // Callback-Klasse anlegen
-                StartScreenDlg.InfoText = LanMgr.Text(LanMgr.Section.APP_DELEGATE_COMMON, 3);
+                StartScreenDlg.InfoText = LanMgr.Text(LanMgr.Section.Info, 3);
                 callback = new ClientCallback();
                 callback.OnDisconnect += this.Disconnect;
                 callback.OnUpdateClient += this.UpdateClient;
@@ -148,7 +148,7 @@ namespace cashDESKi
 
                 InitValuta();
 
-                StartScreenDlg.InfoText = LanMgr.Text(LanMgr.Section.APP_DELEGATE_COMMON, 2);
+                StartScreenDlg.InfoText = LanMgr.Text(LanMgr.Section.Info, 2);
                 System.Threading.Thread.Sleep(1000);
             }
             catch (Exception e)
@@ -248,12 +248,12 @@ namespace cashDESKi
                 catch (CashDeskException e)
                 {
                     LogMgr.Error(e.Message);
-                    MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch (Exception e)
                 {
                     LogMgr.Error("Fehler beim Anmelden. " + e.Message);
-                    MessageBox.Show(LanMgr.ErrorMessage((int)AppError.USER_LOGIN_UNEXPECTED, ""), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(LanMgr.ErrorMessage((int)AppError.USER_LOGIN_UNEXPECTED, ""), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 return false;
             }
@@ -339,7 +339,7 @@ namespace cashDESKi
                 fmSourceDB OfflineWindows = new fmSourceDB(this);
                 if (OfflineWindows.ShowDialog() == DialogResult.OK)
                 {
-                    StartScreenDlg.ShowScreen(false, LanMgr.Text(LanMgr.Section.APP_DELEGATE_COMMON, 3));
+                    StartScreenDlg.ShowScreen(false, LanMgr.Text(LanMgr.Section.Info, 3));
                     if (OfflineWindows.Server == fmSourceDB.StartServer.Offline)
                     {
                         StartOfflineDatabase("/offline");
@@ -403,7 +403,7 @@ namespace cashDESKi
         /// <param name="fNo">Nr. der Funktion.</param>
         public void ShowFunctionNotAllowed(int fNo)
         {
-            MessageBox.Show(LanMgr.ErrorMessage((int)AppError.FUNCTION_NOT_ALLOWD, fNo) + " " + LanMgr.Text(LanMgr.Section.APP_DELEGATE_COMMON, 78), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            MessageBox.Show(LanMgr.ErrorMessage((int)AppError.FUNCTION_NOT_ALLOWD, fNo) + " " + LanMgr.Text(LanMgr.Section.Info, 78), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
         }
 
         /// <summary>
@@ -411,7 +411,7 @@ namespace cashDESKi
         /// </summary>
         public void ShowRestartServerMsg()
         {
-            MessageBox.Show(LanMgr.Text(LanMgr.Section.APP_DELEGATE_COMMON, 55), LanMgr.Text(LanMgr.Section.COMMON, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+            MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 55), LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
         #endregion
     }

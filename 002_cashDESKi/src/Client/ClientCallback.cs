@@ -11,6 +11,14 @@ namespace cashDESKi.Client
     public class ClientCallback : MarshalByRefObject
     {
         /// <summary>
+        /// Der Server ruft den Client über die ganze Laufzeit zurück: keine Lease-Ablaufzeit.
+        /// </summary>
+        public override object InitializeLifetimeService()
+        {
+            return null;
+        }
+
+        /// <summary>
         /// Callback falls Server den Client bettet, wegen Multiuser
         /// </summary>
         public event Disconnect OnDisconnect;
@@ -52,13 +60,12 @@ namespace cashDESKi.Client
         [OneWay]
         public void ClientUpdateWaitScreen(WaitScreenInfo info)
         {
-            if (OnUpdateWaitScreen != null)
+            if (OnUpdateWaitScreen != null && info != null)
             {
                 OnUpdateWaitScreen(info);
             }
         }
 
-        [OneWay]
         public bool IsAlive()
         {
             if (OnIsAlive != null)
