@@ -1,5 +1,7 @@
+using System;
 using System.Diagnostics;
 using System.IO;
+using System.ServiceProcess;
 using Xunit;
 
 namespace cashDESK.Tests
@@ -27,6 +29,74 @@ namespace cashDESK.Tests
             Assert.Contains("Error: 10 - service name", output);
             Assert.Equal(0, Run("", out output));
             Assert.Equal("", output);
+        }
+
+        const string Service = "cashDESK.Tests";
+
+        static ServiceControllerStatus StatusAfter(string args)
+        {
+            string output;
+            Assert.Equal(0, Run(args, out output));
+            return new cashDESKupdate.ServiceController(Service).Status;
+        }
+
+        static string NewLockDir()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+            Directory.CreateDirectory(dir);
+            Environment.SetEnvironmentVariable("CASHDESK_LOCKDIR", dir);
+            return dir;
+        }
+
+        static void StopAndRemove(string dir)
+        {
+            string output;
+            Run("-stop " + Service, out output);
+            Directory.Delete(dir, true);
+        }
+
+        [Fact]
+        public void StopThenStartChangesTheServiceStatus()
+        {
+            string dir = NewLockDir();
+            string bin = Path.GetDirectoryName(typeof(UpdateToolTests).Assembly.Location);
+            try {
+                // started by hand as the README says
+                Process.Start("mono-service", "-l:" + Path.Combine(dir, Service + ".exe.lock") + " -d:" + bin + " " + Path.Combine(bin, Service + ".exe")).WaitForExit();
+                new cashDESKupdate.ServiceController(Service).WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(10));
+                Assert.Equal(ServiceControllerStatus.Stopped, StatusAfter("-stop " + Service));
+                Assert.Equal(ServiceControllerStatus.Running, StatusAfter("-start " + Service));
+            }
+            finally {
+                StopAndRemove(dir);
+            }
+        }
+
+        [Fact]
+        public void StartaHandsItsArgumentsToTheService()
+        {
+            string dir = NewLockDir();
+            try {
+                Assert.Equal(ServiceControllerStatus.Running, StatusAfter("-starta " + Service + " /offline \"/a b/c.mdb\""));
+                Assert.Equal(new[] { "/offline", "/a b/c.mdb" }, File.ReadAllLines(Path.Combine(dir, "args")));
+            }
+            finally {
+                StopAndRemove(dir);
+            }
+        }
+    }
+
+    // cashDESK.Tests.exe is also the service that the tests above control: mono-service runs this Main
+    public class TestService : ServiceBase
+    {
+        static void Main()
+        {
+            ServiceBase.Run(new TestService());
+        }
+
+        protected override void OnStart(string[] args)
+        {
+            File.WriteAllLines(Path.Combine(Environment.GetEnvironmentVariable("CASHDESK_LOCKDIR"), "args"), args);
         }
     }
 }
