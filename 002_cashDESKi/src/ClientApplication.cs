@@ -195,7 +195,7 @@ namespace cashDESKi
             if (!CanOffline)
                 return;
             LogMgr.Debug("Starte offline ...");
-            GlobalUtils.ExecuteCommand(Path.Combine(RegEditUtils.GetInstallDir(), "cashDESKUpdate.exe"), "-starta cashDESKSvr " + offlineArgs, false, true);
+            GlobalUtils.ExecuteCommand(Path.Combine(RegEditUtils.GetInstallDir(), "cashDESKupdate.exe"), "-starta cashDeskSvr " + offlineArgs, false, true);
             IsOffline = true;
             System.Threading.Thread.Sleep(6000);
         }

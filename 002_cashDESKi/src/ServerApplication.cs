@@ -54,7 +54,7 @@ namespace cashDESKi
         {
             IsRestart = true;
             GetRegistrationMgr().UnlockOtherClients(Guid.Empty, (int)waitOfInfoInSek);
-            GlobalUtils.ExecuteCommand(Path.Combine(RegEditUtils.GetInstallDir(), "cashDESKupdate.exe"), "-stop cashDESKSvr", false, false);
+            GlobalUtils.ExecuteCommand(Path.Combine(RegEditUtils.GetInstallDir(), "cashDESKupdate.exe"), "-stop cashDeskSvr", false, false);
         }
 
         public void CheckLicense()

@@ -8,7 +8,7 @@ namespace cashDESKi
 {
     public class SysMgr
     {
-        public static readonly string CASHDESK_SERVER = "cashDESKSvr";
+        public static readonly string CASHDESK_SERVER = "cashDeskSvr";
 
         /* ####################################################################################################### */
         #region eigenschaften und konstruktoren
