@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Windows.Forms;
 using cashDESKlan;
 using cashDESKi;
@@ -41,7 +42,7 @@ public class CashDESKInfoApplication : ClientApplication
     // Contructor
     // Contructor
 
-    public CashDESKInfoApplication() : base(AppID.CASHDESK_INFO, Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\" + NAME_CASHDESK_INFO, "cashDeskInfo")
+    public CashDESKInfoApplication() : base(AppID.CASHDESK_INFO, Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), GetAppName(AppID.CASHDESK_INFO)), "cashDeskInfo")
     {
         RefreshSettings();
     }
@@ -50,13 +51,15 @@ public class CashDESKInfoApplication : ClientApplication
     // Interface ==========================================================================
     // Interface ==========================================================================
 
-    public override void UpdateClient(CallbackInfo[] infos)
+    protected override AppSettings CreateAppSettings(string iniFileName)
     {
-        foreach (CallbackInfo info in infos)
-        {
-            if (info.id == 3) RestartServer();
-            else if (info.id == 100) RefreshSettings();
-        }
+        return new ClientAppSettings(iniFileName);
+    }
+
+    public override void UpdateClient(CallbackInfo info)
+    {
+        if (info.Id == CallbackInfoID.ACTION_RESTART) ShowRestartServerMsg();
+        else if (info.Id == CallbackInfoID.CID_SETTINGSLIST_UPDATE) RefreshSettings();
     }
 
     public override void UpdateWaitScreen(WaitScreenInfo info)
@@ -66,11 +69,6 @@ public class CashDESKInfoApplication : ClientApplication
     // Methoden ===========================================================================
     // Methoden ===========================================================================
     // Methoden ===========================================================================
-
-    private void RestartServer()
-    {
-        MessageBox.Show(LanguageMgr.Info(55), LanguageMgr.Title(1), MessageBoxButtons.OK, MessageBoxIcon.Information);
-    }
 
     public  void RefreshSettings()
     {

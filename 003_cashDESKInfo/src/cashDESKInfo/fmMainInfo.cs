@@ -28,7 +28,7 @@ namespace cashDESKInfo
         private System.ComponentModel.IContainer components = null;
         private System.Windows.Forms.UserControl selectedCtrl = null;
 
-        public readonly IFiliale filiale;
+        public ICompany filiale;
         public readonly CashDESKInfoApplication app;
         public enum ControlID { MainControl, SettingsControl, NoneControl }
 
@@ -72,10 +72,10 @@ namespace cashDESKInfo
         {
             try
             {
-                fmStartScreen.ShowSplash("");
+                cashDESKi.forms.StartScreenDlg.ShowScreen(false, "");
 
                 app = new CashDESKInfoApplication();
-                app.GetLog().Info("Hauptformular wird initialisiert...");
+                LogMgr.Info("Hauptformular wird initialisiert...");
 
 
 
@@ -84,14 +84,14 @@ namespace cashDESKInfo
             }
             catch (CashDeskException err)
             {
-                MessageBox.Show(err.Message, LanguageMgr.Title(3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(err.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 System.Environment.Exit(110001);
                 this.Close();
                 return;
             }
             finally
             {
-                fmStartScreen.CloseSplash();
+                cashDESKi.forms.StartScreenDlg.CloseScreen();
             }
 
             this.laTime.Text = DateTime.Now.ToLongTimeString();
@@ -380,14 +380,14 @@ namespace cashDESKInfo
             
             app.GetLicenseMgr().LoadAll();
 
-            if (!app.GetLicenseMgr().IsValid(ILicenseConst.LID.TESTERWEITERUNG) && !app.GetLicenseMgr().IsValid(ILicenseConst.LID.VOLLVERSION))
+            if (!app.GetLicenseMgr().IsValid(ILicenseConst.LID.REG_DEMO) && !app.GetLicenseMgr().IsValid(ILicenseConst.LID.REG_FULL))
             {
                 int days = 0;
                 
                 if ((days = app.GetLicenseMgr().getOutOfTestDay()) > 0)
                 {
-                    if (days < 10) MessageBox.Show(string.Format(LanguageMgr.Info(32), days),
-                                                    LanguageMgr.Title(2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    if (days < 10) MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 32), days),
+                                                    LanMgr.Text(LanMgr.Section.Title, 2), MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 }
                 else
                 {
@@ -400,7 +400,7 @@ namespace cashDESKInfo
                     }
                 }
             }
-            else app.LicExists = true;
+            else app.IsLicExists = true;
 
             /*  Optionale Kommandoparameter -u "Benutzer" "Passwort",
                 Aufruf: cashDESKInfo.exe -u Name Password
@@ -413,6 +413,10 @@ namespace cashDESKInfo
                 user = arguments[2];
                 pass = arguments[3];
             }
+
+            // Filiale setzen: die erste Filiale, wie in brameTix
+            if (app.GetObjectMgr().GetCompanyList().Count >= 1)
+                filiale = (ICompany)app.GetObjectMgr().GetCompanyList()[0];
 
             // user einloggen
             CheckAndLoginUser(user, pass);
@@ -429,7 +433,7 @@ namespace cashDESKInfo
 
         public void SetText()
         {
-            bnSettings.Text = LanguageMgr.ToolBar(43);
+            bnSettings.Text = LanMgr.Text(LanMgr.Section.ToolBar, 43);
         }
 
         private void miCashStation_Click(object sender, System.EventArgs e)
@@ -457,7 +461,7 @@ namespace cashDESKInfo
                 Focus();
                 try
                 {
-                    app.GetRegistrationMgr().UserLogout(app.guid);
+                    app.GetRegistrationMgr().UserLogout(app.GUID);
                     app.User = null;
 
                     header.Description = "-";
@@ -466,9 +470,9 @@ namespace cashDESKInfo
                 }
                 catch (Exception err)
                 {
-                    app.GetLog().Fatal("Fehler beim Abmelden aufgetreten: " +  err.Message);
-                    MessageBox.Show(LanguageMgr.ErrorMessage(110002, err.Message),
-                                                             LanguageMgr.Title(3), MessageBoxButtons.OK);
+                    LogMgr.Error("Fehler beim Abmelden aufgetreten: " +  err.Message);
+                    MessageBox.Show(LanMgr.ErrorMessage(110002, err.Message),
+                                                             LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK);
                 }
                 CheckAndLoginUser("", "");
 
@@ -480,7 +484,7 @@ namespace cashDESKInfo
         private void CheckAndLoginUser(String u, String p)
         {
             IProgramUser user = null;
-            bool ret = app.LoginUser(true, user, true, u, p);
+            bool ret = app.LoginUser(true, user, true, u, p, null, 0, null);
             if (!ret)
             {
                 System.Environment.Exit(111000);
@@ -488,10 +492,10 @@ namespace cashDESKInfo
                 return;
             }
 
-            if (!app.IsRoot && (app.Employee == null || !app.Employee.IsFilialeActive(filiale.GetDB_ID())))
+            if (!app.IsRoot && (app.Employee == null || !app.Employee.IsFilialeActive(filiale.Dbid)))
             {
-                app.GetLog().Fatal("Kein Berechtigter Benutzer.");
-                MessageBox.Show(LanguageMgr.ErrorText(111005), LanguageMgr.Title(3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                LogMgr.Error("Kein Berechtigter Benutzer.");
+                MessageBox.Show(LanMgr.ErrorText(111005), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
                 System.Environment.Exit(111005);
                 Close();
                 return;
@@ -499,14 +503,14 @@ namespace cashDESKInfo
 
             if(app.Employee == null) 
             {
-                header.Description = app.User.GetLoginName();
+                header.Description = app.User.UserName;
             }
             else
             {
-                header.Description = app.Employee.GetPerson().GetNameBeginLast();
+                header.Description = app.Employee.GetPerson().NameBeginLast;
             }
             laDate.Text = DateTime.Now.ToShortDateString();
-            app.GetLog().Info(String.Format("Anmeldung für '{0}' erfolgreich.", app.User.GetLoginName()));
+            LogMgr.Info(String.Format("Anmeldung für '{0}' erfolgreich.", app.User.UserName));
         }
 
         private void miHelp_Click(object sender, System.EventArgs e)
