@@ -132,7 +132,7 @@ namespace cashDESKi.db
 					if (!string.IsNullOrEmpty(value) && value.Equals(ValutaMgr.GetSign(ValutaMgr.Type.SFranken)))
 						return (int)ValutaMgr.Type.SFranken;
 
-					return (int)ValutaMgr.Type.Dollar;
+					return (int)ValutaMgr.Type.USDollar;
 				}
 			}
 			catch (Exception ex)

@@ -206,10 +206,10 @@ namespace cashDESKi.db
 			com.CommandText =
 				"INSERT INTO tUserGroup (cName, cDesc, cFlag) VALUES " + 
 				string.Format("('{0}','{1}','3')", 
-				Escape(LanMgr.Text(	LanMgr.Section.APP_SETTING, 
-								(int)LanMgr.T_APP_SETTING.ADM_LEVEL_1)),
-				Escape(LanMgr.Text(	LanMgr.Section.APP_SETTING, 
-								(int)LanMgr.T_APP_SETTING.ADM_LEVEL_1_DESC)));
+				Escape(LanMgr.Text(	LanMgr.Section.DBTxt, 
+								DBTXT.ADMIN)),
+				Escape(LanMgr.Text(	LanMgr.Section.DBTxt, 
+								DBTXT.ALL_RIGHTS)));
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "SELECT @@Identity";
 			ADODB.Recordset rs = com.Execute(
@@ -222,10 +222,10 @@ namespace cashDESKi.db
 			com.CommandText =
 				"INSERT INTO tUserGroup (cName, cDesc, cFlag) VALUES " + 
 				string.Format("('{0}','{1}','5')", 
-				Escape(LanMgr.Text(	LanMgr.Section.APP_SETTING, 
-				(int)LanMgr.T_APP_SETTING.ADM_LEVEL_2)),
-				Escape(LanMgr.Text(	LanMgr.Section.APP_SETTING, 
-				(int)LanMgr.T_APP_SETTING.ADM_LEVEL_2_DESC)));
+				Escape(LanMgr.Text(	LanMgr.Section.DBTxt, 
+				DBTXT.MANAGER)),
+				Escape(LanMgr.Text(	LanMgr.Section.DBTxt, 
+				DBTXT.ALL_MRIGHTS)));
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "SELECT @@Identity";
 			rs = com.Execute(
@@ -238,10 +238,10 @@ namespace cashDESKi.db
 			com.CommandText =
 				"INSERT INTO tUserGroup (cName, cDesc, cFlag) VALUES " + 
 				string.Format("('{0}','{1}','9')", 
-				Escape(LanMgr.Text(	LanMgr.Section.APP_SETTING, 
-				(int)LanMgr.T_APP_SETTING.ADM_LEVEL_3)),
-				Escape(LanMgr.Text(	LanMgr.Section.APP_SETTING, 
-				(int)LanMgr.T_APP_SETTING.ADM_LEVEL_3_DESC)));
+				Escape(LanMgr.Text(	LanMgr.Section.DBTxt, 
+				DBTXT.CASHIER)),
+				Escape(LanMgr.Text(	LanMgr.Section.DBTxt, 
+				DBTXT.ALL_CRIGHTS)));
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "SELECT @@Identity";
 			rs = com.Execute(
@@ -484,7 +484,7 @@ namespace cashDESKi.db
 							"cFon, cFon2, cFax, cWeb, cEmail, cCountry, " + 
 							"cPostcode, cCity, cStreet, cStreet2, cPersonFlag, cFlag) " +	
 							"VALUES " + string.Format("('{0}','','','','','01.01.1900','','','','','','','','','','','4','3')", 
-							Escape(LanMgr.Text(LanMgr.Section.APP_SETTING, (int)LanMgr.T_APP_SETTING.NAME_01)));
+							Escape(LanMgr.Text(LanMgr.Section.DBTxt, DBTXT.FILIALE)));
 
 			
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
@@ -594,9 +594,9 @@ namespace cashDESKi.db
 				"cBonHeader, cBonFooter, cPrefix, cFlag) " +	
 				"VALUES " + string.Format("('{0}','{1}','','{2}', '5000', " + 
 				"'0','','','','','','{3}','','{4}')", comp_id,
-				Escape(LanMgr.Text(LanMgr.Section.APP_SETTING, (int)LanMgr.T_APP_SETTING.NAME_02)),
+				Escape(LanMgr.Text(LanMgr.Section.DBTxt, DBTXT.CASHSTATION)),
 				System.Net.Dns.GetHostName(),
-				Escape(LanMgr.Text(LanMgr.Section.APP_SETTING, (int)LanMgr.T_APP_SETTING.THANKS)),
+				Escape(LanMgr.Text(LanMgr.Section.DBTxt, DBTXT.BON_FOOTER)),
 				0x13 // Seitenvorschub nach Bon				
 				);
 			
@@ -661,11 +661,11 @@ namespace cashDESKi.db
 
 			// Voreinstellungen
             com.CommandText = "INSERT INTO tTax (cSign, cName, cPercent, cFlag) VALUES "+
-				string.Format("('A','{0}','19','1')", Escape(LanMgr.Text(LanMgr.Section.APP_SETTING, (int)LanMgr.T_APP_SETTING.TAX)));
+				string.Format("('A','{0}','19','1')", Escape(LanMgr.Text(LanMgr.Section.DBTxt, DBTXT.UST)));
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			// 7% für Steuerklasse B
 			com.CommandText = "INSERT INTO tTax (cSign, cName, cPercent, cFlag) VALUES "+
-				string.Format("('B','{0}','7','1')", Escape(LanMgr.Text(LanMgr.Section.APP_SETTING, (int)LanMgr.T_APP_SETTING.TAX)));
+				string.Format("('B','{0}','7','1')", Escape(LanMgr.Text(LanMgr.Section.DBTxt, DBTXT.UST)));
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 
 			tbl = new ADOX.Table();
@@ -695,38 +695,38 @@ namespace cashDESKi.db
 			// Voreinstellungen
 			com.CommandText = "INSERT INTO tUnits (cName, cSign, cFlag) VALUES "+
 				string.Format("('{0}','{1}','1')", 
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_1)),
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_1_SIGN))
+					Escape(LanMgr.Text(LanMgr.Section.Label, 63)),
+					Escape(LanMgr.Text(LanMgr.Section.Label, 64))
 				);
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "INSERT INTO tUnits (cName, cSign, cFlag) VALUES "+
 				string.Format("('{0}','{1}','1')", 
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_2)),
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_2_SIGN))
+					Escape(LanMgr.Text(LanMgr.Section.Label, 65)),
+					Escape(LanMgr.Text(LanMgr.Section.Label, 66))
 				);
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "INSERT INTO tUnits (cName, cSign, cFlag) VALUES "+
 				string.Format("('{0}','{1}','1')", 
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_3)),
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_3_SIGN))
+					Escape(LanMgr.Text(LanMgr.Section.Label, 67)),
+					Escape(LanMgr.Text(LanMgr.Section.Label, 68))
 				);
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "INSERT INTO tUnits (cName, cSign, cFlag) VALUES "+
 				string.Format("('{0}','{1}','1')", 
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_4)),
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_4_SIGN))
+					Escape(LanMgr.Text(LanMgr.Section.Label, 69)),
+					Escape(LanMgr.Text(LanMgr.Section.Label, 70))
 				);
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "INSERT INTO tUnits (cName, cSign, cFlag) VALUES "+
 				string.Format("('{0}','{1}','1')", 
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_5)),
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_5_SIGN))
+					Escape(LanMgr.Text(LanMgr.Section.Label, 71)),
+					Escape(LanMgr.Text(LanMgr.Section.Label, 72))
 				);
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			com.CommandText = "INSERT INTO tUnits (cName, cSign, cFlag) VALUES "+
 				string.Format("('{0}','{1}','1')", 
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_6)),
-					Escape(LanMgr.Text(LanMgr.Section.PRODUCT, (int)LanMgr.T_PRODUCT.UNIT_6_SIGN))
+					Escape(LanMgr.Text(LanMgr.Section.Label, 73)),
+					Escape(LanMgr.Text(LanMgr.Section.Label, 74))
 				);
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 
@@ -1362,6 +1362,12 @@ namespace cashDESKi.db
 			tbl.Columns.Append("cChangeMoney", ADOX.DataTypeEnum.adCurrency, 0);
 			tbl.Columns.Append("cCredit", ADOX.DataTypeEnum.adCurrency, 0);
 			tbl.Columns.Append("cDebit", ADOX.DataTypeEnum.adCurrency, 0);
+			// columns Session.cs writes and reads
+			tbl.Columns.Append("cID_tEmployee", ADOX.DataTypeEnum.adInteger, 0);
+			tbl.Columns.Append("cCreated", ADOX.DataTypeEnum.adDate, 0);
+			tbl.Columns.Append("cClosed", ADOX.DataTypeEnum.adDate, 0);
+			tbl.Columns.Append("cChangeMoney2", ADOX.DataTypeEnum.adCurrency, 0);
+			tbl.Columns.Append("cFlag", ADOX.DataTypeEnum.adInteger, 0);
 			tbl.Keys.Append("PrimaryKey", ADOX.KeyTypeEnum.adKeyPrimary, "cID", null, null);
 			catalog.Tables.Append(tbl);
 

@@ -27,7 +27,7 @@ namespace cashDESKi
 		/// <summary>Packt die Dateien in das Zip-Archiv (vorhandene Einträge werden ersetzt).</summary>
 		public static void ZipDiskFiles(string[] files, string zipFile, string baseDir)
 		{
-			using (ZipArchive zip = ZipFile.Open(zipFile, File.Exists(zipFile) ? ZipArchiveMode.Update : ZipArchiveMode.Create))
+			using (ZipArchive zip = ZipFile.Open(zipFile, ZipArchiveMode.Update))
 			{
 				foreach (string file in files)
 				{
