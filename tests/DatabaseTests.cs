@@ -6,7 +6,7 @@ using Xunit;
 
 namespace cashDESK.Tests
 {
-    [Collection("Server")]
+    [Collection("Database")]
     public class DatabaseTests : IDisposable
     {
         readonly string dir = Path.Combine(Path.GetTempPath(), "cddb_" + Guid.NewGuid().ToString("N"));

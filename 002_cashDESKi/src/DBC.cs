@@ -31,6 +31,7 @@ namespace cashDESKi {
     /* Flags */
     /// <summary>Schreibgeschützt (bearbeiten) </summary>
     public const int FLAG_READ_ONLY            = 0x001;  
+    public const int FLAG_DEFAULT              = 0x002;  /* Vorgabe (z.B. erste Produktvariante) */
 
     #region Enums
 

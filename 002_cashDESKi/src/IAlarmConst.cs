@@ -19,6 +19,7 @@ namespace cashDESKi
 
         public enum ReasonID
         {
+            None = 0,
             AbortClientConnection = 100,
             InvalidLogin = 101
         };

@@ -36,5 +36,6 @@ namespace cashDESKi
 		public const int FLAG_CAN_TAX = 1024;
 		public const int FLAG_PRINT_DRINK = 2048;
 		public const int FLAG_PRINT_COOK = 4096;
+		public const int FLAG_NO_TAX = 8192;
     }
 }

@@ -146,7 +146,7 @@ namespace cashDESKi
     public class ReportObjHashtable : Hashtable
     {
 
-	public void Sum(String iDNo, String caption, float value, float tax, String taxSign, int flag)
+	public void Sum(String iDNo, String caption, float value, float tax, String taxSign, int flag = 0)
 	{
 	    String key = iDNo + caption + taxSign;
 

@@ -31,7 +31,13 @@ namespace cashDESKlan
         // для десереализации в ccp
         public CashDeskException(SerializationInfo info, StreamingContext context)
             : base(info, context)
-        { }
+        { errCode = info.GetInt32("ErrCode"); }
+
+        public override void GetObjectData(SerializationInfo info, StreamingContext context)
+        {
+            base.GetObjectData(info, context);
+            info.AddValue("ErrCode", errCode);
+        }
     
     }
 }

@@ -32,11 +32,11 @@ namespace cashDESKServer
                 {
                     switch (Reason)
                     {
-                        case IAlarmConst.ReasonID.ALARM_LAN_DISCONNECT:
-                            _caption = LanMgr.Text(LanMgr.Section.MESSAGE, 51);
+                        case IAlarmConst.ReasonID.AbortClientConnection:
+                            _caption = LanMgr.Text(LanMgr.Section.HeaderT, 51);
                             break;
-                        case IAlarmConst.ReasonID.ALARM_COMMUNICATION_SIGNAL:
-                            _caption = LanMgr.Text(LanMgr.Section.MESSAGE, 50);
+                        case IAlarmConst.ReasonID.InvalidLogin:
+                            _caption = LanMgr.Text(LanMgr.Section.HeaderT, 50);
                             break;
                     }
                 }
@@ -53,12 +53,12 @@ namespace cashDESKServer
                 {
                     switch (Reason)
                     {
-                        case IAlarmConst.ReasonID.ALARM_LAN_DISCONNECT:
-                            _desc = String.Format(LanMgr.Text(LanMgr.Section.MESSAGE_TEXT, 51), 
+                        case IAlarmConst.ReasonID.AbortClientConnection:
+                            _desc = String.Format(LanMgr.Text(LanMgr.Section.HeaderD, 51), 
                                 CashStation.Name, Company.GetPerson().Company);
                             break;
-                        case IAlarmConst.ReasonID.ALARM_COMMUNICATION_SIGNAL:
-                    		_desc = String.Format(LanMgr.Text(LanMgr.Section.MESSAGE_TEXT, 50), CashStation.Name, Company.GetPerson().Company, 
+                        case IAlarmConst.ReasonID.InvalidLogin:
+                    		_desc = String.Format(LanMgr.Text(LanMgr.Section.HeaderD, 50), CashStation.Name, Company.GetPerson().Company, 
 								3);
                             break;
                     }
@@ -95,7 +95,7 @@ namespace cashDESKServer
         public Alarm(DBO parent)
             : base(parent)
         {
-            AlarmState = IAlarmConst.AlarmState.ALARM_INCOMING;
+            AlarmState = IAlarmConst.AlarmState.New;
             Start = DateTime.Now;
             SignDateTime = new DateTime(1900, 1, 1);
             IsArchive = false;
@@ -172,7 +172,7 @@ namespace cashDESKServer
         protected override void Write()
         {
             // write quit message?
-            if (AlarmState == IAlarmConst.AlarmState.ALARM_QUIT)
+            if (AlarmState == IAlarmConst.AlarmState.Sign)
             {
                 CashDeskException e = new CashDeskException(110006,
                 LanMgr.ErrorMessage(110006, "sign alarm"));
@@ -190,7 +190,7 @@ namespace cashDESKServer
             }
 
             // reason needed
-            if (Reason == IAlarmConst.ReasonID.ALARM_NONE)
+            if (Reason == IAlarmConst.ReasonID.None)
             {
                 CashDeskException e = new CashDeskException(110006,
                 LanMgr.ErrorMessage(110006, "reason"));
@@ -206,12 +206,12 @@ namespace cashDESKServer
             List<string> res = new List<string>();
 
             // specific
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 95));
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 96));
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 30));
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 97));
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 17));
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 18));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 95));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 96));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 30));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 97));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 17));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 18));
 
             return res.ToArray();
         }
@@ -246,7 +246,7 @@ namespace cashDESKServer
 				_desc = import[5];
             }
 
-			AlarmState = IAlarmConst.AlarmState.ALARM_QUIT;
+			AlarmState = IAlarmConst.AlarmState.Sign;
         }
 
         public void SetReason(Guid clientID, IAlarmConst.ReasonID reason)

@@ -117,13 +117,13 @@ namespace cashDESKServer
 			{
 				switch ((IDBC.Filter)filter)
 				{
-					case IDBC.Filter.TODAY:
+					case IDBC.Filter.Today:
 						return ImportToday();
-					case IDBC.Filter.THIS_MONTH:
+					case IDBC.Filter.ThisMonth:
 						return ImportThisMonth();
-					case IDBC.Filter.THIS_YEAR:
+					case IDBC.Filter.ThisYear:
 						return ImportThisYear();
-					case IDBC.Filter.LAST12:
+					case IDBC.Filter.Last12Month:
 						return ImportLast12();
 					default:
 						return ImportThisYear();
@@ -231,7 +231,7 @@ namespace cashDESKServer
 				alarm.SetReason(clientID, reason);
 				alarm.SetObjectID(clientID, addObjID);
 				Save(clientID);
-				((Application)App).GetObjectMgr().GetSettingsList().SendEmail(LanMgr.Text(LanMgr.Section.COMMON, 131),
+				((Application)App).GetObjectMgr().GetSettingsList().SendEmail(LanMgr.Text(LanMgr.Section.Label, 131),
 															   alarm.Caption + "\n" + alarm.Description,
 															   "mail.send.alarm");
 			}

@@ -66,7 +66,7 @@ namespace cashDESKServer {
             SignDateTime = new DateTime(1900, 1, 1);
             TargetDate = new DateTime(1900, 1, 1);
             CreateTime = new DateTime(1900, 1, 1);
-            State =IBonConst.CloseState.OPEN;
+            State =IBonConst.CloseState.None;
             Name = "";
             Percent = 0;
         }
@@ -261,7 +261,7 @@ namespace cashDESKServer {
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
-            if (State == IBonConst.CloseState.OPEN || State == IBonConst.CloseState.OPEN2) {
+            if (State == IBonConst.CloseState.None || State == IBonConst.CloseState.NotPaid) {
                 CashDeskException e = new CashDeskException(110006, LanMgr.ErrorMessage(110006, "slip state"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
@@ -271,7 +271,7 @@ namespace cashDESKServer {
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
-            if (!IsFlagExists(IBonConst.FLAG_IS_CLOSED)) {
+            if (!IsFlagExists(IBonConst.FLAG_CLOSED)) {
                 CashDeskException e = new CashDeskException(110006, LanMgr.ErrorMessage(110006, "not closed bon"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
@@ -291,7 +291,7 @@ namespace cashDESKServer {
         }
         // Setze den Kunden
         public void SetCustomerID(Guid clientID, int id) {
-            if (Flag == IBonConst.FLAG_IS_CLOSED)
+            if (Flag == IBonConst.FLAG_CLOSED)
                 throw new CashDeskException(110008);
             if (CustomerID != id) {
                 SetChanged(clientID);
@@ -300,7 +300,7 @@ namespace cashDESKServer {
         }
         // Setze den Mitarbeiter
         public void SetEmployeeID(Guid clientID, int id) {
-            if (Flag == IBonConst.FLAG_IS_CLOSED)
+            if (Flag == IBonConst.FLAG_CLOSED)
                 throw new CashDeskException(110008);
             if (EmployeeID != id) {
                 SetChanged(clientID);
@@ -316,7 +316,7 @@ namespace cashDESKServer {
         }
         // Setze den Verkaufszeitpunkt des Bons
         public void SetSalesTime(Guid clientID, DateTime value) {
-            if(Flag == IBonConst.FLAG_IS_CLOSED)
+            if(Flag == IBonConst.FLAG_CLOSED)
                 throw new CashDeskException(110008);
             if (!SalesTime.Equals(value)) { 
                 SetChanged(clientID);
@@ -325,7 +325,7 @@ namespace cashDESKServer {
         }
         // Setze die Summe
         public void SetMoney(Guid clientID, float value) {
-            if (Flag == IBonConst.FLAG_IS_CLOSED)
+            if (Flag == IBonConst.FLAG_CLOSED)
                 throw new CashDeskException(110008);
             if (Money != value) {
                 SetChanged(clientID);
@@ -334,7 +334,7 @@ namespace cashDESKServer {
         }
         // Setze die TotalThis
         public void SetTotalThis(Guid clientID, float value) {
-            if(Flag == IBonConst.FLAG_IS_CLOSED)
+            if(Flag == IBonConst.FLAG_CLOSED)
                 throw new CashDeskException(110008);
             if (TotalThis != value) {
                 SetChanged(clientID);
@@ -398,9 +398,9 @@ namespace cashDESKServer {
         #endregion
         #region Statistic
         public void GetStatistic(DateTime start, DateTime end, int employeeID, int customerID, ref int customer, ref float sum, ref int product) {
-            if (IsFlagExists(IBonConst.FLAG_IS_DELETED) || IsFlagExists(IBonConst.FLAG_IS_CANCELING))
+            if (IsFlagExists(IBonConst.FLAG_DELETED) || IsFlagExists(IBonConst.FLAG_CANCELING))
                 return;
-            if (State == IBonConst.CloseState.CANCELED)
+            if (State == IBonConst.CloseState.Canceled)
                return;
             if (employeeID > 0 && EmployeeID != employeeID)
                 return;
@@ -445,7 +445,7 @@ namespace cashDESKServer {
             int count = 0;
             for (int i = 0; i < GetProductBookingList().Count; i++) {
                 IProductBooking product = (IProductBooking)GetProductBookingList()[i];
-                if (product.IsFlagExists(IProductBookingConst.FLAG_IS_DISCOUNT))
+                if (product.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT))
                     count++;
                 else
                     count += product.StatisticQuantity;
@@ -461,20 +461,20 @@ namespace cashDESKServer {
                         return init;
                 }
             }
-            if (State == IBonConst.CloseState.OPEN) // geöffnete Bons nicht drucken
+            if (State == IBonConst.CloseState.None) // geöffnete Bons nicht drucken
                 return init;
-            bool canceling = IsFlagExists(IBonConst.FLAG_IS_CANCELING) || IsFlagExists(IBonConst.FLAG_IS_DELETED);
+            bool canceling = IsFlagExists(IBonConst.FLAG_CANCELING) || IsFlagExists(IBonConst.FLAG_DELETED);
             for (int i = 0; i < GetProductBookingList().Count; i++) {
                 IProductBooking product = (IProductBooking)GetProductBookingList()[i];
-                if (type == ReportObj.REPORT_TYPE.ARTIKEL && !IsFlagExists(IBonConst.FLAG_IS_CANCELING)) {
+                if (type == ReportObj.REPORT_TYPE.PRODUCT && !IsFlagExists(IBonConst.FLAG_CANCELING)) {
                     CheckProductReport(product, filter, init);
                     continue;
                 }
-                if (type == ReportObj.REPORT_TYPE.RUECK && canceling) {
+                if (type == ReportObj.REPORT_TYPE.PRODUCT_BACK && canceling) {
                     CheckProductBackReport(product, filter, init);
                     continue;
                 }
-                if (type == ReportObj.REPORT_TYPE.UMSATZ) {
+                if (type == ReportObj.REPORT_TYPE.SALES) {
                     CheckSalesReport(product, filter, init, canceling);
                     continue;
                 }
@@ -483,65 +483,65 @@ namespace cashDESKServer {
         }
 
         private void CheckProductReport(IProductBooking booking, ReportObj.REPORT_FILTER filter, ReportObjHashtable init) {
-            bool discount = booking.IsFlagExists(IProductBookingConst.FLAG_IS_DISCOUNT);
-            bool variable = booking.IsFlagExists(IProductBookingConst.FLAG_IS_PRICE_VARIABLE);
-            if (filter == ReportObj.REPORT_FILTER.STANDARD || filter == ReportObj.REPORT_FILTER.MENGE) {
+            bool discount = booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT);
+            bool variable = booking.IsFlagExists(IProductBookingConst.FLAG_PRICE_VARIABLE);
+            if (filter == ReportObj.REPORT_FILTER.fREPORT_SEPERATE || filter == ReportObj.REPORT_FILTER.fREPORT_SELECTED_SEPERATE) {
                 if (discount || variable) {
                     if (discount && booking.EndPrice > 0)
-                        init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.BON, 220), 1, booking.Tax, booking.TaxSign);
+                        init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.Label, 220), 1, booking.Tax, booking.TaxSign);
                 }
                 else
                     init.Sum(booking.IdNo, booking.Name, booking.Quantity / booking.UnitDefault, booking.Tax, booking.TaxSign);
             }
             if (!variable)
-                init.Sum("", LanMgr.Text(LanMgr.Section.BON, 53),
+                init.Sum("", LanMgr.Text(LanMgr.Section.Label, 53),
                     booking.Quantity / booking.UnitDefault, booking.Tax,booking.TaxSign, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
         }
         private void CheckProductBackReport(IProductBooking booking, ReportObj.REPORT_FILTER filter, ReportObjHashtable init) {
-            if (filter == ReportObj.REPORT_FILTER.STANDARD || filter == ReportObj.REPORT_FILTER.MENGE) {
+            if (filter == ReportObj.REPORT_FILTER.fREPORT_SEPERATE || filter == ReportObj.REPORT_FILTER.fREPORT_SELECTED_SEPERATE) {
                 init.Sum(booking.IdNo,
                     booking.Name,
                     booking.Quantity / booking.UnitDefault,
                     booking.Tax,booking.TaxSign);
             }
-            init.Sum("", LanMgr.Text(LanMgr.Section.BON, 53), booking.Quantity / booking.UnitDefault, booking.Tax, booking.TaxSign,ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
+            init.Sum("", LanMgr.Text(LanMgr.Section.Label, 53), booking.Quantity / booking.UnitDefault, booking.Tax, booking.TaxSign,ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
         }
         private void CheckSalesReport(IProductBooking booking, ReportObj.REPORT_FILTER filter, ReportObjHashtable init, bool canceling) {
             ITax tax = null;
             if (booking.Tax > 0)
                 tax = ((Application)App).GetObjectMgr().GetTaxList().GetByTax(booking.Tax);
-            bool discount = booking.IsFlagExists(IProductBookingConst.FLAG_IS_DISCOUNT);
-            bool variable = booking.IsFlagExists(IProductBookingConst.FLAG_IS_PRICE_VARIABLE);
+            bool discount = booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT);
+            bool variable = booking.IsFlagExists(IProductBookingConst.FLAG_PRICE_VARIABLE);
             if (!canceling) {
                 if (discount || variable) {
                     if (discount) {
                         if (booking.EndPrice > 0)
-                            init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.BON, 221), booking.EndPrice, booking.Tax, booking.TaxSign);
+                            init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.Label, 221), booking.EndPrice, booking.Tax, booking.TaxSign);
                         else
-                            init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.BON, 222), booking.EndPrice > 0 ? -1 * booking.EndPrice : booking.EndPrice, booking.Tax, booking.TaxSign);
+                            init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.Label, 222), booking.EndPrice > 0 ? -1 * booking.EndPrice : booking.EndPrice, booking.Tax, booking.TaxSign);
                         return;
                     }
                     if (variable) {
-                        init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.BON, 243), booking.EndPrice > 0 ? -1 * booking.EndPrice : booking.EndPrice, booking.Tax, booking.TaxSign);
+                        init.Sum(booking.IdNo, LanMgr.Text(LanMgr.Section.Label, 243), booking.EndPrice > 0 ? -1 * booking.EndPrice : booking.EndPrice, booking.Tax, booking.TaxSign);
                     }
                     return;
                 }
             }
-            if (filter == ReportObj.REPORT_FILTER.STANDARD || (filter == ReportObj.REPORT_FILTER.MWST && booking.IsProdFlagExists(IProductConst.FLAG_IS_NOTAX))) {
-                if (!IsFlagExists(IBonConst.FLAG_IS_CANCELING))
+            if (filter == ReportObj.REPORT_FILTER.fREPORT_SEPERATE || (filter == ReportObj.REPORT_FILTER.fREPORT_SELECTED_SEPERATE && booking.IsProdFlagExists(IProductConst.FLAG_NO_TAX))) {
+                if (!IsFlagExists(IBonConst.FLAG_CANCELING))
                     init.Sum(booking.IdNo, booking.Name, booking.EndPrice, booking.Tax, booking.TaxSign );
                 if(canceling)
                     init.Sum(booking.IdNo, "-" + booking.Name, booking.EndPrice, booking.Tax, booking.TaxSign);
             } else {
-                if (!IsFlagExists(IBonConst.FLAG_IS_CANCELING))
-                    init.Sum("", String.Format(LanMgr.Text(LanMgr.Section.PRODUCT,74),booking.Tax.ToString(),tax != null ? tax.Name : ""), booking.EndPrice, booking.Tax, booking.TaxSign);
+                if (!IsFlagExists(IBonConst.FLAG_CANCELING))
+                    init.Sum("", String.Format(LanMgr.Text(LanMgr.Section.Info,74),booking.Tax.ToString(),tax != null ? tax.Name : ""), booking.EndPrice, booking.Tax, booking.TaxSign);
                 if(canceling)
-                    init.Sum("", String.Format("-" + LanMgr.Text(LanMgr.Section.PRODUCT, 102), booking.Tax.ToString(),tax != null ? tax.Name : ""), booking.EndPrice, booking.Tax, booking.TaxSign);
+                    init.Sum("", String.Format("-" + LanMgr.Text(LanMgr.Section.Info, 102), booking.Tax.ToString(),tax != null ? tax.Name : ""), booking.EndPrice, booking.Tax, booking.TaxSign);
             }
-            if (!IsFlagExists(IBonConst.FLAG_IS_CANCELING))
-                init.Sum("", LanMgr.Text(LanMgr.Section.BON, 53), booking.EndPrice, booking.Tax, booking.TaxSign);
+            if (!IsFlagExists(IBonConst.FLAG_CANCELING))
+                init.Sum("", LanMgr.Text(LanMgr.Section.Label, 53), booking.EndPrice, booking.Tax, booking.TaxSign);
             if(canceling)
-                init.Sum("", "-"+LanMgr.Text(LanMgr.Section.BON, 53), booking.EndPrice, booking.Tax, booking.TaxSign);
+                init.Sum("", "-"+LanMgr.Text(LanMgr.Section.Label, 53), booking.EndPrice, booking.Tax, booking.TaxSign);
         }
 
         public Report GetCashDeskReport(bool intervalBon, Report report, object obj) {
@@ -552,53 +552,53 @@ namespace cashDESKServer {
                         return report;
                 }
             }
-            if (State == IBonConst.CloseState.OPEN)
+            if (State == IBonConst.CloseState.None)
                 return report;
 
-            if (IsFlagExists(IBonConst.FLAG_IS_DELETED))
-                report.Add(ReportKey.TOTAL_BON_GRETURN, Total);
-            else if (IsFlagExists(IBonConst.FLAG_IS_CANCELING))
-                report.Add(ReportKey.TOTAL_BON_CANCEL, Total);
-            else if (IsFlagExists(IBonConst.FLAG_IS_INVOICE_PAYMENT) && (State == IBonConst.CloseState.PAID))
-                report.Add(ReportKey.TOTAL_BON_INVOICE_PAID, Total);
-            else if (IsFlagExists(IBonConst.FLAG_IS_INVOICE_PAYMENT) && (State == IBonConst.CloseState.CARD))
-                report.Add(ReportKey.TOTAL_BON_INVOICE_CARD, Total);
-            else if (IsFlagExists(IBonConst.FLAG_IS_INVOICE)) {
+            if (IsFlagExists(IBonConst.FLAG_DELETED))
+                report.Add(ReportKey.BackMoney, Total);
+            else if (IsFlagExists(IBonConst.FLAG_CANCELING))
+                report.Add(ReportKey.Canceling, Total);
+            else if (IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && (State == IBonConst.CloseState.Paid))
+                report.Add(ReportKey.InvoicePayment, Total);
+            else if (IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && (State == IBonConst.CloseState.Card))
+                report.Add(ReportKey.CardPayment, Total);
+            else if (IsFlagExists(IBonConst.FLAG_INVOICE)) {
                 if (intervalBon) {
-                    report.Add(ReportKey.TOTAL_BON_INVOICE, Total);
-                    if (State == IBonConst.CloseState.PAID)
-                        report.Add(ReportKey.TOTAL_BON_INVOICE_PAID, Total);
-                    else if (State == IBonConst.CloseState.CARD)
-                        report.Add(ReportKey.TOTAL_BON_INVOICE_CARD, Total);
-                    else if (State == IBonConst.CloseState.OPEN2)
-                        report.Add(ReportKey.TOTAL_BON_INVOICE_OPEN, Total);
-                    else if (State == IBonConst.CloseState.CANCELED)
-                        report.Add(ReportKey.TOTAL_BON_INVOICE_CANCEL, Total);
+                    report.Add(ReportKey.OpenTotalInvoice, Total);
+                    if (State == IBonConst.CloseState.Paid)
+                        report.Add(ReportKey.InvoicePayment, Total);
+                    else if (State == IBonConst.CloseState.Card)
+                        report.Add(ReportKey.CardPayment, Total);
+                    else if (State == IBonConst.CloseState.NotPaid)
+                        report.Add(ReportKey.NotPaidTotalInvoice, Total);
+                    else if (State == IBonConst.CloseState.Canceled)
+                        report.Add(ReportKey.NotPaidInvoice, Total);
                 }
-                if (State == IBonConst.CloseState.OPEN2)
-                    report.Add(ReportKey.CASH_INVOICE_OPEN, Total);
-                else if (State == IBonConst.CloseState.CANCELED)
-                    report.Add(ReportKey.CASH_INVOICE_CANCEL, Total);
-                else if (State != IBonConst.CloseState.OPEN)
-                    report.Add(ReportKey.CASH_INVOICE, Total);
-            } else if (IsFlagExists(IBonConst.FLAG_IS_ORDER)) {
+                if (State == IBonConst.CloseState.NotPaid)
+                    report.Add(ReportKey.OpenInvoice, Total);
+                else if (State == IBonConst.CloseState.Canceled)
+                    report.Add(ReportKey.NotPaidInvoice, Total);
+                else if (State != IBonConst.CloseState.None)
+                    report.Add(ReportKey.PaidTotalInvoice, Total);
+            } else if (IsFlagExists(IBonConst.FLAG_ORDER)) {
                 if (intervalBon) {
-                    report.Add(ReportKey.TOTAL_BON_ORDER, Total);
-                    if (State == IBonConst.CloseState.PAID)
-                        report.Add(ReportKey.TOTAL_BON_INVOICE_PAID, Total);
-                    else if (State == IBonConst.CloseState.CARD)
-                        report.Add(ReportKey.TOTAL_BON_INVOICE_CARD, Total);
-                    else if (State == IBonConst.CloseState.OPEN2)
-                        report.Add(ReportKey.TOTAL_BON_ORDER_OPEN, Total);
-                    else if (State == IBonConst.CloseState.CANCELED)
-                        report.Add(ReportKey.TOTAL_BON_ORDER_CANCEL, Total);
+                    report.Add(ReportKey.OpenTotalOrder, Total);
+                    if (State == IBonConst.CloseState.Paid)
+                        report.Add(ReportKey.InvoicePayment, Total);
+                    else if (State == IBonConst.CloseState.Card)
+                        report.Add(ReportKey.CardPayment, Total);
+                    else if (State == IBonConst.CloseState.NotPaid)
+                        report.Add(ReportKey.NotPaidTotalOrder, Total);
+                    else if (State == IBonConst.CloseState.Canceled)
+                        report.Add(ReportKey.NotPaidOrder, Total);
                 }
-                if (State == IBonConst.CloseState.OPEN2)
-                    report.Add(ReportKey.CASH_ORDER_OPEN, Total);
-                else if (State == IBonConst.CloseState.CANCELED)
-                    report.Add(ReportKey.CASH_ORDER_CANCEL, Total);
-                else if (State != IBonConst.CloseState.OPEN && !intervalBon)
-                    report.Add(ReportKey.CASH_ORDER, Total);
+                if (State == IBonConst.CloseState.NotPaid)
+                    report.Add(ReportKey.OpenOrder, Total);
+                else if (State == IBonConst.CloseState.Canceled)
+                    report.Add(ReportKey.NotPaidOrder, Total);
+                else if (State != IBonConst.CloseState.None && !intervalBon)
+                    report.Add(ReportKey.PaidTotalOrder, Total);
             }
             return report;
         }
@@ -606,9 +606,9 @@ namespace cashDESKServer {
         public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init) {
             if (init == null)
                 init = new Statistic();
-            if (IsFlagExists(IBonConst.FLAG_IS_DELETED) || IsFlagExists(IBonConst.FLAG_IS_CANCELING))
+            if (IsFlagExists(IBonConst.FLAG_DELETED) || IsFlagExists(IBonConst.FLAG_CANCELING))
                 return init;
-            if (State == IBonConst.CloseState.CANCELED) // storniert -> keine Statistik
+            if (State == IBonConst.CloseState.Canceled) // storniert -> keine Statistik
                 return init;
             init.Customer++;
             init.Sales += Total;
@@ -626,21 +626,21 @@ namespace cashDESKServer {
         public InvoiceStatistic GetStatistic(int cid, InvoiceStatistic init) {
             if (init == null)
                 init = new InvoiceStatistic();
-            if (!IsFlagExists(IBonConst.FLAG_IS_INVOICE))
+            if (!IsFlagExists(IBonConst.FLAG_INVOICE))
                 return init;
             if (cid > 0 && CustomerID == cid) {
                 if (init.Save == null)
                     init.Save = new InvoiceStatistic();
                 init.Save.Count++;
                 init.Save.Sum += Total;
-                if (State == IBonConst.CloseState.OPEN2) {
+                if (State == IBonConst.CloseState.NotPaid) {
                     init.Save.Open++;
                     init.Save.OpenSum += Total;
                 }
             }
             init.Count++;
             init.Sum += Total;
-            if (State == IBonConst.CloseState.OPEN2) {
+            if (State == IBonConst.CloseState.NotPaid) {
                 init.Open++;
                 init.OpenSum += Total;
             }
@@ -650,21 +650,21 @@ namespace cashDESKServer {
         public OrderStatistic GetStatistic(int cid, OrderStatistic init) {
             if (init == null)
                 init = new OrderStatistic();
-            if (!IsFlagExists(IBonConst.FLAG_IS_ORDER))
+            if (!IsFlagExists(IBonConst.FLAG_ORDER))
                 return init;
             if (cid > 0 && CustomerID == cid) {
                 if (init.Save == null)
                     init.Save = new OrderStatistic();
                 init.Save.Count++;
                 init.Save.Sum += Total;
-                if (State == IBonConst.CloseState.OPEN2) {
+                if (State == IBonConst.CloseState.NotPaid) {
                     init.Save.Open++;
                     init.Save.OpenSum += Total;
                 }
             }
             init.Count++;
             init.Sum += Total;
-            if (State == IBonConst.CloseState.OPEN2) {
+            if (State == IBonConst.CloseState.NotPaid) {
                 init.Open++;
                 init.OpenSum += Total;
             }

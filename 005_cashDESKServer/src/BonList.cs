@@ -31,12 +31,12 @@ namespace cashDESKServer
         {
             CustomerID = customerID;
 
-            if (filter == IDBC.Filter.MONTH)
+            if (filter == IDBC.Filter.ThisMonth)
             {
                 MinRange = new DateTime(date.Year, date.Month, 1, 0, 0, 0);
                 MaxRange = new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month), 23, 59, 59);
             }
-            else if (filter == IDBC.Filter.YEAR)
+            else if (filter == IDBC.Filter.ThisYear)
             {
                 MinRange = new DateTime(date.Year, 1, 1, 0, 0, 0);
                 MaxRange = new DateTime(date.Year, 12, 31, 23, 59, 59);
@@ -78,7 +78,7 @@ namespace cashDESKServer
 
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo(IDBOList.IDBOListInfo.BON_LIST_INIT);
+            return new CallbackInfo(CallbackInfoID.CID_BONLIST_UPDATE);
         }
 
 		protected override string SelectCommand
@@ -136,7 +136,7 @@ namespace cashDESKServer
             for (int n = 0; n < this.Count; n++)
             {
                 Bon bon = (Bon)this[n];
-                if (bon.State != IBonConst.CloseState.NOCLOSE && bon.State != IBonConst.CloseState.ASSIGNED)
+                if (bon.State != IBonConst.CloseState.None && bon.State != IBonConst.CloseState.Wait)
                 {
                     if (bon.SignDateTime.Subtract(toTime).TotalMilliseconds <= 0)
                     {
@@ -181,7 +181,7 @@ namespace cashDESKServer
                     throw new InvalidArgumentException("order object");
                 }
 
-                order.SetState(clientID, paid ? IBonConst.CloseState.PAYED : IBonConst.CloseState.SIGNED);
+                order.SetState(clientID, paid ? IBonConst.CloseState.Paid : IBonConst.CloseState.NotPaid);
                 order.SetSignEmployee(clientID, signEmployee);
                 order.SetSignDateTime(clientID, DateTime.Now);
                                 
@@ -189,8 +189,8 @@ namespace cashDESKServer
 
                 if (!paid)
                 {
-                    ((cashDESKi.Application)App).GetObjectMgr().GetMessageList().CreateMessage(((cashDESKi.Application)App).GUID, 0, cashDESKi.IMessageConst.MsgType.OPERATION,
-                        String.Format(LanMgr.Text(LanMgr.Section.INFO, 149), order.RNR, order.Total.ToString("0.00"), ValutaMgr.Instance.Sign));
+                    ((cashDESKi.Application)App).GetObjectMgr().GetMessageList().CreateMessage(((cashDESKi.Application)App).GUID, 0, cashDESKi.IMessageConst.MsgType.Info,
+                        String.Format(LanMgr.Text(LanMgr.Section.Info, 149), order.RNR, order.Total.ToString("0.00"), ValutaMgr.Instance.Sign));
                 }
             }
         }
@@ -233,9 +233,9 @@ namespace cashDESKServer
             for (int n = 0; n < this.Count; n++)
             {
                 IBon bon = (IBon)this[n];
-                if (!bon.IsFlagExists((Int32)IDBO.Flag.AV_BON_SYSTEM))
+                if (!bon.IsFlagExists(IBonConst.FLAG_SYSTEM))
                 {
-                    if (bon.State == IBonConst.CloseState.NOCLOSE)
+                    if (bon.State == IBonConst.CloseState.None)
                     {
                         if (bon.Name.Equals(name))
                         {
@@ -271,7 +271,7 @@ namespace cashDESKServer
             for (int n = 0; n < this.Count; n++)
             {
                 Bon bon = (Bon)this[n];
-                if (bon.State != IBonConst.CloseState.NOCLOSE)
+                if (bon.State != IBonConst.CloseState.None)
                 {
                     var endDiff = last.Subtract(bon.SalesTime).TotalMilliseconds;
                     var startDiff = start.Subtract(bon.SalesTime).TotalMilliseconds;
@@ -279,11 +279,11 @@ namespace cashDESKServer
                     var endSignDiff = last.Subtract(bon.SignDateTime).TotalMilliseconds;
                     var startSignDiff = start.Subtract(bon.SignDateTime).TotalMilliseconds;
 
-                    if (bon.State != IBonConst.CloseState.ASSIGNED)
+                    if (bon.State != IBonConst.CloseState.Wait)
                     {
                         if (endDiff < 0 || startDiff > 0)
                         {
-                            if (!IsFlagExists((Int32)IDBO.Flag.CASHINV_INVOICE_ASSIGNED) && !IsFlagExists((Int32)IDBO.Flag.CASHINV_ORDER_ASSIGNED))
+                            if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                                 continue;
 
                             if (endSignDiff < 0)
@@ -329,13 +329,13 @@ namespace cashDESKServer
                 var startSignDiff = ageStart.Subtract(currentBon.SignDateTime).TotalMilliseconds;
 
                 var showCancel = true;
-                if (currentBon.State != IBonConst.CloseState.ASSIGNED)
+                if (currentBon.State != IBonConst.CloseState.Wait)
                 {
                     if (endDiff < 0 || startDiff > 0)
                     {
                         showCancel = false;
 
-                        if (!IsFlagExists((Int32)IDBO.Flag.CASHINV_INVOICE_ASSIGNED) && !IsFlagExists((Int32)IDBO.Flag.CASHINV_ORDER_ASSIGNED))
+                        if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                             continue;
 
                         if (endSignDiff < 0)

@@ -43,7 +43,7 @@ namespace cashDESKServer
         public Bonus(DBO parent)
             :base(parent)
         {
-            State = IBonusConst.State.CREATED;
+            State = IBonusConst.State.Created;
             CreateDate = DateTime.Now;
             EndDate = new DateTime(1900, 1, 1, 0, 0, 0);
             IsArchive = false;
@@ -109,7 +109,7 @@ namespace cashDESKServer
         {
             if (CreateDate.Year <= 1900)
             {
-                CashDeskException ex = new CashDeskException((int)Error.ID.MISSING_DATA, LanMgr.ErrorMessage((int)Error.ID.MISSING_DATA, "create date"));
+                CashDeskException ex = new CashDeskException(EXC.RC_PARAMETER_DATA_NOT_EXISTS, LanMgr.ErrorMessage(EXC.RC_PARAMETER_DATA_NOT_EXISTS, "create date"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", ex);
                 throw ex;
             }
@@ -124,14 +124,14 @@ namespace cashDESKServer
         public string[] GetExportHeader()
         {
             List<string> lsResult = new List<string>();
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.DATE));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.EMPLOYEE_ID));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.CUSTOMER_ID));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.VALIDITY));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.COUNT));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.FLAGS));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.ARCHIVE_PERSON));
-            lsResult.Add(LanMgr.Text(LanMgr.Section.EXPORT, (int)LanMgr.KeysExport.ARCHIVE_DATE));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 129));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 30));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 138));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 86));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 103));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 290));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 235));
+            lsResult.Add(LanMgr.Text(LanMgr.Section.Label, 236));
             return lsResult.ToArray();
         }
 
@@ -162,8 +162,8 @@ namespace cashDESKServer
                 ArchivePerson = import[6];
                 ArchiveDate = Convert.ToDateTime(import[7]);
             }
-            Flag |= Flags.ARCHIVE_BIT;
-            State = IBonusConst.State.RPRINTED;
+            Flag |= IBonusConst.FLAG_AUTO_ARCHIVE;
+            State = IBonusConst.State.Show;
         }
         #endregion
 
@@ -171,8 +171,8 @@ namespace cashDESKServer
         {
             if (CustomerID != id)
             {
-                if (Flag == Flags.ARCHIVE_BIT)
-                    throw new CashDeskException((int)Error.ID.NO_RIGHT_CHANGE_ARCHIVE);
+                if (Flag == IBonusConst.FLAG_AUTO_ARCHIVE)
+                    throw new CashDeskException(EXC.RC_LOCK_ERROR);
 
                 SetChanged(clientID);
                 CustomerID = id;
@@ -183,8 +183,8 @@ namespace cashDESKServer
         {
             if (EmployeeID != id)
             {
-                if (Flag == Flags.ARCHIVE_BIT)
-                    throw new CashDeskException((int)Error.ID.NO_RIGHT_CHANGE_ARCHIVE);
+                if (Flag == IBonusConst.FLAG_AUTO_ARCHIVE)
+                    throw new CashDeskException(EXC.RC_LOCK_ERROR);
 
                 SetChanged(clientID);
                 EmployeeID = id;
@@ -195,8 +195,8 @@ namespace cashDESKServer
         {
             if (SignatureID != id)
             {
-                if (Flag == Flags.ARCHIVE_BIT)
-                    throw new CashDeskException((int)Error.ID.NO_RIGHT_CHANGE_ARCHIVE);
+                if (Flag == IBonusConst.FLAG_AUTO_ARCHIVE)
+                    throw new CashDeskException(EXC.RC_LOCK_ERROR);
 
                 SetChanged(clientID);
                 SignatureID = id;
@@ -207,8 +207,8 @@ namespace cashDESKServer
         {
             if (!CreateDate.Equals(value))
             {
-                if (Flag == Flags.ARCHIVE_BIT)
-                    throw new CashDeskException((int)Error.ID.NO_RIGHT_CHANGE_ARCHIVE);
+                if (Flag == IBonusConst.FLAG_AUTO_ARCHIVE)
+                    throw new CashDeskException(EXC.RC_LOCK_ERROR);
 
                 SetChanged(clientID);
                 CreateDate = value;
@@ -219,8 +219,8 @@ namespace cashDESKServer
         {
             if (!EndDate.Equals(value))
             {
-                if (Flag == Flags.ARCHIVE_BIT)
-                    throw new CashDeskException((int)Error.ID.NO_RIGHT_CHANGE_ARCHIVE);
+                if (Flag == IBonusConst.FLAG_AUTO_ARCHIVE)
+                    throw new CashDeskException(EXC.RC_LOCK_ERROR);
 
                 SetChanged(clientID);
                 EndDate = value;
@@ -231,8 +231,8 @@ namespace cashDESKServer
         {
             if (Count != count)
             {
-                if (Flag == Flags.ARCHIVE_BIT)
-                    throw new CashDeskException((int)Error.ID.NO_RIGHT_CHANGE_ARCHIVE);
+                if (Flag == IBonusConst.FLAG_AUTO_ARCHIVE)
+                    throw new CashDeskException(EXC.RC_LOCK_ERROR);
 
                 SetChanged(clientID);
                 Count = count;
@@ -241,7 +241,7 @@ namespace cashDESKServer
 
         public void SetState(Guid clientID, IBonusConst.State state)
         {
-            if (State != state && State != IBonusConst.State.RPRINTED)
+            if (State != state && State != IBonusConst.State.Show)
             {
                 SetChanged(clientID);
                 State = state;

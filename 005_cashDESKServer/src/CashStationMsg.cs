@@ -79,7 +79,7 @@ namespace cashDESKServer
         {
             if (CreateDateTime.Year < 1900)
             {
-                CashDeskException cde = new CashDeskException(ExceptionConst.EXIT_DATA_NOTSAVED, LanMgr.ErrorMessage(ExceptionConst.EXIT_DATA_NOTSAVED, "create time"));
+                CashDeskException cde = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "create time"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", cde);
                 throw cde;
             }
@@ -90,7 +90,7 @@ namespace cashDESKServer
             }
             if (KasseID == 0)
             {
-                CashDeskException cde = new CashDeskException(ExceptionConst.EXIT_DATA_NOTSAVED, LanMgr.ErrorMessage(ExceptionConst.EXIT_DATA_NOTSAVED, "cash station dbid"));
+                CashDeskException cde = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "cash station dbid"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", cde);
                 throw cde;
             }
@@ -101,13 +101,13 @@ namespace cashDESKServer
         {
             if (CreateDateTime.Year < 1900)
             {
-                CashDeskException cde = new CashDeskException(ExceptionConst.EXIT_DATA_NOTSAVED, LanMgr.ErrorMessage(ExceptionConst.EXIT_DATA_NOTSAVED, "create time"));
+                CashDeskException cde = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "create time"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", cde);
                 throw cde;
             }
             if (KasseID == 0)
             {
-                CashDeskException cde = new CashDeskException(ExceptionConst.EXIT_DATA_NOTSAVED, LanMgr.ErrorMessage(ExceptionConst.EXIT_DATA_NOTSAVED, "cash station dbid"));
+                CashDeskException cde = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "cash station dbid"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", cde);
                 throw cde;
             }
@@ -118,8 +118,8 @@ namespace cashDESKServer
         public String[] GetExportHeader()
         {
             List<String> exportInfo = new List<String>();
-            exportInfo.Add(LanMgr.Text(LanMgr.Section.Admin_Text, 95));
-            exportInfo.Add(LanMgr.Text(LanMgr.Section.Admin_Text, 18));
+            exportInfo.Add(LanMgr.Text(LanMgr.Section.Label, 95));
+            exportInfo.Add(LanMgr.Text(LanMgr.Section.Label, 18));
 
             return exportInfo.ToArray();
         }
@@ -142,9 +142,9 @@ namespace cashDESKServer
 
         public void SetKasseID(Guid clientID, int id)
         {
-            if (Flag == (int)IDBO.DBFlag.ro)
+            if (Flag == IDBC.FLAG_READ_ONLY)
             {
-                throw new CashDeskException(ExceptionConst.OBJECT_FLAG_RO);
+                throw new CashDeskException(EXC.RC_LOCK_ERROR);
             }
             if (KasseID != id)
             {

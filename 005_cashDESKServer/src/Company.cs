@@ -92,7 +92,7 @@ namespace cashDESKServer
 			if (_person == null)
 			{
 				if (ID_Person == 0)
-					_person = new Person(IPersonConst.Person.Filiale, 2, this);
+					_person = new Person(IPersonConst.Person.Company, 2, this);
 				else
 					_person = new Person(this, ID_Person);
 
@@ -111,7 +111,7 @@ namespace cashDESKServer
 			if (_janitor == null)
 			{
 				if (ID_Janitor == 0)
-					_janitor = new Person(IPersonConst.Person.Mitarbeiter, 0, this);
+					_janitor = new Person(IPersonConst.Person.Employee, 0, this);
 				else
 					_janitor = new Person(this, ID_Janitor);
 
@@ -246,7 +246,7 @@ namespace cashDESKServer
 				ID_Person = _person.Dbid;
 			}
 
-			if (_person.PersonType != IPersonConst.Person.Filiale)
+			if (_person.PersonType != IPersonConst.Person.Company)
 			{
 				CashDeskException err = new CashDeskException(110006, LanMgr.ErrorMessage(110006, "company type"));
 				LogMgr.Error("Daten können nicht gespeichert werden.", err);
@@ -266,7 +266,7 @@ namespace cashDESKServer
 				ID_Janitor = _janitor.Dbid;
 			}
 
-			if (_janitor.PersonType != IPersonConst.Person.Mitarbeiter)
+			if (_janitor.PersonType != IPersonConst.Person.Employee)
 			{
 				CashDeskException err = new CashDeskException(110006, LanMgr.ErrorMessage(110006, "janitor type"));
 				LogMgr.Error("Daten können nicht gespeichert werden.", err);
@@ -366,9 +366,9 @@ namespace cashDESKServer
 		{
 			ArrayList arr = new ArrayList();
 			arr.AddRange(GetReportData(type, filter, beginn, end, obj, new ReportObjHashtable()).Values);
-			if (type == ReportObj.REPORT_TYPE.GET_OBJECTS && (filter & ReportObj.REPORT_FILTER.FILTER_GROUPPING) != 0)
+			if (type == ReportObj.REPORT_TYPE.PRODUCT && (filter & ReportObj.REPORT_FILTER.fREPORT_SELECTED_SEPERATE) != 0)
 				arr.Sort(new ReportObjCaptionComparer());
-			else if (type == ReportObj.REPORT_TYPE.GET_OBJECTS)
+			else if (type == ReportObj.REPORT_TYPE.PRODUCT)
 				arr.Sort(new ReportObjValueComparer());
 			else
 				arr.Sort(new ReportObjComparer());

@@ -97,9 +97,9 @@ namespace cashDESKServer
                 this.ID_Person = person.Dbid;
             }
 
-            if( person.PersonType != IPersonConst.Person.customer )
+            if( person.PersonType != IPersonConst.Person.Customer )
             {
-                CashDeskException e = new CashDeskException( LanMgr.ErrorCode.already_locked, LanMgr.ErrorMessage(LanMgr.ErrorCode.already_locked, "customer type") );
+                CashDeskException e = new CashDeskException( EXC.RC_OBJECT_ALREADY_LOCKED, LanMgr.ErrorMessage(EXC.RC_OBJECT_ALREADY_LOCKED, "customer type") );
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
@@ -159,7 +159,7 @@ namespace cashDESKServer
             if( this.person == null )
             {
                 if( this.ID_Person == 0 )
-                    this.person = new Person( IPersonConst.Person.customer, 0, this );
+                    this.person = new Person( IPersonConst.Person.Customer, 0, this );
                 else
                     this.person = new Person( this, this.ID_Person );
 

@@ -37,7 +37,7 @@ namespace cashDESKServer
 
                 switch( sortMode )
                 {
-                    case IDBC.SortMode.name:
+                    case IDBC.SortMode.Name:
                         compare = obj1.GetPerson().Name.CompareTo(obj2.GetPerson().Name);
                         break;
                 }
@@ -66,7 +66,7 @@ namespace cashDESKServer
 
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo(CallbackInfoType.type.customerCreated);
+            return new CallbackInfo(CallbackInfoID.CID_CUSTOMERLIST_UPDATE);
         }
 
         public override IDBO CreateElement( Guid clientID )
@@ -112,7 +112,7 @@ namespace cashDESKServer
             foreach( IDBO obj in tempList )
             {
                 tmpCustomer = (ICustomer)obj;
-                if (tmpCustomer.IsFlagExists((int)ICustomerConst.flag.newsletter))
+                if (tmpCustomer.IsFlagExists(ICustomerConst.FLAG_NEWSLETTER))
                     nlCustomerList.Add(tmpCustomer);
             }
             return nlCustomerList.ToArray();

@@ -225,7 +225,7 @@ namespace cashDESKServer
                 objs.Add(child);
             }
 
-            if (sortMode != cashDESKi.IDBC.SortMode.None)
+            if (sortMode != cashDESKi.IDBC.SortMode.Unsorted)
             {
                 objs.Sort(new ServerObjComparator(this, sortMode, ascending));
             }
@@ -245,7 +245,7 @@ namespace cashDESKServer
                 }
             }
 
-            if (sortMode != cashDESKi.IDBC.SortMode.None)
+            if (sortMode != cashDESKi.IDBC.SortMode.Unsorted)
             {
                 objs.Sort(new ServerObjComparator(this, sortMode, ascending));
             }

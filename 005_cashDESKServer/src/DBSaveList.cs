@@ -50,7 +50,7 @@ namespace cashDESKServer
 
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo(IDBOList.IDBOListInfo.DB_SAVE_LIST_INIT);
+            return new CallbackInfo(CallbackInfoID.CID_DBSAVE_UPDATE);
         }
 
         #endregion

@@ -243,10 +243,10 @@ namespace cashDESKServer
       List<string> list = new List<string>();
 
       list.AddRange(GetBonus().GetExportHeader());
-      list.Add(LanMgr.Text( LanMgr.Section.ProductGroup, 87));
-      list.Add(LanMgr.Text( LanMgr.Section.ProductGroup, 24));
-      list.Add(LanMgr.Text( LanMgr.Section.ProductGroup, 177));
-      list.Add(LanMgr.Text( LanMgr.Section.ProductGroup, 87));
+      list.Add(LanMgr.Text( LanMgr.Section.Label, 87));
+      list.Add(LanMgr.Text( LanMgr.Section.Label, 24));
+      list.Add(LanMgr.Text( LanMgr.Section.Label, 177));
+      list.Add(LanMgr.Text( LanMgr.Section.Label, 87));
 
       return list.ToArray();
     }

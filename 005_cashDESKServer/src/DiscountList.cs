@@ -24,7 +24,7 @@ namespace cashDESKServer
     /// </summary>
     /// <param name="dbInst">DatenbankClient</param>
     /// <param name="command">Datenbankbefehl</param>
-    public DiscountList(db.IDatabase dbInst, string command)
+    public DiscountList(cashDESKi.db.IDatabase dbInst, string command)
       : base(null, dbInst)
     {
       Read(command);
@@ -162,13 +162,13 @@ namespace cashDESKServer
            case IDBC.Filter.Today:
              discounts = ImportToday();
              break;
-           case IDBC.Filter.Month:
+           case IDBC.Filter.ThisMonth:
              discounts = ImportThisMonth();
              break;
-           case IDBC.Filter.Year:
+           case IDBC.Filter.ThisYear:
              discounts = ImportThisYear();
              break;
-           case IDBC.Filter.Last12:
+           case IDBC.Filter.Last12Month:
              discounts = ImportLast12();
              break;
            default:
@@ -380,7 +380,7 @@ namespace cashDESKServer
               Export(discount);
               ((Application)App).GetObjectMgr().GetMessageList()
                 .CreateMessage(((Application)App).GUID,
-                  0, Message.MessageLocalDatabaseFull, LanMgr.Text(CashStation.LanUser, 126));
+                  0, IMessageConst.MsgType.Info, LanMgr.Text(LanMgr.Section.Info, 126));
               discount.SetDeleted(((Application)App).GUID);
             }
           }

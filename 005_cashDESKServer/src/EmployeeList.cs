@@ -11,7 +11,7 @@ namespace cashDESKServer
         }
 
         #region Server Die Sortiermethode für die Objekte 
-        protected override int CompareServerObj(SortMode sortMode,
+        protected override int CompareServerObj(IDBC.SortMode sortMode,
             bool ascending, IDBO obj_1, IDBO obj_2)
         {
             int modifier = 0;

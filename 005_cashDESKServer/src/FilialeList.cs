@@ -32,7 +32,7 @@ namespace cashDESKServer
 			int result = 0;
 			switch (sortMode)
 			{
-				case IDBC.SortMode.SORT_NAME:
+				case IDBC.SortMode.Name:
 					result = k1.GetPerson().Company.CompareTo(k2.GetPerson().Company);
 					break;
 			}
@@ -130,9 +130,9 @@ namespace cashDESKServer
 				arr.AddRange(filiale.GetReportData(type, filter, beginn, end, obj, new ReportObjHashtable()).Values);
 			}
 
-			if (type == ReportObj.REPORT_TYPE.GET_OBJECTS && (filter & ReportObj.REPORT_FILTER.FILTER_GROUPPING) != 0)
+			if (type == ReportObj.REPORT_TYPE.PRODUCT && (filter & ReportObj.REPORT_FILTER.fREPORT_SELECTED_SEPERATE) != 0)
 				arr.Sort(new ReportObjCaptionComparer());
-			else if (type == ReportObj.REPORT_TYPE.GET_OBJECTS)
+			else if (type == ReportObj.REPORT_TYPE.PRODUCT)
 				arr.Sort(new ReportObjValueComparer());
 			else
 				arr.Sort(new ReportObjComparer());

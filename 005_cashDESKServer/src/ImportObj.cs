@@ -33,7 +33,7 @@ namespace cashDESKServer
             catch (Exception e)
             {
                 LogMgr.Error(String.Format("Datei {0} enthält fehlerhafte Zeile: {1}. [{2}]", base.ImportFileName, lineNo, e.Message));
-                throw new CashDeskException(ErrorCodes.E120005_ARCHIVE_SYNTAX_CORRUPT, LanMgr.ErrorMessage(ErrorCodes.E120005_ARCHIVE_SYNTAX_CORRUPT, ImportFileName, lineNo, e.Message));
+                throw new CashDeskException(EXC.RC_FILE_WITH_INVALID_LINE, LanMgr.ErrorMessage(EXC.RC_FILE_WITH_INVALID_LINE, ImportFileName, lineNo, e.Message));
             }
         }
     

@@ -39,7 +39,7 @@ namespace cashDESKServer
         }
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo(CallbackInfo.CLIENT_EVENT_MSG_CHANGED);
+            return new CallbackInfo(CallbackInfoID.CID_KASSEMSGLIST_UPDATE);
         }
         protected override string SelectCommand
         {

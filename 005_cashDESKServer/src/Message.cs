@@ -53,7 +53,7 @@ namespace cashDESKServer
         public Message(DBO parent)
             : base(parent)
         {
-            this.MsgState = IMessageConst.MsgState.NEW;
+            this.MsgState = IMessageConst.MsgState.New;
             this.CreateDate = DateTime.Now;
             this.SignDateTime = new DateTime(1900, 1, 1); 
             this.Text = "";
@@ -119,15 +119,15 @@ namespace cashDESKServer
         
         protected override void Write()
         {
-            if (this.MsgState == IMessageConst.MsgState.SIGNED)
+            if (this.MsgState == IMessageConst.MsgState.Sign)
             {
-                CashDeskException e = new CashDeskException(ErrorCodes.E110006_DATABASE_CORRUPTED, LanMgr.ErrorMessage(ErrorCodes.E110006_DATABASE_CORRUPTED, "sign message"));
+                CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "sign message"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
             if (this.CreateDate.Equals(new DateTime(1900, 1, 1, 0, 0, 0)))
             {
-                CashDeskException e = new CashDeskException(ErrorCodes.E110006_DATABASE_CORRUPTED, LanMgr.ErrorMessage(ErrorCodes.E110006_DATABASE_CORRUPTED, "create date"));
+                CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "create date"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
@@ -139,11 +139,11 @@ namespace cashDESKServer
         public string[] GetExportHeader() // header in export Datei
         {
             List<string> list = new List<string>();
-            list.Add(LanMgr.Text(LanMgr.Section.CashDeskServer, 95));
-            list.Add(LanMgr.Text(LanMgr.Section.CashDeskServer, 96));
-            list.Add(LanMgr.Text(LanMgr.Section.CashDeskServer, 30));
-            list.Add(LanMgr.Text(LanMgr.Section.CashDeskServer, 87));
-            list.Add(LanMgr.Text(LanMgr.Section.CashDeskServer, 18));
+            list.Add(LanMgr.Text(LanMgr.Section.Label, 95));
+            list.Add(LanMgr.Text(LanMgr.Section.Label, 96));
+            list.Add(LanMgr.Text(LanMgr.Section.Label, 30));
+            list.Add(LanMgr.Text(LanMgr.Section.Label, 87));
+            list.Add(LanMgr.Text(LanMgr.Section.Label, 18));
             return list.ToArray();
         }
 
@@ -168,7 +168,7 @@ namespace cashDESKServer
                 MsgType = (IMessageConst.MsgType)Convert.ToInt32(import[3]);
                 Text = import[4];
             }
-            this.MsgState = IMessageConst.MsgState.SIGNED; // Messages im Archiv gelten als gelesen.
+            this.MsgState = IMessageConst.MsgState.Sign; // Messages im Archiv gelten als gelesen.
         }
 
         #endregion

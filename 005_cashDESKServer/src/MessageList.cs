@@ -119,16 +119,16 @@ namespace cashDESKServer
             {
                 switch ((IDBC.Filter)filter)
                 {
-                    case IDBC.Filter.today:
+                    case IDBC.Filter.Today:
                         res = ImportToday();
                         break;
-                    case IDBC.Filter.thisMonth:
+                    case IDBC.Filter.ThisMonth:
                         res = ImportThisMonth();
                         break;
-                    case IDBC.Filter.thisYear:
+                    case IDBC.Filter.ThisYear:
                         res = ImportThisYear();
                         break;
-                    case IDBC.Filter.last12:
+                    case IDBC.Filter.Last12Month:
                         res = ImportLast12();
                         break;
                     default:
@@ -137,6 +137,11 @@ namespace cashDESKServer
                 }
             }
             return res;
+        }
+
+        public IArchive[] Import(object data, DateTime specificFile)
+        {
+            throw new NotSupportedException();
         }
 
         public IArchive CreateImportElement(string[] row)
@@ -219,17 +224,17 @@ namespace cashDESKServer
             msg.SetCompanyID(clientID, filialID);
             msg.SetMsgType(clientID, type);
             msg.SetText(clientID, message);
-            msg.SetMsgState(clientID, IMessageConst.MsgState.notread);
+            msg.SetMsgState(clientID, IMessageConst.MsgState.New);
             Save(clientID);
             // sending email
-            String subject = LanMgr.Text(LanMgr.Section.common, 1);
-            if (msg.MsgType == IMessageConst.MsgType.warning)
-                subject = LanMgr.Text(LanMgr.Section.common, 3);
-            else if (msg.MsgType == IMessageConst.MsgType.error)
-                subject = LanMgr.Text(LanMgr.Section.common, 2);
+            String subject = LanMgr.Text(LanMgr.Section.Title, 1);
+            if (msg.MsgType == IMessageConst.MsgType.Warning)
+                subject = LanMgr.Text(LanMgr.Section.Title, 3);
+            else if (msg.MsgType == IMessageConst.MsgType.Error)
+                subject = LanMgr.Text(LanMgr.Section.Title, 2);
 
             ((cashDESKi.Application)App).GetObjectMgr().GetSettingsList().
-                SendEmail(LanMgr.Text(LanMgr.Section.fundamental, 166),
+                SendEmail(LanMgr.Text(LanMgr.Section.Label, 166),
                 subject + "\n" + msg.Text, "mail.send.msg");
         }
 
@@ -256,7 +261,7 @@ namespace cashDESKServer
             {
                 if (msg == null)
                     throw new InvalidArgumentException("message id");
-                msg.SetMsgState(clientID, IMessageConst.MsgState.read);
+                msg.SetMsgState(clientID, IMessageConst.MsgState.Known);
                 Save(clientID);
             }
         }
@@ -266,7 +271,7 @@ namespace cashDESKServer
             for (int i = 0; i < Count; i++)
             {
                 IMessage msg = (IMessage)this[i];
-                if (msg.MsgState == IMessageConst.MsgState.notread)
+                if (msg.MsgState == IMessageConst.MsgState.New)
                     return true;
             }
 

@@ -530,9 +530,9 @@ namespace cashDESKServer
             if (inst != null)
             {
                 if (cashStationID > 0)
-                    return new CDSessionList(inst, string.Format("select * from tSession where (cID>0) and (cID_tCashStation={0})", cashStationID));
+                    return new SessionList(inst, string.Format("select * from tSession where (cID>0) and (cID_tCashStation={0})", cashStationID));
                 else
-                    return new CDSessionList(inst, "select * from tSession where (cID>0)");
+                    return new SessionList(inst, "select * from tSession where (cID>0)");
             }
             return null;
         }

@@ -106,12 +106,12 @@ namespace cashDESKServer
             List<string> res = new List<string>();
 
             // base
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 129));
-            res.Add(LanMgr.Text(LanMgr.Section.DATABASE, 166));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 129));
+            res.Add(LanMgr.Text(LanMgr.Section.Label, 166));
 
             // specific
-            res.Add(LanMgr.Text(LanMgr.Section.MANAGEMENT_MESSAGE_LIST, 19));
-            res.Add(LanMgr.Text(LanMgr.Section.MANAGEMENT_MESSAGE_LIST, 17));
+            res.Add(LanMgr.Text(LanMgr.Section.Tab, 19));
+            res.Add(LanMgr.Text(LanMgr.Section.Tab, 17));
 
             return res.ToArray();
         }

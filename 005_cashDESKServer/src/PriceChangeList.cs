@@ -211,7 +211,7 @@ namespace cashDESKServer
 							change.SetFlag(App.GUID, 0x01);
 
 							// message
-							change.Message = string.Format(LanMgr.Text(LanMgr.Section.MANAGEMENT_MESSAGE, 119), name, pOrig.Name);
+							change.Message = string.Format(LanMgr.Text(LanMgr.Section.Info, 119), name, pOrig.Name);
 							change.AddData = pOrig.GetDataString();
 							change.ChangeTime = DateTime.Now;
 							Export(change);
@@ -221,7 +221,7 @@ namespace cashDESKServer
 
 							// neue nachricht
 							App.GetObjectMgr().GetMessageList().CreateMessage(App.GUID, 0,
-								IMessageConst.MsgType.PRICECHANGE, change.Message);
+								IMessageConst.MsgType.Info, change.Message);
 
 							// speichern
 							pOrig.Save(App.GUID);

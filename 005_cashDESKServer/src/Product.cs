@@ -113,7 +113,7 @@ namespace cashDESKServer
             }
             if (ProductGroupID == 0)
             {
-                CashDeskException cde = new CashDeskException(ExceptionConst.EXIT_DATA_NOTSAVED, LanMgr.ErrorMessage(ExceptionConst.EXIT_DATA_NOTSAVED, "product dbid"));
+                CashDeskException cde = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "product dbid"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", cde);
                 throw cde;
             }
@@ -231,7 +231,7 @@ namespace cashDESKServer
             for (int i = 0; i < GetVariantList().Count; i++)
             {
                 IProductVariant variant = GetVariantList()[i] as IProductVariant;
-                if (variant.IsFlagExists(cashDESKi.IDBO.DBFlag.byDefault))
+                if (variant.IsFlagExists(IDBC.FLAG_DEFAULT))
                 {
                     return variant;
                 }

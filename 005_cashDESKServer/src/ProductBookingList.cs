@@ -65,7 +65,7 @@ namespace cashDESKServer
         {
             ProductBooking pb = new ProductBooking(this);
             pb.SetCreated(clientID);
-            pb.SetFlag(clientID, (int)IDBOConst.Flag.New);
+            pb.SetFlag(clientID, IProductBookingConst.FLAG_CREATE_FROM_TEXT);
             pb.SetBonID(clientID, BonID);
             AddChild(pb);
             return pb;
@@ -78,6 +78,21 @@ namespace cashDESKServer
                 return;
             }
             Export(this[index] as IArchive);
+        }
+
+        public void Export(IArchive archive)
+        {
+            if (archive == null)
+            {
+                return;
+            }
+            lock (this)
+            {
+                IProductBooking booking = archive as IProductBooking;
+                ExportObj exp = new ExportObj(IProductBookingConst.ARCHIV_POSTFIX,
+                    IArchiveConst.FILE_TYPE.DAY, null, archive, booking.CreateTime);
+                exp.DataExport();
+            }
         }
 
         public void ExportAll(object data)
@@ -124,6 +139,11 @@ namespace cashDESKServer
             }
         }
 
+        public IArchive[] Import(object filter)
+        {
+            throw new NotSupportedException();
+        }
+
         public IArchive CreateImportElement(string[] row)
         {
             return new ProductBooking(row);
@@ -140,10 +160,10 @@ namespace cashDESKServer
                 ProductBooking pb = (ProductBooking)CreateElement(clientID);
                 pb.SetProductID(clientID, p.Dbid);
                 pb.SetVariantName(clientID, pv.Name);
-                pb.SetFlag(clientID, (int)IDBOConst.Flag.ProductBooking);
-                if (pv.IsFlagExists((int)IProductVariantConst.Flag.CalcFactor))
+                pb.SetFlag(clientID, IProductBookingConst.FLAG_CREATE_FROM_PRODUCT);
+                if (pv.IsFlagExists(IProductVariantConst.FLAG_UNIT_CALCULATE))
                 {
-                    pb.SetFlag(clientID, pb.Flag | (int)IDBOConst.Flag.CalcFactor);
+                    pb.SetFlag(clientID, pb.Flag | IProductBookingConst.FLAG_CALCULATE_LOT);
                 }
                 pb.ObjID = serverObj.Dbid;
                 pb.SetName(clientID, p.Name);
@@ -163,9 +183,9 @@ namespace cashDESKServer
                     pb.SetTaxSign(clientID, t.Sign);
                 }
                 pb.SetProdFlag(clientID, p.Flag);
-                if (pv.IsFlagExists((int)IProductVariantConst.Flag.PriceChange))
+                if (pv.IsFlagExists(IProductVariantConst.FLAG_PRICE_CALCULATE))
                 {
-                    pb.SetProdFlag(clientID, p.Flag | (int)IDBOConst.Flag.PriceChange);
+                    pb.SetProdFlag(clientID, p.Flag | IProductConst.FLAG_CAN_PRICE_CHANGE);
                 }
                 RefreshBookings(clientID);
                 return pb;
@@ -174,9 +194,9 @@ namespace cashDESKServer
             {
                 IVoucher voucher = serverObj as IVoucher;
                 ProductBooking pb = (ProductBooking)CreateElement(clientID);
-                pb.SetFlag(clientID, (int)IDBOConst.Flag.Voucher);
+                pb.SetFlag(clientID, IProductBookingConst.FLAG_CREATE_FROM_VOUCHER);
                 pb.ObjID = serverObj.Dbid;
-                pb.SetName(clientID, LanMgr.Text(LanMgr.Section.BOOKING_PROD_NAME, 186));
+                pb.SetName(clientID, LanMgr.Text(LanMgr.Section.Label, 186));
                 pb.SetDescription(clientID, voucher.GetCode());
                 pb.SetIDNo(clientID, "");
                 pb.SetImageFlag(clientID, false);
@@ -184,10 +204,10 @@ namespace cashDESKServer
                 pb.SetUnitDefault(clientID, 1.0f);
                 pb.SetUnitSign(clientID, "");
                 int trans = -1;
-                if (voucher.GetBonus().IsState((int)IBonusConst.State.TRANSFORM))
+                if (voucher.GetBonus().IsState(IBonusConst.State.Created))
                 {
                     trans = 1;
-                    pb.SetName(clientID, LanMgr.Text(LanMgr.Section.BOOKING_PROD_NAME, 220));
+                    pb.SetName(clientID, LanMgr.Text(LanMgr.Section.Label, 220));
                 }
                 pb.SetPriceDefault(clientID, voucher.Value * trans);
                 pb.SetPrice(clientID, voucher.Value * trans);
@@ -199,10 +219,10 @@ namespace cashDESKServer
             {
                 IDiscount discount = serverObj as IDiscount;
                 ProductBooking pb = (ProductBooking)CreateElement(clientID);
-                pb.SetFlag(clientID, (int)IDBOConst.Flag.Discount);
+                pb.SetFlag(clientID, IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT);
                 pb.ObjID = serverObj.Dbid;
-                pb.SetName(clientID, LanMgr.Text(LanMgr.Section.BOOKING_PROD_NAME, 240));
-                if (discount.IsFlagExists((int)IDBOConst.Flag.DiscountProduct))
+                pb.SetName(clientID, LanMgr.Text(LanMgr.Section.Label, 240));
+                if (discount.IsFlagExists(IDiscountConst.FLAG_GROUP_ARTICLE))
                 {
                     pb.SetDescription(clientID, "-");
                 }
@@ -215,7 +235,7 @@ namespace cashDESKServer
                 pb.SetQuantity(clientID, 1.0f);
                 pb.SetUnitDefault(clientID, 1.0f);
                 pb.SetUnitSign(clientID, "");
-                if (discount.IsFlagExists((int)IDBOConst.Flag.DiscountCalc))
+                if (discount.IsFlagExists(IDiscountConst.FLAG_USE_PERCENT))
                 {
                     pb.SetPriceDefault(clientID, 0.0f);
                     pb.SetPrice(clientID, 0.0f);
@@ -226,7 +246,7 @@ namespace cashDESKServer
                 {
                     pb.SetPriceDefault(clientID, discount.Value * -1);
                     pb.SetPrice(clientID, discount.Value * -1);
-                    if (discount.IsFlagExists((int)IDBOConst.Flag.DiscountProduct))
+                    if (discount.IsFlagExists(IDiscountConst.FLAG_GROUP_ARTICLE))
                     {
                         pb.SetPriceDefault(clientID, discount.Value2 * -1);
                         pb.SetPrice(clientID, discount.Value2 * -1);
@@ -240,9 +260,9 @@ namespace cashDESKServer
             {
                 ISpecial special = serverObj as ISpecial;
                 ProductBooking pb = (ProductBooking)CreateElement(clientID);
-                pb.SetFlag(clientID, (int)IDBOConst.Flag.Special);
+                pb.SetFlag(clientID, IProductBookingConst.FLAG_CREATE_FROM_SPECIAL);
                 pb.ObjID = serverObj.Dbid;
-                pb.SetName(clientID, LanMgr.Text(LanMgr.Section.BOOKING_PROD_NAME, 240));
+                pb.SetName(clientID, LanMgr.Text(LanMgr.Section.Label, 240));
                 pb.SetDescription(clientID, special.GetCode());
                 pb.SetIDNo(clientID, "");
                 pb.SetImageFlag(clientID, false);
@@ -307,7 +327,7 @@ namespace cashDESKServer
             ITaxList taxList = App.GetObjectMgr().GetTaxList();
             ProductBooking pb = (ProductBooking)CreateElement(clientID);
             pb.SetProductID(clientID, productID);
-            pb.SetFlag(clientID, (int)IDBOConst.Flag.New);
+            pb.SetFlag(clientID, IProductBookingConst.FLAG_CREATE_FROM_TEXT);
             pb.SetName(clientID, name);
             pb.SetDescription(clientID, "");
             pb.SetIDNo(clientID, "");
@@ -347,9 +367,9 @@ namespace cashDESKServer
                         pbOld.Rebate == pbNew.Rebate)
                     {
                         pbOld.SetQuantity(clientID, pbOld.Quantity + pbNew.Quantity);
-                        if (pbNew.IsFlagExists((int)IDBOConst.Flag.Deposit))
+                        if (pbNew.IsFlagExists(IProductBookingConst.FLAG_DEPOSIT))
                         {
-                            pbOld.SetFlag(clientID, pbOld.Flag | (int)IDBOConst.Flag.Deposit);
+                            pbOld.SetFlag(clientID, pbOld.Flag | IProductBookingConst.FLAG_DEPOSIT);
                         }
                         continue;
                     }
@@ -376,9 +396,9 @@ namespace cashDESKServer
                     result.SetRebate(clientID, pbNew.Rebate);
                 }
                 else if (perc > 0 && // vererbe den Cust-Rabatt
-                    result.IsProdFlagExists((int)IDBOConst.Flag.CustomerRebate) &&
-                    !result.IsFlagExists((int)IDBOConst.Flag.NoCustDisc) &&
-                    !result.IsProdFlagExists((int)IDBOConst.Flag.NoCustDisc))
+                    result.IsProdFlagExists(IProductConst.FLAG_CAN_BONUS) &&
+                    !result.IsFlagExists(IProductBookingConst.FLAG_NO_CUSTOMER_REBATE) &&
+                    !result.IsProdFlagExists(IProductBookingConst.FLAG_NO_CUSTOMER_REBATE))
                 {
                     result.SetRebate(clientID, perc);
                 }
@@ -394,7 +414,7 @@ namespace cashDESKServer
             {
                 ProductBooking pb = (ProductBooking)this[i];
                 if (!pb.Deleted && 
-                    !pb.IsFlagExists((int)IDBOConst.Flag.Voucher))
+                    !pb.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_VOUCHER))
                 {
                     if (d != null) // Rabatt gefunden
                     {
@@ -402,13 +422,13 @@ namespace cashDESKServer
                         {
                             continue;
                         }
-                        if (pb.IsFlagExists((int)IDBOConst.Flag.Discount))
+                        if (pb.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT))
                         {
                             throw new CashDeskException(110012, LanMgr.ErrorText(110012));
                         }
                     }
                     if (s != null && // Bonus gefunden mit Specials-Einstellung
-                        pb.IsFlagExists((int)IDBOConst.Flag.Special) &&
+                        pb.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_SPECIAL) &&
                         !pb.Equals(ps)) // die Bonus-Buchung überspringen
                     {
                         throw new CashDeskException(110012, LanMgr.ErrorText(110012));
@@ -426,12 +446,12 @@ namespace cashDESKServer
                 IProductBooking pb = (IProductBooking)this[i];
                 if (!pb.Deleted)
                 {
-                    if (d == null && pb.IsFlagExists((int)IDBOConst.Flag.Discount))
+                    if (d == null && pb.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT))
                     {
                         pd = pb;
                         d = App.GetObjectMgr().GetDiscountList().GetDiscount(clientID, pb.Description);
                     }
-                    if (s == null && pb.IsFlagExists((int)IDBOConst.Flag.Special))
+                    if (s == null && pb.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_SPECIAL))
                     {
                         ps = pb;
                         s = App.GetObjectMgr().GetSpecialList().GetSpecial(clientID, pb.Description);

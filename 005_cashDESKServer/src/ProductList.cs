@@ -32,7 +32,7 @@ namespace cashDESKServer
         }
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo(CallbackInfo.CLIENT_EVENT_PRODUCT_CHANGED);
+            return new CallbackInfo(CallbackInfoID.CID_PRODUCTLIST_UPDATE);
         }
         protected override string SelectCommand
         {

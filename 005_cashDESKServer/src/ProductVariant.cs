@@ -140,19 +140,19 @@ namespace cashDESKServer
             }
             if (this.ProductID == 0)
             {
-                CashDeskException e = new CashDeskException(ErrorCodes.E110006_DATABASE_CORRUPTED, LanMgr.ErrorMessage(ErrorCodes.E110006_DATABASE_CORRUPTED, "product dbid"));
+                CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "product dbid"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
             if (this.UnitID == 0)
             {
-                CashDeskException e = new CashDeskException(ErrorCodes.E110006_DATABASE_CORRUPTED, LanMgr.ErrorMessage(ErrorCodes.E110006_DATABASE_CORRUPTED, "unit dbid"));
+                CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "unit dbid"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }
             if (this.Quantity <= 0.0F)
             {
-                CashDeskException e = new CashDeskException(ErrorCodes.E110006_DATABASE_CORRUPTED, LanMgr.ErrorMessage(ErrorCodes.E110006_DATABASE_CORRUPTED, "quantity"));
+                CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "quantity"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }

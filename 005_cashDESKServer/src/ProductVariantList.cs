@@ -49,7 +49,7 @@ namespace cashDESKServer
         /// </summary>
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo((int)MsgTypes.PRODUCT_VARIANT_LIST);
+            return new CallbackInfo(CallbackInfoID.CID_PRODUCTVARIANTLIST_UPDATE);
         }
 
         protected override string SelectCommand

@@ -90,7 +90,7 @@ namespace cashDESKServer
             }
             if (this.DB_ID_Table1 == 0 || this.DB_ID_Table2 == 0)
             {
-                CashDeskException e = new CashDeskException(ErrorCodes.E110006_DATABASE_CORRUPTED, LanMgr.ErrorMessage(ErrorCodes.E110006_DATABASE_CORRUPTED, "table id"));
+                CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "table id"));
                 LogMgr.Error("Daten können nicht gespeichert werden.", e);
                 throw e;
             }

@@ -30,7 +30,7 @@ namespace cashDESKServer
             Read(command);
         }
 
-        protected override int CompareServerObj(SortMode sortMode,
+        protected override int CompareServerObj(IDBC.SortMode sortMode,
             bool ascending, IDBO obj_1, IDBO obj_2)
         {
             if (!(obj_1 is IReservation) || !(obj_2 is IReservation)) return 0;
@@ -42,7 +42,7 @@ namespace cashDESKServer
 
             switch (sortMode)
             {
-                case SortMode.BeginDate:
+                case IDBC.SortMode.Date:
                     {
                         if (o1.ReserveBegin.Ticks > o2.ReserveBegin.Ticks)
                         {
@@ -172,7 +172,7 @@ namespace cashDESKServer
         {
             lock (this) {
                 switch ((IDBC.Filter)filter) {
-                    case IDBC.Filter.LastElements:
+                    case IDBC.Filter.Today:
                         return ImportToday();
                     case IDBC.Filter.ThisMonth:
                         return ImportThisMonth();

@@ -195,14 +195,14 @@ namespace cashDESKServer
     {
       List<string> list = new List<string>();
 
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 87));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 87));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 87));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 95));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 96));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 88));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 122));
-      list.Add(LanMgr.Text(LanMgr.Section.ProductGroup, 87));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 87));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 87));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 87));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 95));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 96));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 88));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 122));
+      list.Add(LanMgr.Text(LanMgr.Section.Label, 87));
 
       return list.ToArray();
     }

@@ -5,7 +5,7 @@ using cashDESKlan;
 
 namespace cashDESKServer
 {
-  class SessionList : DBOList
+  class SessionList : DBOList, ISessionList
   {
     #region Private Attribute
     public int KasseID
@@ -25,7 +25,7 @@ namespace cashDESKServer
         Read();
     }
 
-    public SessionList(db.IDatabase dbInst, string command)
+    public SessionList(cashDESKi.db.IDatabase dbInst, string command)
       : base(null, dbInst)
     {
       Read(command);
@@ -90,6 +90,45 @@ namespace cashDESKServer
       session.SetCreated(clientID);
       AddChild(session);
       return session;
+    }
+
+    public void ArchiveSession(Guid clientID, DateTime toTime)
+    {
+      throw new NotSupportedException();
+    }
+
+    public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init)
+    {
+      return init ?? new Statistic();
+    }
+
+    /// <summary>
+    /// Wechselgeld und Differenzen der Sitzungen im Zeitraum
+    /// </summary>
+    public DiffStatistic GetStatistic(DateTime start, DateTime end, int cs, DiffStatistic init)
+    {
+      if (init == null)
+        init = new DiffStatistic();
+      for (int i = 0; i < Count; i++)
+      {
+        Session session = (Session)this[i];
+        if ((cs == 0 || cs == session.KasseID) && session.ClosedTime >= start && session.ClosedTime <= end)
+        {
+          init.ChangeMoney += session.ChangeMoney;
+          init.Different += session.Different;
+        }
+      }
+      return init;
+    }
+
+    public InvoiceStatistic GetStatistic(int cid, InvoiceStatistic init)
+    {
+      return init ?? new InvoiceStatistic();
+    }
+
+    public OrderStatistic GetStatistic(int cid, OrderStatistic init)
+    {
+      return init ?? new OrderStatistic();
     }
 
     #endregion

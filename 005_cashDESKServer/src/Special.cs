@@ -157,11 +157,11 @@ namespace cashDESKServer
         {
             List<string> retVal = new List<string>();
             retVal.AddRange(((IArchive)GetBonus()).GetExportHeader());
-            retVal.Add(LanMgr.Text(LanMgr.Section.Csv_Bon, 87));
-            retVal.Add(LanMgr.Text(LanMgr.Section.Csv_Bon, 103));
-            retVal.Add(LanMgr.Text(LanMgr.Section.Csv_Bon, 87));  // Gift
-            retVal.Add(LanMgr.Text(LanMgr.Section.Csv_Bon, 103));
-            retVal.Add(LanMgr.Text(LanMgr.Section.Csv_Bon, 87));
+            retVal.Add(LanMgr.Text(LanMgr.Section.Label, 87));
+            retVal.Add(LanMgr.Text(LanMgr.Section.Label, 103));
+            retVal.Add(LanMgr.Text(LanMgr.Section.Label, 87));  // Gift
+            retVal.Add(LanMgr.Text(LanMgr.Section.Label, 103));
+            retVal.Add(LanMgr.Text(LanMgr.Section.Label, 87));
 
             return retVal.ToArray();
         }

@@ -41,7 +41,7 @@ namespace cashDESKServer
 
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo((int)CallbackInfo.ID.CD_SPECIAL);
+            return new CallbackInfo(CallbackInfoID.CID_SPECIALLIST_UPDATE);
         }
 
         public override IDBO CreateElement(Guid clientID)
@@ -242,7 +242,7 @@ namespace cashDESKServer
                                 sp.GetBonus().ArchivePerson = "cashDESK";
                                 sp.GetBonus().ArchiveDate = DateTime.Now;
                                 Export((IArchive)sp);
-                                ((cashDESKi.Application)App).GetObjectMgr().GetMessageList().CreateMessage(((cashDESKi.Application)App).GUID, 0, cashDESKi.IMessageConst.MsgType.FileSave, LanMgr.Text(LanMgr.Section.Info, 126));
+                                ((cashDESKi.Application)App).GetObjectMgr().GetMessageList().CreateMessage(((cashDESKi.Application)App).GUID, 0, cashDESKi.IMessageConst.MsgType.Info, LanMgr.Text(LanMgr.Section.Info, 126));
                                 ((IDBO)sp).SetDeleted(((cashDESKi.Application)App).GUID);
                             }
                         }

@@ -70,12 +70,12 @@ namespace cashDESKServer
                 DateTime chartBeginDate;
                 DateTime chartEndDate;
 
-                if (filter == IDBC.Filter.Month)
+                if (filter == IDBC.Filter.ThisMonth)
                 {
                     chartBeginDate = new DateTime(date.Year, date.Month, 1, 0, 0, 0);
                     chartEndDate = new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month), 23, 59, 59);
                 }
-                else if (filter == IDBC.Filter.Year)
+                else if (filter == IDBC.Filter.ThisYear)
                 {
                     chartBeginDate = new DateTime(date.Year, 1, 1, 0, 0, 0);
                     chartEndDate = new DateTime(date.Year, 12, 31, 23, 59, 59);
@@ -161,12 +161,12 @@ namespace cashDESKServer
 
                 productName = "";
 
-                if (filter == IDBC.Filter.Month)
+                if (filter == IDBC.Filter.ThisMonth)
                 {
                     chartBeginDate = new DateTime(date.Year, date.Month, 1, 0, 0, 0);
                     chartEndDate = new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month), 23, 59, 59);
                 }
-                else if (filter == IDBC.Filter.Year)
+                else if (filter == IDBC.Filter.ThisYear)
                 {
                     chartBeginDate = new DateTime(date.Year, 1, 1, 0, 0, 0);
                     chartEndDate = new DateTime(date.Year, 12, 31, 23, 59, 59);
@@ -268,12 +268,12 @@ namespace cashDESKServer
 
                 allVisits = 0;
 
-                if (filter == IDBC.Filter.Month)
+                if (filter == IDBC.Filter.ThisMonth)
                 {
                     chartBeginDate = new DateTime(date.Year, date.Month, 1, 0, 0, 0);
                     chartEndDate = new DateTime(date.Year, date.Month, DateTime.DaysInMonth(date.Year, date.Month), 23, 59, 59);
                 }
-                else if (filter == IDBC.Filter.Year)
+                else if (filter == IDBC.Filter.ThisYear)
                 {
                     chartBeginDate = new DateTime(date.Year, 1, 1, 0, 0, 0);
                     chartEndDate = new DateTime(date.Year, 12, 31, 23, 59, 59);

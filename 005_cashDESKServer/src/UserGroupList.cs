@@ -29,7 +29,7 @@ namespace cashDESKServer
 
         protected override CallbackInfo GetCallbackInfo()
         {
-            return new CallbackInfo(IDBOListInfo.USERGROUP_LIST_INIT);
+            return new CallbackInfo(CallbackInfoID.CID_USERGROUPLIST_UPDATE);
         }
 
         #region IUserGroupList Methoden

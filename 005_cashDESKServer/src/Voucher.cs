@@ -121,8 +121,8 @@ namespace cashDESKServer
                     App.GetObjectMgr().GetMessageList().CreateMessage(
                         App.GUID,
                         0,
-                        IMessageConst.MsgType.Internal,
-                        string.Format(LanMgr.Text(LanMgr.Section.CommonMessages, 121)
+                        IMessageConst.MsgType.Info,
+                        string.Format(LanMgr.Text(LanMgr.Section.Info, 121)
                         , this.Value
                         , ValutaMgr.Instance.Sign
                         , GetBonus().ArchivePerson
@@ -143,7 +143,7 @@ namespace cashDESKServer
         {
             List<string> fields = new List<string>();
             fields.AddRange(GetBonus().GetExportHeader());
-            fields.Add(LanMgr.Text(LanMgr.Section.CommonFields, 177));
+            fields.Add(LanMgr.Text(LanMgr.Section.Label, 177));
             return fields.ToArray();
         }
 

@@ -80,7 +80,7 @@ namespace cashDESKServer
                 for(int i = 0; i < Count; i++)
                 {
                     IVoucher voucher = (IVoucher)this[i];
-                    if(voucher.IsFlagExists(1) && voucher.GetBonus().State == IBonusConst.State.TAKEN_IN)
+                    if(voucher.IsFlagExists(1) && voucher.GetBonus().State == IBonusConst.State.Cashing)
                     {
                         ExportObj exp = new ExportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, null, voucher, voucher.GetBonus().ArchiveDate);
                         exp.DataExport();
@@ -96,14 +96,19 @@ namespace cashDESKServer
             {
                 switch((IDBC.Filter)filter)
                 {
-                    case IDBC.Filter.TODAY: ret = ImportToday(); break;
-                    case IDBC.Filter.THISMONTH: ret = ImportThisMonth(); break;
-                    case IDBC.Filter.THISYEAR: ret = ImportThisYear(); break;
-                    case IDBC.Filter.LAST12: ret = ImportLast12(); break;
+                    case IDBC.Filter.Today: ret = ImportToday(); break;
+                    case IDBC.Filter.ThisMonth: ret = ImportThisMonth(); break;
+                    case IDBC.Filter.ThisYear: ret = ImportThisYear(); break;
+                    case IDBC.Filter.Last12Month: ret = ImportLast12(); break;
                     default: ret = ImportThisYear(); break;
                 }
             }
             return ret;
+        }
+
+        public IArchive[] Import(object data, DateTime specificFile)
+        {
+            throw new NotSupportedException();
         }
 
         public IArchive CreateImportElement(string[] row)
@@ -176,7 +181,7 @@ namespace cashDESKServer
             {
                 IVoucher voucher = (IVoucher)item;
                 if(voucher.GetBonus().CustomerID != customerID ||
-                    voucher.GetBonus().State == IBonusConst.State.TAKEN_IN ||
+                    voucher.GetBonus().State == IBonusConst.State.Cashing ||
                     voucher.GetBonus().IsFlagExists(2)) continue;
                 list.Add(voucher);
             }
@@ -202,7 +207,7 @@ namespace cashDESKServer
                 foreach(IDBO item in all)
                 {
                     IVoucher voucher = (IVoucher)item;
-                    if(voucher.IsEAN(code) && voucher.GetBonus().State != IBonusConst.State.TAKEN_IN && !voucher.GetBonus().IsFlagExists(2))
+                    if(voucher.IsEAN(code) && voucher.GetBonus().State != IBonusConst.State.Cashing && !voucher.GetBonus().IsFlagExists(2))
                         return voucher;
                 }
             }
@@ -211,7 +216,7 @@ namespace cashDESKServer
                 foreach(IDBO item in all)
                 {
                     IVoucher voucher = (IVoucher)item;
-                    if(voucher.IsCode(code) && voucher.GetBonus().State != IBonusConst.State.TAKEN_IN && !voucher.GetBonus().IsFlagExists(2))
+                    if(voucher.IsCode(code) && voucher.GetBonus().State != IBonusConst.State.Cashing && !voucher.GetBonus().IsFlagExists(2))
                         return voucher;
                 }
             }
@@ -227,10 +232,10 @@ namespace cashDESKServer
                     for(int i = 0; i < Count; i++)
                     {
                         IVoucher item = (IVoucher)this[i];
-                        if(item.IsArchive || item.GetBonus().State == IBonusConst.State.TAKEN_IN || item.GetBonus().IsFlagExists(2) || !item.GetBonus().IsOutOfDate) continue;
+                        if(item.IsArchive || item.GetBonus().State == IBonusConst.State.Cashing || item.GetBonus().IsFlagExists(2) || !item.GetBonus().IsOutOfDate) continue;
                         
                         ((IDBO)item.GetBonus()).SetFlag(App.GUID, item.GetBonus().Flag | 2);
-                        App.GetObjectMgr().GetMessageList().CreateMessage(App.GUID, 0, IMessageConst.MsgType.UPDATE, string.Format(LanMgr.Text(LanMgr.Section.MDE, 125), item.Value, ValutaMgr.Instance.Sign));
+                        App.GetObjectMgr().GetMessageList().CreateMessage(App.GUID, 0, IMessageConst.MsgType.Info, string.Format(LanMgr.Text(LanMgr.Section.Info, 125), item.Value, ValutaMgr.Instance.Sign));
                     }
                     Save(App.GUID);
                 }

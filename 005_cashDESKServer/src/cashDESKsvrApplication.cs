@@ -33,6 +33,9 @@ namespace cashDESKServer
 		{
 			get
 			{
+				// Mono: CommonApplicationData is the read-only /usr/share; the data folder of the user (XDG_DATA_HOME) is writable
+				if (Environment.OSVersion.Platform == PlatformID.Unix)
+					return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), Application.GetAppName(AppID.CASHDESK_SERVER));
 				if (Environment.OSVersion.Version.Major < 6)
 					return Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonProgramFiles), Application.GetAppName(AppID.CASHDESK_SERVER));
 
@@ -129,7 +132,7 @@ namespace cashDESKServer
 			LogMgr.Info("RMI - Objekte werden initialisiert...");
 
 			// Create/Publish Channel
-			SoapServerFormatterSinkProvider sinkProvider = new SoapServerFormatterSinkProvider();
+			BinaryServerFormatterSinkProvider sinkProvider = new BinaryServerFormatterSinkProvider();
 			sinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
 
 			IDictionary props = new Hashtable();
@@ -139,7 +142,7 @@ namespace cashDESKServer
 			if (RemotingConfiguration.CustomErrorsMode != CustomErrorsModes.Off) RemotingConfiguration.CustomErrorsMode = CustomErrorsModes.Off;
 
 			LogMgr.Debug("Kommunikationskanal wird erstellt...");
-			channel = new HttpChannel(props, null, sinkProvider);
+			channel = new HttpChannel(props, new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() }, sinkProvider);
 
 			LogMgr.Debug("Kommunikationskanal werden registriert...");
 			ChannelServices.RegisterChannel(channel, false);
@@ -169,7 +172,7 @@ namespace cashDESKServer
 			LogMgr.Info("RMI - Objekte werden initialisiert...");
 
 			// Create/Publish Channel
-			SoapServerFormatterSinkProvider sinkProvider = new SoapServerFormatterSinkProvider();
+			BinaryServerFormatterSinkProvider sinkProvider = new BinaryServerFormatterSinkProvider();
 			sinkProvider.TypeFilterLevel = TypeFilterLevel.Full;
 
 			IDictionary props = new Hashtable();
@@ -179,7 +182,7 @@ namespace cashDESKServer
 			if (RemotingConfiguration.CustomErrorsMode != CustomErrorsModes.Off) RemotingConfiguration.CustomErrorsMode = CustomErrorsModes.Off;
 
 			LogMgr.Debug("Kommunikationskanal wird erstellt...");
-			channel = new HttpChannel(props, null, sinkProvider);
+			channel = new HttpChannel(props, new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() }, sinkProvider);
 
 			LogMgr.Debug("Kommunikationskanal werden registriert...");
 			ChannelServices.RegisterChannel(channel, false);
@@ -327,8 +330,8 @@ namespace cashDESKServer
 				CDAccessDB.Instance.Connect();
 				switch (LanMgr.Instance.Current)
 				{
-					case LanMgr.Type.DE: CDAccessDB.Instance.WriteValuta(1); break;
-					case LanMgr.Type.US: CDAccessDB.Instance.WriteValuta(2); break;
+					case LanMgr.Type.German: CDAccessDB.Instance.WriteValuta(1); break;
+					case LanMgr.Type.English: CDAccessDB.Instance.WriteValuta(2); break;
 					default: CDAccessDB.Instance.WriteValuta(0); break;
 				}
 			}

@@ -80,10 +80,9 @@ namespace cashDESKServer
             if(!clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK))
                 && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ADMIN))
                 && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ORDER))
-                && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.Timer))
                 && !clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_INFO)))
             {
-                throw new CashDeskException((int)Error.ID.CLIENT_INVALID, LanMgr.ErrorMessage((int)Error.ID.CLIENT_INVALID, clientInfo.application));
+                throw new CashDeskException(EXC.RC_CLIENT_NOT_REGISTRED, LanMgr.ErrorMessage(EXC.RC_CLIENT_NOT_REGISTRED, clientInfo.application));
             }
 
             lock (clients)
@@ -96,12 +95,12 @@ namespace cashDESKServer
                 {
                     if (clients[x].clientInfo.Equals(clientInfo))
                     {
-                        throw new CashDeskException((int)Error.ID.CLIENT_ALREADY_REGISTRED, LanMgr.ErrorMessage((int)Error.ID.CLIENT_ALREADY_REGISTRED, clientInfo.application));
+                        throw new CashDeskException(EXC.RC_CLIENT_ALREADY_REGISTERED, LanMgr.ErrorMessage(EXC.RC_CLIENT_ALREADY_REGISTERED, clientInfo.application));
                     }
                     if (clients[x].clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ADMIN))
                         && !clients[x].clientInfo.hostname.Equals(Dns.GetHostName())
                         && !clients[x].clientInfo.hostname.Equals("localhost")
-                        && !clients[x].clientInfo.hostname.Equals("127.0.0."))
+                        && !clients[x].clientInfo.hostname.Equals("127.0.0.1"))
                     {
                         adminCount++;
                     }
@@ -110,18 +109,18 @@ namespace cashDESKServer
                 if (clientInfo.application.Equals(Application.GetAppName(Application.AppID.CASHDESK_ADMIN)) && !clientInfo.hostname.Equals(Dns.GetHostName()))
                 {
                     if (app.IsOffline)
-                        throw new CashDeskException((int)Error.ID.CLIENT_INVALID, LanMgr.ErrorMessage((int)Error.ID.CLIENT_INVALID, "database not online"));
+                        throw new CashDeskException(EXC.RC_CLIENT_NOT_REGISTRED, LanMgr.ErrorMessage(EXC.RC_CLIENT_NOT_REGISTRED, "database not online"));
 
                     int maxAdmin = app.GetLicenseMgr().GetMaxCount(ILicenseConst.LID.K_ADMIN_CLIENT_COUNT);
                     if (adminCount >= maxAdmin || !app.GetObjectMgr().GetCInfoList().AdminClientAccept(maxAdmin, clientInfo.hostname, clientInfo.ip, true))
                     {
-                        throw new CashDeskException((int)Error.ID.CLIENT_INVALID, LanMgr.ErrorMessage((int)Error.ID.CLIENT_INVALID, "invalid license"));
+                        throw new CashDeskException(EXC.RC_CLIENT_NOT_REGISTRED, LanMgr.ErrorMessage(EXC.RC_CLIENT_NOT_REGISTRED, "invalid license"));
                     }
                 }
 
                 if (clientInfo.version != Application.VERSION_INT)
                 {
-                    throw new CashDeskException((int)Error.ID.CLIENT_VERSION_INVALID, LanMgr.ErrorMessage((int)Error.ID.CLIENT_VERSION_INVALID, Application.VERSION));
+                    throw new CashDeskException(EXC.RC_INVALID_CLIENT_VERSION, LanMgr.ErrorMessage(EXC.RC_INVALID_CLIENT_VERSION, Application.VERSION));
                 }
                 try
                 {
@@ -138,7 +137,7 @@ namespace cashDESKServer
                 catch (Exception ex) 
                 {
                     LogMgr.Error("Unerwarteter Fehler: " + ex.Message);
-                    throw new CashDeskException((int)Error.ID.UNKNOWN_ERROR, LanMgr.ErrorMessage((int)Error.ID.UNKNOWN_ERROR, ex.Message));
+                    throw new CashDeskException(EXC.RC_INTERNAL_ERROR, LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message));
                 }
             }
         }
@@ -172,11 +171,11 @@ namespace cashDESKServer
             if (app.IsRestart)
             {
                 LogMgr.Error("Anmeldung nicht möglich. Der Server wird in kürze neu gestartet.");
-                throw new CashDeskException((int)Error.ID.LOGIN_FAILED, LanMgr.ErrorMessage((int)Error.ID.LOGIN_FAILED, ""));
+                throw new CashDeskException(EXC.RC_SERVER_RESTART, LanMgr.ErrorMessage(EXC.RC_SERVER_RESTART, ""));
             }
 
             if (!app.IsLicExists)
-                throw new CashDeskException((int)Error.ID.NO_VALID_LIC, LanMgr.ErrorMessage((int)Error.ID.NO_VALID_LIC, ""));
+                throw new CashDeskException(EXC.RC_LICENSE_NOT_FOUND, LanMgr.ErrorMessage(EXC.RC_LICENSE_NOT_FOUND, ""));
 
             lock (clients)
             {
@@ -190,12 +189,12 @@ namespace cashDESKServer
                         if (pUser == null)
                         {
                             LogMgr.Info(String.Format("Benutzer {0} wurde nicht gefunden.", user));
-                            throw new CashDeskException((int)Error.ID.USER_NOT_FOUND, LanMgr.ErrorMessage((int)Error.ID.USER_NOT_FOUND, user));
+                            throw new CashDeskException(EXC.RC_USER_NOT_FOUND, LanMgr.ErrorMessage(EXC.RC_USER_NOT_FOUND, user));
                         }
                         if (!pUser.Password.Equals(password))
                         {
                             LogMgr.Info(String.Format("Falsches Passwort.", user));
-                            throw new CashDeskException((int)Error.ID.WRONG_PASSWORD, LanMgr.ErrorMessage((int)Error.ID.WRONG_PASSWORD, ""));
+                            throw new CashDeskException(EXC.RC_INVALID_PASSWORD, LanMgr.ErrorMessage(EXC.RC_INVALID_PASSWORD, ""));
                         }
 
                         // Benutzer für den Client registrieren
@@ -212,7 +211,7 @@ namespace cashDESKServer
             }
 
             LogMgr.Error(String.Format("Client mit der ID {0} ist nicht registriert.", clientID.ToString()));
-            throw new CashDeskException((int)Error.ID.CLIENT_NOT_REGISTRED, LanMgr.ErrorMessage((int)Error.ID.CLIENT_NOT_REGISTRED, clientID.ToString()));
+            throw new CashDeskException(EXC.RC_CLIENT_NOT_REGISTERED, LanMgr.ErrorMessage(EXC.RC_CLIENT_NOT_REGISTERED, clientID.ToString()));
         }
 
 
@@ -265,14 +264,14 @@ namespace cashDESKServer
                         if (client.user == null)
                         {
                             LogMgr.Info("Benutzer nicht registriert.");
-                            throw new CashDeskException((int)Error.ID.USER_NOT_LOGGED_IN, LanMgr.ErrorMessage((int)Error.ID.USER_NOT_LOGGED_IN, ""));
+                            throw new CashDeskException(EXC.RC_USER_NOT_REGISTERED, LanMgr.ErrorMessage(EXC.RC_USER_NOT_REGISTERED, ""));
                         }
 
                         return client.user;
                     }
                 }
                 LogMgr.Info(String.Format("Client {0} nicht registriert.", clientID.ToString()));
-                throw new CashDeskException((int)Error.ID.CLIENT_NOT_REGISTRED, LanMgr.ErrorMessage((int)Error.ID.CLIENT_NOT_REGISTRED, clientID.ToString()));
+                throw new CashDeskException(EXC.RC_CLIENT_NOT_REGISTERED, LanMgr.ErrorMessage(EXC.RC_CLIENT_NOT_REGISTERED, clientID.ToString()));
             }
         }
 
@@ -295,7 +294,15 @@ namespace cashDESKServer
             if (info == null || clients == null || clients.Count == 0)
                 return;
 
-            int count = clients.Count;
+            RegistredClient[] targets;
+            lock (clients)
+                targets = clients.ToArray();
+            foreach (RegistredClient client in targets)
+            {
+                if (client.clientID.Equals(ignoreClient) || (!onlyClient.Equals(Guid.Empty) && !client.clientID.Equals(onlyClient)))
+                    continue;
+                ThreadPool.QueueUserWorkItem(StartClientUpdate, new object[] { client.clientInfo, info });
+            }
         }
 
         public void CallWaitScreenUpdate(WaitScreenInfo screenInfo, Guid calledClient)
@@ -303,7 +310,14 @@ namespace cashDESKServer
             if (clients == null || clients.Count == 0)
                 return;
 
-            int count = clients.Count;
+            RegistredClient[] targets;
+            lock (clients)
+                targets = clients.ToArray();
+            foreach (RegistredClient client in targets)
+            {
+                if (client.clientID.Equals(calledClient))
+                    ThreadPool.QueueUserWorkItem(StartWaitScreenUpdate, new object[] { client.clientInfo, screenInfo });
+            }
         }
 
         #endregion
@@ -373,7 +387,7 @@ namespace cashDESKServer
             // alle Clients außer dem aktuellen und dem die die Anfrage gestellt hat, werden rausgeworfen
             lock (this)
             {
-                CallClientUpdate(new CallbackInfo(CallbackInfo.ID.SERVER_WILL_BE_RESTARTED), Guid.Empty, clientID);
+                CallClientUpdate(new CallbackInfo(CallbackInfoID.ACTION_RESTART), Guid.Empty, clientID);
             }
 
             while (timeout > 0 && ((clientID == Guid.Empty && clients.Count > 0) || (clientID != Guid.Empty && clients.Count != 1)))

@@ -88,7 +88,9 @@ namespace cashDESKi.db
 				string.Format("('{0}','true')", "save.autoflag");
 			com.Execute(out RecordsAffected, System.Reflection.Missing.Value, (int)ADODB.ExecuteOptionEnum.adOptionUnspecified);
 			string path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonApplicationData);
-			if (System.Environment.OSVersion.Version.Major < 6)
+			if (System.Environment.OSVersion.Platform == System.PlatformID.Unix) // Mono: as the server's data folder
+				path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.LocalApplicationData);
+			else if (System.Environment.OSVersion.Version.Major < 6)
 			{
 				path = System.Environment.GetFolderPath(System.Environment.SpecialFolder.CommonProgramFiles);
 			}
