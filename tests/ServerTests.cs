@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Runtime.Remoting.Channels;
@@ -179,6 +180,37 @@ namespace cashDESK.Tests
 
             server.Get<IObjMgr>("ObjectMgr").ResetSettingsList();
             Assert.Equal(42, server.Get<IObjMgr>("ObjectMgr").GetSettingsList().GetIntValue("test.count", 0));
+        }
+
+        [Fact]
+        public void UpdatesAreHandedOnToTheRegisteredClients()
+        {
+            var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
+            var seen = new System.Collections.Concurrent.BlockingCollection<string>();
+            ClientInfo[] infos = { server.NewClient(), server.NewClient() };
+            Guid[] guids = new Guid[2];
+            for (int i = 0; i < 2; i++)
+            {
+                var callback = new cashDESKi.Client.ClientCallback();
+                string name = "client" + i;
+                callback.OnUpdateClient += info => seen.Add(name + ":" + info.Id);
+                callback.OnUpdateWaitScreen += info => seen.Add(name + ":" + info.Caption);
+                infos[i].updateClientFct = callback.ClientUpdate;
+                infos[i].updateWaitScreenFct = callback.ClientUpdateWaitScreen;
+                guids[i] = reg.RegisterClient(infos[i]);
+            }
+
+            // a list saved by client1 is announced to the others, a wait screen only to the one called
+            reg.CallClientUpdate(new CallbackInfo(CallbackInfoID.CID_SETTINGSLIST_UPDATE), Guid.Empty, guids[1]);
+            reg.CallWaitScreenUpdate(new WaitScreenInfo { Caption = "Sicherung" }, guids[1]);
+            string first, second, more;
+            Assert.True(seen.TryTake(out first, 10000));
+            Assert.True(seen.TryTake(out second, 10000));
+            Assert.Equal(new[] { "client0:100", "client1:Sicherung" }, new[] { first, second }.OrderBy(x => x));
+            Assert.False(seen.TryTake(out more, 500));
+
+            reg.UnregisterClient(guids[0]);
+            reg.UnregisterClient(guids[1]);
         }
 
         [Fact]
