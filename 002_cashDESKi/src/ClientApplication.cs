@@ -7,6 +7,10 @@ using cashDESKi.forms;
 using cashDESKi.Client;
 using cashDESKi.QUAVEFEN;
 using System.IO;
+using System.Collections;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Http;
+using System.Runtime.Serialization.Formatters;
 
 namespace cashDESKi
 {
@@ -123,6 +127,7 @@ namespace cashDESKi
 
             try
             {
+                RegisterChannel();
                 CheckRemoteServer();
                 InitClientInfo();
 
@@ -365,6 +370,23 @@ namespace cashDESKi
                 }
             }
             LogMgr.Info(String.Format("cashDESK Server: {0}", AppSettings.RemoteServer));
+        }
+
+        /// <summary>
+        /// Kanal des Clients: Port 0 nimmt die Rückrufe des Servers an; Binärformatierer wie der Server.
+        /// Läuft der Server auf diesem Rechner, gehen die Rückrufe über den gleichen Namen zurück.
+        /// </summary>
+        private void RegisterChannel()
+        {
+            IDictionary props = new Hashtable();
+            props["name"] = "ClientChannel";
+            props["port"] = 0;
+            string server = AppSettings.RemoteServer;
+            if (server.Equals("localhost", StringComparison.OrdinalIgnoreCase) || server.StartsWith("127."))
+                props["machineName"] = server;
+            ChannelServices.RegisterChannel(new HttpChannel(props,
+                new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() },
+                new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full }), false);
         }
 
         /// <summary>
