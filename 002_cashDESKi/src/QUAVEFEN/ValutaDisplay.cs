@@ -38,7 +38,7 @@ namespace cashDESKi.QUAVEFEN
 
 		[Category("QUAVEFEN")]
 		[Description("Wert in Cent")]
-		public int ValutaValue { get; set; }
+		public double ValutaValue { get; set; }
 
 		[Category("QUAVEFEN")]
 		[Description("Stück pro Rolle")]
@@ -73,7 +73,7 @@ namespace cashDESKi.QUAVEFEN
 		/// <summary>Counted amount: count x value, per roll when pack is set.</summary>
 		public float GetValuta(bool pack)
 		{
-			return (float)Value * ValutaValue / 100f * (pack ? ValutaPackValue : 1);
+			return (float)((double)Value * ValutaValue / 100 * (pack ? ValutaPackValue : 1));
 		}
 	}
 }
