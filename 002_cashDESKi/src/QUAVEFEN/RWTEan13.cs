@@ -107,7 +107,7 @@ namespace cashDESKi.QUAVEFEN
             return twelveDigits + CalculateChecksumDigit(twelveDigits);
         }
 
-        public static int CalculateChecksumDigit(string twelveDigits)
+        private static int CalculateChecksumDigit(string twelveDigits)
         {
             if (twelveDigits == null || twelveDigits.Length != 12 || !IsDigits(twelveDigits))
                 return 0;
