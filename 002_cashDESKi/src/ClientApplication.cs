@@ -158,6 +158,7 @@ namespace cashDESKi
             }
             catch (Exception e)
             {
+                LogMgr.Error("Anwendung kann nicht gestartet werden.", e);
                 StartScreenDlg.CloseScreen();
                 MessageBox.Show("Application load error. " + e.Message, "Unexpected error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 Environment.Exit((int)AppError.UNEXPECTED_ERROR);
@@ -378,6 +379,8 @@ namespace cashDESKi
         /// </summary>
         private void RegisterChannel()
         {
+            if (ChannelServices.GetChannel("ClientChannel") != null)
+                return;
             IDictionary props = new Hashtable();
             props["name"] = "ClientChannel";
             props["port"] = 0;

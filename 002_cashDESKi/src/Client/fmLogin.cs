@@ -38,6 +38,8 @@ namespace cashDESKi.Client
 
 		protected override bool Accept()
 		{
+			if (tbUser.Text.Length == 0 || tbPwd.Text.Length == 0)
+				return false;
 			if (app.LoginUser(false, onlyThis, rootAccept, tbUser.Text, tbPwd.Text, null, 0, cashStation))
 				return true;
 			invalid++;
