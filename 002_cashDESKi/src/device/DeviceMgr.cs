@@ -103,7 +103,7 @@ namespace cashDESKi.device
             }
             catch (Exception exc)
             {
-                MessageBox.Show(LanMgr.ErrorMessage(170003, exc.Message), LanMgr.Text(LanMgr.Section.Main, 3), 
+                MessageBox.Show(LanMgr.ErrorMessage(170003, exc.Message), LanMgr.Text(LanMgr.Section.Title, 3), 
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 UserDisplay = null;
             }
@@ -136,7 +136,7 @@ namespace cashDESKi.device
             }
             catch (Exception e)
             {
-                MessageBox.Show(LanMgr.ErrorMessage(170003, e.Message), LanMgr.Text(LanMgr.Section.Main, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(170003, e.Message), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 CashDrawer = null;
             }
@@ -153,7 +153,7 @@ namespace cashDESKi.device
 			}
 			catch (Exception e)
 			{
-				MessageBox.Show(LanMgr.ErrorMessage(170003, e.Message), LanMgr.Text(LanMgr.Section.Main, 3),
+				MessageBox.Show(LanMgr.ErrorMessage(170003, e.Message), LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				POSPrinter = null;
 			}
@@ -174,7 +174,7 @@ namespace cashDESKi.device
             }
             catch (Exception e)
             {
-                MessageBox.Show(LanMgr.ErrorMessage(170003, e.Message), LanMgr.Text(LanMgr.Section.Main, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(170003, e.Message), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 SecondPOSPrinter = null;
             }
@@ -192,6 +192,15 @@ namespace cashDESKi.device
 				FreeInstance();
 			}
 			Instance = new DeviceMgr(UsePOS4NET, displayPort, displayBaudrate, drawerName, printerName, secondPrinterName);
+		}
+		/// <summary>
+		/// DeviceMgr printing on a printer that is already connected (receipt print from the dialogs)
+		/// </summary>
+		internal static DeviceMgr On(PrinterDevice printer)
+		{
+			DeviceMgr mgr = new DeviceMgr(printer.UsePOS4NET, null, 0, null, null, null);
+			mgr.POSPrinter = printer;
+			return mgr;
 		}
 		/// <summary>
 		/// FreeInstance
@@ -326,7 +335,7 @@ namespace cashDESKi.device
 			{
 				POSPrinter.StartTransaction();
                 PrintCompany(POSPrinter, company, true);
-                string[] values = string.Format(LanMgr.Text(LanMgr.Section.Bon, 90), "\n", "\n", "").Split('\n');
+                string[] values = string.Format(LanMgr.Text(LanMgr.Section.Info, 90), "\n", "\n", "").Split('\n');
                 if (values.Length >= 2)
                 {
                     POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, values[0]);
@@ -368,28 +377,28 @@ namespace cashDESKi.device
                 POSPrinter.StartTransaction();
                 PrintCompany(POSPrinter, company, true);
                 string strBon = "";
-                if (discount.IsFlagExists((int)IDiscountConst.Flag.IsForStandard))
+                if (discount.IsFlagExists(IDiscountConst.FLAG_USE_PERCENT))
                 {
-                    strBon = string.Format(LanMgr.Text(LanMgr.Section.Bon, 127), "\n", discount.Value, "%");
+                    strBon = string.Format(LanMgr.Text(LanMgr.Section.Info, 127), "\n", discount.Value, "%");
                 }
                 else
                 {
-                    strBon = string.Format(LanMgr.Text(LanMgr.Section.Bon, 127), "\n", discount.Value, ValutaMgr.Instance.Sign);
+                    strBon = string.Format(LanMgr.Text(LanMgr.Section.Info, 127), "\n", discount.Value, ValutaMgr.Instance.Sign);
                 }
                 if (discount.GetGiftObject() != null)
                 {
                     if (discount.GetGiftObject() is IProduct)
                     {
-                        strBon += " " + string.Format(LanMgr.Text(LanMgr.Section.Bon, 128), ((IProduct)discount.GetGiftObject()).Name);
+                        strBon += " " + string.Format(LanMgr.Text(LanMgr.Section.Info, 128), ((IProduct)discount.GetGiftObject()).Name);
                     }
                     else if (discount.GetGiftObject() is IProductGroup)
                     {
-                        strBon += " " + string.Format(LanMgr.Text(LanMgr.Section.Bon, 128), ((IProductGroup)discount.GetGiftObject()).Name);
+                        strBon += " " + string.Format(LanMgr.Text(LanMgr.Section.Info, 128), ((IProductGroup)discount.GetGiftObject()).Name);
                     }
                 }
                 if (discount.MinSum > 0)
                 {
-                    strBon += "\n" + string.Format(LanMgr.Text(LanMgr.Section.Bon, 129), discount.MinSum.ToString("0.00"), ValutaMgr.Instance.Sign);
+                    strBon += "\n" + string.Format(LanMgr.Text(LanMgr.Section.Info, 129), discount.MinSum.ToString("0.00"), ValutaMgr.Instance.Sign);
                 }
                 string[] values = strBon.Split('\n');
 
@@ -454,7 +463,7 @@ namespace cashDESKi.device
                     giftName = ((IProduct)special.GetGiftObject()).Name;
                 }
 
-                strBon = string.Format(LanMgr.Text(LanMgr.Section.Bon, 130),
+                strBon = string.Format(LanMgr.Text(LanMgr.Section.Info, 130),
                     "\n", special.GiftUnit.ToString("0"), giftName, special.BuyUnit.ToString("0"), wareName);
                 string[] values = strBon.Split('\n');
 
@@ -499,26 +508,26 @@ namespace cashDESKi.device
 				// Company
 				PrintCompany(POSPrinter, company, true);
                 // Reprint?
-                if (reprint && !bon.IsFlagExists((int)IBonConst.Flag.IsOrder))
+                if (reprint && !bon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                 {
-                    POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Datas, 212) + " ***");
+                    POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Label, 212) + " ***");
                     POSPrinter.PrintText("", PrinterDevice.LF);
                 }
 				// Bon-Header
-				if (cashStation.IsFlagExists((int)ICashStationConst.Flag.BonUseHeader))
+				if (cashStation.IsFlagExists(IKasseConst.FLAG_PRINT_HEADER))
 				{
 					POSPrinter.PrintTextComplete(PrinterDevice.SetCenter, cashStation.BonHeader);
 					POSPrinter.PrintText("", PrinterDevice.LF);
 				}
                 // Canceled
-                if (bon.IsFlagExists((int)IBonConst.Flag.IsCanceled))
+                if (bon.IsFlagExists(IBonConst.FLAG_CANCELING))
                 {
-                    POSPrinter.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Bon, 212));
+                    POSPrinter.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Info, 212));
                 }
                 // Vordruck bei Rechnungen/Aufträge
                 if (vordruck)
                 {
-                    POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Main, 51) + " ***");
+                    POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Title, 51) + " ***");
                     POSPrinter.PrintText("", PrinterDevice.LF);
                 }
 				// Zeichenerklärung
@@ -527,7 +536,7 @@ namespace cashDESKi.device
 					POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, caption);
 				}
 				// Kasse-Rechnungsnummer
-                if (cashStation.IsFlagExists((int)ICashStationConst.Flag.UseBonPrefix) && bon.Name.IndexOf(LanMgr.Text(LanMgr.Section.Cash, 8)) < 0 && bon.Name.IndexOf(LanMgr.Text(LanMgr.Section.Bon, 212)) < 0)
+                if (cashStation.IsFlagExists(IKasseConst.FLAG_PRINT_NAME) && bon.Name.IndexOf(LanMgr.Text(LanMgr.Section.NewObj, 8)) < 0 && bon.Name.IndexOf(LanMgr.Text(LanMgr.Section.Info, 212)) < 0)
 				{
                     int iNumber = 0;
                     try
@@ -543,9 +552,9 @@ namespace cashDESKi.device
                 string strRNR = bon.RNR;
                 if (!vordruck)
                 {
-                    if (bon.IsFlagExists((int)IBonConst.Flag.IsOrder) || cashStation.IsFlagExists((int)ICashStationConst.Flag.BonUseRNR) || bewirtung)
+                    if (bon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT) || cashStation.IsFlagExists(IKasseConst.FLAG_PRINT_INVOICE_TXT) || bewirtung)
                     {
-                        POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetRight, string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Datas, 209), strRNR));
+                        POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetRight, string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Label, 209), strRNR));
                     }
                 }
 				// Valuta
@@ -580,8 +589,8 @@ namespace cashDESKi.device
 			try
 			{
 				POSPrinter.StartTransaction();
-                bool isReturn = bon.IsFlagExists((int)IBonConst.Flag.IsReturnBon);
-                bool isStorno = bon.IsFlagExists((int)IBonConst.Flag.IsStorno);
+                bool isReturn = bon.IsFlagExists(IBonConst.FLAG_BACK_MONEY);
+                bool isStorno = bon.IsFlagExists(IBonConst.FLAG_CANCELING);
                 bool isThreeTax = (isReturn || isStorno);
                 int summe = (isReturn || isStorno) ? -1 : 1;
 
@@ -589,11 +598,11 @@ namespace cashDESKi.device
                 float rabatt = 0;
                 foreach (IProductBooking booking in bon.GetProductBookingList().GetAllClientsObj(clientID))
                 {
-                    if (booking.IsFlagExists((int)IProductBookingConst.Flag.IsRebate))
+                    if (booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT))
                     {
                         rabatt = booking.EndPrice;
                     }
-                    else if (booking.IsFlagExists((int)IProductBookingConst.Flag.IsCustomTax))
+                    else if (booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_VOUCHER))
                     {
                         rabatt = booking.EndPrice;
                     }
@@ -617,7 +626,7 @@ namespace cashDESKi.device
                             if (booking.Price != booking.PriceDefault)
                             {
                                 POSPrinter.PrintTextLine("", CheckItem(string.Format("{0} * {1}/{2}", booking.Quantity / booking.UnitDefault,
-                                    booking.Price.ToString("0.00"), LanMgr.Text(LanMgr.Section.Datas, 104)), "",
+                                    booking.Price.ToString("0.00"), LanMgr.Text(LanMgr.Section.Label, 104)), "",
                                     booking.Rebate > 0 ? booking.PriceExcludeRabatt.ToString("0.00") : "", true, ' '));
                             }
                             else
@@ -630,13 +639,13 @@ namespace cashDESKi.device
 						// subitem: 30% Rabatt
                         if (booking.Rebate > 0)
 						{
-							POSPrinter.PrintTextLine("", CheckItem(string.Format("{0}% {1}", booking.Rebate, LanMgr.Text(LanMgr.Section.Datas, 101)), "", "-" +
+							POSPrinter.PrintTextLine("", CheckItem(string.Format("{0}% {1}", booking.Rebate, LanMgr.Text(LanMgr.Section.Label, 101)), "", "-" +
                                 booking.GetRabattValue.ToString("0.00"), true, ' '));
 						}
                         // subitem: description
-                        if (booking.IsFlagExists((int)IProductBookingConst.Flag.IsRebate) ||
-                            booking.IsFlagExists((int)IProductBookingConst.Flag.IsCustomTax) || 
-                            booking.IsFlagExists((int)IProductBookingConst.Flag.IsCustomPLU))
+                        if (booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT) ||
+                            booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_VOUCHER) || 
+                            booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_TEXT))
                         {
                             POSPrinter.PrintTextLine("", CheckItem(booking.Description, "", "", true, ' '));
                         }
@@ -645,66 +654,66 @@ namespace cashDESKi.device
 				// Line
 				POSPrinter.PrintLine("-");
 				// Gesamtsumme
-                POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 190), "", (summe * bon.Total).ToString("0.00  "), false, ' '));
+                POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Label, 190), "", (summe * bon.Total).ToString("0.00  "), false, ' '));
 				// Line
 				POSPrinter.PrintLine("=");
 				// Vordruck
                 if (vordruck)
                 {
                     summe = -1;
-                    POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 294), "", (summe * bon.Total).ToString("0.00  "), false, ' '));
+                    POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Label, 294), "", (summe * bon.Total).ToString("0.00  "), false, ' '));
                 }
 				// barzahlung cash backmoney
-                else if (bon.IsFlagExists((int)IBonConst.Flag.IsPayment) && bon.State == IBonConst.CloseState.Cash)
+                else if (bon.IsFlagExists(IBonConst.FLAG_PAID_DIRECTLY) && bon.State == IBonConst.CloseState.Cash)
                 {
-                    POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 191), "", (summe * bon.Money).ToString("0.00  "), false, ' '));
+                    POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Label, 191), "", (summe * bon.Money).ToString("0.00  "), false, ' '));
                     if (!isThreeTax && bon.BackMoney > 0)
                     {
-                        POSPrinter.PrintTextLine("", CheckItem(LanMgr.Text(LanMgr.Section.Datas, 192), "", bon.BackMoney.ToString("0.00  "), false, ' '));
+                        POSPrinter.PrintTextLine("", CheckItem(LanMgr.Text(LanMgr.Section.Label, 192), "", bon.BackMoney.ToString("0.00  "), false, ' '));
                     }
                 }
 				// kartezahlung
-                else if (bon.IsFlagExists((int)IBonConst.Flag.IsPayment) && bon.State == IBonConst.CloseState.Card)
+                else if (bon.IsFlagExists(IBonConst.FLAG_PAID_DIRECTLY) && bon.State == IBonConst.CloseState.Card)
 				{
 					if (!isThreeTax)
 					{
-						POSPrinter.PrintTextLine(PrinterDevice.SetBold, LanMgr.Text(LanMgr.Section.Datas, 199));
+						POSPrinter.PrintTextLine(PrinterDevice.SetBold, LanMgr.Text(LanMgr.Section.Label, 199));
 					}
 				}
 				// auftrag
-                else if (bon.IsFlagExists((int)IBonConst.Flag.IsOrder))
+                else if (bon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
 				{
 					if (!isThreeTax)
 					{
-						POSPrinter.PrintTextLine(PrinterDevice.SetBold, LanMgr.Text(LanMgr.Section.Datas, 200));
+						POSPrinter.PrintTextLine(PrinterDevice.SetBold, LanMgr.Text(LanMgr.Section.Label, 200));
 					}
 				}
 				// offene rechnung / bezahlte rechnung
-                else if (bon.IsFlagExists((int)IBonConst.Flag.IsInvoice))
+                else if (bon.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT))
                 {
                     if (bon.State == IBonConst.CloseState.Wait)
                     {
-                        POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 294), "", (-1 * bon.Total).ToString("0.00  "), false, ' '));
+                        POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Label, 294), "", (-1 * bon.Total).ToString("0.00  "), false, ' '));
                     }
                     else if (bon.State != default(IBonConst.CloseState))
                     {
                         // bezahlt am
-                        POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Bon, 184), "", bon.Total.ToString("0.00  "), false, ' '));
+                        POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Info, 184), "", bon.Total.ToString("0.00  "), false, ' '));
                         // Carddata
                         if (bon.State == IBonConst.CloseState.Card)
                         {
-                            POSPrinter.PrintTextLine("", LanMgr.Text(LanMgr.Section.Datas, 199));
+                            POSPrinter.PrintTextLine("", LanMgr.Text(LanMgr.Section.Label, 199));
                         }
                         // BonDate
                         POSPrinter.PrintText("", PrinterDevice.LF);
-                        POSPrinter.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Bon, 185));
+                        POSPrinter.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Info, 185));
                         POSPrinter.PrintTextLine(PrinterDevice.SetCenter, bon.SignDateTime.ToString("dd.MM.yyyy HH.mm"));
                     }
 				}
 
 				POSPrinter.PrintText("", PrinterDevice.LF);
 
-				POSPrinter.PrintTextLine("", CheckTaxItem(LanMgr.Text(LanMgr.Section.Datas, 193), "%", LanMgr.Text(LanMgr.Section.Datas, 195), LanMgr.Text(LanMgr.Section.Datas, 193), LanMgr.Text(LanMgr.Section.Datas, 194)));
+				POSPrinter.PrintTextLine("", CheckTaxItem(LanMgr.Text(LanMgr.Section.Label, 193), "%", LanMgr.Text(LanMgr.Section.Label, 195), LanMgr.Text(LanMgr.Section.Label, 193), LanMgr.Text(LanMgr.Section.Label, 194)));
 				foreach (TaxObj obj in groupedTax.Values)
 				{
                     if (rabatt != 0)
@@ -753,8 +762,8 @@ namespace cashDESKi.device
             {
                 POSPrinter.StartTransaction();
 
-                bool isReturn = bon.IsFlagExists((int)IBonConst.Flag.IsReturnBon);
-                bool isStorno = bon.IsFlagExists((int)IBonConst.Flag.IsStorno);
+                bool isReturn = bon.IsFlagExists(IBonConst.FLAG_BACK_MONEY);
+                bool isStorno = bon.IsFlagExists(IBonConst.FLAG_CANCELING);
 
                 List<string> TableItem = new List<string>();
                 TableItem.Add(bon.SalesTime.ToShortDateString());
@@ -765,31 +774,31 @@ namespace cashDESKi.device
                 POSPrinter.PrintText("", PrinterDevice.LF);
 
                 // Bearbeiter
-                if (cashStation.IsFlagExists((int)ICashStationConst.Flag.BonPrintUserName) && cashier != string.Empty)
+                if (cashStation.IsFlagExists(IKasseConst.FLAG_PRINT_CASHER) && cashier != string.Empty)
                 {
-                    POSPrinter.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Bon, 99));
+                    POSPrinter.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Info, 99));
                     POSPrinter.PrintTextLine(PrinterDevice.SetCenter, cashier);
                     POSPrinter.PrintText("", PrinterDevice.LF);
                 }
 
 				if (isStorno || isReturn)
 				{
-					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 9) + ":", 10, '_'));
+					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 9) + ":", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
-					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 10) + ":", 10, '_'));
+					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 10) + ":", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
-					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 13) + ":", 10, '_'));
+					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 13) + ":", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
 					POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
-					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 26) + ":", 10, '_'));
+					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 26) + ":", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
-                    POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 206) + ":", 10, '_'));
+                    POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 206) + ":", 10, '_'));
                     POSPrinter.PrintText("", PrinterDevice.LF);
                     POSPrinter.PrintText("", PrinterDevice.LF);
-					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 97) + ":", 10, '_'));
+					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 97) + ":", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
-					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 207) + ":", 10, '_'));
+					POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 207) + ":", 10, '_'));
 					POSPrinter.PrintText("", PrinterDevice.LF);
 					POSPrinter.PrintText("", PrinterDevice.LF);
 				}
@@ -797,19 +806,19 @@ namespace cashDESKi.device
 				{
 					if (bewirtung)
 					{
-						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 139) + ":", 10, '_'));
+						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 139) + ":", 10, '_'));
 						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 13) + ":", 10, '_'));
-						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
-						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextComplete(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Bon, 104) + PrinterDevice.LF);
-						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Bon, 105) + ":", 10, ' '));
+						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 13) + ":", 10, '_'));
 						POSPrinter.PrintText("", PrinterDevice.LF);
 						POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
 						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Bon, 106) + ":", 10, ' '));
+						POSPrinter.PrintTextComplete(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Info, 104) + PrinterDevice.LF);
+						POSPrinter.PrintText("", PrinterDevice.LF);
+						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Info, 105) + ":", 10, ' '));
+						POSPrinter.PrintText("", PrinterDevice.LF);
+						POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
+						POSPrinter.PrintText("", PrinterDevice.LF);
+						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Info, 106) + ":", 10, ' '));
 						POSPrinter.PrintText("", PrinterDevice.LF);
 						POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
 						POSPrinter.PrintText("", PrinterDevice.LF);
@@ -817,23 +826,23 @@ namespace cashDESKi.device
 						POSPrinter.PrintText("", PrinterDevice.LF);
 						POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
 						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Bon, 107) + ":", 10, ' '));
+						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Info, 107) + ":", 10, ' '));
 						POSPrinter.PrintText("", PrinterDevice.LF);
 						POSPrinter.PrintTextLine("", CheckInputItem(" ", 10, '_'));
 						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Bon, 108) + ":", 10, ' '));
-						POSPrinter.PrintTextComplete("", LanMgr.Text(LanMgr.Section.Bon, 109));
+						POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Info, 108) + ":", 10, ' '));
+						POSPrinter.PrintTextComplete("", LanMgr.Text(LanMgr.Section.Info, 109));
 						POSPrinter.PrintText("", PrinterDevice.LF);
 						POSPrinter.PrintText("", PrinterDevice.LF);
 						POSPrinter.PrintText("", PrinterDevice.LF);
-						POSPrinter.PrintTextLine("", LanMgr.Text(LanMgr.Section.Bon, 110));
+						POSPrinter.PrintTextLine("", LanMgr.Text(LanMgr.Section.Info, 110));
 						POSPrinter.PrintText("", PrinterDevice.LF);
                         POSPrinter.PrintText("", PrinterDevice.LF);
                         POSPrinter.PrintText("", PrinterDevice.LF);
-                        POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Datas, 207) + ":", 10, '_'));
+                        POSPrinter.PrintTextLine("", CheckInputItem(LanMgr.Text(LanMgr.Section.Label, 207) + ":", 10, '_'));
                         POSPrinter.PrintText("", PrinterDevice.LF);
 					}
-					if (cashStation.IsFlagExists((int)ICashStationConst.Flag.BonUseFooter))
+					if (cashStation.IsFlagExists(IKasseConst.FLAG_PRINT_FOOTER))
 					{
 						POSPrinter.PrintTextComplete(PrinterDevice.SetCenter, cashStation.BonFooter);
 						POSPrinter.PrintText("", PrinterDevice.LF);
@@ -864,7 +873,7 @@ namespace cashDESKi.device
 		public void PrintOrder(ICompany company, ICashStation cashStation, IBon bon, bool drawEAN, bool reprint)
 		{
 			PrinterDevice printer = POSPrinter;
-			if (cashStation.IsFlagExists((int)ICashStationConst.Flag.UseSecondPoSPrinter) && SecondPOSPrinter != null)
+			if (cashStation.IsFlagExists(IKasseConst.FLAG_USE_SEPARATE_SLIP) && SecondPOSPrinter != null)
 			{
 				printer = SecondPOSPrinter;
 			}
@@ -882,11 +891,11 @@ namespace cashDESKi.device
                 // Reprint?
                 if (reprint)
                 {
-                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Datas, 212) + " ***");
+                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Label, 212) + " ***");
                     printer.PrintText("", PrinterDevice.LF);
                 }
 				// (NEU)AUFTRAGSZETTEL
-				printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 292));
+				printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 292));
 				// RNR
 				printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, bon.RNR);
 				// EAN
@@ -894,25 +903,25 @@ namespace cashDESKi.device
                 printer.PrintEAN(strEAN, false);
 				printer.PrintText("", PrinterDevice.LF);
 				// Gesamtsumme
-				printer.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 190), "", bon.Total.ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' '));
+				printer.PrintTextLine(PrinterDevice.SetBold, CheckItem(printer, LanMgr.Text(LanMgr.Section.Label, 190), "", bon.Total.ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' ', false));
 				// Line
 				printer.PrintLine("-");
                 // Anzahlung/Abgeschlossen
                 if (bon.State != default(IBonConst.CloseState) && bon.State != IBonConst.CloseState.Wait && bon.State != IBonConst.CloseState.Paid)
                 {
-                    printer.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 308), "", bon.Total.ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' '));
+                    printer.PrintTextLine(PrinterDevice.SetBold, CheckItem(printer, LanMgr.Text(LanMgr.Section.Label, 308), "", bon.Total.ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' ', false));
                 }
                 // Offen
                 else if (bon.State == IBonConst.CloseState.Wait)
                 {
-                    printer.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Datas, 294), "", (-1 * bon.Total).ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' '));
+                    printer.PrintTextLine(PrinterDevice.SetBold, CheckItem(printer, LanMgr.Text(LanMgr.Section.Label, 294), "", (-1 * bon.Total).ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' ', false));
                 }
 				// Line
 				printer.PrintLine("=");
 				// Vorbestellung am
 				if (bon.TargetDate.Year >= 2013)
 				{
-                    printer.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Bon, 177));
+                    printer.PrintTextLine(PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Info, 177));
 					printer.PrintTextLine(PrinterDevice.SetCenter, bon.TargetDate.ToShortDateString());
 				}
 				printer.PrintText("", PrinterDevice.LF);
@@ -941,7 +950,7 @@ namespace cashDESKi.device
 		public void PrintOrderMarkedBon(ICashStation cashStation, IBon bon, IProductBooking booking, int i, int j, string cashier, bool reprint)
 		{
 			PrinterDevice printer = POSPrinter;
-			if (cashStation.IsFlagExists((int)ICashStationConst.Flag.UseFirstMarkedBon) && SecondPOSPrinter != null)
+			if (cashStation.IsFlagExists(IKasseConst.FLAG_USE_FOR_MARKED_BONS) && SecondPOSPrinter != null)
 			{
 				printer = SecondPOSPrinter;
 			}
@@ -957,27 +966,27 @@ namespace cashDESKi.device
 				// Reprint?
                 if (reprint)
                 {
-                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Datas, 212) + " ***");
+                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, "*** " + LanMgr.Text(LanMgr.Section.Label, 212) + " ***");
                     printer.PrintText("", PrinterDevice.LF);
                 }
 				// RNR : TARGETDATE
-                printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold, CheckItem(bon.RNR, "", bon.TargetDate.ToString("ddd. dd MMM"), false, ' ', true));
+                printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold, CheckItem(printer, bon.RNR, "", bon.TargetDate.ToString("ddd. dd MMM"), false, ' ', true));
 				// Gesamtsumme
                 if (bon.State != default(IBonConst.CloseState) && bon.State != IBonConst.CloseState.Wait && bon.State != IBonConst.CloseState.Paid)
                 {
-                    printer.PrintTextLine("", CheckItem(LanMgr.Text(LanMgr.Section.Datas, 308), "", bon.Total.ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' '));
+                    printer.PrintTextLine("", CheckItem(printer, LanMgr.Text(LanMgr.Section.Label, 308), "", bon.Total.ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' ', false));
                 }
                 // Offen
                 else if (bon.State == IBonConst.CloseState.Wait)
                 {
-                    printer.PrintTextLine("", CheckItem(LanMgr.Text(LanMgr.Section.Datas, 294), "", (-1 * bon.Total).ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' '));
+                    printer.PrintTextLine("", CheckItem(printer, LanMgr.Text(LanMgr.Section.Label, 294), "", (-1 * bon.Total).ToString("0.00  ") + ValutaMgr.Instance.Sign, false, ' ', false));
                 }
 				// Line
 				printer.PrintLine("=");
 				// Line
 				printer.PrintLine("-");
 				// Bestelltext (current - booking-count - target-time) : DATE
-                printer.PrintTextLine("", CheckItem(booking.Name, "", string.Format("{0}/{1}", i + 1, j), false, ' '));
+                printer.PrintTextLine("", CheckItem(printer, booking.Name, "", string.Format("{0}/{1}", i + 1, j), false, ' ', false));
 
 				printer.EndPrint();
 			}
@@ -1002,7 +1011,7 @@ namespace cashDESKi.device
         public void PrintDrinkAndCookBon(ICashStation cashStation, IBon bon, bool drink, string cashier, bool createdOnly)
         {
             PrinterDevice printer = POSPrinter;
-            if (!drink && cashStation.IsFlagExists((int)ICashStationConst.Flag.UseFirstMarkedBon) && SecondPOSPrinter != null)
+            if (!drink && cashStation.IsFlagExists(IKasseConst.FLAG_USE_FOR_MARKED_BONS) && SecondPOSPrinter != null)
             {
                 printer = SecondPOSPrinter;
             }
@@ -1020,8 +1029,8 @@ namespace cashDESKi.device
                     IProductBooking booking = ((IProductBooking)bon.GetProductBookingList()[i]);
                     if (!createdOnly || booking.Created)
                     {
-                        if ((drink && booking.IsProdFlagExists((int)IArticleConst.Flag.IsDrinkOnly)) ||
-                            (!drink && booking.IsProdFlagExists((int)IArticleConst.Flag.IsCookOnly)))
+                        if ((drink && booking.IsProdFlagExists(IProductConst.FLAG_PRINT_DRINK)) ||
+                            (!drink && booking.IsProdFlagExists(IProductConst.FLAG_PRINT_COOK)))
                         {
                             foundDrinkOrCook = true;
                             break;
@@ -1036,13 +1045,13 @@ namespace cashDESKi.device
                 // Title
                 if (drink)
                 {
-                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 321));
+                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 321));
                 }
                 else
                 {
-                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 322));
+                    printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 322));
                     // Bonspezifischer Koch-Bon Prefix
-                    if (!string.IsNullOrEmpty(cashStation.BonCookPrefix) && bon.Name.IndexOf(LanMgr.Text(LanMgr.Section.Bon, 212)) == 0)
+                    if (!string.IsNullOrEmpty(cashStation.BonCookPrefix) && bon.Name.IndexOf(LanMgr.Text(LanMgr.Section.Info, 212)) == 0)
                     {
                         printer.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, cashStation.BonCookPrefix);
                     }
@@ -1061,8 +1070,8 @@ namespace cashDESKi.device
                         continue;
                     }
                     // Check Product-Flag for Drink or Cook
-                    if (!((drink && booking.IsProdFlagExists((int)IArticleConst.Flag.IsDrinkOnly)) ||
-                        (!drink && booking.IsProdFlagExists((int)IArticleConst.Flag.IsCookOnly))))
+                    if (!((drink && booking.IsProdFlagExists(IProductConst.FLAG_PRINT_DRINK)) ||
+                        (!drink && booking.IsProdFlagExists(IProductConst.FLAG_PRINT_COOK))))
                     {
                         continue;
                     }
@@ -1073,22 +1082,22 @@ namespace cashDESKi.device
                         variantName = booking.VariantName;
                     }
                     // Print Course
-                    printer.PrintTextLine(PrinterDevice.SetBigger, CheckItem(string.Format("{0}x {1}", (int)(booking.Quantity / booking.UnitDefault),
+                    printer.PrintTextLine(PrinterDevice.SetBigger, CheckItem(printer, string.Format("{0}x {1}", (int)(booking.Quantity / booking.UnitDefault),
                         booking.Name), "", "", false, ' ', true));
                     if (!string.IsNullOrEmpty(variantName))
                     {
-                        printer.PrintTextComplete(PrinterDevice.SetBigger, CheckItem(variantName, "", "", false, ' ', true));
+                        printer.PrintTextComplete(PrinterDevice.SetBigger, CheckItem(printer, variantName, "", "", false, ' ', true));
                     }
                     if (!drink)
                     {
                         // Unit - Price
-                        printer.PrintTextComplete("", CheckItem(string.Format("{0} {1} / {2} {3}", booking.UnitDefault,
-                            booking.UnitSign, booking.Price.ToString("0.00"), ValutaMgr.Instance.Sign), "", "", true, ' '));
+                        printer.PrintTextComplete("", CheckItem(printer, string.Format("{0} {1} / {2} {3}", booking.UnitDefault,
+                            booking.UnitSign, booking.Price.ToString("0.00"), ValutaMgr.Instance.Sign), "", "", true, ' ', false));
                     }
                 }
                 printer.PrintText("", PrinterDevice.LF);
-                printer.PrintTextLine("", CheckItem(string.Format("{0:dd.MM.yyyy HH:mm}", DateTime.Now), "", 
-                    !string.IsNullOrEmpty(cashier) ? cashier : "-", false, ' '));
+                printer.PrintTextLine("", CheckItem(printer, string.Format("{0:dd.MM.yyyy HH:mm}", DateTime.Now), "", 
+                    !string.IsNullOrEmpty(cashier) ? cashier : "-", false, ' ', false));
                 printer.PrintText("", PrinterDevice.LF);
 
                 printer.EndPrint();
@@ -1119,10 +1128,10 @@ namespace cashDESKi.device
 				POSPrinter.StartTransaction();
 				Report report = cashStation.GetCashDeskReport(cashStation.ClosedTime, DateTime.Now, null, null);
 
-				POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 47) + " " + cashStation.Dbid);
+				POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 47) + " " + cashStation.Dbid);
 				POSPrinter.PrintText("", PrinterDevice.LF);
-				POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 118));
-				POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 85) + " " + cashStation.ClosedTime.ToString("dd.MM.yyyy HH:mm:ss"));
+				POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 118));
+				POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 85) + " " + cashStation.ClosedTime.ToString("dd.MM.yyyy HH:mm:ss"));
 				POSPrinter.PrintText("", PrinterDevice.LF);
 				POSPrinter.PrintTextLine(PrinterDevice.SetCenter, String.Format("{0:dd.MM.yyyy HH:mm:ss}", DateTime.Now));
 				POSPrinter.PrintText("", PrinterDevice.LF);
@@ -1135,7 +1144,7 @@ namespace cashDESKi.device
 					if ((obj.Flag & ReportObj.FLAG_CAPTION_FONT) != 0) font += PrinterDevice.SetBold;
 					if ((obj.Flag & ReportObj.FLAG_U) != 0) font += PrinterDevice.SetUnderline;
 
-					if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Datas, 114)) || obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Datas, 56)))
+					if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 114)) || obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 56)))
 					{
 						POSPrinter.PrintTextLine(font, CheckItem(obj.Caption, "", obj.Value.ToString("0"), false, ' '));
 					}
@@ -1176,7 +1185,7 @@ namespace cashDESKi.device
             try
             {
                 POSPrinter.StartTransaction();
-                POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Datas, 47) + " " + cashStation.Dbid);
+                POSPrinter.PrintTextLine(PrinterDevice.SetBigger + PrinterDevice.SetBold + PrinterDevice.SetCenter, LanMgr.Text(LanMgr.Section.Label, 47) + " " + cashStation.Dbid);
                 POSPrinter.PrintTextLine(PrinterDevice.SetCenter, String.Format("{0:dd.MM.yyyy HH:mm:ss}", DateTime.Now));
                 POSPrinter.PrintText("", PrinterDevice.LF);
                 POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, "session key: " + key);
@@ -1263,11 +1272,11 @@ namespace cashDESKi.device
             {
                 if (!string.IsNullOrEmpty(company.TaxNumber))
                 {
-                    printer.PrintTextLine(PrinterDevice.SetCenter, string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Datas, 210), company.TaxNumber));
+                    printer.PrintTextLine(PrinterDevice.SetCenter, string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Label, 210), company.TaxNumber));
                 }
                 if (!string.IsNullOrEmpty(company.SalesTaxNumber))
                 {
-                    printer.PrintTextLine(PrinterDevice.SetCenter, string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Datas, 211), company.SalesTaxNumber));
+                    printer.PrintTextLine(PrinterDevice.SetCenter, string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Label, 211), company.SalesTaxNumber));
                 }
                 if (!string.IsNullOrEmpty(company.TaxNumber) || !string.IsNullOrEmpty(company.SalesTaxNumber))
                 {
@@ -1288,7 +1297,7 @@ namespace cashDESKi.device
             // customer
             if (customer != null)
             {
-                POSPrinter.PrintTextLine(PrinterDevice.SetCenter, string.Format(LanMgr.Text(LanMgr.Section.Bon, 91), customer.GetPerson().Name));
+                POSPrinter.PrintTextLine(PrinterDevice.SetCenter, string.Format(LanMgr.Text(LanMgr.Section.Info, 91), customer.GetPerson().Name));
             }
             // code
             POSPrinter.PrintTextLine(PrinterDevice.SetBold + PrinterDevice.SetCenter, code);
@@ -1301,7 +1310,7 @@ namespace cashDESKi.device
             // enddate
             if (endDate.Year > 1900)
             {
-                POSPrinter.PrintTextLine("", string.Format(LanMgr.Text(LanMgr.Section.Datas, 80), endDate.ToShortDateString()));
+                POSPrinter.PrintTextLine("", string.Format(LanMgr.Text(LanMgr.Section.Label, 80), endDate.ToShortDateString()));
                 POSPrinter.PrintText("", PrinterDevice.LF);
             }
             // signature
@@ -1332,13 +1341,20 @@ namespace cashDESKi.device
         /// <returns></returns>
         private string CheckItem(string text, string addText, string price, bool subItem, char ereaseSign, bool biggerFormat)
         {
+            return CheckItem(POSPrinter, text, addText, price, subItem, ereaseSign, biggerFormat);
+        }
+        /// <summary>
+        /// CheckItem at the width of the printer the line is printed on
+        /// </summary>
+        internal static string CheckItem(PrinterDevice printer, string text, string addText, string price, bool subItem, char ereaseSign, bool biggerFormat)
+        {
             // Extra-Space if subItem
             if (subItem)
             {
                 text = "   " + text;
                 price += "     ";
             }
-            int max = POSPrinter.MaxChar;
+            int max = printer.MaxChar;
             if (biggerFormat)
             {
                 max /= 2;
@@ -1472,35 +1488,35 @@ namespace cashDESKi.device
             List<ReportObj> list = new List<ReportObj>();
             list.Add(new ReportObj());
 
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 88), report.Get(ReportKey.ChangeMoney), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 198), report.Get(ReportKey.CashPayment), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 204), (-1 * report.Get(ReportKey.BackMoney)), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 121), report.Get(ReportKey.CashPayment) + report.Get(ReportKey.ChangeMoney) - report.Get(ReportKey.BackMoney), 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 88), report.Get(ReportKey.ChangeMoney), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 198), report.Get(ReportKey.CashPayment), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 204), (-1 * report.Get(ReportKey.BackMoney)), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 121), report.Get(ReportKey.CashPayment) + report.Get(ReportKey.ChangeMoney) - report.Get(ReportKey.BackMoney), 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
             list.Add(new ReportObj());
 
-            list.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Datas, 228), cashStation.Credit, 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 122), cashStation.Credit, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+            list.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Label, 228), cashStation.Credit, 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 122), cashStation.Credit, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
             list.Add(new ReportObj());
 
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 227), cashStation.Different, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 227), cashStation.Different, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
             list.Add(new ReportObj());
 
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 199), report.Get(ReportKey.CardPayment), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 298), report.Get(ReportKey.InvoicePayment), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 299), report.Get(ReportKey.OpenOrder), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 222), report.Get(ReportKey.Voucher), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 202), report.Get(ReportKey.Canceling), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 199), report.Get(ReportKey.CardPayment), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 298), report.Get(ReportKey.InvoicePayment), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 299), report.Get(ReportKey.OpenOrder), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 222), report.Get(ReportKey.Voucher), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 202), report.Get(ReportKey.Canceling), 0));
             list.Add(new ReportObj());
 
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 114), report.Get(ReportKey.Customers), 0));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 56), report.Get(ReportKey.Products), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 114), report.Get(ReportKey.Customers), 0));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 56), report.Get(ReportKey.Products), 0));
             list.Add(new ReportObj());
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Report, 61) + " " + LanMgr.Text(LanMgr.Section.Datas, 53), (-1 * report.Get(ReportKey.OpenTotalInvoice)), 0, ReportObj.FLAG_CAPTION_FONT));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Report, 66) + " " + LanMgr.Text(LanMgr.Section.Datas, 53), (-1 * report.Get(ReportKey.OpenTotalOrder)), 0, ReportObj.FLAG_CAPTION_FONT));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 237), report.Get(ReportKey.PaidTotalInvoice), 0, ReportObj.FLAG_CAPTION_FONT));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 256), report.Get(ReportKey.NotPaidTotalInvoice), 0, ReportObj.FLAG_CAPTION_FONT));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 300), report.Get(ReportKey.PaidTotalOrder), 0, ReportObj.FLAG_CAPTION_FONT));
-            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Datas, 301), report.Get(ReportKey.NotPaidTotalOrder), 0, ReportObj.FLAG_CAPTION_FONT));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.ToolBar, 61) + " " + LanMgr.Text(LanMgr.Section.Label, 53), (-1 * report.Get(ReportKey.OpenTotalInvoice)), 0, ReportObj.FLAG_CAPTION_FONT));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.ToolBar, 66) + " " + LanMgr.Text(LanMgr.Section.Label, 53), (-1 * report.Get(ReportKey.OpenTotalOrder)), 0, ReportObj.FLAG_CAPTION_FONT));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 237), report.Get(ReportKey.PaidTotalInvoice), 0, ReportObj.FLAG_CAPTION_FONT));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 256), report.Get(ReportKey.NotPaidTotalInvoice), 0, ReportObj.FLAG_CAPTION_FONT));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 300), report.Get(ReportKey.PaidTotalOrder), 0, ReportObj.FLAG_CAPTION_FONT));
+            list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 301), report.Get(ReportKey.NotPaidTotalOrder), 0, ReportObj.FLAG_CAPTION_FONT));
 
             return list.ToArray();
         }
