@@ -47,7 +47,7 @@ namespace brameTix.dlg.report
 
 			SetText();
 
-			this.bnPrint.Enabled = App.User.IsFunctionAllowed(FUNCTION_NUMBER.REPORTS_KASSEN);
+			this.bnPrint.Enabled = App.User.IsFunctionAllowed(10101);
 			this.bnCompanyOnly.Enabled = App.IsUserAdmin;
 
 			DateTime fromDate = DateTime.Now;
@@ -60,8 +60,8 @@ namespace brameTix.dlg.report
 		}
 
 		private void SalesDlg_Load(object sender, EventArgs e) {
-			if (!App.User.IsFunctionAllowed(FUNCTION_NUMBER.MASTER_DATEN)) {
-				App.ShowFunctionNotAllowed(FUNCTION_NUMBER.MASTER_DATEN);
+			if (!App.User.IsFunctionAllowed(10301)) {
+				App.ShowFunctionNotAllowed(10301);
 				this.Close();
 			}
 		
@@ -70,29 +70,29 @@ namespace brameTix.dlg.report
 
 		public void SetText() {
 			//--lan-- CASH_DESK  Kasse
-			this.Text = LanMgr.Text(LanMgr.Section.COMMON, 35);
+			this.Text = LanMgr.Text(LanMgr.Section.Title, 35);
 			//--lan-- KASSE Kasse
-			this.header.Caption = LanMgr.Text(LanMgr.Section.EMPLOYEE, 225);
+			this.header.Caption = LanMgr.Text(LanMgr.Section.Label, 225);
 			this.header.Description = "";
 			//--lan-- DAY Tag
-			this.chbDay.Text = LanMgr.Text(LanMgr.Section.STATISTIC, 54);
+			this.chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
 			//--lan-- MOUNTH Monat
-			this.chbMonth.Text = LanMgr.Text(LanMgr.Section.STATISTIC, 55);
+			this.chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
 			//--lan-- YEAR Jahr
-			this.chbYear.Text = LanMgr.Text(LanMgr.Section.STATISTIC, 56);
+			this.chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 			//--lan-- Day view Tagesansicht
 			toolTipView.RemoveAll();
-			toolTipView.SetToolTip( this.chbDay, LanMgr.Text(LanMgr.Section.STATISTIC, 57));
+			toolTipView.SetToolTip( this.chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
 			//--lan-- Month view Monatsansicht
-			toolTipView.SetToolTip( this.chbMonth, LanMgr.Text(LanMgr.Section.STATISTIC, 58));
+			toolTipView.SetToolTip( this.chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
 			//--lan-- Year view Jahransicht
-			toolTipView.SetToolTip( this.chbYear, LanMgr.Text(LanMgr.Section.STATISTIC, 59));
+			toolTipView.SetToolTip( this.chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
 			//--lan-- Only for active office Nur für aktuelle Filiale
-			toolTipView.SetToolTip(this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.EMPLOYEE, 161));
+			toolTipView.SetToolTip(this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
 			//--lan-- From von
-			labFrom.Text = LanMgr.Text( LanMgr.Section.EMPLOYEE, 153 );
+			labFrom.Text = LanMgr.Text( LanMgr.Section.Label, 153 );
 			//--lan-- Until bis
-			labTo.Text = LanMgr.Text( LanMgr.Section.EMPLOYEE, 154 );
+			labTo.Text = LanMgr.Text( LanMgr.Section.Label, 154 );
 		}
 
 		private void chbDay_Click(object sender, EventArgs e) {
@@ -100,7 +100,7 @@ namespace brameTix.dlg.report
 			this.chbDay.Checked = true;
 			this.chbMonth.Checked= false;
 			this.chbYear.Checked= false;
-			this.header.Description = LanMgr.Text(LanMgr.Section.STATISTIC, 57);
+			this.header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 57);
 			this.dtFrom.Format =DateTimePickerFormat.Long;
 			this.dtTo.Format = DateTimePickerFormat.Long;
 			if(e == null)
@@ -113,7 +113,7 @@ namespace brameTix.dlg.report
 			this.chbMonth.Checked= true;
 			this.chbYear.Checked= false;
 
-			this.header.Description = LanMgr.Text(LanMgr.Section.STATISTIC, 58);
+			this.header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 58);
 			dtFrom.Format = DateTimePickerFormat.Custom;
 			dtFrom.CustomFormat = "MMMM yyyy";
 			dtTo.Format = DateTimePickerFormat.Custom;
@@ -128,7 +128,7 @@ namespace brameTix.dlg.report
 			this.chbDay.Checked = false;
 			this.chbMonth.Checked= false;
 			this.chbYear.Checked= true;
-			this.header.Description = LanMgr.Text(LanMgr.Section.STATISTIC, 59);
+			this.header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 59);
 			dtFrom.Format = DateTimePickerFormat.Custom;
 			dtFrom.CustomFormat = "yyyy";
 			dtTo.Format = DateTimePickerFormat.Custom;
@@ -182,7 +182,7 @@ namespace brameTix.dlg.report
 			this.labSData.Text = "";
 			this.lbDesc.Items.Clear();
 
-			DateTime from, to;
+			DateTime from, to = GlobalUtils.GetWithMaxTimeRange(this.dtTo.Value);
 
 			from = new DateTime(this.dtFrom.Value.Year, this.dtFrom.Value.Month, this.dtFrom.Value.Day, 00, 00,0,0);
 			if (chbDay.Checked) {
@@ -210,6 +210,10 @@ namespace brameTix.dlg.report
 					this.headerCompany.Description =  dtFrom.Text + " - " + dtTo.Text;
 			}
 
+			if (this.bnCompanyOnly.Checked)
+				this.data = this.CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.SALES, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, null));
+			else
+				this.data = this.CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.SALES, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, this.selectedEmployee == null ? 0 : this.selectedEmployee.Dbid));
 
 			maxPage = (int)(data.Length / (double)maxLine + 0.9);
 			if(maxPage <= 0)
@@ -266,11 +270,11 @@ namespace brameTix.dlg.report
 			string selectedEmployeeName = this.selectedEmployee==null?"":this.selectedEmployee.GetPerson().NameBeginFirst + ", ";
 			if (this.bnCompanyOnly.Checked){
 				this.headerCompany.Caption = selectedEmployeeName + this.company.GetPerson().Company;
-				this.toolTipView.SetToolTip( this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.EMPLOYEE, 161));
+				this.toolTipView.SetToolTip( this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
 				this.cbEmployee.Enabled = false;
 			}
 			else{
-				this.headerCompany.Caption = selectedEmployeeName  + LanMgr.Text(LanMgr.Section.EMPLOYEE, 161);
+				this.headerCompany.Caption = selectedEmployeeName  + LanMgr.Text(LanMgr.Section.Label, 161);
 				this.toolTipView.SetToolTip(this.bnCompanyOnly, this.company.GetPerson().Company);
 				this.cbEmployee.Enabled = true;
 			}
@@ -289,26 +293,26 @@ namespace brameTix.dlg.report
 			this.lbDesc.Items.Clear();
 			this.labSData.Text = "";
 			//--lan-- Kasse
-			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 198), cashPayment, 0));
+			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 198), cashPayment, 0));
 			//--lan-- Konto
-			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 199), cashlessPayment, 0));
+			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 199), cashlessPayment, 0));
 			//--lan-- Lastschrift
-			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 200), invoicePayment, 0));
+			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 200), invoicePayment, 0));
 			//--lan-- Gesamt:
 			float n = cashPayment + cashlessPayment + invoicePayment;
-			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 201), n, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 201), n, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
 			this.lbDesc.Items.Add(l[l.Count - 1].Caption);
 			this.labSData.Text += l[l.Count - 1].Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign + "\n";
 
 			l.Add(new ReportObj());
 
 			//--lan-- Einkauf
-			l.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.EMPLOYEE, 222), bonus, 0));
+			l.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Label, 222), bonus, 0));
 			//--lan-- Sonstige:
-			l.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.EMPLOYEE, 226), expenses, 0));
+			l.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Label, 226), expenses, 0));
 			//--lan-- Gesamt:
 			float m = expenses + bonus;
-			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 223), m, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 223), m, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
 			this.lbDesc.Items.Add(l[l.Count - 1].Caption);
 			this.labSData.Text += l[l.Count - 1].Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign + "\n";
 
@@ -321,13 +325,13 @@ namespace brameTix.dlg.report
 			{
 				//--lan-- Differenz
 				l.Add(new ReportObj());
-				l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 213), different, 0));
+				l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 213), different, 0));
 				this.lbDesc.Items.Add(l[l.Count - 1].Caption);
 				this.labSData.Text += l[l.Count - 1].Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign + "\n";
 			}
 			
 			//--lan-- Gesamt
-			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.EMPLOYEE, 227), n + m, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
+			l.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 227), n + m, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
 			this.lbDesc.Items.Add(l[l.Count - 1].Caption);
 			this.labSData.Text += l[l.Count - 1].Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign + "\n";
 			
@@ -339,7 +343,7 @@ namespace brameTix.dlg.report
 			if (this.bnCompanyOnly.Checked) return;
 			try {
 				//--lan-- All
-				this.cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.EMPLOYEE, 123));
+				this.cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.Label, 123));
 
 				IEmployeeList empList = App.GetObjectMgr().GetEmployeeList();
 				IDBO[] emps = empList.GetAllClientsObj(App.GUID);
@@ -350,35 +354,35 @@ namespace brameTix.dlg.report
 				}
 
 				this.cbEmployee.Tag = emps;
-				this.cbEmployee.SelectedItem = 0;
+				this.cbEmployee.SelectedIndex = 0;
 				this.cbEmployee.Update();
 			} catch(CashDeskException ex) {
 				LogMgr.Error(ex.Message);
 				//--lan-- ERROR
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			} catch(Exception ex) {
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
 				//--lan-- Ein unerwarteter Fehler ist aufgetreten.
-				MessageBox.Show(LanMgr.ErrorMessage(LAN_ERROR_CODE.UNEXPECTED_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
 			}
 		}
 
 		private void SplitReportData(object[] data, ref List<ReportObj> list, ref float cashPayment, ref float cashlessPayment, ref float invoicePayment, ref float expenses, ref float bonus, ref float different) {
 			foreach (ReportObj r in data) {
-				if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 213))) {
+				if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 213))) {
 					different = r.Value;
 				}else
-				if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 199))) {
+				if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 199))) {
 					cashlessPayment += r.Value;
-				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 200))) {
+				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 200))) {
 					invoicePayment += r.Value;
-				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 198))) {
+				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 198))) {
 					cashPayment += r.Value;
-				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 203))) {
+				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 203))) {
 					expenses += r.Value;
-				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 204))) {
+				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 204))) {
 					expenses += r.Value;
-				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.EMPLOYEE, 222))) {
+				} else if (r.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 222))) {
 					bonus += r.Value;
 				}
 			}

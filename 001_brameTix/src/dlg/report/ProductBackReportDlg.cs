@@ -418,7 +418,7 @@ namespace brameTix.dlg.report
             this.InitializeComponent();
             this.SetText();
 
-            this.bnPrint.Enabled = App.User.IsFunctionAllowed(FUNCTION.SellProducts);
+            this.bnPrint.Enabled = App.User.IsFunctionAllowed(10101);
             this.bnCompanyOnly.Enabled = App.IsUserAdmin;
 
 
@@ -441,10 +441,10 @@ namespace brameTix.dlg.report
                                             EventArgs e)
         {
         // check function and activate/deactivate the dialog elements      
-            if (!App.User.IsFunctionAllowed(FUNCTION.ShowOperatorBackReports))
+            if (!App.User.IsFunctionAllowed(10301))
             {
                 // if in reporting function / person not allowed
-                App.ShowFunctionNotAllowed(FUNCTION.ShowOperatorBackReports);
+                App.ShowFunctionNotAllowed(10301);
                 this.Close();
             }
             try
@@ -459,26 +459,26 @@ namespace brameTix.dlg.report
         }
         public void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.Common, ReportDlgStr.DlgCaption_BackReport);
+            Text = LanMgr.Text(LanMgr.Section.Title, 35);
 
-            header.Caption = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.RepCap_BackProductsReport);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 172);
             header.Description = "";
 
-            chbDay.Text = LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBCap_DayShort);
-            chbMonth.Text = LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBCap_MonthShort);
-            chbYear.Text = LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBCap_YearShort);
+            chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+            chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+            chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
             toolTipView.RemoveAll();
-            toolTipView.SetToolTip(this.chbDay, LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBToolTip_DayFrom));
-            toolTipView.SetToolTip(this.chbMonth, LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBToolTip_MonthTo));
-            toolTipView.SetToolTip(this.chbYear, LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBToolTip_YearTo));
-            toolTipView.SetToolTip(this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CompanyOnlyToolTip));
+            toolTipView.SetToolTip(this.chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+            toolTipView.SetToolTip(this.chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+            toolTipView.SetToolTip(this.chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
+            toolTipView.SetToolTip(this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
 
-            labFrom.Text = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.LabelFrom);
-            labTo.Text = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.LabelTo);
+            labFrom.Text = LanMgr.Text(LanMgr.Section.Label, 153);
+            labTo.Text = LanMgr.Text(LanMgr.Section.Label, 154);
 
-            rbCompact.Text = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.RBComp_Top10);
-            rbAll.Text = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.RBComp_AllOperators);
+            rbCompact.Text = LanMgr.Text(LanMgr.Section.Label, 163);
+            rbAll.Text = LanMgr.Text(LanMgr.Section.Label, 156);
         }
 
         private void chbDay_Click(object sender, EventArgs e)
@@ -487,7 +487,7 @@ namespace brameTix.dlg.report
             this.chbDay.Checked = true;
             this.chbMonth.Checked = false;
             this.chbYear.Checked = false;
-            this.header.Description = LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBToolTip_DayFrom);
+            this.header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 57);
 
             dtFrom.Format = DateTimePickerFormat.Long;
             dtTo.Format = DateTimePickerFormat.Long;
@@ -501,7 +501,7 @@ namespace brameTix.dlg.report
             this.chbDay.Checked = false;
             this.chbMonth.Checked = true;
             this.chbYear.Checked = false;
-            this.header.Description = LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBToolTip_MonthTo);
+            this.header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 58);
 
             dtFrom.Format = DateTimePickerFormat.Custom;
             dtFrom.CustomFormat = "MMMM yyyy";
@@ -517,7 +517,7 @@ namespace brameTix.dlg.report
             this.chbDay.Checked = false;
             this.chbMonth.Checked = false;
             this.chbYear.Checked = true;
-            this.header.Description = LanMgr.Text(LanMgr.Section.CBTexts, ReportDlgStr.CBToolTip_YearTo);
+            this.header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 59);
 
             dtFrom.Format = DateTimePickerFormat.Custom;
             dtFrom.CustomFormat = "yyyy";
@@ -647,18 +647,18 @@ namespace brameTix.dlg.report
             {
                 if (this.bnCompanyOnly.Checked)
                 {
-                    this.data = CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.REP_PRODUCTS, ReportObj.REPORT_FILTER.REP_MONTH_TOP10, from, to));
+                    this.data = CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, null));
                 }
                 else
                 {
                     // gab es schon einen Datensatz selektiert, keine Anmeldung(Zuweisung) hoffentlich vorhanden)
                     if (this.selectedEmployee != null && this.cbEmployee.SelectedIndex > 0)
                     {
-                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.REP_PRODUCTS, ReportObj.REPORT_FILTER.REP_MONTH_TOP10, from, to, this.selectedEmployee.Dbid));
+                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, this.selectedEmployee.Dbid));
                     }
                     else
                     {
-                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.REP_PRODUCTS, ReportObj.REPORT_FILTER.REP_MONTH_TOP10, from, to));
+                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, null));
                     }
                 }
             }
@@ -666,18 +666,18 @@ namespace brameTix.dlg.report
             {
                 if (this.bnCompanyOnly.Checked)
                 {
-                    this.data = CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.REP_PRODUCTS, ReportObj.REPORT_FILTER.REP_ALL, from, to));
+                    this.data = CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, from, to, null));
                 }
                 else
                 {
                     // gab es schon einen Datensatz selektiert, keine Anmeldung(Zuweisung) hoffentlich vorhanden)
                     if (this.selectedEmployee != null && this.cbEmployee.SelectedIndex > 0)
                     {
-                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.REP_PRODUCTS, ReportObj.REPORT_FILTER.REP_ALL, from, to, this.selectedEmployee.Dbid));
+                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, from, to, this.selectedEmployee.Dbid));
                     }
                     else
                     {
-                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.REP_PRODUCTS, ReportObj.REPORT_FILTER.REP_ALL, from, to));
+                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, from, to, null));
                     }
                 }
             }
@@ -787,7 +787,7 @@ namespace brameTix.dlg.report
                         ReportObj t = (ReportObj)dataArray[i];
 
             // if name "Rest"
-                        if (t.Caption.Equals(LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CaptionRest)))
+                        if (t.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 53)))
                         {
                             if (rest == null)
                             {
@@ -797,7 +797,7 @@ namespace brameTix.dlg.report
                             {
                                 rest.Value += t.Value;
                             }
-                            rest.Caption = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CaptionRestOfItem);                                                        
+                            rest.Caption = LanMgr.Text(LanMgr.Section.Label, 162);                                                        
                         }
                         else
                         {
@@ -828,7 +828,7 @@ namespace brameTix.dlg.report
                         ReportObj t = (ReportObj)dataArray[i];
 
                     // if name "Rest"
-                        if (t.Caption.Equals(LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CaptionRest)))
+                        if (t.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 53)))
                         {
                             if (rest == null)
                             {
@@ -838,7 +838,7 @@ namespace brameTix.dlg.report
                             {
                                 rest.Value += t.Value;
                             }
-                            rest.Caption = LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CaptionRestOfItem); 
+                            rest.Caption = LanMgr.Text(LanMgr.Section.Label, 162); 
                         }
                         else if ( tempList.Count < 10 )
                         {
@@ -871,7 +871,7 @@ namespace brameTix.dlg.report
             }
             else
             {
-                rest = new ReportObj("", LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CaptionRestOfItem), 0, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
+                rest = new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 162), 0, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
                 tempList.Add(rest);
                 this.lbDesc.Items.Add(rest.Caption);
                 this.labSData.Text += ((int)rest.Value).ToString() + "\n";
@@ -887,7 +887,7 @@ namespace brameTix.dlg.report
             {
                 try
                 {
-                    this.cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.Reports, CommonStr.outputAll));
+                    this.cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.Label, 123));
 
                 // load employees
                     IEmployeeList employeeList = this.App.GetObjectMgr().GetEmployeeList();
@@ -899,18 +899,18 @@ namespace brameTix.dlg.report
                         this.cbEmployee.Items.Add(employee.GetPerson().NameBeginLast);
                     }
                     this.cbEmployee.Tag = employees;
-                    this.cbEmployee.SelectedItem = 0;
+                    this.cbEmployee.SelectedIndex = 0;
                     this.cbEmployee.Update();
                 }
                 catch (CashDeskException cdEx)
                 {
                     LogMgr.Error(cdEx.Message);
-                    MessageBox.Show(cdEx.Message, LanMgr.Text(LanMgr.Section.Common, CommonStr.errCaption), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(cdEx.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch (Exception ex)
                 {
                     LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                    MessageBox.Show(LanMgr.ErrorMessage(ErrorMessages.unexpected, ex.Message), LanMgr.Text(LanMgr.Section.Common, CommonStr.errCaption), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             else
@@ -924,11 +924,11 @@ namespace brameTix.dlg.report
             this.DataChanged = true;
             if (rbCompact.Checked)
             {
-                this.info.Caption = LanMgr.Text(LanMgr.Section.Hints, ReportDlgStr.CapInfoTop10);
+                this.info.Caption = LanMgr.Text(LanMgr.Section.HeaderD, 58);
             }
             else
             {
-                this.info.Caption = LanMgr.Text(LanMgr.Section.Hints, ReportDlgStr.CapInfoAll);
+                this.info.Caption = LanMgr.Text(LanMgr.Section.HeaderD, 59);
             }
         }
         void CheckInfoCaption()
@@ -944,12 +944,12 @@ namespace brameTix.dlg.report
             if (bnCompanyOnly.Checked)
             {
                 this.headerCompany.Caption = name + this.company.GetPerson().Company;
-                this.toolTipView.SetToolTip(this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CompanyOnlyToolTip));
+                this.toolTipView.SetToolTip(this.bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
                 this.cbEmployee.Enabled = false;
             }
             else
             {
-                this.headerCompany.Caption = name + LanMgr.Text(LanMgr.Section.Reports, ReportDlgStr.CompanyOnlyToolTip);
+                this.headerCompany.Caption = name + LanMgr.Text(LanMgr.Section.Label, 161);
         	this.toolTipView.SetToolTip(this.bnCompanyOnly, company.GetPerson().Company);
                 this.cbEmployee.Enabled = true;
             }

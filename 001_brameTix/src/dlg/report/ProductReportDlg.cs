@@ -6,7 +6,6 @@ using System.Drawing.Printing;
 using System.Windows.Forms;
 using cashDESKi;
 using cashDESKi.device;
-using cashDESKi.line;
 using cashDESKi.QUAVEFEN;
 using cashDESKlan;
 
@@ -17,7 +16,7 @@ namespace brameTix.dlg.report
         #region construction and destruction
         
         // Common Variables
-        protected BrameTixApplication App = (BrameTixApplication)Application.App;
+        protected BrameTixApplication App = (BrameTixApplication)cashDESKi.Application.App;
 		private readonly int maxLine = 65;
 
         public ProductReportDlg(ICompany filiale)
@@ -43,27 +42,27 @@ namespace brameTix.dlg.report
         #region methods...
         public void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.GENERAL_USE, 35);
+            Text = LanMgr.Text(LanMgr.Section.Title, 35);
 
-            header.Caption = LanMgr.Text(LanMgr.Section.COMPANY, 152);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 152);
             header.Description = "";
 
-            chbDay.Text = LanMgr.Text(LanMgr.Section.DAYSELECTOR, 54);
-            chbMonth.Text = LanMgr.Text(LanMgr.Section.DAYSELECTOR, 55);
-            chbYear.Text = LanMgr.Text(LanMgr.Section.DAYSELECTOR, 56);
+            chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+            chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+            chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
             toolTipView.RemoveAll();
 
-            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.DAYSELECTOR, 57));
-            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.DAYSELECTOR, 58));
-            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.DAYSELECTOR, 59));
-            toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.COMPANY, 161));
+            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
+            toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
 
-            labFrom.Text = LanMgr.Text(LanMgr.Section.COMPANY, 153);
-            labTo.Text = LanMgr.Text(LanMgr.Section.COMPANY, 154);
+            labFrom.Text = LanMgr.Text(LanMgr.Section.Label, 153);
+            labTo.Text = LanMgr.Text(LanMgr.Section.Label, 154);
 
-            rbCompact.Text = LanMgr.Text(LanMgr.Section.COMPANY, 163);
-            rbAll.Text = LanMgr.Text(LanMgr.Section.COMPANY, 156);
+            rbCompact.Text = LanMgr.Text(LanMgr.Section.Label, 163);
+            rbAll.Text = LanMgr.Text(LanMgr.Section.Label, 156);
         }
         private void chbDay_Click(object sender, EventArgs e)
         {
@@ -72,7 +71,7 @@ namespace brameTix.dlg.report
             chbMonth.Checked = false;
             chbYear.Checked = false;
 
-            header.Description = LanMgr.Text(LanMgr.Section.DAYSELECTOR,57);
+            header.Description = LanMgr.Text(LanMgr.Section.ToolBar,57);
 
             dtFrom.Format = DateTimePickerFormat.Long;
             dtTo.Format = DateTimePickerFormat.Long;
@@ -87,7 +86,7 @@ namespace brameTix.dlg.report
             chbMonth.Checked = true;
             chbYear.Checked = false;
 
-            header.Description = LanMgr.Text(LanMgr.Section.DAYSELECTOR, 58);
+            header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 58);
 
             dtFrom.Format = DateTimePickerFormat.Custom;
             dtFrom.CustomFormat = "MMMM yyyy";
@@ -104,7 +103,7 @@ namespace brameTix.dlg.report
             chbMonth.Checked = false;
             chbYear.Checked = true;
 
-            header.Description = LanMgr.Text(LanMgr.Section.DAYSELECTOR, 59);
+            header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 59);
 
             dtFrom.Format = DateTimePickerFormat.Custom;
             dtFrom.CustomFormat = "yyyy";
@@ -221,20 +220,20 @@ namespace brameTix.dlg.report
                 if (rbCompact.Checked) 
                 {
                     if (bnCompanyOnly.Checked)
-                        data = CheckReportData((object[])company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.SUM_ONLY, to, from, null)); 
+                        data = CheckReportData((object[])company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_COMPACT, to, from, null)); 
                     else if (selectedEmployee != null && cbEmployee.SelectedIndex > 0)
-                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.SUM_ONLY, to, from, selectedEmployee.Dbid)); 
+                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_COMPACT, to, from, selectedEmployee.Dbid)); 
                     else
-                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.SUM_ONLY, to, from, null)); 
+                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_COMPACT, to, from, null)); 
                 }
                 else
                 {
                     if(bnCompanyOnly.Checked)
-                        data = CheckReportData((object[])company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.ALL, to, from, null));
+                        data = CheckReportData((object[])company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, null));
                     else if (selectedEmployee != null && cbEmployee.SelectedIndex > 0)
-                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.ALL, to, from, selectedEmployee.Dbid));
+                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, selectedEmployee.Dbid));
                     else
-                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.ALL, to, from, null));
+                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, null));
                 }
                 
                 maxPage = (Int32)((Double)data.Length / (Double)maxLine + 0.9);
@@ -308,9 +307,9 @@ namespace brameTix.dlg.report
             DataChanged = true;
 
             if (rbCompact.Checked)
-                info.Caption = LanMgr.Text(LanMgr.Section.INFORMATIONS, 56);
+                info.Caption = LanMgr.Text(LanMgr.Section.HeaderD, 56);
             else
-                info.Caption = LanMgr.Text(LanMgr.Section.INFORMATIONS, 57);
+                info.Caption = LanMgr.Text(LanMgr.Section.HeaderD, 57);
         }
         void CheckInfoCaption()
         {
@@ -327,12 +326,12 @@ namespace brameTix.dlg.report
             if (bnCompanyOnly.Checked)
             {
                 headerCompany.Caption = empInfo + company.GetPerson().Company;
-                toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.COMPANY, 161));
+                toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
                 cbEmployee.Enabled = false;
             }
             else
             {
-                headerCompany.Caption = empInfo + LanMgr.Text(LanMgr.Section.COMPANY, 161);
+                headerCompany.Caption = empInfo + LanMgr.Text(LanMgr.Section.Label, 161);
                 toolTipView.SetToolTip(bnCompanyOnly, company.GetPerson().Company);
                 cbEmployee.Enabled = true;
             }
@@ -353,13 +352,13 @@ namespace brameTix.dlg.report
                     {
                         ReportObj ro = (ReportObj)dataArray[i];
 
-                        if (ro.Caption.Equals(LanMgr.Text(LanMgr.Section.COMPANY, 53)))
+                        if (ro.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 53)))
                         {
                             if(personal_activity == null)
                                 personal_activity = ro;
                             else
                                 personal_activity.Value += ro.Value;
-                            personal_activity.Caption = LanMgr.Text(LanMgr.Section.COMPANY, 162);
+                            personal_activity.Caption = LanMgr.Text(LanMgr.Section.Label, 162);
                         }
                         else
                         {
@@ -389,13 +388,13 @@ namespace brameTix.dlg.report
                     {
                         ReportObj ro = (ReportObj)dataArray[i];
 
-                        if (ro.Caption.Equals(LanMgr.Text(LanMgr.Section.COMPANY, 53)))
+                        if (ro.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 53)))
                         {
                             if (personal_activity == null)
                                 personal_activity = ro;
                             else
                                 personal_activity.Value += ro.Value;
-                            personal_activity.Caption = LanMgr.Text(LanMgr.Section.COMPANY, 162);
+                            personal_activity.Caption = LanMgr.Text(LanMgr.Section.Label, 162);
                         }
                         else if (dataArrayNew.Count < 10)
                         {
@@ -433,7 +432,7 @@ namespace brameTix.dlg.report
             }
             else
             {
-                tmp = new ReportObj("", LanMgr.Text(LanMgr.Section.COMPANY, 162), 0, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
+                tmp = new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 162), 0, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2);
                 dataArrayNew.Add(tmp);
                 lbDesc.Items.Add(tmp.Caption);
                 labSData.Text += ((Int32)tmp.Value).ToString() + "\n";
@@ -450,7 +449,7 @@ namespace brameTix.dlg.report
 
             try
             {
-                cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.COMPANY, 123));
+                cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.Label, 123));
 
                 IEmployeeList el = App.GetObjectMgr().GetEmployeeList();
                 IDBO[] employees = el.GetAllClientsObj(App.GUID);
@@ -462,18 +461,18 @@ namespace brameTix.dlg.report
                 }
                 cbEmployee.Tag = employees;
 
-                cbEmployee.SelectedItem = 0;
+                cbEmployee.SelectedIndex = 0;
                 cbEmployee.Update();
             }
             catch (CashDeskException ex)
             {
 				LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.GENERAL_USE, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 			catch (Exception exc)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + exc.Message);
-				MessageBox.Show( LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.GENERAL_USE,3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show( LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.Title,3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
         }
         #endregion

@@ -61,29 +61,29 @@ namespace brameTix.dlg.report
 		}
         public void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.General, 35);
+            Text = LanMgr.Text(LanMgr.Section.Title, 35);
 
-            header.Caption = LanMgr.Text(LanMgr.Section.Company, 117);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 117);
             header.Description = "";
 
-            chbDay.Text = LanMgr.Text(LanMgr.Section.Time, 54);
-            chbMonth.Text = LanMgr.Text(LanMgr.Section.Time, 55);
-            chbYear.Text = LanMgr.Text(LanMgr.Section.Time, 56);
+            chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+            chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+            chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
             toolTipView.RemoveAll();
-            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.Time, 57));
-            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.Time, 58));
-            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.Time, 59));
-            toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Company, 161));
+            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
+            toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
 
-            labFrom.Text = LanMgr.Text(LanMgr.Section.Company, 36);
-            chbChangeMoney.Text = LanMgr.Text(LanMgr.Section.Company, 88);
-            chbCustomer.Text = LanMgr.Text(LanMgr.Section.Company, 114);
-            chbProducts.Text = LanMgr.Text(LanMgr.Section.Company, 162);
+            labFrom.Text = LanMgr.Text(LanMgr.Section.Label, 36);
+            chbChangeMoney.Text = LanMgr.Text(LanMgr.Section.Label, 88);
+            chbCustomer.Text = LanMgr.Text(LanMgr.Section.Label, 114);
+            chbProducts.Text = LanMgr.Text(LanMgr.Section.Label, 162);
 
-            info.Caption = LanMgr.Text(LanMgr.Section.OK, 55);
+            info.Caption = LanMgr.Text(LanMgr.Section.HeaderD, 55);
 
-            statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Company, 147);
+            statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Label, 147);
         }
 
         #region Data Handling
@@ -95,11 +95,11 @@ namespace brameTix.dlg.report
             chbMonth.Checked = false;
             chbYear.Checked = false;
 
-            header.Description = LanMgr.Text(LanMgr.Section.Time, 57);
+            header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 57);
 
             dtFrom.Format = DateTimePickerFormat.Long;
 
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Company, 144);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144);
 
             if (sender != null)
                 Reload();
@@ -112,12 +112,12 @@ namespace brameTix.dlg.report
             chbMonth.Checked = true;
             chbYear.Checked = false;
 
-            header.Description = LanMgr.Text(LanMgr.Section.Time, 58);
+            header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 58);
 
             dtFrom.Format = DateTimePickerFormat.Custom;
             dtFrom.CustomFormat = "MMMM yyyy";
 
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Company, 145);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
 
             if (sender != null)
                 Reload();
@@ -130,12 +130,12 @@ namespace brameTix.dlg.report
             chbMonth.Checked = false;
             chbYear.Checked = true;
 
-            header.Description = LanMgr.Text(LanMgr.Section.Time, 59);
+            header.Description = LanMgr.Text(LanMgr.Section.ToolBar, 59);
 
             dtFrom.Format = DateTimePickerFormat.Custom;
             dtFrom.CustomFormat = "yyyy";
 
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Company, 146);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 146);
 
             if (sender != null)
                 Reload();
@@ -157,11 +157,11 @@ namespace brameTix.dlg.report
             if (bnCompanyOnly.Checked)
             {
                 headerCompany.Caption = company.GetPerson().Company;
-                toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Company, 161));
+                toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
             }
             else
             {
-                headerCompany.Caption = LanMgr.Text(LanMgr.Section.Company, 161);
+                headerCompany.Caption = LanMgr.Text(LanMgr.Section.Label, 161);
                 toolTipView.SetToolTip(bnCompanyOnly, company.GetPerson().Company);
             }
 
@@ -355,7 +355,7 @@ namespace brameTix.dlg.report
                 statistic.Postfix = ValutaMgr.Instance.Sign;
                 statistic.UseDifferent = false;
                 statistic.DifferentSmallerColor = Color.Green;
-                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Company, 53);
+                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
 
                 statistic.ValueCaption = company.GetPerson().Company;
                 statistic.DifferentCaption = "";
@@ -367,7 +367,7 @@ namespace brameTix.dlg.report
                 else if (chbYear.Checked)
                     statistic.Max = (app as BrameTixApplication).GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year", 0);
 
-                total = value = previous = 0.0f;
+                LoadFigures();
 
                 statistic.Total = total;
                 statistic.Value = value;
@@ -375,7 +375,7 @@ namespace brameTix.dlg.report
 
                 if (!bnCompanyOnly.Checked)
                 {
-                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Company, 161);
+                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Label, 161);
 
                     statistic.Value = statistic.Total;
                     statistic.Total = 0.0f;
@@ -387,7 +387,7 @@ namespace brameTix.dlg.report
                 statistic.Postfix = ValutaMgr.Instance.Sign;
                 statistic.UseDifferent = true;
                 statistic.DifferentSmallerColor = Color.Maroon;
-                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Company, 53);
+                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
 
                 statistic.ValueCaption = company.GetPerson().Company;
                 statistic.DifferentCaption = "";
@@ -399,7 +399,7 @@ namespace brameTix.dlg.report
                 else if (chbYear.Checked)
                     statistic.Max = (app as BrameTixApplication).GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.year", 0);
 
-                total = value = previous = 0.0f;
+                LoadFigures();
 
                 if (chbDay.Checked) statistic.Total = total;
                 statistic.Value = value;
@@ -407,7 +407,7 @@ namespace brameTix.dlg.report
 
                 if (!bnCompanyOnly.Checked)
                 {
-                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Company, 161);
+                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Label, 161);
 
                     statistic.Value = statistic.Total;
                     statistic.Total = 0.0f;
@@ -419,7 +419,7 @@ namespace brameTix.dlg.report
                 statistic.Postfix = ValutaMgr.Instance.Sign;
                 statistic.UseDifferent = false;
                 statistic.DifferentSmallerColor = Color.Green;
-                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Company, 53);
+                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
 
                 statistic.ValueCaption = company.GetPerson().Company;
                 statistic.DifferentCaption = "";
@@ -431,7 +431,7 @@ namespace brameTix.dlg.report
                 else if (chbYear.Checked)
                     statistic.Max = (app as BrameTixApplication).GetObjectMgr().GetSettingsList().GetFloatValue("stat.change.year", 0);
 
-                total = value = previous = 0.0f;
+                LoadFigures();
 
                 if (chbDay.Checked) statistic.Total = total;
                 statistic.Value = value;
@@ -439,7 +439,7 @@ namespace brameTix.dlg.report
 
                 if (!bnCompanyOnly.Checked)
                 {
-                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Company, 161);
+                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Label, 161);
 
                     statistic.Value = statistic.Total;
                     statistic.Total = 0.0f;
@@ -451,7 +451,7 @@ namespace brameTix.dlg.report
                 statistic.Postfix = "";
                 statistic.UseDifferent = false;
                 statistic.DifferentSmallerColor = Color.Green;
-                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Company, 53);
+                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
 
                 statistic.ValueCaption = company.GetPerson().Company;
                 statistic.DifferentCaption = "";
@@ -463,7 +463,7 @@ namespace brameTix.dlg.report
                 else if (chbYear.Checked)
                     statistic.Max = (app as BrameTixApplication).GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year", 0);
 
-                total = value = previous = 0.0f;
+                LoadFigures();
 
                 if (chbDay.Checked) statistic.Total = (int)total;
                 statistic.Value = (int)value;
@@ -471,7 +471,7 @@ namespace brameTix.dlg.report
 
                 if (!bnCompanyOnly.Checked)
                 {
-                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Company, 161);
+                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Label, 161);
 
                     statistic.Value = statistic.Total;
                     statistic.Total = 0.0f;
@@ -483,7 +483,7 @@ namespace brameTix.dlg.report
                 statistic.Postfix = "";
                 statistic.UseDifferent = false;
                 statistic.DifferentSmallerColor = Color.Green;
-                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Company, 53);
+                statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
 
                 statistic.ValueCaption = company.GetPerson().Company;
                 statistic.DifferentCaption = "";
@@ -495,7 +495,7 @@ namespace brameTix.dlg.report
                 else if (chbYear.Checked)
                     statistic.Max = (app as BrameTixApplication).GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year", 0);
 
-                total = value = previous = 0.0f;
+                LoadFigures();
 
                 if (chbDay.Checked) statistic.Total = (int)total;
                 statistic.Value = (int)value;
@@ -503,7 +503,7 @@ namespace brameTix.dlg.report
 
                 if (!bnCompanyOnly.Checked)
                 {
-                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Company, 161);
+                    statistic.ValueCaption = LanMgr.Text(LanMgr.Section.Label, 161);
 
                     statistic.Value = statistic.Total;
                     statistic.Total = 0.0f;
@@ -512,33 +512,73 @@ namespace brameTix.dlg.report
 
             return statistic;
         }
+        /// <summary>
+        /// Figures of the current statistic in the chosen day, month or year: all branches (total),
+        /// this branch (value) and this branch in the period before (previous)
+        /// </summary>
+        private void LoadFigures()
+        {
+            DateTime begin = GlobalUtils.GetWithMinTimeRange(dtFrom.Value);
+            DateTime end = begin.AddDays(1);
+            DateTime before = begin.AddDays(-1);
+            if (chbMonth.Checked)
+            {
+                begin = new DateTime(begin.Year, begin.Month, 1);
+                end = begin.AddMonths(1);
+                before = begin.AddMonths(-1);
+            }
+            else if (chbYear.Checked)
+            {
+                begin = new DateTime(begin.Year, 1, 1);
+                end = begin.AddYears(1);
+                before = begin.AddYears(-1);
+            }
+            IStatistic all = (IStatistic)app.GetObjectMgr().GetCompanyList();
+            if (currentCtrlIndex == 1 || currentCtrlIndex == 2)
+            {
+                DiffStatistic stat = all.GetStatistic(begin, end, 0, (DiffStatistic)null);
+                DiffStatistic own = ((IStatistic)company).GetStatistic(begin, end, 0, (DiffStatistic)null);
+                DiffStatistic last = ((IStatistic)company).GetStatistic(before, begin, 0, (DiffStatistic)null);
+                total = currentCtrlIndex == 1 ? stat.Different : stat.ChangeMoney;
+                value = currentCtrlIndex == 1 ? own.Different : own.ChangeMoney;
+                previous = currentCtrlIndex == 1 ? last.Different : last.ChangeMoney;
+            }
+            else
+            {
+                Statistic stat = all.GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
+                Statistic last = all.GetStatistic(before, begin, company.Dbid, 0, 0, 0, null);
+                total = currentCtrlIndex == 0 ? stat.Sales : currentCtrlIndex == 3 ? stat.Customer : stat.Products;
+                value = currentCtrlIndex == 0 ? stat.SaveSales : currentCtrlIndex == 3 ? stat.SaveCustomer : stat.SaveProducts;
+                previous = currentCtrlIndex == 0 ? last.SaveSales : currentCtrlIndex == 3 ? last.SaveCustomer : last.SaveProducts;
+            }
+        }
         private ReportObj[] GetNextStatisticItems()
         {
             List<ReportObj> res = new List<ReportObj>();
 
             if (currentCtrlIndex == 0)
                 res.Add(new ReportObj("",
-                    LanMgr.Text(LanMgr.Section.Company, 106),
+                    LanMgr.Text(LanMgr.Section.Label, 106),
                     0.0f, 0.0f,
                     ReportObj.FLAG_CAPTION_FONT));
             else if (currentCtrlIndex == 1)
                 res.Add(new ReportObj("",
-                    LanMgr.Text(LanMgr.Section.Company, 91),
+                    LanMgr.Text(LanMgr.Section.Label, 91),
                     0.0f, 0.0f,
                     ReportObj.FLAG_CAPTION_FONT));
             else if (currentCtrlIndex == 2)
                 res.Add(new ReportObj("",
-                    LanMgr.Text(LanMgr.Section.Company, 88),
+                    LanMgr.Text(LanMgr.Section.Label, 88),
                     0.0f, 0.0f,
                     ReportObj.FLAG_CAPTION_FONT));
             else if (currentCtrlIndex == 3)
                 res.Add(new ReportObj("",
-                    LanMgr.Text(LanMgr.Section.Company, 114),
+                    LanMgr.Text(LanMgr.Section.Label, 114),
                     0.0f, 0.0f,
                     ReportObj.FLAG_CAPTION_FONT));
             else if (currentCtrlIndex == 4)
                 res.Add(new ReportObj("",
-                    LanMgr.Text(LanMgr.Section.Company, 162),
+                    LanMgr.Text(LanMgr.Section.Label, 162),
                     0.0f, 0.0f,
                     ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
 

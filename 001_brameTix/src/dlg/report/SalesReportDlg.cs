@@ -96,29 +96,29 @@ namespace brameTix.dlg.report
 
 		public void SetText()
 		{
-			this.Text				= LanMgr.Text(LanMgr.Section.Main, 35);
+			this.Text				= LanMgr.Text(LanMgr.Section.Title, 35);
 
-			header.Caption			= LanMgr.Text(LanMgr.Section.Settings, 151);
+			header.Caption			= LanMgr.Text(LanMgr.Section.Label, 151);
 			header.Description		= "";
 
-			chbDay.Text				= LanMgr.Text(LanMgr.Section.Report_Caption, 54);
-			chbMonth.Text			= LanMgr.Text(LanMgr.Section.Report_Caption, 55);
-			chbYear.Text			= LanMgr.Text(LanMgr.Section.Report_Caption, 56);
+			chbDay.Text				= LanMgr.Text(LanMgr.Section.ToolBar, 54);
+			chbMonth.Text			= LanMgr.Text(LanMgr.Section.ToolBar, 55);
+			chbYear.Text			= LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
 			toolTipView.RemoveAll();
-			toolTipView.SetToolTip(chbDay,				LanMgr.Text(LanMgr.Section.Report_Caption, 57));
-			toolTipView.SetToolTip(chbMonth,			LanMgr.Text(LanMgr.Section.Report_Caption, 58));
-			toolTipView.SetToolTip(chbYear,				LanMgr.Text(LanMgr.Section.Report_Caption, 59));
-			toolTipView.SetToolTip(bnCompanyOnly,		LanMgr.Text(LanMgr.Section.Settings, 161));
+			toolTipView.SetToolTip(chbDay,				LanMgr.Text(LanMgr.Section.ToolBar, 57));
+			toolTipView.SetToolTip(chbMonth,			LanMgr.Text(LanMgr.Section.ToolBar, 58));
+			toolTipView.SetToolTip(chbYear,				LanMgr.Text(LanMgr.Section.ToolBar, 59));
+			toolTipView.SetToolTip(bnCompanyOnly,		LanMgr.Text(LanMgr.Section.Label, 161));
 
-			labFrom.Text			= LanMgr.Text(LanMgr.Section.Settings, 153);
-			labTo.Text				= LanMgr.Text(LanMgr.Section.Settings, 154);
+			labFrom.Text			= LanMgr.Text(LanMgr.Section.Label, 153);
+			labTo.Text				= LanMgr.Text(LanMgr.Section.Label, 154);
 
-			rbCompact.Text			= LanMgr.Text(LanMgr.Section.Settings, 155);
-			rbAll.Text				= LanMgr.Text(LanMgr.Section.Settings, 156);
-			rbUserSettings.Text		= LanMgr.Text(LanMgr.Section.Settings, 157);
+			rbCompact.Text			= LanMgr.Text(LanMgr.Section.Label, 155);
+			rbAll.Text				= LanMgr.Text(LanMgr.Section.Label, 156);
+			rbUserSettings.Text		= LanMgr.Text(LanMgr.Section.Label, 157);
 
-			chbShowPaids.Text		= LanMgr.Text(LanMgr.Section.Dialog_list_invoices, 189);
+			chbShowPaids.Text		= LanMgr.Text(LanMgr.Section.Info, 189);
 		}
 
 		private void chbDay_Click(object sender, EventArgs e)
@@ -129,7 +129,7 @@ namespace brameTix.dlg.report
 			chbMonth.Checked					= false;
 			chbYear.Checked						= false;
 
-			header.Description					= LanMgr.Text(LanMgr.Section.Report_Caption, 57);
+			header.Description					= LanMgr.Text(LanMgr.Section.ToolBar, 57);
 
 			dtFrom.Format						= DateTimePickerFormat.Long;
 			dtTo.Format							= DateTimePickerFormat.Long;
@@ -148,7 +148,7 @@ namespace brameTix.dlg.report
 			chbMonth.Checked					= true;
 			chbYear.Checked						= false;
 
-			header.Description					= LanMgr.Text(LanMgr.Section.Report_Caption, 58);
+			header.Description					= LanMgr.Text(LanMgr.Section.ToolBar, 58);
 
 			dtFrom.Format						= DateTimePickerFormat.Custom;
 			dtFrom.CustomFormat					= "MMMM yyyy";
@@ -170,7 +170,7 @@ namespace brameTix.dlg.report
 			chbMonth.Checked					= false;
 			chbYear.Checked						= true;
 
-			header.Description					= LanMgr.Text(LanMgr.Section.Report_Caption, 59);
+			header.Description					= LanMgr.Text(LanMgr.Section.ToolBar, 59);
 
 			dtFrom.Format						= DateTimePickerFormat.Custom;
 			dtFrom.CustomFormat					= "yyyy";
@@ -366,21 +366,21 @@ namespace brameTix.dlg.report
 					}
 				}
 
-				ReportObj.REPORT_FILTER flt = ReportObj.REPORT_FILTER.USER_SETTINGS;
+				ReportObj.REPORT_FILTER flt = ReportObj.REPORT_FILTER.fREPORT_SELECTED_SEPERATE;
 
 				if (rbCompact.Checked)
 				{
-					flt = ReportObj.REPORT_FILTER.COMPACT;
+					flt = ReportObj.REPORT_FILTER.fREPORT_COMPACT;
 				}
 				else if (rbAll.Checked)
 				{
-					flt = ReportObj.REPORT_FILTER.ALL;
+					flt = ReportObj.REPORT_FILTER.fREPORT_SEPERATE;
 				}
 
 				// Reportobjekte abholen
 				if (bnCompanyOnly.Checked)
 				{
-					data = CheckReportDataEx((object[])company.GetReportData(ReportObj.REPORT_TYPE.TOTAL_REVENUE, flt, from, to, null), company.GetCashDeskReport(from, to, null, null));
+					data = CheckReportDataEx((object[])company.GetReportData(ReportObj.REPORT_TYPE.SALES, flt, from, to, null), company.GetCashDeskReport(from, to, null, null));
 				}
 				else
 				{
@@ -391,7 +391,7 @@ namespace brameTix.dlg.report
 						empDbid = selectedEmployee.Dbid;
 					}
 
-					data = CheckReportDataEx((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.TOTAL_REVENUE, flt, from, to, empDbid), App.GetObjectMgr().GetCompanyList().GetCashDeskReport(from, to, null, empDbid));
+					data = CheckReportDataEx((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.SALES, flt, from, to, empDbid), App.GetObjectMgr().GetCompanyList().GetCashDeskReport(from, to, null, empDbid));
 				}
 
 				maxPage = (int)Math.Ceiling(data.Length / (double)maxLine);
@@ -521,15 +521,15 @@ namespace brameTix.dlg.report
 
 			if (rbCompact.Checked)
 			{
-				info.Caption			= LanMgr.Text(LanMgr.Section.Dialog_sales_report, 52);
+				info.Caption			= LanMgr.Text(LanMgr.Section.HeaderD, 52);
 			}
 			else if (rbAll.Checked)
 			{
-				info.Caption			= LanMgr.Text(LanMgr.Section.Dialog_sales_report, 53);
+				info.Caption			= LanMgr.Text(LanMgr.Section.HeaderD, 53);
 			}
 			else
 			{
-				info.Caption			= LanMgr.Text(LanMgr.Section.Dialog_sales_report, 54);
+				info.Caption			= LanMgr.Text(LanMgr.Section.HeaderD, 54);
 			}
 		}
 
@@ -548,12 +548,12 @@ namespace brameTix.dlg.report
 			if (bnCompanyOnly.Checked)
 			{
 				headerCompany.Caption           = empName + company.GetPerson().Company;
-				toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Settings, 161));
+				toolTipView.SetToolTip(bnCompanyOnly, LanMgr.Text(LanMgr.Section.Label, 161));
 				cbEmployee.Enabled = false;
 			}
 			else
 			{
-				headerCompany.Caption			= empName + LanMgr.Text(LanMgr.Section.Settings, 161);
+				headerCompany.Caption			= empName + LanMgr.Text(LanMgr.Section.Label, 161);
 				toolTipView.SetToolTip(bnCompanyOnly, company.GetPerson().Company);
 				cbEmployee.Enabled = true;
 			}
@@ -571,27 +571,27 @@ namespace brameTix.dlg.report
 			ReportObjHashtable tax = new ReportObjHashtable();
 			float sumReceipt = 0;
 			float voucherSale = 0;
-			float cashPayment = report.Get(ReportKey.TOTAL_CASH_PAYMENT);
-			float cashlessPayment = report.Get(ReportKey.TOTAL_CASHLESS_PAYMENT);
-			float vatWithheld = report.Get(ReportKey.TOTAL_VAT_WITHHELD);
-			float invoicePayment = report.Get(ReportKey.TOTAL_INVOICE_PAYMENT);
-			float compensation = report.Get(ReportKey.TOTAL_COMPENSATION);
-			float stornoSum = -1 * report.Get(ReportKey.TOTAL_STORNO);
-			float payBackSum = -1 * report.Get(ReportKey.TOTAL_PAY_BACK);
+			float cashPayment = report.Get(ReportKey.CashPayment);
+			float cashlessPayment = report.Get(ReportKey.CardPayment);
+			float vatWithheld = report.Get(ReportKey.OpenTotalInvoice);
+			float invoicePayment = report.Get(ReportKey.InvoicePayment);
+			float compensation = report.Get(ReportKey.OpenTotalOrder);
+			float stornoSum = -1 * report.Get(ReportKey.Canceling);
+			float payBackSum = -1 * report.Get(ReportKey.BackMoney);
 			float voucher = 0;
 			float discount = 0;
-			float paidInvoices = report.Get(ReportKey.TOTAL_TAKEN_INVOICE);
-			float notPaidInvoices = -1 * report.Get(ReportKey.TOTAL_UNPAID_INVOICES);
-			float paidOrders = report.Get(ReportKey.TOTAL_TAKEN_ORDER);
-			float notPaidOrders = -1 * report.Get(ReportKey.TOTAL_UNPAID_ORDERS);
+			float paidInvoices = report.Get(ReportKey.PaidTotalInvoice);
+			float notPaidInvoices = -1 * report.Get(ReportKey.NotPaidTotalInvoice);
+			float paidOrders = report.Get(ReportKey.PaidTotalOrder);
+			float notPaidOrders = -1 * report.Get(ReportKey.NotPaidTotalOrder);
 			float different = 0;
 
 			SplitReportDataEx(dataArray, ref list, ref canceling, ref tax, ref sumReceipt,
 				ref voucherSale, ref voucher, ref discount, ref different);
 
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 306), discount, 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 306), discount, 0));
 			list.Add(new ReportObj());
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 106) + " " + LanMgr.Text(LanMgr.Section.Settings, 53), sumReceipt + discount, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 106) + " " + LanMgr.Text(LanMgr.Section.Label, 53), sumReceipt + discount, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
 			list.Add(new ReportObj());
 
 			foreach (ReportObj obj in canceling)
@@ -605,9 +605,9 @@ namespace brameTix.dlg.report
 				list.Add(new ReportObj());
 			}
 
-			list.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Settings, 203), stornoSum, 0));
-			list.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Settings, 204), payBackSum, 0));
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 202) + " " + LanMgr.Text(LanMgr.Section.Settings, 53), payBackSum + stornoSum, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+			list.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Label, 203), stornoSum, 0));
+			list.Add(new ReportObj("", "-" + LanMgr.Text(LanMgr.Section.Label, 204), payBackSum, 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 202) + " " + LanMgr.Text(LanMgr.Section.Label, 53), payBackSum + stornoSum, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
 			list.Add(new ReportObj());
 
 			lbDesc.Items.Clear();
@@ -637,13 +637,13 @@ namespace brameTix.dlg.report
 			lbDesc.Items.Add("");
 			labSData.Text += "\n";
 
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Dialog_list_invoices, 72), taxSum, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Info, 72), taxSum, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
 			taxLines++;
 
 			lbDesc.Items.Add(list[list.Count - 1].Caption);
 			labSData.Text += list[list.Count - 1].Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign + "\n";
 
-			ReportObj ob = new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 106) + " (" + LanMgr.Text(LanMgr.Section.Settings, 195) + ")", sumBrutto, 0, ReportObj.FLAG_CAPTION_FONT);
+			ReportObj ob = new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 106) + " (" + LanMgr.Text(LanMgr.Section.Label, 195) + ")", sumBrutto, 0, ReportObj.FLAG_CAPTION_FONT);
 			list.Insert(list.Count - taxLines, ob);
 			lbDesc.Items.Insert(0, ob.Caption);
 			labSData.Text = ob.Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign + "\n" + labSData.Text;
@@ -651,45 +651,45 @@ namespace brameTix.dlg.report
 			list.Add(new ReportObj());
 			list.Add(new ReportObj());
 
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 221), voucherSale, 0));
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 222), voucher, 0, ReportObj.FLAG_U2));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 221), voucherSale, 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 222), voucher, 0, ReportObj.FLAG_U2));
 			list.Add(new ReportObj());
 
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 198), cashPayment + payBackSum, 0));
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 199), cashlessPayment, 0));
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 200), invoicePayment - report.Get(ReportKey.TOTAL_STORNO_INVOICE), 0));
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Report_Caption, 66), report.Get(ReportKey.TOTAL_ORDER_PAYMENT), 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 198), cashPayment + payBackSum, 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 199), cashlessPayment, 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 200), invoicePayment - report.Get(ReportKey.NotPaidInvoice), 0));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.ToolBar, 66), report.Get(ReportKey.OrderPayment), 0));
 
-			float paymentSum = cashPayment + payBackSum + cashlessPayment + invoicePayment + report.Get(ReportKey.TOTAL_ORDER_PAYMENT) - report.Get(ReportKey.TOTAL_STORNO_INVOICE);
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 201), paymentSum, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
+			float paymentSum = cashPayment + payBackSum + cashlessPayment + invoicePayment + report.Get(ReportKey.OrderPayment) - report.Get(ReportKey.NotPaidInvoice);
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 201), paymentSum, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U2));
 
 			list.Add(new ReportObj());
 			list.Add(new ReportObj());
 			list.Add(new ReportObj());
 
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Main, 1), 0, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_COMPLETE));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Title, 1), 0, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_COMPLETE));
 			list.Add(new ReportObj());
 
 			if (chbShowPaids.Checked)
 			{
 				if (paidInvoices != 0 || paidOrders != 0)
 				{
-					list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 237), paidInvoices, 0));
-					list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 300), paidOrders, 0));
+					list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 237), paidInvoices, 0));
+					list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 300), paidOrders, 0));
 					list.Add(new ReportObj());
 				}
 			}
 
 			if (notPaidInvoices != 0 || notPaidOrders != 0)
 			{
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 256), notPaidInvoices, 0));
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 301), notPaidOrders, 0));
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 307), taxSum + notPaidInvoices + notPaidOrders, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 256), notPaidInvoices, 0));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 301), notPaidOrders, 0));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 307), taxSum + notPaidInvoices + notPaidOrders, 0, ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_U));
 				list.Add(new ReportObj());
 			}
 
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Report_Caption, 61) + " " + LanMgr.Text(LanMgr.Section.Settings, 53), -1 * vatWithheld, 0, ReportObj.FLAG_CAPTION_FONT));
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Report_Caption, 66) + " " + LanMgr.Text(LanMgr.Section.Settings, 53), -1 * compensation, 0, ReportObj.FLAG_CAPTION_FONT));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.ToolBar, 61) + " " + LanMgr.Text(LanMgr.Section.Label, 53), -1 * vatWithheld, 0, ReportObj.FLAG_CAPTION_FONT));
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.ToolBar, 66) + " " + LanMgr.Text(LanMgr.Section.Label, 53), -1 * compensation, 0, ReportObj.FLAG_CAPTION_FONT));
 			list.Add(new ReportObj());
 
 			return list.ToArray();
@@ -718,13 +718,13 @@ namespace brameTix.dlg.report
 			List<ReportObj> list = new List<ReportObj>();
 
 			list.Add(new ReportObj());
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 256), 0, 0,
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 256), 0, 0,
 					ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_COMPLETE));
 
 			foreach (ReportObj rep in invoiceArray)
 			{
-				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 237)))
-					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 256))))
+				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 237)))
+					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 256))))
 					|| rep.Value > 0)
 				{
 					continue;
@@ -747,13 +747,13 @@ namespace brameTix.dlg.report
 			List<ReportObj> list = new List<ReportObj>();
 
 			list.Add(new ReportObj());
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 237), 0, 0,
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 237), 0, 0,
 					ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_COMPLETE));
 
 			foreach (ReportObj rep in invoiceArray)
 			{
-				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 237)))
-					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 256))))
+				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 237)))
+					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 256))))
 					|| rep.Value <= 0)
 				{
 					continue;
@@ -776,13 +776,13 @@ namespace brameTix.dlg.report
 			List<ReportObj> list = new List<ReportObj>();
 			
 			list.Add(new ReportObj());
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 297), 0, 0,
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 297), 0, 0,
 							ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_COMPLETE));
 
 			foreach (ReportObj rep in orderArray)
 			{
-				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 300)))
-					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 301))))
+				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 300)))
+					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 301))))
 					|| rep.Value > 0)
 				{
 					continue;
@@ -790,8 +790,8 @@ namespace brameTix.dlg.report
 
 				list.Add(new ReportObj());
 				list.Add(new ReportObj("", rep.Caption, -1 * rep.Value, 0));
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 288), rep.Tax, 0));
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 301), rep.Value + rep.Tax, 0));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 288), rep.Tax, 0));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 301), rep.Value + rep.Tax, 0));
 			}
 
 			list.Add(new ReportObj());
@@ -809,21 +809,21 @@ namespace brameTix.dlg.report
 			List<ReportObj> list = new List<ReportObj>();
 
 			list.Add(new ReportObj());
-			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 296), 0, 0,
+			list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 296), 0, 0,
 							ReportObj.FLAG_CAPTION_FONT | ReportObj.FLAG_COMPLETE));
 
 			foreach (ReportObj rep in orderArray)
 			{
-				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 300)))
-					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 301))))
+				if (((rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 300)))
+					|| (rep.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 301))))
 					|| rep.Value <= 0)
 				{
 					continue;
 				}
 				list.Add(new ReportObj());
 				list.Add(new ReportObj("", rep.Caption, rep.Value, 0));
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 288), rep.Tax, 0));
-				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Settings, 300), rep.Value - rep.Tax, 0));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 288), rep.Tax, 0));
+				list.Add(new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 300), rep.Value - rep.Tax, 0));
 			}
 
 			list.Add(new ReportObj());
@@ -845,7 +845,7 @@ namespace brameTix.dlg.report
 
 			try
 			{
-				cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.Settings, 123));
+				cbEmployee.Items.Add(LanMgr.Text(LanMgr.Section.Label, 123));
 
 				IEmployeeList empList = App.GetObjectMgr().GetEmployeeList();
 				IDBO[] dboList = empList.GetAllClientsObj(App.GUID);
@@ -856,18 +856,18 @@ namespace brameTix.dlg.report
 				}
 				cbEmployee.Tag = dboList;
 
-				cbEmployee.SelectedItem = 0;
+				cbEmployee.SelectedIndex = 0;
 				cbEmployee.Update();
 			}
 			catch (CashDeskException ex)
 			{
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Main, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Main, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
 			}
 		}
 
@@ -891,33 +891,33 @@ namespace brameTix.dlg.report
 
 			foreach (ReportObj obj in data)
 			{
-				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 53)))
+				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 53)))
 				{
 					receipts = receipts + obj.Value;
 				}
-				else if (obj.Caption.Equals("-" + LanMgr.Text(LanMgr.Section.Settings, 53)))
+				else if (obj.Caption.Equals("-" + LanMgr.Text(LanMgr.Section.Label, 53)))
 				{
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 213)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 213)))
 				{
 					different = obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 243)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 243)))
 				{
 					discount = discount + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 222)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 222)))
 				{
 					voucher = voucher + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 221)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 221)))
 				{
 					voucherSale = voucherSale + obj.Value;
 				}
 				else
 				{
 					ITax tax2 = App.GetObjectMgr().GetTaxList().GetByTax((float)obj.Tax);
-					string name = string.Format(LanMgr.Text(LanMgr.Section.Dialog_list_invoices, 75), obj.Tax.ToString("0.00"), tax2 != null ? tax2.Name : "");
+					string name = string.Format(LanMgr.Text(LanMgr.Section.Info, 75), obj.Tax.ToString("0.00"), tax2 != null ? tax2.Name : "");
 					ReportObj ob = (ReportObj)tax[name];
 
 					if (obj.Caption.Length > 0 && obj.Caption[0] == '-')
@@ -979,61 +979,61 @@ namespace brameTix.dlg.report
 
 			foreach (ReportObj obj in data)
 			{
-				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 53)))
+				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 53)))
 				{
 					receipts = receipts + obj.Value;
 				}
-				else if (obj.Caption.Equals("-" + LanMgr.Text(LanMgr.Section.Settings, 53)))
+				else if (obj.Caption.Equals("-" + LanMgr.Text(LanMgr.Section.Label, 53)))
 				{
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 213)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 213)))
 				{
 					different = obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 199)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 199)))
 				{
 					cashlessPayment = cashlessPayment + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 200)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 200)))
 				{
 					invoicePayment = invoicePayment + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 299)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 299)))
 				{
 					orderTotal = orderTotal + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Report_Caption, 66)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.ToolBar, 66)))
 				{
 					orderPayment = orderPayment + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 198)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 198)))
 				{
 					cashPayment = cashPayment + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 203)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 203)))
 				{
 					stornos = stornos + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 204)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 204)))
 				{
 					payBack = payBack + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 243)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 243)))
 				{
 					discount = discount + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 222)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 222)))
 				{
 					voucher = voucher + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 221)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 221)))
 				{
 					voucherSale = voucherSale + obj.Value;
 				}
 				else
 				{
 					ITax tax2 = App.GetObjectMgr().GetTaxList().GetByTax((float)obj.Tax);
-					string name = string.Format(LanMgr.Text(LanMgr.Section.Dialog_list_invoices, 75), obj.Tax.ToString("0.00"), tax2 != null ? tax2.Name : "");
+					string name = string.Format(LanMgr.Text(LanMgr.Section.Info, 75), obj.Tax.ToString("0.00"), tax2 != null ? tax2.Name : "");
 					ReportObj ob = (ReportObj)tax[name];
 
 					if (obj.Caption.Length > 0 && obj.Caption[0] == '-')
@@ -1082,11 +1082,11 @@ namespace brameTix.dlg.report
 
 			foreach (ReportObj obj in data)
 			{
-				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 237)))
+				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 237)))
 				{
 					paidInvoice = paidInvoice + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 256)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 256)))
 				{
 					notPaidInvoice = notPaidInvoice + obj.Value;
 				}
@@ -1107,11 +1107,11 @@ namespace brameTix.dlg.report
 
 			foreach (ReportObj obj in data)
 			{
-				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 300)))
+				if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 300)))
 				{
 					paidOrder = paidOrder + obj.Value;
 				}
-				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Settings, 301)))
+				else if (obj.Caption.Equals(LanMgr.Text(LanMgr.Section.Label, 301)))
 				{
 					notPaidOrder = notPaidOrder + obj.Value;
 				}

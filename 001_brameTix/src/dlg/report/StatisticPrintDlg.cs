@@ -105,7 +105,7 @@ namespace brameTix.dlg.report
             this.InitializeComponent();
             this.SetText();
 
-			this.bnPrintDoc.Enabled = this.app.User.IsFunctionAllowed(FILIALE_USER_FUNCTIONS.PRINT);
+			this.bnPrintDoc.Enabled = this.app.User.IsFunctionAllowed(10101);
         }
 
         public StatisticPrintDlg(ICompany filiale, IDBO obj, bool openInvoices, ST_DATA select, DateTime date)
@@ -131,7 +131,7 @@ namespace brameTix.dlg.report
             this.InitializeComponent();
             this.SetText();
 
-            this.bnPrintDoc.Enabled = this.app.User.IsFunctionAllowed(FILIALE_USER_FUNCTIONS.PRINT);
+            this.bnPrintDoc.Enabled = this.app.User.IsFunctionAllowed(10101);
             
         }
 
@@ -146,9 +146,9 @@ namespace brameTix.dlg.report
 			
         private void ProductReportDlg_Load(object sender, EventArgs e)
         {
-            if (!app.User.IsFunctionAllowed(FILIALE_USER_FUNCTIONS.STATISTIC_SUMMARY))
+            if (!app.User.IsFunctionAllowed(10301))
             {
-                app.ShowFunctionNotAllowed(FILIALE_USER_FUNCTIONS.STATISTIC_SUMMARY);
+                app.ShowFunctionNotAllowed(10301);
                 Close();
             }
 
@@ -158,15 +158,15 @@ namespace brameTix.dlg.report
 
 		public void SetText()
 		{
-            Text = LanMgr.Text(LanMgr.Section.TITLE, 50);
-            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.LABEL, 111);
+            Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);
+            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111);
             this.toolTipView.RemoveAll();
             
             if (this.select == ST_DATA.DifferentChangeMoney)
             {
-                this.lab1.Text = LanMgr.Text(LanMgr.Section.LABEL, 88);
+                this.lab1.Text = LanMgr.Text(LanMgr.Section.Label, 88);
                 this.toolTipView.SetToolTip(this.chbCustomer, this.lab1.Text);
-                this.lab2.Text = LanMgr.Text(LanMgr.Section.LABEL, 91);
+                this.lab2.Text = LanMgr.Text(LanMgr.Section.Label, 91);
                 this.toolTipView.SetToolTip(this.chbSales, this.lab2.Text);
                 this.chbProduct.Visible = this.statistic3.Visible = this.lab3.Visible = false;
                 this.chbCustomer.Image = this.picChangeMoney.Image;
@@ -174,53 +174,53 @@ namespace brameTix.dlg.report
             }
             else if (this.select == ST_DATA.ProductCount)
             {
-                this.lab1.Text = LanMgr.Text(LanMgr.Section.LABEL, 150);
+                this.lab1.Text = LanMgr.Text(LanMgr.Section.Label, 150);
                 this.chbCustomer.Visible = this.chbSales.Visible =this.chbProduct.Visible = this.statistic2.Visible = 
                     this.statistic3.Visible = this.lab2.Visible = this.lab3.Visible = false; 
             }
             else if (this.select == ST_DATA.CustomerSalesProduct)
             {
                 this.chbCustomer.Visible = this.statistic1.Visible = this.lab1.Visible = false;
-                this.lab2.Text = LanMgr.Text(LanMgr.Section.LABEL, 106);
+                this.lab2.Text = LanMgr.Text(LanMgr.Section.Label, 106);
                 this.toolTipView.SetToolTip(this.chbSales, this.lab2.Text);
-                this.lab3.Text = LanMgr.Text(LanMgr.Section.LABEL, 56);
+                this.lab3.Text = LanMgr.Text(LanMgr.Section.Label, 56);
                 this.toolTipView.SetToolTip(this.chbProduct, this.lab3.Text);
             }
             else if (this.select == ST_DATA.CustomerInvoice)
             {
                 this.chbCustomer.Visible = this.statistic1.Visible = this.lab1.Visible = false;
-                this.lab2.Text = LanMgr.Text(LanMgr.Section.LABEL, 190);
+                this.lab2.Text = LanMgr.Text(LanMgr.Section.Label, 190);
                 this.toolTipView.SetToolTip(this.chbSales, this.lab2.Text);
-                this.lab3.Text = LanMgr.Text(LanMgr.Section.LABEL, 103);
+                this.lab3.Text = LanMgr.Text(LanMgr.Section.Label, 103);
                 this.toolTipView.SetToolTip(this.chbProduct, this.lab3.Text);
                 this.chbProduct.Image = this.picCount.Image;
             }
             else if (this.select == ST_DATA.CustomerOrder)
             {
                 this.chbCustomer.Visible = this.statistic1.Visible = this.lab1.Visible = false;
-                this.lab2.Text = LanMgr.Text(LanMgr.Section.LABEL, 190);
+                this.lab2.Text = LanMgr.Text(LanMgr.Section.Label, 190);
                 this.toolTipView.SetToolTip(this.chbSales, this.lab2.Text);
-                this.lab3.Text = LanMgr.Text(LanMgr.Section.LABEL, 103);
+                this.lab3.Text = LanMgr.Text(LanMgr.Section.Label, 103);
                 this.toolTipView.SetToolTip(this.chbProduct, this.lab3.Text);
                 this.chbProduct.Image = this.picCount.Image;
             }
             else if (this.select == ST_DATA.CustomerHistory)
             {
                 this.chbSales.Visible = this.statistic2.Visible = this.lab2.Visible = false;
-                this.lab1.Text = LanMgr.Text(LanMgr.Section.MESSAGE, 120);
+                this.lab1.Text = LanMgr.Text(LanMgr.Section.Menu, 120);
                 this.toolTipView.SetToolTip(this.chbCustomer, this.lab1.Text);
                 this.chbCustomer.Image = this.picTopSales.Image;
-                this.lab3.Text = LanMgr.Text(LanMgr.Section.MESSAGE, 121);
+                this.lab3.Text = LanMgr.Text(LanMgr.Section.Menu, 121);
                 this.toolTipView.SetToolTip(this.chbProduct, this.lab3.Text);
                 this.chbProduct.Image = this.picVisitCount.Image;
             }
             else
             {
-                this.lab1.Text = LanMgr.Text(LanMgr.Section.LABEL, 114);
+                this.lab1.Text = LanMgr.Text(LanMgr.Section.Label, 114);
                 this.toolTipView.SetToolTip(this.chbCustomer, this.lab1.Text);
-                this.lab2.Text = LanMgr.Text(LanMgr.Section.LABEL, 106);
+                this.lab2.Text = LanMgr.Text(LanMgr.Section.Label, 106);
                 this.toolTipView.SetToolTip(this.chbSales, this.lab2.Text);
-                this.lab3.Text = LanMgr.Text(LanMgr.Section.LABEL, 56);
+                this.lab3.Text = LanMgr.Text(LanMgr.Section.Label, 56);
                 this.toolTipView.SetToolTip(this.chbProduct, this.lab3.Text);
             }
         }
@@ -348,7 +348,7 @@ namespace brameTix.dlg.report
             switch (this.interval)
             {
                 case ST_INTERVAL.Day:
-                    this.gbStatistic.HeaderText += " " + string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.TITLE, 57), this.date);
+                    this.gbStatistic.HeaderText += " " + string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), this.date);
                     switch (this.select)
                     {
                         case ST_DATA.UserSalesProduct:
@@ -373,13 +373,13 @@ namespace brameTix.dlg.report
                             CLoadProductDayStatistic();
                             break;
                         case ST_DATA.CustomerInvoice:
-                            this.gbStatistic.HeaderText = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.LABEL, 111), this.openInvoices ? LanMgr.Text(LanMgr.Section.TITLE, 61) : LanMgr.Text(LanMgr.Section.TITLE, 62));
+                            this.gbStatistic.HeaderText = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Label, 111), this.openInvoices ? LanMgr.Text(LanMgr.Section.ToolBar, 61) : LanMgr.Text(LanMgr.Section.ToolBar, 62));
                             this.statistic2.ValueCaption = this.statistic3.ValueCaption = this.customer.GetPerson().Name;
                             this.LoadSumInvoice();
                             this.LoadCountInvoice();
                             break;
                         case ST_DATA.CustomerOrder:
-                            this.gbStatistic.HeaderText = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.LABEL, 111), this.openInvoices ? LanMgr.Text(LanMgr.Section.TITLE, 65) : LanMgr.Text(LanMgr.Section.TITLE, 67));
+                            this.gbStatistic.HeaderText = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Label, 111), this.openInvoices ? LanMgr.Text(LanMgr.Section.ToolBar, 65) : LanMgr.Text(LanMgr.Section.ToolBar, 67));
                             this.statistic2.ValueCaption = this.statistic3.ValueCaption = this.customer.GetPerson().Name;
                             this.LoadSumOrder();
                             this.LoadCountOrder();
@@ -389,7 +389,7 @@ namespace brameTix.dlg.report
                             this.LoadVisitCountDayStatistic();
                             break;
                         case ST_DATA.ProductCount:
-                            this.gbStatistic.HeaderText = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.LABEL, 111), LanMgr.Text(LanMgr.Section.LABEL, 150));
+                            this.gbStatistic.HeaderText = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Label, 111), LanMgr.Text(LanMgr.Section.Label, 150));
                             this.statistic1.ValueCaption = this.company.GetPerson().Company;
                             LoadProductCountStatistic();
                             break;
@@ -401,7 +401,7 @@ namespace brameTix.dlg.report
                     }
                     break;
                 case ST_INTERVAL.Month:
-                    this.gbStatistic.HeaderText += " " + string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.TITLE, 58), this.date);
+                    this.gbStatistic.HeaderText += " " + string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), this.date);
                     switch (this.select)
                     {
                         case ST_DATA.UserSalesProduct:
@@ -441,7 +441,7 @@ namespace brameTix.dlg.report
                     }
                     break;
                 case ST_INTERVAL.Year:
-                    this.gbStatistic.HeaderText += " " + string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.TITLE, 59), this.date);
+                    this.gbStatistic.HeaderText += " " + string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), this.date);
                     switch (this.select)
                     {
                         case ST_DATA.UserSalesProduct:
@@ -488,7 +488,7 @@ namespace brameTix.dlg.report
         {
             this.statistic1.Postfix = "";
             this.statistic1.ValutaValues = false;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.day");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -502,7 +502,7 @@ namespace brameTix.dlg.report
         {
             this.statistic1.Postfix = "";
             this.statistic1.ValutaValues = false;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.month");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -516,7 +516,7 @@ namespace brameTix.dlg.report
         {
             this.statistic1.Postfix = "";
             this.statistic1.ValutaValues = false;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -530,7 +530,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.day");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -544,7 +544,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.month");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.month", 0);
             DateTime begin = new DateTime(date.Year, date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -558,7 +558,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year", 0);
             DateTime begin = new DateTime(date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -572,7 +572,7 @@ namespace brameTix.dlg.report
         {
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.day");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -586,7 +586,7 @@ namespace brameTix.dlg.report
         {
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.month");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -601,7 +601,7 @@ namespace brameTix.dlg.report
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
             this.statistic3.DefaultValue = 0;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
@@ -619,7 +619,7 @@ namespace brameTix.dlg.report
             this.statistic1.DifferentSmallerColor = Color.Green;
             this.statistic1.Postfix = "";
             this.statistic1.ValutaValues = false;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.day");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -635,7 +635,7 @@ namespace brameTix.dlg.report
             this.statistic1.DifferentSmallerColor = Color.Green;
             this.statistic1.Postfix = "";
             this.statistic1.ValutaValues = false;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.month");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -651,7 +651,7 @@ namespace brameTix.dlg.report
             this.statistic1.DifferentSmallerColor = Color.Green;
             this.statistic1.Postfix = "";
             this.statistic1.ValutaValues = false;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -665,7 +665,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.day");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -679,7 +679,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.month");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -693,7 +693,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -707,7 +707,7 @@ namespace brameTix.dlg.report
         {
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.day");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -721,7 +721,7 @@ namespace brameTix.dlg.report
         {
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.month");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -736,7 +736,7 @@ namespace brameTix.dlg.report
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
             this.statistic3.DefaultValue = 0;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)company).GetStatistic(begin, end, 0, 0, 0, employee.Dbid, null);
@@ -801,7 +801,7 @@ namespace brameTix.dlg.report
             this.statistic1.DifferentSmallerColor = Color.Green;
             this.statistic1.Postfix = ValutaMgr.Instance.Sign;
             this.statistic1.ValutaValues = true;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.change.day");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.change.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             DiffStatistic stat = ((IStatistic)company).GetStatistic(begin, end, cashstation.Dbid, null);
@@ -817,7 +817,7 @@ namespace brameTix.dlg.report
             this.statistic1.DifferentSmallerColor = Color.Green;
             this.statistic1.Postfix = ValutaMgr.Instance.Sign;
             this.statistic1.ValutaValues = true;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.change.month");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.change.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             DiffStatistic stat = ((IStatistic)company).GetStatistic(begin, end, cashstation.Dbid, null);
@@ -833,7 +833,7 @@ namespace brameTix.dlg.report
             this.statistic1.DifferentSmallerColor = Color.Green;
             this.statistic1.Postfix = ValutaMgr.Instance.Sign;
             this.statistic1.ValutaValues = true;
-            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.change.year");
+            this.statistic1.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.change.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             DiffStatistic stat = ((IStatistic)company).GetStatistic(begin, end, cashstation.Dbid, null);
@@ -849,7 +849,7 @@ namespace brameTix.dlg.report
             this.statistic2.DifferentSmallerColor = Color.Maroon;
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.day");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             DiffStatistic stat = ((IStatistic)company).GetStatistic(begin, end, cashstation.Dbid, null);
@@ -865,7 +865,7 @@ namespace brameTix.dlg.report
             this.statistic2.DifferentSmallerColor = Color.Maroon;
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.month");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             DiffStatistic stat = ((IStatistic)company).GetStatistic(begin, end, cashstation.Dbid, null);
@@ -881,7 +881,7 @@ namespace brameTix.dlg.report
             this.statistic2.DifferentSmallerColor = Color.Maroon;
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.year");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetFloatValue("stat.diff.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             DiffStatistic stat = ((IStatistic)company).GetStatistic(begin, end, cashstation.Dbid, null);
@@ -900,7 +900,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.sale.day");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.sale.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, 0, 0, customer.Dbid, 0, null);
@@ -914,7 +914,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.sale.month");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.sale.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, 0, 0, customer.Dbid, 0, null);
@@ -928,7 +928,7 @@ namespace brameTix.dlg.report
         {
             this.statistic2.Postfix = ValutaMgr.Instance.Sign;
             this.statistic2.ValutaValues = true;
-            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.sale.year");
+            this.statistic2.Max = app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.sale.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, 0, 0, customer.Dbid, 0, null);
@@ -946,7 +946,7 @@ namespace brameTix.dlg.report
         {
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.product.day");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.product.day", 0);
             DateTime begin = GlobalUtils.GetWithMinTimeRange(this.date);
             DateTime end = begin.AddDays(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, 0, 0, customer.Dbid, 0, null);
@@ -960,7 +960,7 @@ namespace brameTix.dlg.report
         {
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.product.month");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.product.month", 0);
             DateTime begin = new DateTime(this.date.Year, this.date.Month, 1, 0, 0, 0);
             DateTime end = begin.AddMonths(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, 0, 0, customer.Dbid, 0, null);
@@ -975,7 +975,7 @@ namespace brameTix.dlg.report
             this.statistic3.Postfix = "";
             this.statistic3.ValutaValues = false;
             this.statistic3.DefaultValue = 0;
-            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.product.year");
+            this.statistic3.Max = (float)app.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.product.year", 0);
             DateTime begin = new DateTime(this.date.Year, 1, 1, 0, 0, 0);
             DateTime end = begin.AddYears(1);
             Statistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(begin, end, 0, 0, customer.Dbid, 0, null);
@@ -992,7 +992,7 @@ namespace brameTix.dlg.report
             statistic2.ValutaValues = true;
             statistic2.Max = 0;
 
-            InvoiceStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, null);
+            InvoiceStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, (InvoiceStatistic)null);
             if (openInvoices)
             {
                 statistic2.Value = stat.SaveOpenSum;
@@ -1011,7 +1011,7 @@ namespace brameTix.dlg.report
             statistic3.ValutaValues = false;
             statistic3.Max = 0;
 
-            InvoiceStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, null);
+            InvoiceStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, (InvoiceStatistic)null);
             if (openInvoices)
             {
                 statistic3.Value = stat.SaveOpen;
@@ -1031,7 +1031,7 @@ namespace brameTix.dlg.report
             statistic2.ValutaValues = true;
             statistic2.Max = 0;
 
-            OrderStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, null);
+            OrderStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, (OrderStatistic)null);
             if (openInvoices)
             {
                 statistic2.Value = stat.SaveOpenSum;
@@ -1050,7 +1050,7 @@ namespace brameTix.dlg.report
             statistic3.ValutaValues = false;
             statistic3.Max = 0;
 
-            OrderStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, null);
+            OrderStatistic stat = ((IStatistic)app.GetObjectMgr().GetCompanyList()).GetStatistic(customer.Dbid, (OrderStatistic)null);
             if (openInvoices)
             {
                 statistic3.Value = stat.SaveOpen;
@@ -1071,7 +1071,7 @@ namespace brameTix.dlg.report
             statistic1.ValutaValues = false;
 
             string productName;
-            statistic1.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerTopSale(customer.Dbid, date, IDBC.Filter.DAY, out productName);
+            statistic1.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerTopSale(customer.Dbid, date, IDBC.Filter.Today, out productName);
             statistic1.Max = 0;
             statistic1.Total = 0;
             statistic1.DefaultValue = 0;
@@ -1080,8 +1080,8 @@ namespace brameTix.dlg.report
             {
                 statistic1.ValueCaption = productName;
 
-                statistic1.Total = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(0, productName, date, IDBC.Filter.DAY);
-                statistic1.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(customer.Dbid, productName, date.AddDays(-1), IDBC.Filter.DAY);
+                statistic1.Total = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(0, productName, date, IDBC.Filter.Today);
+                statistic1.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(customer.Dbid, productName, date.AddDays(-1), IDBC.Filter.Today);
             }
         }
 
@@ -1091,7 +1091,7 @@ namespace brameTix.dlg.report
             statistic1.ValutaValues = false;
 
             string productName;
-            statistic1.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerTopSale(customer.Dbid, date, IDBC.Filter.MONTH, out productName);
+            statistic1.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerTopSale(customer.Dbid, date, IDBC.Filter.ThisMonth, out productName);
             statistic1.Max = 0;
             statistic1.Total = 0;
             statistic1.DefaultValue = 0;
@@ -1100,8 +1100,8 @@ namespace brameTix.dlg.report
             {
                 statistic1.ValueCaption = productName;
 
-                statistic1.Total = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(0, productName, date, IDBC.Filter.MONTH);
-                statistic1.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(customer.Dbid, productName, date.AddMonths(-1), IDBC.Filter.MONTH);
+                statistic1.Total = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(0, productName, date, IDBC.Filter.ThisMonth);
+                statistic1.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(customer.Dbid, productName, date.AddMonths(-1), IDBC.Filter.ThisMonth);
             }
         }
 
@@ -1111,7 +1111,7 @@ namespace brameTix.dlg.report
             statistic1.ValutaValues = false;
 
             string productName;
-            statistic1.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerTopSale(customer.Dbid, date, IDBC.Filter.YEAR, out productName);
+            statistic1.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerTopSale(customer.Dbid, date, IDBC.Filter.ThisYear, out productName);
             statistic1.Max = 0;
             statistic1.Total = 0;
             statistic1.DefaultValue = 0;
@@ -1120,8 +1120,8 @@ namespace brameTix.dlg.report
             {
                 statistic1.ValueCaption = productName;
 
-                statistic1.Total = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(0, productName, date, IDBC.Filter.YEAR);
-                statistic1.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(customer.Dbid, productName, date.AddYears(-1), IDBC.Filter.YEAR);
+                statistic1.Total = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(0, productName, date, IDBC.Filter.ThisYear);
+                statistic1.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetProductSalesCount(customer.Dbid, productName, date.AddYears(-1), IDBC.Filter.ThisYear);
             }
         }
 
@@ -1133,13 +1133,13 @@ namespace brameTix.dlg.report
             statistic3.ValutaValues = false;
 
             int visitCount;
-            statistic3.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date, IDBC.Filter.DAY, out visitCount);
+            statistic3.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date, IDBC.Filter.Today, out visitCount);
 
             statistic3.ValueCaption = "";
             statistic3.Max = 0;
             statistic3.Total = visitCount;
             statistic3.DefaultValue = 0;
-            statistic3.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date.AddDays(-1), IDBC.Filter.DAY, out visitCount);
+            statistic3.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date.AddDays(-1), IDBC.Filter.Today, out visitCount);
         }
 
         private void LoadVisitCountMonthStatistic()
@@ -1148,13 +1148,13 @@ namespace brameTix.dlg.report
             statistic3.ValutaValues = false;
 
             int visitCount;
-            statistic3.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date, IDBC.Filter.MONTH, out visitCount);
+            statistic3.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date, IDBC.Filter.ThisMonth, out visitCount);
 
             statistic3.ValueCaption = "";
             statistic3.Max = 0;
             statistic3.Total = visitCount;
             statistic3.DefaultValue = 0;
-            statistic3.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date.AddMonths(-1), IDBC.Filter.MONTH, out visitCount);
+            statistic3.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date.AddMonths(-1), IDBC.Filter.ThisMonth, out visitCount);
         }
 
         private void LoadVisitCountYearStatistic()
@@ -1163,13 +1163,13 @@ namespace brameTix.dlg.report
             statistic3.ValutaValues = false;
 
             int visitCount;
-            statistic3.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date, IDBC.Filter.YEAR, out visitCount);
+            statistic3.Value = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date, IDBC.Filter.ThisYear, out visitCount);
 
             statistic3.ValueCaption = "";
             statistic3.Max = 0;
             statistic3.Total = visitCount;
             statistic3.DefaultValue = 0;
-            statistic3.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date.AddYears(-1), IDBC.Filter.YEAR, out visitCount);
+            statistic3.DefaultValue = app.GetObjectMgr().GetStatisticMgr().GetCustomerVisits(customer.Dbid, date.AddYears(-1), IDBC.Filter.ThisYear, out visitCount);
         }
 
        

@@ -8,9 +8,7 @@ using cashDESKi;
 using cashDESKi.QUAVEFEN;
 using cashDESKlan;
 
-using brameTix.ctl;
 using brameTix.dlg;
-using brameTix.ext;
 
 namespace brameTix.dlg.report
 {
@@ -83,21 +81,21 @@ namespace brameTix.dlg.report
 
 		public void SetText()
 		{
-			table.Columns[1].HeaderText		= LanMgr.Text(LanMgr.Section.Common, 17);
+			table.Columns[1].HeaderText		= LanMgr.Text(LanMgr.Section.Label, 17);
 
 			switch(this.select)
 			{
 				case TablePrintDlg.ST_DATA.CompanyList :
-					this.Text						= LanMgr.Text(LanMgr.Section.Report, 51);
-					this.gbStatistic.HeaderText		= LanMgr.Text(LanMgr.Section.Common, 45);
+					this.Text						= LanMgr.Text(LanMgr.Section.ToolBar, 51);
+					this.gbStatistic.HeaderText		= LanMgr.Text(LanMgr.Section.Label, 45);
 				break;
 				case TablePrintDlg.ST_DATA.EmployeeList :
-					this.Text						= LanMgr.Text(LanMgr.Section.Report, 52);
-					this.gbStatistic.HeaderText		= LanMgr.Text(LanMgr.Section.Common, 30);
+					this.Text						= LanMgr.Text(LanMgr.Section.ToolBar, 52);
+					this.gbStatistic.HeaderText		= LanMgr.Text(LanMgr.Section.Label, 30);
 				break;
 				case TablePrintDlg.ST_DATA.ProductList :
-					this.Text						= LanMgr.Text(LanMgr.Section.Report, 53);
-					this.gbStatistic.HeaderText		= LanMgr.Text(LanMgr.Section.Common, 56);
+					this.Text						= LanMgr.Text(LanMgr.Section.ToolBar, 53);
+					this.gbStatistic.HeaderText		= LanMgr.Text(LanMgr.Section.Label, 56);
 				break;
 			}
 		}
@@ -297,7 +295,7 @@ namespace brameTix.dlg.report
 			catch(Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.General, 3), 
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), 
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -345,7 +343,7 @@ namespace brameTix.dlg.report
 			catch(Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.General, 3), 
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), 
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -390,7 +388,7 @@ namespace brameTix.dlg.report
 			catch(Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.General, 3), 
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), 
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
