@@ -384,7 +384,7 @@ namespace cashDESKServer
                 if (ageStart.Subtract(bon.SalesTime).TotalMilliseconds > 0)
                     continue;
 
-                init = ((IStatistic)bon).GetStatistic(start, end, comp, cs, cid, eid, init);
+                init = bon.GetStatistic(start, end, comp, cs, cid, eid, init);
 			}
 			return init;
 		}

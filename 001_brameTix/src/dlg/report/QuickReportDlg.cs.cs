@@ -545,10 +545,11 @@ namespace brameTix.dlg.report
             }
             else
             {
-                Statistic stat = all.GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
+                Statistic stat = all.GetStatistic(begin, end, 0, 0, 0, 0, null);
+                Statistic own = all.GetStatistic(begin, end, company.Dbid, 0, 0, 0, null);
                 Statistic last = all.GetStatistic(before, begin, company.Dbid, 0, 0, 0, null);
                 total = currentCtrlIndex == 0 ? stat.Sales : currentCtrlIndex == 3 ? stat.Customer : stat.Products;
-                value = currentCtrlIndex == 0 ? stat.SaveSales : currentCtrlIndex == 3 ? stat.SaveCustomer : stat.SaveProducts;
+                value = currentCtrlIndex == 0 ? own.SaveSales : currentCtrlIndex == 3 ? own.SaveCustomer : own.SaveProducts;
                 previous = currentCtrlIndex == 0 ? last.SaveSales : currentCtrlIndex == 3 ? last.SaveCustomer : last.SaveProducts;
             }
         }

@@ -1,0 +1,123 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using brameTix;
+using brameTix.dlg.report;
+using cashDESKi;
+using cashDESKi.device;
+using Xunit;
+
+namespace cashDESK.Tests
+{
+    /// <summary>
+    /// Reports of the admin client on bons recorded on the in-process server. The client runs in its own
+    /// application domain, as Application.App of this one is the server's.
+    /// </summary>
+    [Collection("Server")]
+    public class ReportTests
+    {
+        readonly ServerFixture server;
+        static bool recorded;
+
+        public ReportTests(ServerFixture server)
+        {
+            this.server = server;
+            if (recorded)
+                return;
+            // today two bons on the branch's cash station: 11,90 (19 %), and 11,90 (19 %) + 10,70 (7 %)
+            IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            if (objMgr.GetProgramUserList().GetByLogin("chef") == null)
+                ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
+            ITax[] taxes = objMgr.GetTaxList().GetAllClientsObj(guid).Cast<ITax>().ToArray();
+            int full = taxes.First(t => t.Percent == 19).Dbid, reduced = taxes.First(t => t.Percent == 7).Dbid;
+            ICompany company = (ICompany)objMgr.GetCompanyList()[0];
+            ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
+            ((IDBO)company.GetCashStationList()).Save(guid);
+            IBon bon = (IBon)cs.GetBonList().CreateElement(guid);
+            bon.GetProductBookingList().CreateElement(guid, 0, "Kaffee", 11.9f, "Stk", full, 0);
+            bon.SetState(guid, IBonConst.CloseState.Cash);
+            bon = (IBon)cs.GetBonList().CreateElement(guid);
+            bon.GetProductBookingList().CreateElement(guid, 0, "Kaffee", 11.9f, "Stk", full, 0);
+            bon.GetProductBookingList().CreateElement(guid, 0, "Kuchen", 10.7f, "Stk", reduced, 0);
+            bon.SetState(guid, IBonConst.CloseState.Cash);
+            ((IDBO)cs.GetBonList()).Save(guid);
+            recorded = true;
+        }
+
+        /// <summary>Runs report(dialog of the first branch) in a logged-in admin client; returns what it hands back.</summary>
+        string[] InClient(string report)
+        {
+            string home = Path.Combine(server.DataHome, "client");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            Environment.SetEnvironmentVariable("CASHDESK_DEVICES", Path.Combine(home, "devices"));
+            Directory.CreateDirectory(BrameTixApplication.DataPath);
+            File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
+                File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "brameTix.ini")).Replace("RemotePort=18093", "RemotePort=" + server.Port));
+            AppDomain client = AppDomain.CreateDomain("brameTix", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                client.SetData("report", report);
+                client.DoCallBack(RunReport);
+                return (string[])client.GetData("result");
+            }
+            finally
+            {
+                AppDomain.Unload(client);
+            }
+        }
+
+        static void RunReport()
+        {
+            var app = new BrameTixApplication();
+            app.LoginUser(false, null, true, "chef", "geheim", null, 1, null);
+            ICompany company = (ICompany)app.GetObjectMgr().GetCompanyList()[0];
+            string[] result;
+            if ((string)AppDomain.CurrentDomain.GetData("report") == "sales")
+            {
+                var dlg = new SalesReportDlg(company, true);
+                dlg.Show();
+                // lines of the summary beside the preview: caption | value
+                var captions = ((ListBox)dlg.Controls.Find("lbDesc", true)[0]).Items.Cast<object>().Select(o => o.ToString()).ToArray();
+                var values = ((Label)dlg.Controls.Find("labSData", true)[0]).Text.Split('\n');
+                result = captions.Select((c, i) => c + " | " + (i < values.Length ? values[i] : "")).ToArray();
+                dlg.Close();
+            }
+            else
+            {
+                var dlg = new QuickReportDlg(company);
+                dlg.Show();
+                var printer = new CashDESKPrinter("quick");
+                printer.ConnectToPrinter();
+                dlg.BonPrint(printer);
+                printer.DisconnectFromPrinter();
+                result = File.ReadAllLines(Path.Combine(Environment.GetEnvironmentVariable("CASHDESK_DEVICES"), "quick.txt"));
+                dlg.Close();
+            }
+            app.Disconnect();
+            AppDomain.CurrentDomain.SetData("result", result);
+        }
+
+        [Fact]
+        public void SalesReportOfTheDayShowsTheBonsSumAndTaxSplit()
+        {
+            string[] lines = InClient("sales");
+            Assert.Contains("Umsatz (Netto) | 30,00 €", lines);
+            Assert.Contains("zzgl. 19,00% USt | 3,80 €", lines);
+            Assert.Contains("zzgl. 7,00% USt | 0,70 €", lines);
+            Assert.Contains("Gesamtumsatz | 34,50 €", lines);
+        }
+
+        [Fact]
+        public void QuickReportOfTheDayShowsTheSales()
+        {
+            string[] lines = InClient("quick");
+            // each figure's caption, then the branch's value on the next line
+            Func<string, string> valueOf = caption => lines[Array.FindIndex(lines, l => l.TrimEnd() == caption) + 1].TrimEnd();
+            Assert.EndsWith(" 34,50 €", valueOf("Umsatz"));
+            Assert.EndsWith(" 2", valueOf("Kunden"));
+            Assert.EndsWith(" 3", valueOf("Verkaufte Produkte"));
+        }
+    }
+}
