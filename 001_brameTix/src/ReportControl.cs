@@ -1,7 +1,7 @@
 /*
- * Shows four flat report buttons in a flow panel, replaces their designer captions with localized
+ * Shows five flat report buttons in a flow panel, replaces their designer captions with localized
  * texts, and opens the matching report dialog modally for the branch selected on mainCtrl. The
- * report-menu right is checked twice. On Load it enables or disables all four buttons together.
+ * report-menu right is checked twice. On Load it enables or disables all five buttons together.
  * Each click checks it again, together with a selected branch, before building its dialog. The
  * host must assign mainCtrl before any button is clicked, because every click handler reads it.
  */
@@ -9,8 +9,8 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using brameTix.dlg.report;
-using dalleRioi;
-using dalleRiolan;
+using cashDESKi;
+using cashDESKlan;
 
 namespace brameTix
 {
@@ -37,11 +37,13 @@ namespace brameTix
 
 		private Button bnProductBackReport;
 
+		private Button bnCashReport;
+
 		public ReportControl()
 		{
 			// A direct cast, so it throws if the global application object is not an
 			// BrameTixApplication.
-			App = (BrameTixApplication)(dalleRioi.Application.App);
+			App = (BrameTixApplication)(cashDESKi.Application.App);
 			InitializeComponent();
 			// Must run after InitializeComponent, which creates the buttons whose #-marked
 			// placeholder captions are overwritten here.
@@ -55,27 +57,29 @@ namespace brameTix
 			// enabled.
 			if (App != null && App.User != null)
 			{
-				// Chained assignment gives all four buttons the one result of a single rights
+				// Chained assignment gives all five buttons the one result of a single rights
 				// check.
 				bnProductReport.Enabled =
 				bnProductBackReport.Enabled =
+				bnCashReport.Enabled =
 				bnQuickReport.Enabled =
-				bnSalesReport.Enabled = App.User.IsFunctionAllowed((int)DalleRioFunctions.FUNCTION.MENU_REPORTS);
+				bnSalesReport.Enabled = App.User.IsFunctionAllowed(10301);
 			}
 		}
 
 		public void SetText()
 		{
-			// Each button reads its own numeric key in the TabReport section.
-			bnQuickReport.Text = LanMgr.Text(LanMgr.Section.TabReport, 117);
-			bnSalesReport.Text = LanMgr.Text(LanMgr.Section.TabReport, 151);
-			bnProductReport.Text = LanMgr.Text(LanMgr.Section.TabReport, 152);
-			bnProductBackReport.Text = LanMgr.Text(LanMgr.Section.TabReport, 172);
+			// Each button reads its own numeric key in the Label section.
+			bnQuickReport.Text = LanMgr.Text(LanMgr.Section.Label, 117);
+			bnSalesReport.Text = LanMgr.Text(LanMgr.Section.Label, 151);
+			bnProductReport.Text = LanMgr.Text(LanMgr.Section.Label, 152);
+			bnProductBackReport.Text = LanMgr.Text(LanMgr.Section.Label, 172);
+			bnCashReport.Text = LanMgr.Text(LanMgr.Section.Label, 225);
 		}
 
 		private void bnQuickReport_Click(object sender, System.EventArgs e)
 		{
-			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed((int)DalleRioFunctions.FUNCTION.MENU_REPORTS)) 
+			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed(10301)) 
 			{
 				QuickReportDlg cl = new QuickReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog(); 
@@ -84,7 +88,7 @@ namespace brameTix
 
 		private void bnSalesReport_Click(object sender, System.EventArgs e)
 		{
-			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed((int)DalleRioFunctions.FUNCTION.MENU_REPORTS))
+			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed(10301))
 			{
 				// Only the sales dialog receives an extra flag, here true.
 				SalesReportDlg cl = new SalesReportDlg(mainCtrl.SelectedFiliale, true);
@@ -94,7 +98,7 @@ namespace brameTix
 
 		private void bnProductReport_Click(object sender, System.EventArgs e)
 		{
-			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed((int)DalleRioFunctions.FUNCTION.MENU_REPORTS))
+			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed(10301))
 			{
 				ProductReportDlg cl = new ProductReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog();
@@ -103,9 +107,18 @@ namespace brameTix
 
 		private void bnProductBackReport_Click(object sender, System.EventArgs e)
 		{
-			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed((int)DalleRioFunctions.FUNCTION.MENU_REPORTS))
+			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed(10301))
 			{
 				ProductBackReportDlg cl = new ProductBackReportDlg(mainCtrl.SelectedFiliale);
+				cl.ShowDialog();
+			}
+		}
+
+		private void bnCashReport_Click(object sender, System.EventArgs e)
+		{
+			if (mainCtrl.SelectedFiliale != null && App.User.IsFunctionAllowed(10301))
+			{
+				KassenReportDlg cl = new KassenReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog();
 			}
 		}
@@ -144,6 +157,7 @@ namespace brameTix
             this.bnSalesReport = new System.Windows.Forms.Button();
             this.bnProductReport = new System.Windows.Forms.Button();
             this.bnProductBackReport = new System.Windows.Forms.Button();
+            this.bnCashReport = new System.Windows.Forms.Button();
             this.fpaFavorite.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -156,6 +170,7 @@ namespace brameTix
             this.fpaFavorite.Controls.Add(this.bnSalesReport);
             this.fpaFavorite.Controls.Add(this.bnProductReport);
             this.fpaFavorite.Controls.Add(this.bnProductBackReport);
+            this.fpaFavorite.Controls.Add(this.bnCashReport);
             this.fpaFavorite.Dock = System.Windows.Forms.DockStyle.Fill;
             this.fpaFavorite.Location = new System.Drawing.Point(0, 0);
             this.fpaFavorite.Name = "fpaFavorite";
@@ -237,6 +252,25 @@ namespace brameTix
             this.bnProductBackReport.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
             this.bnProductBackReport.UseVisualStyleBackColor = true;
             this.bnProductBackReport.Click += new System.EventHandler(this.bnProductBackReport_Click);
+            // 
+            // bnCashReport
+            // 
+            this.bnCashReport.FlatAppearance.BorderColor = System.Drawing.Color.DimGray;
+            this.bnCashReport.FlatAppearance.BorderSize = 0;
+            this.bnCashReport.FlatAppearance.MouseDownBackColor = System.Drawing.SystemColors.ControlDark;
+            this.bnCashReport.FlatAppearance.MouseOverBackColor = System.Drawing.Color.DarkGray;
+            this.bnCashReport.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.bnCashReport.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.bnCashReport.Image = ((System.Drawing.Image)(resources.GetObject("bnCashReport.Image")));
+            this.bnCashReport.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
+            this.bnCashReport.Location = new System.Drawing.Point(547, 3);
+            this.bnCashReport.Name = "bnCashReport";
+            this.bnCashReport.Size = new System.Drawing.Size(130, 72);
+            this.bnCashReport.TabIndex = 6;
+            this.bnCashReport.Text = "#Kassenbericht#";
+            this.bnCashReport.TextAlign = System.Drawing.ContentAlignment.BottomCenter;
+            this.bnCashReport.UseVisualStyleBackColor = true;
+            this.bnCashReport.Click += new System.EventHandler(this.bnCashReport_Click);
             // 
             // ReportControl
             // 

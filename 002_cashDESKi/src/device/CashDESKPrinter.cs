@@ -54,6 +54,14 @@ namespace cashDESKi.device
 			PrintTextLine(font, DeviceMgr.CheckItem(this, text, "", value, false, ' ', false));
 		}
 
+		/// <summary>
+		/// Closing report of the cash station's current session, as DeviceMgr prints it.
+		/// </summary>
+		public void PrintSession(ICashStation cashStation)
+		{
+			DeviceMgr.On(this).PrintSession(cashStation);
+		}
+
 		public void PrintVoucher(ICompany company, ICustomer customer, IVoucher voucher, ISignature signature, bool printEAN)
 		{
 			DeviceMgr.On(this).PrintVoucher(company, customer, voucher, signature, printEAN);
