@@ -210,10 +210,19 @@ namespace brameTix.dlg.report
 					this.headerCompany.Description =  dtFrom.Text + " - " + dtTo.Text;
 			}
 
+			Report report;
 			if (this.bnCompanyOnly.Checked)
-				this.data = this.CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.SALES, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, null));
+				report = this.company.GetCashDeskReport(from, to, null, null);
 			else
-				this.data = this.CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.SALES, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, this.selectedEmployee == null ? 0 : this.selectedEmployee.Dbid));
+				report = App.GetObjectMgr().GetCompanyList().GetCashDeskReport(from, to, null, this.selectedEmployee == null ? 0 : this.selectedEmployee.Dbid);
+			// receipts by payment, expenses negative, under the captions SplitReportData sorts by
+			this.data = this.CheckReportData(new object[] {
+				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 198), report.Get(ReportKey.CashPayment), 0),
+				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 199), report.Get(ReportKey.CardPayment), 0),
+				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 200), report.Get(ReportKey.InvoicePayment), 0),
+				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 203), -1 * report.Get(ReportKey.Canceling), 0),
+				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 204), -1 * report.Get(ReportKey.BackMoney), 0),
+				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 222), -1 * report.Get(ReportKey.Voucher), 0) });
 
 			maxPage = (int)(data.Length / (double)maxLine + 0.9);
 			if(maxPage <= 0)

@@ -647,18 +647,18 @@ namespace brameTix.dlg.report
             {
                 if (this.bnCompanyOnly.Checked)
                 {
-                    this.data = CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, null));
+                    this.data = CheckReportData((object[])this.company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, from, to, null));
                 }
                 else
                 {
                     // gab es schon einen Datensatz selektiert, keine Anmeldung(Zuweisung) hoffentlich vorhanden)
                     if (this.selectedEmployee != null && this.cbEmployee.SelectedIndex > 0)
                     {
-                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, this.selectedEmployee.Dbid));
+                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, from, to, this.selectedEmployee.Dbid));
                     }
                     else
                     {
-                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_COMPACT, from, to, null));
+                        this.data = CheckReportData((object[])this.App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT_BACK, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, from, to, null));
                     }
                 }
             }

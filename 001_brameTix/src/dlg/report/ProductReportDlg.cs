@@ -220,11 +220,11 @@ namespace brameTix.dlg.report
                 if (rbCompact.Checked) 
                 {
                     if (bnCompanyOnly.Checked)
-                        data = CheckReportData((object[])company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_COMPACT, to, from, null)); 
+                        data = CheckReportData((object[])company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, null)); 
                     else if (selectedEmployee != null && cbEmployee.SelectedIndex > 0)
-                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_COMPACT, to, from, selectedEmployee.Dbid)); 
+                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, selectedEmployee.Dbid)); 
                     else
-                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_COMPACT, to, from, null)); 
+                        data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, null)); 
                 }
                 else
                 {
