@@ -9,11 +9,17 @@ namespace cashDESK.Tests
 {
     public class DeviceTests
     {
-        [Fact]
-        public void ReceiptThroughDeviceMgrHoldsTheBonLinesAtThePrinterWidth()
+        static string DeviceDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "cdtest_" + Guid.NewGuid().ToString("N"));
             Environment.SetEnvironmentVariable("CASHDESK_DEVICES", dir);
+            return dir;
+        }
+
+        [Fact]
+        public void ReceiptThroughDeviceMgrHoldsTheBonLinesAtThePrinterWidth()
+        {
+            string dir = DeviceDir();
             var coffee = Fake<IProductBooking>.With("Name", "Milchkaffee mit Hafermilch und Karamellsirup", "EndPrice", 2.5f,
                 "Price", 2.5f, "PriceDefault", 2.5f, "Quantity", 1f, "UnitDefault", 1f, "Tax", 19f, "TaxSign", "A");
             var cake = Fake<IProductBooking>.With("Name", "Kuchen", "EndPrice", 6.4f, "Price", 3.2f, "PriceDefault", 3.2f,
@@ -41,6 +47,29 @@ namespace cashDESK.Tests
             // tax split: net, tax, gross per rate in four columns of 10
             Assert.Contains(lines, l => l == "A= 19,00 %      2,10      0,40      2,50");
             Assert.Contains(lines, l => l == "B=  7,00 %      5,98      0,42      6,40");
+        }
+
+        [Fact]
+        public void SlipForTheSecondPrinterIsLaidOutOnItWhenThereIsNoFirstOne()
+        {
+            string dir = DeviceDir();
+            var cashStation = Fake<ICashStation>.With("IsFlagExists", true);
+            var bon = Fake<IBon>.With("RNR", "4711", "TargetDate", new DateTime(2026, 12, 24));
+            var booking = Fake<IProductBooking>.With("Name", "Hemd, weiss, gestaerkt");
+
+            DeviceMgr.CreateInstance(false, null, 0, null, null, "Abholung");
+            try
+            {
+                DeviceMgr.Instance.PrintOrderMarkedBon(cashStation, bon, booking, 0, 2, "", false);
+            }
+            finally
+            {
+                DeviceMgr.FreeInstance();
+            }
+
+            string[] lines = File.ReadAllLines(Path.Combine(dir, "Abholung.txt"));
+            Assert.Contains(lines, l => l.Length == 42 && l.StartsWith("Hemd, weiss, gestaerkt ") && l.EndsWith(" 1/2"));
+            Assert.Contains(new string('=', 42), lines);
         }
     }
 }
