@@ -52,8 +52,13 @@ namespace cashDESKi.QUAVEFEN
 				}
 			}
 			currentPage = 1;
+			// the preview leaves its own controller on the document; printing needs the standard one
+			printDocument.PrintController = new StandardPrintController();
 			printDocument.Print();
 		}
+
+		/// <summary>Text is drawn unclipped: the printer's Graphics measures differently from the boxes.</summary>
+		private static readonly StringFormat noClip = new StringFormat(StringFormatFlags.NoClip);
 
 		private void Consume(int height)
 		{
@@ -76,9 +81,9 @@ namespace cashDESKi.QUAVEFEN
 			using (Font descFont = new Font(Font.FontFamily, 10F))
 			{
 				SizeF cs = g.MeasureString(caption ?? "", captionFont, r.Right - x);
-				g.DrawString(caption ?? "", captionFont, brush, new RectangleF(x, r.Top, r.Right - x, cs.Height));
+				g.DrawString(caption ?? "", captionFont, brush, new RectangleF(x, r.Top, r.Right - x, cs.Height), noClip);
 				SizeF ds = g.MeasureString(description ?? "", descFont, r.Right - x);
-				g.DrawString(description ?? "", descFont, brush, new RectangleF(x, r.Top + cs.Height, r.Right - x, ds.Height));
+				g.DrawString(description ?? "", descFont, brush, new RectangleF(x, r.Top + cs.Height, r.Right - x, ds.Height), noClip);
 				height = Math.Max(height, (int)(cs.Height + ds.Height));
 			}
 			Consume(height + 5);
@@ -109,13 +114,13 @@ namespace cashDESKi.QUAVEFEN
 		{
 			Rectangle r = FreeArea;
 			using (Font font = new Font(Font, (flag & ReportObj.FLAG_CAPTION_FONT) != 0 ? FontStyle.Bold : FontStyle.Regular))
-			using (StringFormat right = new StringFormat())
+			using (StringFormat right = new StringFormat(StringFormatFlags.NoClip))
 			{
 				right.Alignment = StringAlignment.Far;
 				int h = (int)g.MeasureString("0", font).Height;
 				int idWidth = r.Width / 6, valueWidth = r.Width / 3;
-				g.DrawString(idNo ?? "", font, brush, new RectangleF(r.Left, r.Top, idWidth, h));
-				g.DrawString(caption ?? "", font, brush, new RectangleF(r.Left + idWidth, r.Top, r.Width - idWidth - valueWidth, h));
+				g.DrawString(idNo ?? "", font, brush, new RectangleF(r.Left, r.Top, idWidth, h), noClip);
+				g.DrawString(caption ?? "", font, brush, new RectangleF(r.Left + idWidth, r.Top, r.Width - idWidth - valueWidth, h), noClip);
 				g.DrawString(value ?? "", font, brush, new RectangleF(r.Right - valueWidth, r.Top, valueWidth, h), right);
 				int y = r.Top + h;
 				if ((flag & (ReportObj.FLAG_U | ReportObj.FLAG_U2)) != 0)
@@ -145,7 +150,7 @@ namespace cashDESKi.QUAVEFEN
 				string[] cols = { s1, s2, s3, s4, s5, s6 };
 				for (int i = 0; i < cols.Length; i++)
 				{
-					g.DrawString(cols[i] ?? "", font, brush, new RectangleF(r.Left + i * w, r.Top, w, h));
+					g.DrawString(cols[i] ?? "", font, brush, new RectangleF(r.Left + i * w, r.Top, w, h), noClip);
 				}
 				if ((flag & (ReportObj.FLAG_U | ReportObj.FLAG_COMPLETE)) != 0)
 				{
