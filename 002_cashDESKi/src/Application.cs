@@ -121,7 +121,12 @@ namespace cashDESKi
         public void InitValuta()
         {
             LogMgr.Debug(typeof(Application).Name + ".InitValuta()", true);
-            switch (GetObjectMgr().GetSettingsList().GetIntValue("valuta", 0))
+            // die Datenbank hält das Währungszeichen (CDAccessDB.WriteValuta)
+            string sign = GetObjectMgr().GetSettingsList().GetValue("valuta", "");
+            int valuta = 0;
+            foreach (ValutaMgr.Type type in Enum.GetValues(typeof(ValutaMgr.Type)))
+                if (sign.Equals(ValutaMgr.GetSign(type))) valuta = (int)type;
+            switch (valuta)
             {
 
                 case 2:

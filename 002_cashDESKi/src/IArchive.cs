@@ -28,20 +28,14 @@ namespace cashDESKi
 	public abstract class IArchiveConst
 	{
 		/// <summary>
-		/// Zeitraum einer Archiv-Datei. Die Formate der Listen werden monatsweise archiviert.
+		/// Zeitraum einer Archiv-Datei. Die Listen archivieren monatsweise (MONTH).
 		/// </summary>
 		public enum FILE_TYPE
 		{
 			DAY,
 			MONTH,
 			YEAR,
-			SELF,
-			CSV = MONTH,
-			XML = MONTH,
-			xml = MONTH,
-			BINARY = MONTH,
-			BinaryFormatter = MONTH,
-			cdSPV = MONTH
+			SELF
 		}
 	}
 }

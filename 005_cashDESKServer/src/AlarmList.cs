@@ -66,7 +66,7 @@ namespace cashDESKServer
 			{
 				IAlarm alarm = (IAlarm)archive;
 				ExportObj exp = new ExportObj(IAlarmConst.ARCHIV_POSTFIX,
-											  IArchiveConst.FILE_TYPE.XML,
+											  IArchiveConst.FILE_TYPE.MONTH,
 											  null,
 											  alarm,
 											  alarm.Start);
@@ -89,7 +89,7 @@ namespace cashDESKServer
 					for (int i = 0; i < ChildCount; i++)
 						list.Add((IAlarm)this[i]);
 					ExportObj exp = new ExportObj(IAlarmConst.ARCHIV_POSTFIX,
-												  IArchiveConst.FILE_TYPE.XML,
+												  IArchiveConst.FILE_TYPE.MONTH,
 												  list.ToArray(),
 												  null,
 												  DateTime.Now);
@@ -101,7 +101,7 @@ namespace cashDESKServer
 					{
 						IAlarm alarm = (IAlarm)this[i];
 						ExportObj exp = new ExportObj(IAlarmConst.ARCHIV_POSTFIX,
-												  IArchiveConst.FILE_TYPE.XML,
+												  IArchiveConst.FILE_TYPE.MONTH,
 												  null,
 												  alarm,
 												  alarm.Start);
@@ -148,7 +148,7 @@ namespace cashDESKServer
 		IArchive[] ImportToday()
 		{
 			ImportObj imp = new ImportObj(IAlarmConst.ARCHIV_POSTFIX,
-									      IArchiveConst.FILE_TYPE.XML,
+									      IArchiveConst.FILE_TYPE.MONTH,
 										  DateTime.Now,
 										  this);
 			IArchive[] archives = imp.DataImport();
@@ -169,7 +169,7 @@ namespace cashDESKServer
 		IArchive[] ImportThisMonth()
 		{
 			ImportObj imp = new ImportObj(IAlarmConst.ARCHIV_POSTFIX,
-									      IArchiveConst.FILE_TYPE.XML,
+									      IArchiveConst.FILE_TYPE.MONTH,
 										  DateTime.Now,
 										  this);
 			return imp.DataImport();
@@ -183,7 +183,7 @@ namespace cashDESKServer
 			{
 				DateTime time = new DateTime(DateTime.Now.Year, month, 1);
 				ImportObj imp = new ImportObj(IAlarmConst.ARCHIV_POSTFIX,
-									          IArchiveConst.FILE_TYPE.XML,
+									          IArchiveConst.FILE_TYPE.MONTH,
 										      time,
 										      this);
 				IArchive[] archives = imp.DataImport();
@@ -202,7 +202,7 @@ namespace cashDESKServer
 				   time.Month != DateTime.Now.Month)
 			{
 				ImportObj imp = new ImportObj(IAlarmConst.ARCHIV_POSTFIX,
-									          IArchiveConst.FILE_TYPE.XML,
+									          IArchiveConst.FILE_TYPE.MONTH,
 										      time,
 										      this);
 				IArchive[] archives = imp.DataImport();

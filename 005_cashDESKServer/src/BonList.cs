@@ -283,7 +283,7 @@ namespace cashDESKServer
                     {
                         if (endDiff < 0 || startDiff > 0)
                         {
-                            if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
+                            if (!bon.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !bon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                                 continue;
 
                             if (endSignDiff < 0)
@@ -335,7 +335,7 @@ namespace cashDESKServer
                     {
                         showCancel = false;
 
-                        if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
+                        if (!currentBon.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !currentBon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                             continue;
 
                         if (endSignDiff < 0)
@@ -402,7 +402,7 @@ namespace cashDESKServer
 			}
 			for(int n = 0; n < this.Count; n++)
 			{
-				init = ((IStatistic)(IBon)this[n]).GetStatistic(cid, init);
+				init = ((Bon)this[n]).GetStatistic(cid, init);
 			}
 			return init;
 		}
@@ -415,7 +415,7 @@ namespace cashDESKServer
 			}
 			for(int n = 0; n < this.Count; n++)
 			{
-				init = ((IStatistic)(IBon)this[n]).GetStatistic(cid, init);
+				init = ((Bon)this[n]).GetStatistic(cid, init);
 			}
 			return init;
 		}

@@ -1,5 +1,6 @@
 using System;
 using System.Data.Odbc;
+using System.IO;
 using cashDESKi;
 using cashDESKi.db;
 using cashDESKlan;
@@ -111,9 +112,12 @@ namespace cashDESKServer
 
         }
 
+        /// <summary>Löscht die Sicherungsdatei.</summary>
         protected override void Delete()
         {
-
+            string file = Path.Combine(((DBSaveList)Parent).SavePath, FileName);
+            if (File.Exists(file))
+                File.Delete(file);
         }
     }
 }

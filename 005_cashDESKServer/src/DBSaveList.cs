@@ -11,6 +11,11 @@ namespace cashDESKServer
     {
         private bool deleteOldFiles;
         private string savePath = "";
+
+        internal string SavePath
+        {
+            get { return savePath; }
+        }
         #region Konstruktoren / Initialisierung
 
         public DBSaveList(DBO parent, string savePath, bool deleteOldFiles)
@@ -70,7 +75,7 @@ namespace cashDESKServer
                 {
                     try
                     {
-                        DBSave curDBSave = new DBSave(this, fileName.Substring(fileName.LastIndexOf("\\") + 1));
+                        DBSave curDBSave = new DBSave(this, Path.GetFileName(fileName));
                         AddChild(curDBSave);
                     }
                     catch (Exception)

@@ -117,7 +117,7 @@ namespace cashDESKServer
       lock(this)
       {
         gift = (IDiscount)archive;
-        ExportObj export = new ExportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.XML, null, gift, gift.GetBonus().ArchiveDate);
+        ExportObj export = new ExportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, gift, gift.GetBonus().ArchiveDate);
 
         export.DataExport();
       }
@@ -140,7 +140,7 @@ namespace cashDESKServer
         for (index = 0; index < Count; index++)
         {
           discount = (IDiscount)this[index];
-          export = new ExportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.XML, null, discount, discount.GetBonus().ArchiveDate);
+          export = new ExportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, discount, discount.GetBonus().ArchiveDate);
           export.DataExport();
         }
       }
@@ -204,7 +204,7 @@ namespace cashDESKServer
     /// <returns>Liste der Artikel</returns>
     private IArchive[] ImportToday()
     {
-      ImportObj import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.XML, DateTime.Now, this);
+      ImportObj import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
       IArchive[] discounts = import.DataImport();
 
       if (discounts == null || discounts.Length == 0)
@@ -231,7 +231,7 @@ namespace cashDESKServer
     /// <returns>Liste der Artikel</returns>
     private IArchive[] ImportThisMonth()
     {
-      ImportObj import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.XML, DateTime.Now, this);
+      ImportObj import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
       return import.DataImport();
     }
 
@@ -250,7 +250,7 @@ namespace cashDESKServer
       while (month <= DateTime.Now.Month)
       {
         specialImport = new DateTime(DateTime.Now.Year, month, 1);
-        import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.XML, specialImport, this);
+        import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, specialImport, this);
         if((discounts = import.DataImport())!=null && discounts.Length>0)
           list.AddRange(discounts);
         month++;
@@ -273,7 +273,7 @@ namespace cashDESKServer
       while (specialImport.Year != DateTime.Now.Year || 
              specialImport.Month != DateTime.Now.Month)
       {
-        import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.XML, specialImport, this);
+        import = new ImportObj(IDiscountConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, specialImport, this);
         if ((discounts = import.DataImport()) != null && discounts.Length > 0)
           list.AddRange(discounts);
         specialImport = specialImport.AddMonths(1);

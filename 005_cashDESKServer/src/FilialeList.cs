@@ -114,6 +114,20 @@ namespace cashDESKServer
 
 		public void CheckCashStationActivity()
 		{
+			// ohne geladene Lizenzen gilt der Testzeitraum (IsLicExists) für alle Kassen, sonst die lizenzierte Anzahl
+			ILicenseMgr lic = App.GetLicenseMgr();
+			int free = lic.LoadAll().Length > 0 ? lic.GetMaxCashStation() : (App.IsLicExists ? int.MaxValue : 0);
+			for (int i = 0; i < Count; i++)
+			{
+				IKasseList stations = ((ICompany)this[i]).GetCashStationList();
+				for (int j = 0; j < stations.Count; j++)
+				{
+					CashStation cs = (CashStation)stations[j];
+					cs.Inactive = cs.Deleted || free <= 0;
+					if (!cs.Inactive)
+						free--;
+				}
+			}
 		}
 
 		/// <summary>

@@ -72,7 +72,7 @@ namespace cashDESKServer
             lock (this)
             {
                 IMessage msg = (IMessage)archive;
-                ExportObj expObj = new ExportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.xml, null, msg, msg.CreateDate);
+                ExportObj expObj = new ExportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, msg, msg.CreateDate);
                 expObj.DataExport();
             }
         }
@@ -95,7 +95,7 @@ namespace cashDESKServer
                         archives.Add((IMessage)this[i]);
                     }
                     ExportObj expObj = new ExportObj(IMessageConst.MSG_POSTFIX,
-                        IArchiveConst.FILE_TYPE.xml, archives.ToArray(), null, DateTime.Now);
+                        IArchiveConst.FILE_TYPE.MONTH, archives.ToArray(), null, DateTime.Now);
                     expObj.DataExport();
                 }
                 else
@@ -105,7 +105,7 @@ namespace cashDESKServer
                     {
                         IMessage msg = (IMessage)this[i];
                         ExportObj expObj = new ExportObj(IMessageConst.MSG_POSTFIX,
-                        IArchiveConst.FILE_TYPE.xml, null, msg, msg.CreateDate);
+                        IArchiveConst.FILE_TYPE.MONTH, null, msg, msg.CreateDate);
                         expObj.DataExport();
                     }
                 }
@@ -151,7 +151,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportToday()
         {
-            ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.xml, DateTime.Now, this);
+            ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             IArchive[] res = impObj.DataImport();
             if (res == null || res.Length == 0) return res;
 
@@ -170,7 +170,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportThisMonth()
         {
-            ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.xml, DateTime.Now, this);
+            ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             return impObj.DataImport();
         }
 
@@ -182,7 +182,7 @@ namespace cashDESKServer
             while (month <= DateTime.Now.Month)
             {
                 DateTime current = new DateTime(DateTime.Now.Year, month, 1);
-                ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.xml, current, this);
+                ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, current, this);
                 IArchive[] oldMsgs = impObj.DataImport();
                 if (oldMsgs != null && oldMsgs.Length > 0)
                     retVal.AddRange(oldMsgs);
@@ -201,7 +201,7 @@ namespace cashDESKServer
 
             while (current.Year != DateTime.Now.Year || current.Month != DateTime.Now.Month)
             {
-                ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.xml, current, this);
+                ImportObj impObj = new ImportObj(IMessageConst.MSG_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, current, this);
                 IArchive[] oldMsgs = impObj.DataImport();
                 if (oldMsgs != null && oldMsgs.Length > 0)
                     retVal.AddRange(oldMsgs);

@@ -60,7 +60,7 @@ namespace cashDESKServer
             lock (this)
             {
                 IPriceChange change = ((IPriceChange)archive);
-                ExportObj archiv = new ExportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.CSV, null,
+                ExportObj archiv = new ExportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null,
                         change, change.ChangeTime);
                 archiv.DataExport();
             }
@@ -77,7 +77,7 @@ namespace cashDESKServer
                     IPriceChange change = (IPriceChange)this[i];
                     if (change.IsFlagExists(0x01))
                     {
-                        ExportObj archiv = new ExportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.CSV, null,
+                        ExportObj archiv = new ExportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null,
                             change, change.ChangeTime);
                         archiv.DataExport();
                     }
@@ -116,7 +116,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportToday()
         {
-            ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.CSV, DateTime.Now, this);
+            ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             IArchive[] archivs = archiv.DataImport();
             if (archivs == null || archivs.Length == 0)
                 return archivs;
@@ -133,7 +133,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportThisMonth()
         {
-            ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.CSV, DateTime.Now, this);
+            ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             return archiv.DataImport();
         }
 
@@ -143,7 +143,7 @@ namespace cashDESKServer
             for (int i = 1; i <= DateTime.Now.Month; i++)
             {
                 DateTime month = new DateTime(DateTime.Now.Year, i, 1);
-                ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.CSV, month, this);
+                ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, month, this);
                 IArchive[] arch = archiv.DataImport();
                 if (arch != null && arch.Length > 0)
                     changes.AddRange(arch);
@@ -158,7 +158,7 @@ namespace cashDESKServer
 
             while (time.Year != DateTime.Now.Year || time.Month != DateTime.Now.Month)
             {
-                ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.CSV, time, this);
+                ImportObj archiv = new ImportObj(IPriceChangeConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, time, this);
                 IArchive[] arch = archiv.DataImport();
                 if (arch != null && arch.Length > 0)
                     changes.AddRange(arch);

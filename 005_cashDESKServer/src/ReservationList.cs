@@ -124,7 +124,7 @@ namespace cashDESKServer
             lock (this) {
                 IReservation res = (IReservation)archive;
                 ExportObj exp = new ExportObj(IReservationConst.ARCHIV_POSTFIX,
-                    IArchiveConst.FILE_TYPE.BinaryFormatter, null, res, res.ReserveBegin);
+                    IArchiveConst.FILE_TYPE.MONTH, null, res, res.ReserveBegin);
                 exp.DataExport();
             }
         }
@@ -148,7 +148,7 @@ namespace cashDESKServer
                         archivList.Add((IArchive)this[i]);
                     }
                     ExportObj exp = new ExportObj(IReservationConst.ARCHIV_POSTFIX,
-                        IArchiveConst.FILE_TYPE.BinaryFormatter,
+                        IArchiveConst.FILE_TYPE.MONTH,
                         archivList.ToArray(), null, DateTime.Now);
                     exp.DataExport();
                 }
@@ -160,7 +160,7 @@ namespace cashDESKServer
                         IReservation res;
                         res = (IReservation)this[i];
                         ExportObj exp = new ExportObj(IReservationConst.ARCHIV_POSTFIX,
-                            IArchiveConst.FILE_TYPE.BinaryFormatter,
+                            IArchiveConst.FILE_TYPE.MONTH,
                             null, res, res.ReserveBegin);
                         exp.DataExport();
                     }
@@ -199,7 +199,7 @@ namespace cashDESKServer
         #region Filter implementieren
         private IArchive[] ImportToday() {
             ImportObj imp = new ImportObj(IReservationConst.ARCHIV_POSTFIX,
-                IArchiveConst.FILE_TYPE.BinaryFormatter, DateTime.Now, this);
+                IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             // lade aktuellen Monat
             IArchive[] archArray = imp.DataImport();
             if (archArray == null || archArray.Length == 0) return archArray;
@@ -218,7 +218,7 @@ namespace cashDESKServer
         }
         private IArchive[] ImportThisMonth() {
             ImportObj imp = new ImportObj(IReservationConst.ARCHIV_POSTFIX,
-                IArchiveConst.FILE_TYPE.BinaryFormatter, DateTime.Now, this);
+                IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             return imp.DataImport();
         }
         private IArchive[] ImportThisYear() {
@@ -228,7 +228,7 @@ namespace cashDESKServer
             {
                 DateTime dt = new DateTime(DateTime.Now.Year, i, 1);
                 ImportObj imp = new ImportObj(IReservationConst.ARCHIV_POSTFIX, 
-                    IArchiveConst.FILE_TYPE.BinaryFormatter, dt, this);
+                    IArchiveConst.FILE_TYPE.MONTH, dt, this);
                 IArchive[] arch = imp.DataImport();
                 if (arch != null && arch.Length > 0)
                 {
@@ -245,7 +245,7 @@ namespace cashDESKServer
             while (actMo.Year != DateTime.Now.Year || actMo.Month != DateTime.Now.Month)
             {
                 ImportObj imp = new ImportObj(IReservationConst.ARCHIV_POSTFIX,
-                    IArchiveConst.FILE_TYPE.BinaryFormatter, actMo, this);
+                    IArchiveConst.FILE_TYPE.MONTH, actMo, this);
                 IArchive[] arch = imp.DataImport();
                 if (arch != null && arch.Length > 0)
                 {

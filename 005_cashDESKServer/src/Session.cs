@@ -8,7 +8,7 @@ using cashDESKlan;
 
 namespace cashDESKServer
 {
-  class Session : DBO
+  class Session : DBO, ISession
   {
     #region Private Attribute
 
@@ -79,10 +79,13 @@ namespace cashDESKServer
 
     public float Debit
     {
-      get
-      {
-        return 0.00f;
-      }
+      get;
+      private set;
+    }
+
+    public int CashStationID
+    {
+      get { return KasseID; }
     }
 
     public float Different
@@ -137,8 +140,8 @@ namespace cashDESKServer
     {
       get
       {
-        return string.Format("insert into {0} (cID_tCashStation, cID_tEmployee, cCreated,cClosed, cChangeMoney, cChangeMoney2, cCredit, cFlag) values ({1},{2},'{3:dd.MM.yyyy HH:mm:ss}','{4:dd.MM.yyyy HH:mm:ss}',{5},{6},{7},{8})",
-          Table, KasseID, EmployeeID, CreateTime, ClosedTime, ChangeMoney.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), ChangeMoney2.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Credit.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Flag);
+        return string.Format("insert into {0} (cID_tCashStation, cID_tEmployee, cCreated,cClosed, cChangeMoney, cChangeMoney2, cCredit, cFlag, cDate, cDebit) values ({1},{2},'{3:dd.MM.yyyy HH:mm:ss}','{4:dd.MM.yyyy HH:mm:ss}',{5},{6},{7},{8},'{4:dd.MM.yyyy HH:mm:ss}',{9})",
+          Table, KasseID, EmployeeID, CreateTime, ClosedTime, ChangeMoney.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), ChangeMoney2.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Credit.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Flag, Debit.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")));
       }
     }
 
@@ -146,22 +149,48 @@ namespace cashDESKServer
     {
       get
       {
-        return string.Format("update {0} set cID_tCashStation={1}, cID_tEmployee={2}, cCreated='{3:dd.MM.yyyy HH:mm:ss}', cClosed='{4:dd.MM.yyyy HH:mm:ss}', cChangeMoney={5}, cChangeMoney2={6}, cCredit={7}, cFlag={8} where cID={9}",
-          Table, KasseID, EmployeeID, CreateTime, ClosedTime, ChangeMoney.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), ChangeMoney2.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Credit.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Flag, Dbid);
+        return string.Format("update {0} set cID_tCashStation={1}, cID_tEmployee={2}, cCreated='{3:dd.MM.yyyy HH:mm:ss}', cClosed='{4:dd.MM.yyyy HH:mm:ss}', cChangeMoney={5}, cChangeMoney2={6}, cCredit={7}, cFlag={8}, cDate='{4:dd.MM.yyyy HH:mm:ss}', cDebit={10} where cID={9}",
+          Table, KasseID, EmployeeID, CreateTime, ClosedTime, ChangeMoney.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), ChangeMoney2.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Credit.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")), Flag, Dbid, Debit.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")));
+      }
+    }
+
+    /// <summary>
+    /// Kopie mit derselben ID ins Archiv
+    /// </summary>
+    protected override string ArchiveCommand
+    {
+      get
+      {
+        return string.Format("insert into {0} (cID, cID_tCashStation, cDate, cChangeMoney, cCredit, cDebit) values ({1},{2},'{3:dd.MM.yyyy HH:mm:ss}',{4},{5},{6})",
+          Table, Dbid, KasseID, ClosedTime, ChangeMoney.ToString("0.00", CultureInfo.InvariantCulture), Credit.ToString("0.00", CultureInfo.InvariantCulture), Debit.ToString("0.00", CultureInfo.InvariantCulture));
       }
     }
 
     protected override void Init(OdbcDataReader reader)
     {
       KasseID = Convert.ToInt32(reader["cID_tCashStation"].ToString());
-      EmployeeID = Convert.ToInt32(reader["cID_tEmployee"].ToString());
-      CreateTime = Convert.ToDateTime(reader["cCreated"].ToString());
-      ClosedTime = Convert.ToDateTime(reader["cClosed"].ToString());
+      ClosedTime = Convert.ToDateTime(reader["cDate"].ToString());
       ChangeMoney = (float)Convert.ToDecimal(reader["cChangeMoney"].ToString());
-      ChangeMoney2 = (float)Convert.ToDecimal(reader["cChangeMoney2"].ToString());
       Credit = (float)Convert.ToDecimal(reader["cCredit"].ToString());
-      Flag = Convert.ToInt32(reader["cFlag"].ToString());
+      Debit = ReadMoney(reader, "cDebit");
+      for (int i = 0; i < reader.FieldCount; i++)
+      {
+        string value = reader[i].ToString();
+        switch (value.Length == 0 ? "" : reader.GetName(i))
+        {
+          case "cID_tEmployee": EmployeeID = Convert.ToInt32(value); break;
+          case "cCreated": CreateTime = Convert.ToDateTime(value); break;
+          case "cChangeMoney2": ChangeMoney2 = (float)Convert.ToDecimal(value); break;
+          case "cFlag": Flag = Convert.ToInt32(value); break;
+        }
+      }
       IsArchive = false;
+    }
+
+    private static float ReadMoney(OdbcDataReader reader, string column)
+    {
+      string value = reader[column].ToString();
+      return value.Length == 0 ? 0f : (float)Convert.ToDecimal(value);
     }
 
     /// <summary>
@@ -268,6 +297,62 @@ namespace cashDESKServer
     #endregion
 
     #region Public Set Methods
+
+    public void SetCashStationID(Guid clientID, int id)
+    {
+      if (KasseID != id) { SetChanged(clientID); KasseID = id; }
+    }
+
+    public void SetClosedTime(Guid clientID, DateTime time)
+    {
+      if (ClosedTime != time) { SetChanged(clientID); ClosedTime = time; }
+    }
+
+    public void SetChangeMoney(Guid clientID, float value)
+    {
+      if (ChangeMoney != value) { SetChanged(clientID); ChangeMoney = value; }
+    }
+
+    public void SetCredit(Guid clientID, float value)
+    {
+      if (Credit != value) { SetChanged(clientID); Credit = value; }
+    }
+
+    public void SetDebit(Guid clientID, float value)
+    {
+      if (Debit != value) { SetChanged(clientID); Debit = value; }
+    }
+
+    #endregion
+
+    #region IStatistic
+
+    public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init)
+    {
+      return init ?? new Statistic();
+    }
+
+    public DiffStatistic GetStatistic(DateTime start, DateTime end, int cs, DiffStatistic init)
+    {
+      if (init == null)
+        init = new DiffStatistic();
+      if ((cs == 0 || cs == KasseID) && ClosedTime >= start && ClosedTime <= end)
+      {
+        init.ChangeMoney += ChangeMoney;
+        init.Different += Different;
+      }
+      return init;
+    }
+
+    public InvoiceStatistic GetStatistic(int cid, InvoiceStatistic init)
+    {
+      return init ?? new InvoiceStatistic();
+    }
+
+    public OrderStatistic GetStatistic(int cid, OrderStatistic init)
+    {
+      return init ?? new OrderStatistic();
+    }
 
     #endregion
   }

@@ -92,9 +92,21 @@ namespace cashDESKServer
       return session;
     }
 
+    /// <summary>
+    /// Sitzungen bis toTime ins Monatsarchiv verschieben
+    /// </summary>
     public void ArchiveSession(Guid clientID, DateTime toTime)
     {
-      throw new NotSupportedException();
+      for (int n = 0; n < Count; n++)
+      {
+        Session session = (Session)this[n];
+        if (session.ClosedTime <= toTime)
+        {
+          session.SaveToArchive(clientID, GetArchiveInstance(session.ClosedTime, true));
+          session.SetDeleted(clientID);
+        }
+      }
+      Save(clientID);
     }
 
     public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init)
@@ -111,12 +123,7 @@ namespace cashDESKServer
         init = new DiffStatistic();
       for (int i = 0; i < Count; i++)
       {
-        Session session = (Session)this[i];
-        if ((cs == 0 || cs == session.KasseID) && session.ClosedTime >= start && session.ClosedTime <= end)
-        {
-          init.ChangeMoney += session.ChangeMoney;
-          init.Different += session.Different;
-        }
+        init = ((Session)this[i]).GetStatistic(start, end, cs, init);
       }
       return init;
     }

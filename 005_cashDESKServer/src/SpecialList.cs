@@ -66,7 +66,7 @@ namespace cashDESKServer
             lock (this)
             {
                 ISpecial special = (ISpecial)archive;
-                new ExportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.cdSPV, null, (IArchive)special, special.GetBonus().ArchiveDate).DataExport();
+                new ExportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, (IArchive)special, special.GetBonus().ArchiveDate).DataExport();
             }
         }
 
@@ -79,7 +79,7 @@ namespace cashDESKServer
                 for (int i = 0; i < Count; i++)
                 {
                     ISpecial special = (ISpecial)(object)this[i];
-                    new ExportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.cdSPV, null, (IArchive)special, special.GetBonus().ArchiveDate).DataExport();
+                    new ExportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, (IArchive)special, special.GetBonus().ArchiveDate).DataExport();
                 }
             }
         }
@@ -116,7 +116,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportToday()
         {
-            ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.cdSPV, DateTime.Now, this);
+            ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             IArchive[] retVal = importObj.DataImport();
             if (retVal == null || retVal.Length == 0)
                 return retVal;
@@ -135,7 +135,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportThisMonth()
         {
-            ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.cdSPV, DateTime.Now, this);
+            ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             return importObj.DataImport();
         }
 
@@ -146,7 +146,7 @@ namespace cashDESKServer
             while (month <= DateTime.Now.Month)
             {
                 DateTime d = new DateTime(DateTime.Now.Year, month, 1);
-                ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.cdSPV, d, this);
+                ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, d, this);
                 IArchive[] retVal = importObj.DataImport();
                 if (retVal != null && retVal.Length > 0)
                     archives.AddRange(retVal);
@@ -162,7 +162,7 @@ namespace cashDESKServer
             while (d.Year != DateTime.Now.Year ||
                     d.Month != DateTime.Now.Month)
             {
-                ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.cdSPV, d, this);
+                ImportObj importObj = new ImportObj(ISpecialConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, d, this);
                 IArchive[] retVal = importObj.DataImport();
                 if (retVal != null && retVal.Length > 0)
                     archives.AddRange(retVal);

@@ -13,54 +13,89 @@ namespace cashDESKServer
 
         #region IStatisticMgr Members
 
+        private FilialeList Companies
+        {
+            get { return (FilialeList)App.GetObjectMgr().GetCompanyList(); }
+        }
+
+        /// <summary>Rechnungen des Kunden (Save-Teil der Statistik über alle Filialen).</summary>
+        private InvoiceStatistic GetInvoiceStatistic(int customerID)
+        {
+            return Companies.GetStatistic(customerID, (InvoiceStatistic)null).Save ?? new InvoiceStatistic();
+        }
+
+        /// <summary>Bestellungen des Kunden (Save-Teil der Statistik über alle Filialen).</summary>
+        private OrderStatistic GetOrderStatistic(int customerID)
+        {
+            return Companies.GetStatistic(customerID, (OrderStatistic)null).Save ?? new OrderStatistic();
+        }
+
         public int GetOpenInvoiceCount(int customerID)
         {
-            return 0;
+            return GetInvoiceStatistic(customerID).Open;
         }
 
         public float GetOpenInvoiceSum(int customerID)
         {
-            return 0;
+            return GetInvoiceStatistic(customerID).OpenSum;
         }
 
         public int GetAllInvoiceCount(int customerID)
         {
-            return 0;
+            return GetInvoiceStatistic(customerID).Count;
         }
 
         public float GetAllInvoiceSum(int customerID)
         {
-            return 0;
+            return GetInvoiceStatistic(customerID).Sum;
         }
 
         public int GetOpenOrderCount(int customerID)
         {
-            return 0;
+            return GetOrderStatistic(customerID).Open;
         }
 
         public float GetOpenOrderSum(int customerID)
         {
-            return 0;
+            return GetOrderStatistic(customerID).OpenSum;
         }
 
         public int GetAllOrderCount(int customerID)
         {
-            return 0;
+            return GetOrderStatistic(customerID).Count;
         }
 
         public float GetAllOrderSum(int customerID)
         {
-            return 0;
+            return GetOrderStatistic(customerID).Sum;
         }
 
+        /// <summary>Summe der Anzahlungen (Bons mit FLAG_ORDER_PAYMENT) des Kunden.</summary>
         public float GetOpenOrderPayingSum(int customerID)
         {
-            return 0;
+            float sum = 0f;
+            FilialeList companies = Companies;
+            for (int i = 0; i < companies.Count; i++)
+            {
+                IKasseList stations = ((ICompany)companies[i]).GetCashStationList();
+                for (int j = 0; j < stations.Count; j++)
+                {
+                    IBonList bons = ((ICashStation)stations[j]).GetBonList();
+                    for (int k = 0; k < bons.Count; k++)
+                    {
+                        IBon bon = (IBon)bons[k];
+                        if (!bon.Deleted && bon.CustomerID == customerID && bon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
+                            sum += bon.Total;
+                    }
+                }
+            }
+            return sum;
         }
 
         public int GetFilialeDBID(int bonID)
         {
-            return 0;
+            ICompany company = Companies.GetByBonID(bonID);
+            return company == null ? 0 : company.Dbid;
         }
 
         public int GetProductSalesCount(int customerID, string productName, DateTime date, cashDESKi.IDBC.Filter filter)
@@ -182,7 +217,7 @@ namespace cashDESKServer
 
                 try
                 {
-                    string sqlQuery = "select * from ({0}) order by BOOKINGCOUNT DESC";
+                    string sqlQuery = "select * from ({0}) T order by BOOKINGCOUNT DESC";
 
                     string part1 = "select T2.cName as CAPTION, SUM(cQuantity) as BOOKINGCOUNT from tBon T1, tProductBooking T2 where " +
                         "(T1.cCreated between #{0}/{1}/{2} {3:HH:mm:ss}# and #{4}/{5}/{6} {7:HH:mm:ss}#) " +
@@ -199,7 +234,7 @@ namespace cashDESKServer
                     {
                         if (reader.Read())
                         {
-                            cCount = Convert.ToInt32(reader["BOOKINGCOUNT"].ToString());
+                            cCount = (int)Convert.ToDecimal(reader["BOOKINGCOUNT"].ToString());
                             productName = reader["CAPTION"].ToString();
                         }
                     }
@@ -329,7 +364,7 @@ namespace cashDESKServer
                 int data = 0;
                 if (reader.Read())
                 {
-                    data = Convert.ToInt32(reader[key].ToString());
+                    data = (int)Convert.ToDecimal(reader[key].ToString());
                 }
                 return data;
             }

@@ -67,7 +67,7 @@ namespace cashDESKServer
             lock(this)
             {
                 IVoucher item = (IVoucher)archive;
-                ExportObj exp = new ExportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, null, item, item.GetBonus().ArchiveDate);
+                ExportObj exp = new ExportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, item, item.GetBonus().ArchiveDate);
                 exp.DataExport();
             }
         }
@@ -82,7 +82,7 @@ namespace cashDESKServer
                     IVoucher voucher = (IVoucher)this[i];
                     if(voucher.IsFlagExists(1) && voucher.GetBonus().State == IBonusConst.State.Cashing)
                     {
-                        ExportObj exp = new ExportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, null, voucher, voucher.GetBonus().ArchiveDate);
+                        ExportObj exp = new ExportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, null, voucher, voucher.GetBonus().ArchiveDate);
                         exp.DataExport();
                     }
                 }
@@ -118,7 +118,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportToday()
         {
-            ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, DateTime.Now, this);
+            ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             IArchive[] all = imp.DataImport();
             if(all == null || all.Length == 0) return all;
 
@@ -134,7 +134,7 @@ namespace cashDESKServer
 
         private IArchive[] ImportThisMonth()
         {
-            ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, DateTime.Now, this);
+            ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, DateTime.Now, this);
             return imp.DataImport();
         }
 
@@ -144,7 +144,7 @@ namespace cashDESKServer
             for(int i = 1; i <= DateTime.Now.Month; i++)
             {
                 DateTime date = new DateTime(DateTime.Now.Year, i, 1);
-                ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, date, this);
+                ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, date, this);
                 IArchive[] all = imp.DataImport();
                 if(all != null && all.Length > 0)
                     ret.AddRange(all);
@@ -158,7 +158,7 @@ namespace cashDESKServer
 
             for(DateTime month = DateTime.Now.AddYears(-1); month.Year != DateTime.Now.Year || month.Month != DateTime.Now.Month; month = month.AddMonths(1))
             {
-                ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.BINARY, month, this);
+                ImportObj imp = new ImportObj(IVoucherConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.MONTH, month, this);
                 IArchive[] all = imp.DataImport();
                 if(all != null && all.Length > 0)
                     ret.AddRange(all);

@@ -269,10 +269,17 @@ namespace cashDESKServer
 		{
 			tmrTimersTimer.Stop();
 
-			if (lastCheck.Year != DateTime.Now.Year) DoYearChange();
-			if (lastCheck.Month != DateTime.Now.Month) DoMonthChange();
-			if (lastCheck.DayOfYear != DateTime.Now.DayOfYear) DoDayChange();
-			if (lastCheck.Hour != DateTime.Now.Hour) DoHourChange();
+			try
+			{
+				if (lastCheck.Year != DateTime.Now.Year) DoYearChange();
+				if (lastCheck.Month != DateTime.Now.Month) DoMonthChange();
+				if (lastCheck.DayOfYear != DateTime.Now.DayOfYear) DoDayChange();
+				if (lastCheck.Hour != DateTime.Now.Hour) DoHourChange();
+			}
+			catch (Exception ex)
+			{
+				LogMgr.Error("Zeitgesteuerte Aufgaben fehlgeschlagen.", ex);
+			}
 
 			lastCheck = DateTime.Now;
 
@@ -330,9 +337,9 @@ namespace cashDESKServer
 				CDAccessDB.Instance.Connect();
 				switch (LanMgr.Instance.Current)
 				{
-					case LanMgr.Type.German: CDAccessDB.Instance.WriteValuta(1); break;
-					case LanMgr.Type.English: CDAccessDB.Instance.WriteValuta(2); break;
-					default: CDAccessDB.Instance.WriteValuta(0); break;
+					case LanMgr.Type.German: CDAccessDB.Instance.WriteValuta((int)ValutaMgr.Type.Euro); break;
+					case LanMgr.Type.English: CDAccessDB.Instance.WriteValuta((int)ValutaMgr.Type.USDollar); break;
+					default: CDAccessDB.Instance.WriteValuta((int)ValutaMgr.Type.Euro); break;
 				}
 			}
 

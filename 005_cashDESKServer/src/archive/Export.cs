@@ -91,8 +91,8 @@ namespace cashDESKServer.archive
 
 			if (Append && CheckOldFile())
 			{
-				if (File.Exists(ZipFilePath + "\\" + ZipFileName))
-					FileUtils.UnzipDiskFile(ZipFilePath + "\\" + ZipFileName, CurrentFilePath, CurrentFileName);
+				if (File.Exists(Path.Combine(ZipFilePath, ZipFileName)))
+					FileUtils.UnzipDiskFile(Path.Combine(ZipFilePath, ZipFileName), CurrentFilePath, CurrentFileName);
 			}
 		}
 
@@ -175,9 +175,9 @@ namespace cashDESKServer.archive
 
 		public void DataExport()
 		{
-			bool fileExists = File.Exists(CurrentFilePath + "\\" + CurrentFileName);
+			bool fileExists = File.Exists(Path.Combine(CurrentFilePath, CurrentFileName));
 
-			StreamWriter writer = new StreamWriter(CurrentFilePath + "\\" + CurrentFileName, Append, System.Text.Encoding.UTF8);
+			StreamWriter writer = new StreamWriter(Path.Combine(CurrentFilePath, CurrentFileName), Append, System.Text.Encoding.UTF8);
 			if (!Append || !fileExists)
 			{
 				string header = GetHeader();
@@ -205,13 +205,13 @@ namespace cashDESKServer.archive
 					int pos = 0;
 					if ((pos = file.Name.IndexOf("_" + FileNamePostfix)) >= 4 && IsFileToOld(file.Name.Substring(0, pos)))
 					{
-						moveFiles.Add(CurrentFilePath + "\\" + file.Name);
+						moveFiles.Add(Path.Combine(CurrentFilePath, file.Name));
 					}
 				}
 
 				if (moveFiles.Count > 0)
 				{
-					FileUtils.ZipDiskFiles(moveFiles.ToArray(), ZipFilePath + "\\" + ZipFileName, CurrentFilePath);
+					FileUtils.ZipDiskFiles(moveFiles.ToArray(), Path.Combine(ZipFilePath, ZipFileName), CurrentFilePath);
 				}
 				foreach (string file in moveFiles)
 				{

@@ -18,7 +18,7 @@ namespace cashDESKServer.archive
         }
         protected string ImportFilePath
         {
-            get { return _currentFilePath + @"Import"; }
+            get { return Path.Combine(_currentFilePath, "Import"); }
         }
 
         private string _zipFilePath = "";
@@ -83,13 +83,13 @@ namespace cashDESKServer.archive
             {
                 Directory.CreateDirectory(ImportFilePath);
             }
-            if (CheckOldFile() && File.Exists(ZipFilePath + "\\" + ZipFileName))
+            if (CheckOldFile() && File.Exists(Path.Combine(ZipFilePath, ZipFileName)))
             {
-                cashDESKi.FileUtils.UnzipDiskFile(ZipFilePath + "\\" + ZipFileName, ImportFilePath, ImportFileName);
+                cashDESKi.FileUtils.UnzipDiskFile(Path.Combine(ZipFilePath, ZipFileName), ImportFilePath, ImportFileName);
             }
-            if (File.Exists(CurrentFilePath + "\\" + ImportFileName))
+            if (File.Exists(Path.Combine(CurrentFilePath, ImportFileName)))
             {
-                File.Copy(CurrentFilePath + "\\" + ImportFileName, ImportFilePath + "\\" + ImportFileName, true);
+                File.Copy(Path.Combine(CurrentFilePath, ImportFileName), Path.Combine(ImportFilePath, ImportFileName), true);
             }
         }
         private bool CheckOldFile()
@@ -126,12 +126,12 @@ namespace cashDESKServer.archive
         }
         public IArchive[] DataImport()
         {
-            if (!File.Exists(ImportFilePath + "\\" + ImportFileName))
+            if (!File.Exists(Path.Combine(ImportFilePath, ImportFileName)))
             {
                 return null;
             }
 
-            StreamReader reader = new StreamReader(ImportFilePath + "\\" + ImportFileName, Encoding.UTF8);
+            StreamReader reader = new StreamReader(Path.Combine(ImportFilePath, ImportFileName), Encoding.UTF8);
             List<IArchive> imports = new List<IArchive>();
             string text;
             if ((text = reader.ReadLine()) != null)
@@ -144,7 +144,7 @@ namespace cashDESKServer.archive
                 }
             }
             reader.Close();
-            File.Delete(ImportFilePath + "\\" + ImportFileName);
+            File.Delete(Path.Combine(ImportFilePath, ImportFileName));
 
             return imports.ToArray();
         }
