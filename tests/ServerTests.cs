@@ -55,6 +55,10 @@ namespace cashDESK.Tests
 
             App = new cashDeskSvrApplication();
             App.OnStart(new string[0]);
+            // the first tick runs the day change of a new database (its backup closes the connection a while)
+            var lastCheck = typeof(cashDeskSvrApplication).GetField("lastCheck", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            for (int i = 0; i < 300 && ((DateTime)lastCheck.GetValue(App)).Date != DateTime.Today; i++)
+                System.Threading.Thread.Sleep(100);
 
             // a client's own channel: port 0 for the callbacks, binary formatter, response-buffering sink
             IDictionary props = new Hashtable();
