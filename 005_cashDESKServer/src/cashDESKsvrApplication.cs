@@ -308,7 +308,7 @@ namespace cashDESKServer
 				}
 			}
 
-			GetLicenseMgr().ReloadAll();
+			CheckLicense();
 
 			GetObjectMgr().GetCompanyList().CheckCashStationActivity();
 
