@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using cashDESKi.QUAVEFEN;
 using cashDESKi;
-using cashDESKi.CWT;
 using cashDESKlan;
 
 namespace brameTix
@@ -110,15 +109,15 @@ namespace brameTix
 
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.General, 33);
-            header.Caption = LanMgr.Text(LanMgr.Section.Main, 116);
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Main, 129);
-            laEntryname.Text = LanMgr.Text(LanMgr.Section.Main, 131);
-            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Main, 132);
-            laSignTime.Text = LanMgr.Text(LanMgr.Section.Main, 133);
-            labResponseTime.Text = LanMgr.Text(LanMgr.Section.Main, 134);
-            tbSign.ToolTipText = LanMgr.Text(LanMgr.Section.Tools, 49);
-            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.Tools, 44);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 33);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 116);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 129);
+            laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 131);
+            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Label, 132);
+            laSignTime.Text = LanMgr.Text(LanMgr.Section.Label, 133);
+            labResponseTime.Text = LanMgr.Text(LanMgr.Section.Label, 134);
+            tbSign.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 49);
+            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
             filterOpened.Text = LanMgr.Text(LanMgr.Section.Menu, 102);
             filterToday.Text = LanMgr.Text(LanMgr.Section.Menu, 103);
             filterThisMonth.Text = LanMgr.Text(LanMgr.Section.Menu, 104);
@@ -161,17 +160,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout f\u00FCr Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -201,7 +200,7 @@ namespace brameTix
                 // filling
                 alarmHeader.Caption = SelectedObj.Caption;
                 alarmHeader.Description = SelectedObj.Description;
-                if (SelectedObj.AlarmState == IAlarmConst.AlarmState.Resumed)
+                if (SelectedObj.AlarmState == IAlarmConst.AlarmState.Sign)
                 {
                     TimeSpan responseTime = SelectedObj.SignDateTime.Subtract(SelectedObj.Start);
                     tbSign.Enabled = false;
@@ -223,7 +222,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout f\u00FCr Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

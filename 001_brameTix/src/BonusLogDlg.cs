@@ -591,23 +591,23 @@ namespace brameTix
             }
             else if (sender.Equals(filterThisMonth))
             {
-                Filter = IDBC.Filter.CurrentMonth;
+                Filter = IDBC.Filter.ThisMonth;
             }
             else if (sender.Equals(filterThisYear))
             {
-                Filter = IDBC.Filter.CurrentYear;
+                Filter = IDBC.Filter.ThisYear;
             }
             else
             {
-                Filter = IDBC.Filter.None;
+                Filter = IDBC.Filter.All;
             }
 
             // MenuItems per Code auch selektieren, falls direkt per ShortCut aufgerufen wurde
             filterOpened.Checked = Filter == IDBC.Filter.Opened;
             filterToday.Checked = Filter == IDBC.Filter.Today;
-            filterThisMonth.Checked = Filter == IDBC.Filter.CurrentMonth;
-            filterThisYear.Checked = Filter == IDBC.Filter.CurrentYear;
-            filterAll.Checked = Filter == IDBC.Filter.None;
+            filterThisMonth.Checked = Filter == IDBC.Filter.ThisMonth;
+            filterThisYear.Checked = Filter == IDBC.Filter.ThisYear;
+            filterAll.Checked = Filter == IDBC.Filter.All;
 
             // Filter für Kundenliste übergeben und neu laden
             LoadData();
@@ -633,29 +633,29 @@ namespace brameTix
         /// </summary>
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.View, 224);
-            header.Caption = LanMgr.Text(LanMgr.Section.View, 224);
+            Text = LanMgr.Text(LanMgr.Section.Label, 224);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 224);
 
             table.Columns[2].HeaderText = ValutaMgr.Instance.Sign;
-            table.Columns[3].HeaderText = LanMgr.Text(LanMgr.Section.View, 236);
+            table.Columns[3].HeaderText = LanMgr.Text(LanMgr.Section.Label, 236);
 
-            laEntryname.Text = LanMgr.Text(LanMgr.Section.View, 229);
+            laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 229);
 
             // Tooltips
-            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolTip, 44);
+            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
 
             // Infoheader
-            infoHeader.Caption = LanMgr.Text(LanMgr.Section.General, 1);
-            laFrom.Text = LanMgr.Text(LanMgr.Section.View, 184);
-            laTime.Text = LanMgr.Text(LanMgr.Section.View, 185);
-            laSignFrom.Text = LanMgr.Text(LanMgr.Section.View, 235);
-            laSignTime.Text = LanMgr.Text(LanMgr.Section.View, 236);
+            infoHeader.Caption = LanMgr.Text(LanMgr.Section.Title, 1);
+            laFrom.Text = LanMgr.Text(LanMgr.Section.Label, 184);
+            laTime.Text = LanMgr.Text(LanMgr.Section.Label, 185);
+            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Label, 235);
+            laSignTime.Text = LanMgr.Text(LanMgr.Section.Label, 236);
 
-            filterOpened.Text = LanMgr.Text(LanMgr.Section.View, 234);
-            filterToday.Text = LanMgr.Text(LanMgr.Section.DBOName, 103);
-            filterThisMonth.Text = LanMgr.Text(LanMgr.Section.DBOName, 104);
-            filterThisYear.Text = LanMgr.Text(LanMgr.Section.DBOName, 105);
-            filterAll.Text = LanMgr.Text(LanMgr.Section.DBOName, 106);
+            filterOpened.Text = LanMgr.Text(LanMgr.Section.Label, 234);
+            filterToday.Text = LanMgr.Text(LanMgr.Section.Menu, 103);
+            filterThisMonth.Text = LanMgr.Text(LanMgr.Section.Menu, 104);
+            filterThisYear.Text = LanMgr.Text(LanMgr.Section.Menu, 105);
+            filterAll.Text = LanMgr.Text(LanMgr.Section.Menu, 106);
         }
 
         /// <summary>
@@ -672,7 +672,7 @@ namespace brameTix
                 int i;
                 for (i = 0; i < list.Count; i++)
                 {
-                    IVoucher voucher = list[i];
+                    IVoucher voucher = (IVoucher)list[i];
                     Image state = nullImage;
 
                     int row = table.Rows.Add(nullImage,
@@ -714,7 +714,7 @@ namespace brameTix
                 LogMgr.Error(err.Message);
                 MessageBox.Show(
                     err.Message,
-                    LanMgr.Text(LanMgr.Section.General, 3),
+                    LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -724,7 +724,7 @@ namespace brameTix
                     + err.Message);
                 MessageBox.Show(
                      LanMgr.ErrorMessage(110009),
-                    LanMgr.Text(LanMgr.Section.General, 3),
+                    LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -734,7 +734,7 @@ namespace brameTix
                     + err.Message);
                 MessageBox.Show(
                     LanMgr.ErrorMessage(110002, err.Message),
-                    LanMgr.Text(LanMgr.Section.General, 3),
+                    LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }
@@ -770,11 +770,11 @@ namespace brameTix
                     // Entryname
                     if (SelectedObj.IsArchive)
                     {
-                        laEntryname.Text = LanMgr.Text(LanMgr.Section.View, 186);
+                        laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 186);
                         if (!SelectedObj.GetBonus().IsFlagExists(8))
                         {
                             infoHeader.Image = picDelete48.Image;
-                            infoHeader.Caption = String.Format(LanMgr.Text(LanMgr.Section.Message, 121),
+                            infoHeader.Caption = String.Format(LanMgr.Text(LanMgr.Section.Info, 121),
                                 SelectedObj.Value.ToString("0.00"),
                                 ValutaMgr.Instance.Sign,
                                 SelectedObj.GetBonus().ArchivePerson
@@ -783,7 +783,7 @@ namespace brameTix
                         else
                         {
                             infoHeader.Image = picOk48.Image;
-                            infoHeader.Caption = String.Format(LanMgr.Text(LanMgr.Section.Message, 122),
+                            infoHeader.Caption = String.Format(LanMgr.Text(LanMgr.Section.Info, 122),
                                 SelectedObj.Value.ToString("0.00"),
                                 ValutaMgr.Instance.Sign,
                                 SelectedObj.GetBonus().ArchiveDate.ToString("dd.MM.yyyy HH:mm:ss")
@@ -794,9 +794,9 @@ namespace brameTix
                     }
                     else
                     {
-                        laEntryname.Text = LanMgr.Text(LanMgr.Section.View, 186) + " " + SelectedObj.GetCode();
+                        laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 186) + " " + SelectedObj.GetCode();
                         infoHeader.Image = picInfo48.Image;
-                        infoHeader.Caption = String.Format(LanMgr.Text(LanMgr.Section.Message, 90),
+                        infoHeader.Caption = String.Format(LanMgr.Text(LanMgr.Section.Info, 90),
                             "",
                             SelectedObj.Value.ToString("0.00"),
                             ValutaMgr.Instance.Sign);
@@ -819,8 +819,8 @@ namespace brameTix
                         validUntil = SelectedObj.GetBonus().EndDate.ToString("dd.MM.yyyy");
 
                     // InfoHeader
-                    string m15 = LanMgr.Text(LanMgr.Section.Message, 92);
-                    infoHeader.Description = String.Format(LanMgr.Text(LanMgr.Section.Message, 123),
+                    string m15 = LanMgr.Text(LanMgr.Section.Info, 92);
+                    infoHeader.Description = String.Format(LanMgr.Text(LanMgr.Section.Info, 123),
                         customer,
                         validUntil,
                         "\n" + m15);
@@ -832,7 +832,7 @@ namespace brameTix
                     + err.Message);
                 MessageBox.Show(
                      LanMgr.ErrorMessage(110009),
-                    LanMgr.Text(LanMgr.Section.General, 3),
+                    LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Error);
             }

@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using cashDESKi;
 using cashDESKi.QUAVEFEN;
-using cashDESKi.RWW;
 using cashDESKlan;
 
 namespace brameTix
@@ -106,7 +105,7 @@ namespace brameTix
 		public MsgLogDlg()
 		{
 			InitializeComponent();
-			Filter = IDBC.Filter.OPENED;
+			Filter = IDBC.Filter.Opened;
 			SetText();		
 
 			InitLinks(table, null, null);
@@ -115,11 +114,11 @@ namespace brameTix
 		public MsgLogDlg(IDBC.Filter filter) : this()
 		{
 			Filter			 = filter;
-			filterOpened.Checked    = Filter == IDBC.Filter.OPENED;
-			filterToday.Checked		= Filter == IDBC.Filter.TODAY;
-			filterThisMonth.Checked = Filter == IDBC.Filter.MONTH;
-			filterThisYear.Checked	= Filter == IDBC.Filter.YEAR;
-			filterAll.Checked		= Filter == IDBC.Filter.ALL;
+			filterOpened.Checked    = Filter == IDBC.Filter.Opened;
+			filterToday.Checked		= Filter == IDBC.Filter.Today;
+			filterThisMonth.Checked = Filter == IDBC.Filter.ThisMonth;
+			filterThisYear.Checked	= Filter == IDBC.Filter.ThisYear;
+			filterAll.Checked		= Filter == IDBC.Filter.All;
 		}
 
 		private void MsgLogDlg_Load(object sender, System.EventArgs e)
@@ -139,21 +138,21 @@ namespace brameTix
 		private void filter_Click(object sender, System.EventArgs e)
 		{
 			if(sender.Equals(filterOpened))
-				Filter = IDBC.Filter.OPENED;
+				Filter = IDBC.Filter.Opened;
 			else if(sender.Equals(filterToday))
-				Filter = IDBC.Filter.TODAY;
+				Filter = IDBC.Filter.Today;
 			else if(sender.Equals(filterThisMonth))
-				Filter = IDBC.Filter.MONTH;
+				Filter = IDBC.Filter.ThisMonth;
 			else if(sender.Equals(filterThisYear))
-				Filter = IDBC.Filter.YEAR;
+				Filter = IDBC.Filter.ThisYear;
 			else
-				Filter = IDBC.Filter.ALL;
+				Filter = IDBC.Filter.All;
 	
-			filterOpened.Checked = Filter == IDBC.Filter.OPENED;
-			filterToday.Checked = Filter == IDBC.Filter.TODAY;
-			filterThisMonth.Checked = Filter == IDBC.Filter.MONTH;
-			filterThisYear.Checked = Filter == IDBC.Filter.YEAR;
-			filterAll.Checked = Filter == IDBC.Filter.ALL;
+			filterOpened.Checked = Filter == IDBC.Filter.Opened;
+			filterToday.Checked = Filter == IDBC.Filter.Today;
+			filterThisMonth.Checked = Filter == IDBC.Filter.ThisMonth;
+			filterThisYear.Checked = Filter == IDBC.Filter.ThisYear;
+			filterAll.Checked = Filter == IDBC.Filter.All;
 	
 			LoadData();
 		}
@@ -161,18 +160,18 @@ namespace brameTix
 		private void filterType_Click(object sender, System.EventArgs e)
 		{
 			if(sender.Equals(filterError))
-				FilterType = IMessageConst.MsgType.ERROR;
+				FilterType = IMessageConst.MsgType.Error;
 			else if(sender.Equals(filterWarning))
-				FilterType = IMessageConst.MsgType.WARNING;
+				FilterType = IMessageConst.MsgType.Warning;
 			else if(sender.Equals(filterInfo))
-				FilterType = IMessageConst.MsgType.INFO;
+				FilterType = IMessageConst.MsgType.Info;
 			else
-				FilterType = IMessageConst.MsgType.UNKNOWN;
+				FilterType = IMessageConst.MsgType.Unknown;
 	
-			filterError.Checked   = FilterType == IMessageConst.MsgType.ERROR;
-			filterWarning.Checked = FilterType == IMessageConst.MsgType.WARNING;
-			filterInfo.Checked    = FilterType == IMessageConst.MsgType.INFO;
-			filterAllType.Checked = FilterType == IMessageConst.MsgType.UNKNOWN;
+			filterError.Checked   = FilterType == IMessageConst.MsgType.Error;
+			filterWarning.Checked = FilterType == IMessageConst.MsgType.Warning;
+			filterInfo.Checked    = FilterType == IMessageConst.MsgType.Info;
+			filterAllType.Checked = FilterType == IMessageConst.MsgType.Unknown;
 
 			LoadData();
 		}
@@ -188,7 +187,7 @@ namespace brameTix
 			foreach(DataGridViewRow row in table.SelectedRows)
 			{
 				msg = (IMessage)row.Tag;
-				if(msg != null && msg.MsgState != IMessageConst.MsgState.SIGN)
+				if(msg != null && msg.MsgState != IMessageConst.MsgState.Sign)
 				{
 					userName = App.Employee == null ? App.User.UserName : App.Employee.GetPerson().NameBeginLast;
 					App.GetObjectMgr().GetMessageList().SignMessage(App.GUID, msg, userName);
@@ -207,31 +206,31 @@ namespace brameTix
 		/// </summary>
 		public override void SetText()
 		{
-			Text								  = LanMgr.Text(LanMgr.Section.CASHDESK, 39);
+			Text								  = LanMgr.Text(LanMgr.Section.Title, 39);
 
-			header.Caption						  = LanMgr.Text(LanMgr.Section.PDATA, 113);
+			header.Caption						  = LanMgr.Text(LanMgr.Section.Label, 113);
 
-			table.Columns[1].HeaderText			  = LanMgr.Text(LanMgr.Section.PDATA, 129);
+			table.Columns[1].HeaderText			  = LanMgr.Text(LanMgr.Section.Label, 129);
 
-            laEntryname.Text                      = LanMgr.Text(LanMgr.Section.PDATA, 166);
-            laSignFrom.Text                       = LanMgr.Text(LanMgr.Section.PDATA, 132);
-            laSignTime.Text                       = LanMgr.Text(LanMgr.Section.PDATA, 133);
-            labCreateTime.Text                    = LanMgr.Text(LanMgr.Section.PDATA, 95);
+            laEntryname.Text                      = LanMgr.Text(LanMgr.Section.Label, 166);
+            laSignFrom.Text                       = LanMgr.Text(LanMgr.Section.Label, 132);
+            laSignTime.Text                       = LanMgr.Text(LanMgr.Section.Label, 133);
+            labCreateTime.Text                    = LanMgr.Text(LanMgr.Section.Label, 95);
 
-			tbSign.ToolTipText					  = LanMgr.Text(LanMgr.Section.TOOLTIP, 49);
+			tbSign.ToolTipText					  = LanMgr.Text(LanMgr.Section.ToolBar, 49);
 
-			tbFilter.ToolTipText				  = LanMgr.Text(LanMgr.Section.TOOLTIP, 44);
+			tbFilter.ToolTipText				  = LanMgr.Text(LanMgr.Section.ToolBar, 44);
 
-			filterOpened.Text					  = LanMgr.Text(LanMgr.Section.FILTER, 102);
-			filterToday.Text					  = LanMgr.Text(LanMgr.Section.FILTER, 103);
-			filterThisMonth.Text				  = LanMgr.Text(LanMgr.Section.FILTER, 104);
-			filterThisYear.Text					  = LanMgr.Text(LanMgr.Section.FILTER, 105);
-			filterAll.Text						  = LanMgr.Text(LanMgr.Section.FILTER, 106);
+			filterOpened.Text					  = LanMgr.Text(LanMgr.Section.Menu, 102);
+			filterToday.Text					  = LanMgr.Text(LanMgr.Section.Menu, 103);
+			filterThisMonth.Text				  = LanMgr.Text(LanMgr.Section.Menu, 104);
+			filterThisYear.Text					  = LanMgr.Text(LanMgr.Section.Menu, 105);
+			filterAll.Text						  = LanMgr.Text(LanMgr.Section.Menu, 106);
 
-			filterAllType.Text					  = LanMgr.Text(LanMgr.Section.FILTER, 106);
-			filterError.Text					  = LanMgr.Text(LanMgr.Section.CASHDESK, 3);
-			filterWarning.Text					  = LanMgr.Text(LanMgr.Section.CASHDESK, 2);
-			filterInfo.Text						  = LanMgr.Text(LanMgr.Section.CASHDESK, 1);
+			filterAllType.Text					  = LanMgr.Text(LanMgr.Section.Menu, 106);
+			filterError.Text					  = LanMgr.Text(LanMgr.Section.Title, 3);
+			filterWarning.Text					  = LanMgr.Text(LanMgr.Section.Title, 2);
+			filterInfo.Text						  = LanMgr.Text(LanMgr.Section.Title, 1);
 		}
 		
 		/// <summary>
@@ -248,21 +247,21 @@ namespace brameTix
 				for(int i = 0; i < list.Count; i++)
 				{
 					IMessage  msg = (IMessage)list[i];
-					if(FilterType == IMessageConst.MsgType.UNKNOWN || FilterType == msg.MsgType)
+					if(FilterType == IMessageConst.MsgType.Unknown || FilterType == msg.MsgType)
 					{
 						System.Drawing.Image image = picMsgNew.Image;
-						if(msg.MsgState == IMessageConst.MsgState.READED)
+						if(msg.MsgState == IMessageConst.MsgState.Known)
 							image = picMsgReaded.Image;
 
 						int index = table.Rows.Add(image, msg.CreateDate.ToString("dd.MM.yyyy HH:mm:ss"));
-						if(msg.MsgState == IMessageConst.MsgState.NEW)
+						if(msg.MsgState == IMessageConst.MsgState.New)
 							table.Rows[index].DefaultCellStyle.Font = captionFont;
 
 						table.Rows[index].Tag = msg;
 					}
 				}
 			
-				if(Filter != IDBC.Filter.OPENED)
+				if(Filter != IDBC.Filter.Opened)
 				{
 					IArchive[] msgArchiv  = App.GetObjectMgr().GetMessageList().Import(Filter);
 				
@@ -271,7 +270,7 @@ namespace brameTix
 						foreach(IArchive archive in msgArchiv)
 						{
 							IMessage msg = (IMessage)archive;
-							if(FilterType == IMessageConst.MsgType.UNKNOWN || FilterType == msg.MsgType)
+							if(FilterType == IMessageConst.MsgType.Unknown || FilterType == msg.MsgType)
 							{
 								int index = table.Rows.Add(picMsgSign.Image, msg.CreateDate.ToString("dd.MM.yyyy HH:mm:ss"));
 								table.Rows[index].Tag = msg;
@@ -286,17 +285,17 @@ namespace brameTix
 			catch(CashDeskException ex)
 			{
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.CASHDESK,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 			catch(System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.CASHDESK,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 			catch(System.Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.CASHDESK,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 		}
 		
@@ -329,27 +328,27 @@ namespace brameTix
 				}
 				else
 				{
-                    tbSign.Enabled = App.User.IsFunctionAllowed(10307) && SelectedObj.MsgState != IMessageConst.MsgState.SIGN;
+                    tbSign.Enabled = App.User.IsFunctionAllowed(10307) && SelectedObj.MsgState != IMessageConst.MsgState.Sign;
 						
-					if(SelectedObj.MsgType == IMessageConst.MsgType.ERROR)
+					if(SelectedObj.MsgType == IMessageConst.MsgType.Error)
 					{
-						msgHeader.Caption = LanMgr.Text(LanMgr.Section.CASHDESK, 3);
+						msgHeader.Caption = LanMgr.Text(LanMgr.Section.Title, 3);
                         msgHeader.Image = picError48.Image;
 					}
-					else if(SelectedObj.MsgType == IMessageConst.MsgType.WARNING)
+					else if(SelectedObj.MsgType == IMessageConst.MsgType.Warning)
 					{
-						msgHeader.Caption = LanMgr.Text(LanMgr.Section.CASHDESK, 2);
+						msgHeader.Caption = LanMgr.Text(LanMgr.Section.Title, 2);
                         msgHeader.Image = picWarning48.Image;
 					}
 					else
 					{
-						msgHeader.Caption = LanMgr.Text(LanMgr.Section.CASHDESK, 1);
+						msgHeader.Caption = LanMgr.Text(LanMgr.Section.Title, 1);
                         msgHeader.Image = picInfo48.Image;
 					}
 					
 					msgHeader.Description				  = SelectedObj.Text;
 	
-					if(SelectedObj.MsgState == IMessageConst.MsgState.SIGN)
+					if(SelectedObj.MsgState == IMessageConst.MsgState.Sign)
 					{
 						txtSignFrom.Text	 = SelectedObj.SignEmployee;
 						txtSignTime.Text	 = SelectedObj.SignDateTime.ToString("dd.MM.yyyy HH:mm:ss");
@@ -363,7 +362,7 @@ namespace brameTix
                     txtCreateTime.Text = SelectedObj.CreateDate.ToString("dd.MM.yyyy HH:mm:ss");
 					
 					// Meldung auf gelesen prüfen
-					if(SelectedObj.MsgState == IMessageConst.MsgState.NEW)
+					if(SelectedObj.MsgState == IMessageConst.MsgState.New)
 					{
 						App.GetObjectMgr().GetMessageList().SetReaded(App.GUID, SelectedObj);
 
@@ -375,7 +374,7 @@ namespace brameTix
 			catch(System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.CASHDESK,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title,3), MessageBoxButtons.OK,MessageBoxIcon.Error);
 			}
 		}
 		

@@ -34,9 +34,9 @@ namespace brameTix
 		}
         private void PriceChangeLogDlg_Load(object sender, EventArgs e)
         {
-			if (!App.User.IsFunctionAllowed((int)CashDeskFunction.Update_PriceChanges))
+			if (!App.User.IsFunctionAllowed(IFunctionConst.MGR_PRICE_CHANGE))
             {
-                App.ShowFunctionNotAllowed((int)CashDeskFunction.Update_PriceChanges);
+                App.ShowFunctionNotAllowed(IFunctionConst.MGR_PRICE_CHANGE);
                 this.Close();
             }
 
@@ -68,19 +68,19 @@ namespace brameTix
 		#region QUAVEFENTableDialog Members
 		public override void SetText()
 		{
-			Text = LanMgr.Text(LanMgr.Section.Menu,  (int)LanMgr.MenuText.emPriceChanges);
-			header.Caption = LanMgr.Text(LanMgr.Section.Menu, (int)LanMgr.MenuText.emPriceChanges);
-			table.Columns[(int)Columns.Name].HeaderText = LanMgr.Text(LanMgr.Section.Menu, (int)LanMgr.MenuText.emProducts);
-			laEntryname.Text = LanMgr.Text(LanMgr.Section.Menu, (int)LanMgr.MenuText.emPriceChange);
-			tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolTip, (int)LanMgr.TooltipText.Filter);
-			oldData.Caption = LanMgr.Text(LanMgr.Section.User, (int)LanMgr.UserText.OldUserData);
-			newData.Caption = LanMgr.Text(LanMgr.Section.User, (int)LanMgr.UserText.NewUserData);
-			changesHeader.Caption = LanMgr.Text(LanMgr.Section.Fixed, (int)LanMgr.FixedText.Changes);
-			filterOpened.Text = LanMgr.Text(LanMgr.Section.Main, (int)LanMgr.MainText.Unfinished);
-			filterToday.Text = LanMgr.Text(LanMgr.Section.Main, (int)LanMgr.MainText.Today);
-			filterThisMonth.Text = LanMgr.Text(LanMgr.Section.Main, (int)LanMgr.MainText.ThisMonth);
-			filterThisYear.Text = LanMgr.Text(LanMgr.Section.Main, (int)LanMgr.MainText.ThisYear);
-			filterAll.Text = LanMgr.Text(LanMgr.Section.Main, (int)LanMgr.MainText.All);
+			Text = LanMgr.Text(LanMgr.Section.Label, 231);
+			header.Caption = LanMgr.Text(LanMgr.Section.Label, 231);
+			table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 230);
+			laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 229);
+			tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
+			oldData.Caption = LanMgr.Text(LanMgr.Section.Label, 324);
+			newData.Caption = LanMgr.Text(LanMgr.Section.NewObj, 7);
+			changesHeader.Caption = LanMgr.Text(LanMgr.Section.Label, 229);
+			filterOpened.Text = LanMgr.Text(LanMgr.Section.Menu, 102);
+			filterToday.Text = LanMgr.Text(LanMgr.Section.Menu, 103);
+			filterThisMonth.Text = LanMgr.Text(LanMgr.Section.Menu, 104);
+			filterThisYear.Text = LanMgr.Text(LanMgr.Section.Menu, 105);
+			filterAll.Text = LanMgr.Text(LanMgr.Section.Menu, 106);
 		}
 
 		public override void LoadData()
@@ -119,17 +119,17 @@ namespace brameTix
 			catch (CashDeskException ex)
 			{
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Fixed, (int)LanMgr.FixedText.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(LanMgr.Errors.CLTimeout), LanMgr.Text(LanMgr.Section.Fixed, (int)LanMgr.FixedText.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(LanMgr.Errors.Unexpected, ex.Message), LanMgr.Text(LanMgr.Section.Fixed, (int)LanMgr.FixedText.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -152,18 +152,18 @@ namespace brameTix
 				{
 					changesHeader.Description = SelectedObj.Message;
 					changesHeader.Image = picOk48.Image;
-					oldData.Caption = LanMgr.Text(LanMgr.Section.User, (int)LanMgr.UserText.OldUserData);
+					oldData.Caption = LanMgr.Text(LanMgr.Section.Label, 324);
 					oldData.Description = SelectedObj.RemoveData;
-					newData.Caption = LanMgr.Text(LanMgr.Section.User, (int)LanMgr.UserText.NewUserData) + " (" + SelectedObj.ChangeTime.ToString("dd.MM.yyyy HH:mm:ss") + ")";
+					newData.Caption = LanMgr.Text(LanMgr.Section.NewObj, 7) + " (" + SelectedObj.ChangeTime.ToString("dd.MM.yyyy HH:mm:ss") + ")";
 					newData.Description = SelectedObj.AddData;
 				}
 				else
 				{
-					changesHeader.Description = String.Format(LanMgr.Text(LanMgr.Section.Log, (int)LanMgr.LogText.PriceChangeTime), SelectedObj.ChangeDate);
+					changesHeader.Description = String.Format(LanMgr.Text(LanMgr.Section.Info, 118), SelectedObj.ChangeDate);
 					changesHeader.Image = picInfo48.Image;
-					oldData.Caption = LanMgr.Text(LanMgr.Section.User, (int)LanMgr.UserText.OriginalProductData);
+					oldData.Caption = LanMgr.Text(LanMgr.Section.Label, 324);
 					oldData.Description = SelectedObj.GetOriginalProduct().GetDataString();
-					newData.Caption = LanMgr.Text(LanMgr.Section.User, (int)LanMgr.UserText.NewUserData);
+					newData.Caption = LanMgr.Text(LanMgr.Section.NewObj, 7);
 					newData.Description = SelectedObj.GetNewProduct().GetDataString();
 				}
 
@@ -171,7 +171,7 @@ namespace brameTix
 			catch (System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(LanMgr.Errors.CLTimeout), LanMgr.Text(LanMgr.Section.Fixed, (int)LanMgr.FixedText.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			
 		}

@@ -10,8 +10,7 @@ using System;
 using System.Drawing.Imaging;
 using System.Windows.Forms;
 using cashDESKlan;
-using cashDESKi.dsWorkTableTableAdapters;
-using cashDESKi.IDBC;
+using static cashDESKi.IDBC;
 
 namespace brameTix
 {
@@ -33,24 +32,24 @@ namespace brameTix
 
         private void SetText()
         {
-            this.laCaption.Text = LanMgr.Text(LanMgr.Section.LabelTexts, 12);
+            this.laCaption.Text = LanMgr.Text(LanMgr.Section.ToolBar, 12);
 
-            this.alarm.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.EntityTexts, 116);
-            this.alarm.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.FormTitle, 103);
-            this.alarm.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.FormTitle, 104);
+            this.alarm.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.Label, 116);
+            this.alarm.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 103);
+            this.alarm.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 104);
             // Either right enables the alarm tile, and the message tile follows the same pattern
             // with its own right. Price, revision and coupon need 10305 alone, so 10305 by itself
             // enables every tile.
             this.alarm.Enabled = app.User.IsFunctionAllowed(10306) || app.User.IsFunctionAllowed(10305);
 
-            this.message.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.EntityTexts, 113);
-            this.message.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.FormTitle, 102);
-            this.message.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.FormTitle, 103);
+            this.message.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.Label, 113);
+            this.message.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 102);
+            this.message.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 103);
             this.message.Enabled = app.User.IsFunctionAllowed(10307) || app.User.IsFunctionAllowed(10305);
 
-            this.price.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.EntityTexts, 231);
-            this.price.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.EntityTexts, 232);
-            this.price.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.FormTitle, 104);
+            this.price.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.Label, 231);
+            this.price.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Label, 232);
+            this.price.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 104);
             this.price.Enabled = app.User.IsFunctionAllowed(10305);
 
             this.revision.HeaderCaption.Text = "Revision";
@@ -61,16 +60,16 @@ namespace brameTix
             // into this tile's slot. These captions are fixed strings and do not come from LanMgr.
             this.revision.Visible = false;
 
-            this.coupon.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.EntityTexts, 224);
-            this.coupon.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.EntityTexts, 234);
-            this.coupon.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.FormTitle, 104);
+            this.coupon.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.Label, 224);
+            this.coupon.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Label, 234);
+            this.coupon.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 104);
             this.coupon.Enabled = app.User.IsFunctionAllowed(10305);
         }
 
         /// <summary>
         /// The caption opens the log with no filter, and the two description areas each pass a
-        /// preset. The description texts in SetText match these presets: FormTitle entry 104 labels
-        /// every Turnover link and entry 103 labels every Today link.
+        /// preset. The description texts in SetText match these presets: Menu entry 104 labels
+        /// every ThisMonth link and entry 103 labels every Today link.
         /// </summary>
         private void alarm_HeaderCaptionClick(object sender, EventArgs e)
         {
@@ -86,7 +85,7 @@ namespace brameTix
 
         private void alarm_HeaderDescription2Click(object sender, EventArgs e)
         {
-            AlarmLogDlg dlg = new AlarmLogDlg(Filter.Turnover);
+            AlarmLogDlg dlg = new AlarmLogDlg(Filter.ThisMonth);
             dlg.ShowDialog();
         }
 
@@ -98,7 +97,7 @@ namespace brameTix
 
         private void message_HeaderDescription1Click(object sender, EventArgs e)
         {
-            MsgLogDlg dlg = new MsgLogDlg(Filter.Active);
+            MsgLogDlg dlg = new MsgLogDlg(Filter.Opened);
             dlg.ShowDialog();
         }
 
@@ -120,13 +119,13 @@ namespace brameTix
 
         private void priceChange_HeaderDescription1Click(object sender, EventArgs e)
         {
-            PriceChangeLogDlg dlg = new PriceChangeLogDlg(Filter.Active);
+            PriceChangeLogDlg dlg = new PriceChangeLogDlg(Filter.Opened);
             dlg.ShowDialog();
         }
 
         private void priceChange_HeaderDescription2Click(object sender, EventArgs e)
         {
-            PriceChangeLogDlg dlg = new PriceChangeLogDlg(Filter.Turnover);
+            PriceChangeLogDlg dlg = new PriceChangeLogDlg(Filter.ThisMonth);
             dlg.ShowDialog();
         }
 
@@ -142,13 +141,13 @@ namespace brameTix
 
         private void bonus_HeaderDescription1Click(object sender, EventArgs e)
         {
-            BonusLogDlg dlg = new BonusLogDlg(Filter.Active);
+            BonusLogDlg dlg = new BonusLogDlg(Filter.Opened);
             dlg.ShowDialog();
         }
 
         private void bonus_HeaderDescription2Click(object sender, EventArgs e)
         {
-            BonusLogDlg dlg = new BonusLogDlg(Filter.Turnover);
+            BonusLogDlg dlg = new BonusLogDlg(Filter.ThisMonth);
             dlg.ShowDialog();
         }
     }

@@ -7,6 +7,8 @@ namespace cashDESKi
 
         public enum MsgType
         {
+            /// <summary>no type: MsgLogDlg's filter for all types</summary>
+            Unknown = 0,
             Error = 100,
             Warning = 101,
             Info = 102
