@@ -3,10 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using cashDESKLib.AB;
-using cashDESKLib.Calculation;
-using cashDESKLib.Tools;
-using cashDESKLib.Valuta;
 
 namespace brameTix
 {

@@ -5,8 +5,8 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.IO;
 using System.Windows.Forms;
-using dalleRioi;
-using dalleRiolan;
+using cashDESKi;
+using cashDESKlan;
 using RWT = cashDESKi.QUAVEFEN;
 
 namespace brameTix.ctrlSettings
@@ -170,19 +170,19 @@ namespace brameTix.ctrlSettings
     public override void SetText()
     {
       // Texte
-      Text = LanMgr.Text(LanMgr.Section.Global, 25);
-      header.Caption = LanMgr.Text(LanMgr.Section.SettingsTree, 7);
-      header.Description = LanMgr.Text(LanMgr.Section.SettingsTreeDescription, 7);
+      Text = LanMgr.Text(LanMgr.Section.Title, 25);
+      header.Caption = LanMgr.Text(LanMgr.Section.HeaderT, 7);
+      header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 7);
 
-      chbWithEAN.Text = LanMgr.Text(LanMgr.Section.SettingsPrintReceipt, 89);
-      labBkgTxt.Text = LanMgr.Text(LanMgr.Section.SettingsGUI, 180);
-      labTxtColor.Text = LanMgr.Text(LanMgr.Section.SettingsGUI, 181);
+      chbWithEAN.Text = LanMgr.Text(LanMgr.Section.Info, 89);
+      labBkgTxt.Text = LanMgr.Text(LanMgr.Section.Label, 180);
+      labTxtColor.Text = LanMgr.Text(LanMgr.Section.Label, 181);
 
       // Orientierung
       cbBkgGradient.Items.Clear();
       cbBkgGradient.Items.Add(@"-");
-      cbBkgGradient.Items.Add(LanMgr.Text(LanMgr.Section.SettingsGUI, 182));
-      cbBkgGradient.Items.Add(LanMgr.Text(LanMgr.Section.SettingsGUI, 183));
+      cbBkgGradient.Items.Add(LanMgr.Text(LanMgr.Section.Label, 182));
+      cbBkgGradient.Items.Add(LanMgr.Text(LanMgr.Section.Label, 183));
 
       // Vorschau
       // Unterschrift
@@ -190,7 +190,7 @@ namespace brameTix.ctrlSettings
       bonus.Signature.Description = "";
 
       // Kopfzeile
-      string[] headers = string.Format(LanMgr.Text(LanMgr.Section.SettingsPrintReceipt, 90), "\n", "50", ValutaMgr.Instance.Sign)
+      string[] headers = string.Format(LanMgr.Text(LanMgr.Section.Info, 90), "\n", "50", ValutaMgr.Instance.Sign)
         .Split(new char[] {'\n'});
 
       bonus.Header.Caption = headers[0];
@@ -256,15 +256,15 @@ namespace brameTix.ctrlSettings
         }
         bonus.Tag = data;
       }
-      catch (DalleRioException ex)
+      catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
       }
       catch (System.Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
       }
     }
 
@@ -298,7 +298,7 @@ namespace brameTix.ctrlSettings
       catch (System.Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
         return false;
       }
       return true;
@@ -322,15 +322,15 @@ namespace brameTix.ctrlSettings
         DataChanged = false;       // Änderungsmarkierung löschen
         return true;
       }
-      catch (DalleRioException ex)
+      catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
       }
       catch (System.Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
       }
       return false;
     }
@@ -342,15 +342,15 @@ namespace brameTix.ctrlSettings
       {
         App.GetObjectMgr().GetSettingsList().Reset(App.GUID);
       }
-      catch (DalleRioException ex)
+      catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
       }
       catch (System.Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
       }
       DataChanged = false;
     }

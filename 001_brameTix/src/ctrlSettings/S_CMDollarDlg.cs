@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 
 using cashDESKi;
-using cashDESKlan.Extensions;
 using cashDESKlan;
 
 namespace brameTix.ctrlSettings

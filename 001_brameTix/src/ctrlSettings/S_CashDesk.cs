@@ -59,16 +59,16 @@ namespace brameTix.ctrlSettings
 
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.DIALOG_ADMIN_SETTINGS, 0x19);
-            this.header.Caption = LanMgr.Text(LanMgr.Section.HEADER_DIALOG, 6);
-            this.header.Description = LanMgr.Text(LanMgr.Section.INFO_DIALOG, 6);
-            this.chbLogLogin.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0x2f);
-            this.chbLogPayBack.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0x30);
-            this.chbLogChangeMoney.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0x31);
-            this.chbDifferentShow.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0x75);
-            this.chbGroup.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0xd5);
-            this.chbVariantClose.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0xd6);          
-            this.labTax.Text = LanMgr.Text(LanMgr.Section.SETTING_COMMON, 0xd3);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 0x19);
+            this.header.Caption = LanMgr.Text(LanMgr.Section.HeaderT, 6);
+            this.header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 6);
+            this.chbLogLogin.Text = LanMgr.Text(LanMgr.Section.Info, 0x2f);
+            this.chbLogPayBack.Text = LanMgr.Text(LanMgr.Section.Info, 0x30);
+            this.chbLogChangeMoney.Text = LanMgr.Text(LanMgr.Section.Info, 0x31);
+            this.chbDifferentShow.Text = LanMgr.Text(LanMgr.Section.Info, 0x75);
+            this.chbGroup.Text = LanMgr.Text(LanMgr.Section.Info, 0xd5);
+            this.chbVariantClose.Text = LanMgr.Text(LanMgr.Section.Info, 0xd6);          
+            this.labTax.Text = LanMgr.Text(LanMgr.Section.Info, 0xd3);
         }
 
         public override void LoadData()
@@ -107,13 +107,13 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             
             catch (Exception exception2)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -149,12 +149,12 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception2)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return false;
         }
@@ -174,12 +174,12 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception2)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return false;
         }
@@ -196,12 +196,12 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception2)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             base.DataChanged = false;
         }
@@ -228,12 +228,12 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception2)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.INFORMATION_MESSAGE, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exception2.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -123,11 +123,11 @@ namespace brameTix.ctrlSettings
       {
         case ValutaMgr.Type.Euro: 
           return new S_CMEuroDlg();
-        case ValutaMgr.Type.SFr:
+        case ValutaMgr.Type.SFranken:
           return new S_CMSFrDlg();
-        case ValutaMgr.Type.Rbl:
+        case ValutaMgr.Type.Rubel:
           return new S_CMRubDlg();
-        case ValutaMgr.Type.Dollar:
+        case ValutaMgr.Type.USDollar:
           return new S_CMDollarDlg();
         default:
           return null;
@@ -146,13 +146,13 @@ namespace brameTix.ctrlSettings
 		/// </summary>
 		public override void SetText()
 		{
-			this.Text = LanMgr.Text(LanMgr.Section.Common, 25);
-			header.Caption = LanMgr.Text(LanMgr.Section.DekkodKasse, 4);
-			header.Description = LanMgr.Text(LanMgr.Section.Overview, 4);
-			labResult.Text = LanMgr.Text(LanMgr.Section.ClosingCash, 92);
+			this.Text = LanMgr.Text(LanMgr.Section.Title, 25);
+			header.Caption = LanMgr.Text(LanMgr.Section.HeaderT, 4);
+			header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 4);
+			labResult.Text = LanMgr.Text(LanMgr.Section.Label, 92);
 			labValuta.Text = ValutaMgr.Instance.Sign;
-			rbPack.Text = LanMgr.Text(LanMgr.Section.Receipt, 35);
-			rbUnit.Text = LanMgr.Text(LanMgr.Section.Receipt, 36);
+			rbPack.Text = LanMgr.Text(LanMgr.Section.Info, 35);
+			rbUnit.Text = LanMgr.Text(LanMgr.Section.Info, 36);
 		}
 
 		/// <summary>
@@ -197,17 +197,17 @@ namespace brameTix.ctrlSettings
 			catch (CashDeskException cde)
 			{
 				LogMgr.Error(cde.Message);
-				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (RemotingException re)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -241,17 +241,17 @@ namespace brameTix.ctrlSettings
 			catch (CashDeskException cde)
 			{
 				LogMgr.Error(cde.Message);
-				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (RemotingException re)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 
       return false;
@@ -276,17 +276,17 @@ namespace brameTix.ctrlSettings
 			catch (CashDeskException cde)
 			{
 				LogMgr.Error(cde.Message);
-				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (RemotingException re)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 
       return false;
@@ -305,17 +305,17 @@ namespace brameTix.ctrlSettings
 			catch (CashDeskException cde)
 			{
 				LogMgr.Error(cde.Message);
-				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (RemotingException re)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			base.DataChanged = false;
 		}

@@ -53,16 +53,16 @@ namespace brameTix.ctrlSettings
         /// </summary>
         public override void SetText()
         {
-            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 25);
+            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 25);
 
             /* Kopfzeile setzen*/
-            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.ListColums, 5);
-            this.header.Description = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Description, 5);
+            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.HeaderT, 5);
+            this.header.Description = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.HeaderD, 5);
 
-            this.chbAutoSave.Text      = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Einstellung, 52);
-            this.radioButton2.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Einstellung, 53);
-            this.radioButton3.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Einstellung, 54);
-            this.labPath.Text     = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.ControlForm, 136);
+            this.chbAutoSave.Text      = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 52);
+            this.radioButton2.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 53);
+            this.radioButton3.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 54);
+            this.labPath.Text     = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 136);
             this.txtPath.Text     = "";
         }
 
@@ -95,13 +95,13 @@ namespace brameTix.ctrlSettings
             catch (cashDESKlan.CashDeskException e)
             {
                 LogMgr.Error(e.Message);
-                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
                 MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, e.Message),
-                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -128,13 +128,13 @@ namespace brameTix.ctrlSettings
             catch (cashDESKlan.CashDeskException e)
             {
                 LogMgr.Error(e.Message);
-                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
                 MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, e.Message),
-                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -158,13 +158,13 @@ namespace brameTix.ctrlSettings
             catch (cashDESKlan.CashDeskException e)
             {
                 LogMgr.Error(e.Message);
-                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
                 MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, e.Message),
-                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return false;
@@ -182,13 +182,13 @@ namespace brameTix.ctrlSettings
             catch (cashDESKlan.CashDeskException e)
             {
                 LogMgr.Error(e.Message);
-                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(e.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
                 MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, e.Message),
-                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Window, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
         }

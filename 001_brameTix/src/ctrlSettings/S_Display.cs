@@ -47,10 +47,10 @@ namespace brameTix.ctrlSettings
     /// </summary>
     public override void SetText()
     {
-      Text = LanMgr.Text( LanMgr.Section.General, 25 );
-      header.Caption = LanMgr.Text( LanMgr.Section.Admin_Misc, 3 );
-      header.Description = LanMgr.Text( LanMgr.Section.Admin_Misc_Header, 3 );
-      chbForTouch.Text = LanMgr.Text( LanMgr.Section.Admin_ebPos, 39 );
+      Text = LanMgr.Text( LanMgr.Section.Title, 25 );
+      header.Caption = LanMgr.Text( LanMgr.Section.HeaderT, 3 );
+      header.Description = LanMgr.Text( LanMgr.Section.HeaderD, 3 );
+      chbForTouch.Text = LanMgr.Text( LanMgr.Section.Info, 39 );
     }
 
 
@@ -83,7 +83,7 @@ namespace brameTix.ctrlSettings
       catch (Exception ex)
       {
         LogMgr.Error( "Unerwarteter Fehler. " + ex.Message );
-        MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.General, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+        MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
       }
 
       return false;
@@ -108,12 +108,12 @@ namespace brameTix.ctrlSettings
       catch (CashDeskException ex)
       {
         LogMgr.Error( ex.Message );
-        MessageBox.Show( ex.Message, LanMgr.Text( LanMgr.Section.General, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+        MessageBox.Show( ex.Message, LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
       }
       catch (Exception ex)
       {
         LogMgr.Error( "Unerwarteter Fehler. " + ex.Message );
-        MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.General, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+        MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
       }
 
       return false;

@@ -45,25 +45,25 @@ namespace brameTix.ctrlSettings
     /// </summary>
     public override void SetText()
     {
-      Text = LanMgr.Text(LanMgr.Section.Global, 25); // Einstellungen
+      Text = LanMgr.Text(LanMgr.Section.Title, 25); // Einstellungen
 
-      header.Caption = LanMgr.Text(LanMgr.Section.Menu, 15); // Einstellungen
-      header.Description = LanMgr.Text(LanMgr.Section.Header, 15); // Mail
+      header.Caption = LanMgr.Text(LanMgr.Section.HeaderT, 15); // Einstellungen
+      header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 15); // Mail
 
-      labServer.Text = LanMgr.Text(LanMgr.Section.Settings, 247); // SMTP Server
-      labPort.Text = LanMgr.Text(LanMgr.Section.Settings, 248); // Port
-      labPortDef.Text = LanMgr.Text(LanMgr.Section.Settings, 249); // Standard: 25
-      labUser.Text = LanMgr.Text(LanMgr.Section.Settings, 2); // Benutzername
-      labPwd.Text = LanMgr.Text(LanMgr.Section.Settings, 3); // Passwort
-      bnTestMail.Text = LanMgr.Text(LanMgr.Section.Settings, 250); // Test Email
+      labServer.Text = LanMgr.Text(LanMgr.Section.Label, 247); // SMTP Server
+      labPort.Text = LanMgr.Text(LanMgr.Section.Label, 248); // Port
+      labPortDef.Text = LanMgr.Text(LanMgr.Section.Label, 249); // Standard: 25
+      labUser.Text = LanMgr.Text(LanMgr.Section.Label, 2); // Benutzername
+      labPwd.Text = LanMgr.Text(LanMgr.Section.Label, 3); // Passwort
+      bnTestMail.Text = LanMgr.Text(LanMgr.Section.Label, 250); // Test Email
 
-      chbSendAlarm.Text = LanMgr.Text(LanMgr.Section.Mail, 137); // Alarme senden
-      chbSendMessage.Text = LanMgr.Text(LanMgr.Section.Mail, 138); // Alle Meldungen senden
+      chbSendAlarm.Text = LanMgr.Text(LanMgr.Section.Info, 137); // Alarme senden
+      chbSendMessage.Text = LanMgr.Text(LanMgr.Section.Info, 138); // Alle Meldungen senden
 
-      labFrom.Text = LanMgr.Text(LanMgr.Section.Settings, 251); // Absender
-      labTo.Text = LanMgr.Text(LanMgr.Section.Settings, 252); // Empfänger
-      labToInfo.Text = LanMgr.Text(LanMgr.Section.Mail, 139); // (mit Semikolon ';' trennen)
-      labAddText.Text = LanMgr.Text(LanMgr.Section.Settings, 253); // Zusatztext
+      labFrom.Text = LanMgr.Text(LanMgr.Section.Label, 251); // Absender
+      labTo.Text = LanMgr.Text(LanMgr.Section.Label, 252); // Empfänger
+      labToInfo.Text = LanMgr.Text(LanMgr.Section.Info, 139); // (mit Semikolon ';' trennen)
+      labAddText.Text = LanMgr.Text(LanMgr.Section.Label, 253); // Zusatztext
     }
     #endregion
 
@@ -106,7 +106,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error(cex.Message);
         MessageBox.Show(cex.Message,
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -114,7 +114,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
         MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -155,7 +155,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error(cex.Message);
         MessageBox.Show(cex.Message,
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -163,7 +163,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
         MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -192,7 +192,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error(cex.Message);
         MessageBox.Show(cex.Message,
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -200,7 +200,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
         MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -222,7 +222,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error(cex.Message);
         MessageBox.Show(cex.Message,
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -230,7 +230,7 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
         MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
@@ -304,8 +304,8 @@ namespace brameTix.ctrlSettings
         c.Credentials = new System.Net.NetworkCredential(txtUser.Text, pwd); 
         c.Send(msg);
         
-        MessageBox.Show(LanMgr.Text(LanMgr.Section.Mail, 140), // Email wurde versand.
-          LanMgr.Text(LanMgr.Section.Global, 1), // Hinweis
+        MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 140), // Email wurde versand.
+          LanMgr.Text(LanMgr.Section.Title, 1), // Hinweis
           MessageBoxButtons.OK,
           MessageBoxIcon.Information);
       }
@@ -313,14 +313,14 @@ namespace brameTix.ctrlSettings
       {
         LogMgr.Error(cex.Message);
         MessageBox.Show(cex.Message,
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }
       catch (Exception ex)
       {
         MessageBox.Show(ex.Message,
-          LanMgr.Text(LanMgr.Section.Global, 3),
+          LanMgr.Text(LanMgr.Section.Title, 3),
           MessageBoxButtons.OK,
           MessageBoxIcon.Hand);
       }

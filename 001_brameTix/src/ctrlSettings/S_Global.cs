@@ -55,9 +55,9 @@ namespace brameTix.ctrlSettings
             switch (cbValuta.SelectedIndex)
             {
                 case 0: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Euro); break;
-                case 1: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.ReichsMark); break;
-                case 2: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Dollar); break;
-                default: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Ruble); break;
+                case 1: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.SFranken); break;
+                case 2: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.USDollar); break;
+                default: labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Rubel); break;
             }
         }
        
@@ -72,18 +72,18 @@ namespace brameTix.ctrlSettings
         #region SetText
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.Message, 25);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 25);
 
-            this.header.Caption = LanMgr.Text(LanMgr.Section.Formular, 2);
-            this.header.Description = LanMgr.Text(LanMgr.Section.Text, 2);
-            this.labLanguage.Text = LanMgr.Text(LanMgr.Section.Preview, 98);     // Sprache
-            this.labValuta.Text = LanMgr.Text(LanMgr.Section.Preview, 99);     // Währung
+            this.header.Caption = LanMgr.Text(LanMgr.Section.HeaderT, 2);
+            this.header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 2);
+            this.labLanguage.Text = LanMgr.Text(LanMgr.Section.Label, 98);     // Sprache
+            this.labValuta.Text = LanMgr.Text(LanMgr.Section.Label, 99);     // Währung
 
-            this.chbEasyUserchange.Text = LanMgr.Text(LanMgr.Section.Words, 209); //"schnelles Benutzerwechsel ermöglichen"
-            this.rbPwdIgnore.Text = LanMgr.Text(LanMgr.Section.Words, 192);
-            this.rbPwdGenerate.Text = LanMgr.Text(LanMgr.Section.Words, 210); //"Sitzungspasswort nach der Erstanmeldung generieren"
-            this.headerWarning.Description = LanMgr.Text(LanMgr.Section.Text, 61);
-            this.chbDayBegin.Text = LanMgr.Text(LanMgr.Section.Words, 215); 
+            this.chbEasyUserchange.Text = LanMgr.Text(LanMgr.Section.Info, 209); //"schnelles Benutzerwechsel ermöglichen"
+            this.rbPwdIgnore.Text = LanMgr.Text(LanMgr.Section.Info, 192);
+            this.rbPwdGenerate.Text = LanMgr.Text(LanMgr.Section.Info, 210); //"Sitzungspasswort nach der Erstanmeldung generieren"
+            this.headerWarning.Description = LanMgr.Text(LanMgr.Section.HeaderD, 61);
+            this.chbDayBegin.Text = LanMgr.Text(LanMgr.Section.Info, 215); 
         }
         #endregion
 
@@ -96,7 +96,7 @@ namespace brameTix.ctrlSettings
             this.cbLanguage.Items.Clear();
             this.cbLanguage.Items.Add(LanMgr.GetName(LanMgr.Type.German));
             this.cbLanguage.Items.Add(LanMgr.GetName(LanMgr.Type.English));
-            this.cbLanguage.Items.Add(LanMgr.GetName(LanMgr.Type.Russia));
+            this.cbLanguage.Items.Add(LanMgr.GetName(LanMgr.Type.Russian));
             switch (LanMgr.Instance.Current)
             {
                 case LanMgr.Type.German:
@@ -115,26 +115,26 @@ namespace brameTix.ctrlSettings
 
             this.cbValuta.Items.Clear();
             this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.Euro));
-            this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.ReichsMark));
-            this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.Dollar));
-            this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.Ruble));
+            this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.SFranken));
+            this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.USDollar));
+            this.cbValuta.Items.Add(ValutaMgr.GetName(ValutaMgr.Type.Rubel));
             switch (ValutaMgr.Instance.Current)
             {
                 case ValutaMgr.Type.Euro:
                     this.cbValuta.SelectedIndex = 0;
                     this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Euro);
                     break;
-                case ValutaMgr.Type.ReichsMark:
+                case ValutaMgr.Type.SFranken:
                     this.cbValuta.SelectedIndex = 1;
-                    this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.ReichsMark);
+                    this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.SFranken);
                     break;
-                case ValutaMgr.Type.Dollar:
+                case ValutaMgr.Type.USDollar:
                     this.cbValuta.SelectedIndex = 2;
-                    this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Dollar);
+                    this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.USDollar);
                     break;
                 default:
                     this.cbValuta.SelectedIndex = 3;
-                    this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Ruble);
+                    this.labValutaSign.Text = ValutaMgr.GetSign(ValutaMgr.Type.Rubel);
                     break;
             }
 
@@ -177,7 +177,7 @@ namespace brameTix.ctrlSettings
                             LanMgr.CreateInstance(LanMgr.Type.English);
                             break;
                         default:
-                            LanMgr.CreateInstance(LanMgr.Type.Russia);
+                            LanMgr.CreateInstance(LanMgr.Type.Russian);
                             break;
                     }
                     fmAdminMain.fmMain.SetText();
@@ -190,13 +190,13 @@ namespace brameTix.ctrlSettings
                             ValutaMgr.CreateInstance(ValutaMgr.Type.Euro);
                             break;
                         case 1:
-                            ValutaMgr.CreateInstance(ValutaMgr.Type.ReichsMark);
+                            ValutaMgr.CreateInstance(ValutaMgr.Type.SFranken);
                             break;
                         case 2:
-                            ValutaMgr.CreateInstance(ValutaMgr.Type.Dollar);
+                            ValutaMgr.CreateInstance(ValutaMgr.Type.USDollar);
                             break;
                         default:
-                            ValutaMgr.CreateInstance(ValutaMgr.Type.Ruble);
+                            ValutaMgr.CreateInstance(ValutaMgr.Type.Rubel);
                             break;
                     }
 
@@ -213,7 +213,7 @@ namespace brameTix.ctrlSettings
             catch (Exception exec)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + exec.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exec.Message), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exec.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -236,13 +236,13 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exec)
             {
                 cashDESKi.LogMgr.Error(exec.Message);
-                MessageBox.Show(exec.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(exec.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
             }
             catch (Exception exec)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + exec.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exec.Message), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exec.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             return false;
@@ -261,12 +261,12 @@ namespace brameTix.ctrlSettings
             catch (CashDeskException exec)
             {
                 cashDESKi.LogMgr.Error(exec.Message);
-                MessageBox.Show(exec.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(exec.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception exec)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + exec.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exec.Message), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exec.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
         }
