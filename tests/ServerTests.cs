@@ -108,7 +108,7 @@ namespace cashDESK.Tests
         }
 
         /// <summary>The user as the first-start assistant creates it (StartAssistent.cs).</summary>
-        static void CreateUser(IObjMgr objMgr, Guid guid, string user, string pwd)
+        internal static void CreateUser(IObjMgr objMgr, Guid guid, string user, string pwd)
         {
             IEmployee emp = (IEmployee)((IDBOList)objMgr.GetEmployeeList()).CreateElement(guid);
             emp.GetPerson().SetFirstName(guid, "Erika");

@@ -366,8 +366,8 @@ namespace brameTix
 					{
 						App.GetObjectMgr().GetMessageList().SetReaded(App.GUID, SelectedObj);
 
-						table.SelectedRows[0].Cells[0].Value = picMsgReaded.Image;
-						table.SelectedRows[0].DefaultCellStyle.Font = table.DefaultCellStyle.Font;
+						table.CurrentRow.Cells[0].Value = picMsgReaded.Image;
+						table.CurrentRow.DefaultCellStyle.Font = table.DefaultCellStyle.Font;
 					}
 				}
 			}
