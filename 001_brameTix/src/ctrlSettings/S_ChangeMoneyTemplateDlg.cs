@@ -714,8 +714,7 @@ namespace brameTix.ctrlSettings
       // 
       this.header.Alignment = cashDESKi.QUAVEFEN.QUAVEFENVerticalAlignment.Horizontal;
       this.header.BackGradientColor = System.Drawing.SystemColors.ControlDark;
-      this.header.BackGradientMode = ((cashDESKi.QUAVEFEN.QUAVEFENGradientMode)(((cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal | cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Vertical)
-                  | cashDESKi.QUAVEFEN.QUAVEFENGradientMode.None)));
+      this.header.BackGradientMode = cashDESKi.QUAVEFEN.QUAVEFENGradientMode.Horizontal;
       this.header.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Center;
       this.header.Caption = "#Wechselgeldeinstellungen#";
       this.header.CaptionFont = new System.Drawing.Font("Microsoft Sans Serif", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
