@@ -1,6 +1,7 @@
 // Stand-in for System.ServiceProcess.ServiceController, which throws NotImplementedException under Mono;
-// only the members cashDESKupdate's Program.cs calls. The service NAME is the program NAME.exe beside
-// cashDESKupdate.exe, hosted by mono-service (Debian package mono-4.0-service) with the lock file
+// only the members cashDESKupdate's Program.cs and cashDESKi's SysMgr call (compiled into both, in their
+// namespace). The service NAME is the program NAME.exe beside cashDESKupdate.exe (for SysMgr: in the
+// install dir Setup records), hosted by mono-service (Debian package mono-4.0-service) with the lock file
 // $CASHDESK_LOCKDIR/NAME.exe.lock (without CASHDESK_LOCKDIR /tmp/NAME.exe.lock, mono-service's own default).
 // The lock file holds the service's process id while it runs; SIGTERM runs the service's OnStop.
 using System;
@@ -10,8 +11,12 @@ using System.Runtime.InteropServices;
 using System.ServiceProcess;
 using System.Threading;
 
+#if CASHDESKI
+namespace cashDESKi {
+#else
 namespace cashDESKupdate {
-    public class ServiceController
+#endif
+    public class ServiceController : IDisposable
     {
         private const int SIGTERM = 15;
 
@@ -22,6 +27,12 @@ namespace cashDESKupdate {
 
         public ServiceController(string name) {
             serviceName = name;
+        }
+
+        public ServiceController(string name, string machineName) : this(name) {
+        }
+
+        public void Dispose() {
         }
 
         private string LockFile {
@@ -54,6 +65,9 @@ namespace cashDESKupdate {
 
         public void Start(string[] args) {
             string dir = Path.GetDirectoryName(typeof(ServiceController).Assembly.Location);
+#if CASHDESKI
+            dir = RegEditUtils.GetInstallDir() ?? dir;
+#endif
             string exe = Path.Combine(dir, serviceName + ".exe");
             if (!File.Exists(exe)) {
                 throw new InvalidOperationException("Cannot start service " + serviceName + ": " + exe + " not found.");
