@@ -240,7 +240,7 @@ namespace cashDESKServer
 			if (IsRestart && !IsOffline)
 			{
 				GC.Collect();
-				GlobalUtils.ExecuteCommand(Path.Combine(RegEditUtils.GetInstallDir(), "cashDESKupdate.exe"), "-start cashDESKSvr", false, false);
+				GlobalUtils.ExecuteCommand(Path.Combine(RegEditUtils.GetInstallDir(), "cashDESKupdate.exe"), "-start cashDeskSvr", false, false);
 			}
 		}
 		public void OnOfflineStop()
