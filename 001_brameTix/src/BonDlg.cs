@@ -103,17 +103,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -138,12 +138,12 @@ namespace brameTix
         }
         public override void SetText()
         {
-            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui,38);
-            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 118);
-            labTotalTxt.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 53);
-            bnDelete.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Text, 14);
-            table.Columns[table.Columns.Count-2].HeaderText = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 95);
-            table.Columns[table.Columns.Count-1].HeaderText = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 106);
+            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title,38);
+            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 118);
+            labTotalTxt.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 53);
+            bnDelete.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Button, 14);
+            table.Columns[table.Columns.Count-2].HeaderText = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 95);
+            table.Columns[table.Columns.Count-1].HeaderText = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 106);
             laEntryname.Text = "";
         }
         public override void LoadData(IDBO toSelect)
@@ -162,11 +162,11 @@ namespace brameTix
                     IBon b = l[i] as IBon;
                     if (b.Deleted) continue;
                     Image img = picStateYellow.Image;
-                    if (b.IsFlagExists(IBonFlags.Locked))
+                    if (b.IsFlagExists(IDBC.FLAG_READ_ONLY))
                         img = picLock.Image;
                     float tp = b.Total;
-                    if (   b.IsFlagExists(IBonFlags.Back) //Storno
-                        || b.IsFlagExists(IBonFlags.BackMoney)) //Rückgeld
+                    if (   b.IsFlagExists(IBonConst.FLAG_CANCELING) //Storno
+                        || b.IsFlagExists(IBonConst.FLAG_BACK_MONEY)) //Rückgeld
                             tp*=-1;
                     int ix = table.Rows.Add(new Object[] { img,
                                         String.Format("{0:dd.MM.yyyy HH:mm:ss}", b.SalesTime), 
@@ -181,17 +181,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3) , MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3) , MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally 
             {
@@ -207,9 +207,9 @@ namespace brameTix
                 SelectedObj = (IBon)obj;
                 laEntryname.Enabled = (SelectedObj != null);
                 paEntry.Enabled = (SelectedObj != null);
-                this.tbClear.Enabled = SelectedObj != null && !SelectedObj.IsFlagExists(IBonFlags.InvoicePayment);
+                this.tbClear.Enabled = SelectedObj != null && !SelectedObj.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT);
                 paBooking.Controls.Clear();
-                this.labTotalTxt.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 53);
+                this.labTotalTxt.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 53);
                 if (SelectedObj == null)
                 {
                     laEntryname.Text = "";
@@ -227,8 +227,8 @@ namespace brameTix
                     if (emp != null) labCashier.Text = emp.GetPerson().NameBeginFirst;
                     else labCashier.Text = "";
 
-                    bool back = SelectedObj.IsFlagExists(IBonFlags.Back); //Storno
-                    bool backtomoney = SelectedObj.IsFlagExists(IBonFlags.BackMoney); //Rückgeld
+                    bool back = SelectedObj.IsFlagExists(IBonConst.FLAG_CANCELING); //Storno
+                    bool backtomoney = SelectedObj.IsFlagExists(IBonConst.FLAG_BACK_MONEY); //Rückgeld
                     for (int i = 0; i < (SelectedObj.GetProductBookingList() as IDBOList).Count; i++)
                     {
                         IProductBooking pb = (SelectedObj.GetProductBookingList() as IDBOList)[i] as IProductBooking;
@@ -243,8 +243,8 @@ namespace brameTix
                         bi.Enabled = false;
                         bi.PriceCustomer = pb.Price;
                         bi.Percent = pb.Rebate;
-                        bi.CanReduction = pb.IsFlagExists(IProductBookingFlags.FP_DISCOUNT);
-                        bi.CanPriceChange = pb.IsFlagExists(IProductBookingFlags.FP_PRICECHANGE);
+                        bi.CanReduction = pb.IsFlagExists(IProductConst.FLAG_CAN_BONUS);
+                        bi.CanPriceChange = pb.IsFlagExists(IProductConst.FLAG_CAN_PRICE_CHANGE);
                         bi.Caption = pb.Name;
                         bi.Description = pb.Description;
                         bi.PriceDefault = pb.PriceDefault;
@@ -263,28 +263,28 @@ namespace brameTix
                         labTotal.Text = (SelectedObj.Total * -1).ToString("0.00");
                         picMain.Image = backtomoney ? picBackMoney.Image : picCanceling.Image;
                         picMain.Visible = true;
-                        labTotalTxt.Text = backtomoney ? cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 169) : cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Other, 170);
+                        labTotalTxt.Text = backtomoney ? cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 169) : cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 170);
                     }
                     else
                     {
                         // Bezahlungsart
-                        if (SelectedObj.IsFlagExists(IBonFlags.CashPayment))
+                        if (SelectedObj.IsFlagExists(IBonConst.FLAG_PAID_DIRECTLY))
                         {
-                            if (SelectedObj.State == IBonConst.CloseState.InvoiceNumberAndCashless)
+                            if (SelectedObj.State == IBonConst.CloseState.Card)
                                 picMain.Image = picCashlessPayment.Image;
                             else
                                     picMain.Image = picCashPayment.Image;
                         }
-                        else if (SelectedObj.IsFlagExists(IBonFlags.InvoicePayment))
+                        else if (SelectedObj.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT))
                         {
-                            if (SelectedObj.State == IBonConst.CloseState.CloseNotPaid)
+                            if (SelectedObj.State == IBonConst.CloseState.NotPaid)
                                 picMain.Image = picNotPaid.Image;
                             else
                                 picMain.Image = picInvoicePayment.Image;
                         }
-                        else if (SelectedObj.IsFlagExists(IBonFlags.Order))
+                        else if (SelectedObj.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                         {
-                            if (SelectedObj.State == IBonConst.CloseState.CloseNotPaid)
+                            if (SelectedObj.State == IBonConst.CloseState.NotPaid)
                                 picMain.Image = picNotPaid.Image;
                             else
                                 picMain.Image = picOrderPayment.Image;
@@ -296,7 +296,7 @@ namespace brameTix
                         picMain.Visible = (picMain.Image != null);
                         labTotal.Text = SelectedObj.Total.ToString("0.00");
                     }
-                    bool lck = SelectedObj.IsFlagExists(IBonFlags.Locked);
+                    bool lck = SelectedObj.IsFlagExists(IDBC.FLAG_READ_ONLY);
                     bnDelete.Enabled = !lck;                    
                 }
                 DataChanged = chg;
@@ -304,7 +304,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -332,7 +332,7 @@ namespace brameTix
         private void tbClear_Click(object sender, EventArgs e)
         {
             if(table.SelectedRows.Count<=0) return;
-            if (MessageBox.Show(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Question, 20), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui,5), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+            if (MessageBox.Show(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Question, 20), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title,5), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 return;
             try
             {
@@ -349,17 +349,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public override bool SaveChangedData()         
@@ -376,17 +376,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }                                   
             return false;
         }
@@ -400,17 +400,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Gui, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.DataChanged = false;
         }

@@ -22,7 +22,6 @@ using System.Drawing.Drawing2D;
 using System.Drawing.Text;
 using System.Drawing.Imaging;
 
-using brameTix.lib;
 using brameTix.dlg;
 using brameTix.dlg.report;
 
@@ -68,60 +67,60 @@ namespace brameTix
 		/// </summary>
 		public void SetText()
 		{
-			tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.Print, 40);
-			tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.Print, 50);
-			tbbFavorite.ToolTipText = LanMgr.Text(LanMgr.Section.Behelf, 76);
-			headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Behelf, 107);
+			tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40);
+			tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);
+			tbbFavorite.ToolTipText = LanMgr.Text(LanMgr.Section.Label, 76);
+			headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107);
 			headerCalendar.Description = "";
 
-			gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Behelf, 46);
-			gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Behelf, 111);
+			gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Label, 46);
+			gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111);
 
-			headerHistory.Text = LanMgr.Text(LanMgr.Section.Behelf, 113);
+			headerHistory.Text = LanMgr.Text(LanMgr.Section.Label, 113);
 
 			headerCustomer.Caption = "0";
-			headerCustomer.Description = LanMgr.Text(LanMgr.Section.Behelf, 114);
+			headerCustomer.Description = LanMgr.Text(LanMgr.Section.Label, 114);
 			// The currency sign is set only when the currency manager exists; otherwise the
 			// designer's caption and Valuta stay.
 			if (ValutaMgr.Instance != null)
 			{
 				headerSales.Caption = "0,00" + ValutaMgr.Instance.Sign;
 			}
-			headerSales.Description = LanMgr.Text(LanMgr.Section.Behelf, 106);
+			headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 106);
 			headerProduct.Caption = "0";
-			headerProduct.Description = LanMgr.Text(LanMgr.Section.Behelf, 56);
+			headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 56);
 
-			tbbKasseMgr.ToolTipText = LanMgr.Text(LanMgr.Section.Global, 15);
-			tbbCheck.ToolTipText = LanMgr.Text(LanMgr.Section.Behelf, 205);
+			tbbKasseMgr.ToolTipText = LanMgr.Text(LanMgr.Section.Title, 15);
+			tbbCheck.ToolTipText = LanMgr.Text(LanMgr.Section.Label, 205);
 
-			headerHistory.Caption = LanMgr.Text(LanMgr.Section.Behelf, 113);
-			statisticBar.ValueTopCaption = LanMgr.Text(LanMgr.Section.Behelf, 88);
-			statisticBar.ValueLeftCaption = LanMgr.Text(LanMgr.Section.Behelf, 122);
-			statisticBar.ValueRightCaption = LanMgr.Text(LanMgr.Section.Behelf, 121);
-			statisticBar.ValueDifferentCaption = LanMgr.Text(LanMgr.Section.Behelf, 91);
+			headerHistory.Caption = LanMgr.Text(LanMgr.Section.Label, 113);
+			statisticBar.ValueTopCaption = LanMgr.Text(LanMgr.Section.Label, 88);
+			statisticBar.ValueLeftCaption = LanMgr.Text(LanMgr.Section.Label, 122);
+			statisticBar.ValueRightCaption = LanMgr.Text(LanMgr.Section.Label, 121);
+			statisticBar.ValueDifferentCaption = LanMgr.Text(LanMgr.Section.Label, 91);
 			if (ValutaMgr.Instance != null)
 			{
 				statisticBar.Valuta = ValutaMgr.Instance.Sign;
 			}
 
-			chbDay.Text = LanMgr.Text(LanMgr.Section.Print, 54);
-			chbMonth.Text = LanMgr.Text(LanMgr.Section.Print, 55);
-			chbYear.Text = LanMgr.Text(LanMgr.Section.Print, 56);
+			chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+			chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+			chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
 			// Clears every tooltip first, so repeated calls start from an empty set.
 			toolTipView.RemoveAll();
 
-			toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.Print, 57));
-			toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.Print, 58));
-			toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.Print, 59));
-			toolTipView.SetToolTip(chbChangeMoney, LanMgr.Text(LanMgr.Section.Behelf, 88));
-			toolTipView.SetToolTip(chbDifferent, LanMgr.Text(LanMgr.Section.Behelf, 91));
+			toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+			toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+			toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
+			toolTipView.SetToolTip(chbChangeMoney, LanMgr.Text(LanMgr.Section.Label, 88));
+			toolTipView.SetToolTip(chbDifferent, LanMgr.Text(LanMgr.Section.Label, 91));
 
-			statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Behelf, 147);
+			statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Label, 147);
 			// Joins two texts with a single space.
-			statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Behelf, 45) + " " + LanMgr.Text(LanMgr.Section.Behelf, 53);
+			statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 45) + " " + LanMgr.Text(LanMgr.Section.Label, 53);
 			statistic.ValueCaption = "";
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Behelf, 145);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
 			statistic.DifferentCaption = "";
 		}
 
@@ -216,7 +215,7 @@ namespace brameTix
 				// Refreshes activity before the buttons are built, so each register's Inactive
 				// flag picks the right icon.
 				App.GetObjectMgr().GetCompanyList().CheckCashStationActivity();
-				gbFavorite.HeaderText = String.Format("{0} '{1}'", LanMgr.Text(LanMgr.Section.Behelf, 46), mainCtrl.SelectedFiliale.GetPerson().Company);
+				gbFavorite.HeaderText = String.Format("{0} '{1}'", LanMgr.Text(LanMgr.Section.Label, 46), mainCtrl.SelectedFiliale.GetPerson().Company);
 
 				fpaFavorite.Controls.Clear();
 				// Going through the setter runs LoadEntry with null, so the panel shows its empty
@@ -273,13 +272,13 @@ namespace brameTix
 				// 110002.
 				cashDESKi.LogMgr.Error(dbe.Message);
 				MessageBox.Show(dbe.Message,
-							LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+							LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
 				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-							LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+							LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -334,7 +333,7 @@ namespace brameTix
 				statisticBar.ValueLeft = 0.00f;
 				statisticBar.ValueRight = 0.00f;
 
-				headerSession.Caption = String.Format(LanMgr.Text(LanMgr.Section.Tiller, 63), "");
+				headerSession.Caption = String.Format(LanMgr.Text(LanMgr.Section.Info, 63), "");
 				headerSession.Description = "-";
 
 				statistic.ValueCaption = "";
@@ -352,7 +351,7 @@ namespace brameTix
 					lbHistory.Items.Add(String.Format("{0:HH:mm:ss} > {1}", msg.CreateDateTime, msg.Text));
 				}
 
-				headerSession.Caption = String.Format(LanMgr.Text(LanMgr.Section.Tiller, 63), selectedKasse.Name);
+				headerSession.Caption = String.Format(LanMgr.Text(LanMgr.Section.Info, 63), selectedKasse.Name);
 				// A closing time with a year of 1900 or earlier counts as "never closed" and shows
 				// "-".
 				if(selectedKasse.ClosedTime.Year > 1900)
@@ -434,7 +433,7 @@ namespace brameTix
 			chbMonth.Checked = false;
 			chbYear.Checked = false;
 
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Behelf, 144);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144);
 			LoadStatistic();
 		}
 
@@ -444,7 +443,7 @@ namespace brameTix
 			chbMonth.Checked = true;
 			chbYear.Checked = false;
 
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Behelf, 145);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
 			LoadStatistic();
 		}
 
@@ -454,7 +453,7 @@ namespace brameTix
 			chbMonth.Checked = false;
 			chbYear.Checked = true;
 
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Behelf, 146);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 146);
 			LoadStatistic();
 		}
 
@@ -515,16 +514,16 @@ namespace brameTix
 		/// </summary>
 		private void LoadCMDayStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Behelf, 88); // Wechselgeld
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 88); // Wechselgeld
 			// Matching both Year and DayOfYear compares calendar dates and ignores the time of
 			// day.
 			if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
 			{
-				headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Print, 57), LanMgr.Text(LanMgr.Section.Behelf, 107));
+				headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
 			}
 			else
 			{
-				headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Print, 57), mainCtrl.calendar.SelectionStart);
+				headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
 			}
 
 			statistic.UseDifferent = false;
@@ -550,8 +549,8 @@ namespace brameTix
 		/// </summary>
 		private void LoadCMMonthStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Behelf, 88); // Wechselgeld
-			headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Print, 58), mainCtrl.calendar.SelectionStart);
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 88); // Wechselgeld
+			headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart);
 
 
 			statistic.UseDifferent = false;
@@ -579,8 +578,8 @@ namespace brameTix
 		/// </summary>
 		private void LoadCMYearStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Behelf, 88); // Wechselgeld
-			headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Print, 59), mainCtrl.calendar.SelectionStart);
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 88); // Wechselgeld
+			headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart);
 
 
 			statistic.UseDifferent = false;
@@ -607,14 +606,14 @@ namespace brameTix
 		/// </summary>
 		private void LoadDiffDayStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Behelf, 91); // Differenz
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 91); // Differenz
 			if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
 			{
-				headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Print, 57), LanMgr.Text(LanMgr.Section.Behelf, 107));
+				headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
 			}
 			else
 			{
-				headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Print, 57), mainCtrl.calendar.SelectionStart);
+				headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
 			}
 
 
@@ -641,8 +640,8 @@ namespace brameTix
 		/// </summary>
 		private void LoadDiffMonthStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Behelf, 91); // Differenz
-			headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Print, 58), mainCtrl.calendar.SelectionStart);
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 91); // Differenz
+			headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart);
 
 
 			statistic.UseDifferent = true;
@@ -667,8 +666,8 @@ namespace brameTix
 		/// </summary>
 		private void LoadDiffYearStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Behelf, 91); // Differenz
-			headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Print, 59), mainCtrl.calendar.SelectionStart);
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 91); // Differenz
+			headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart);
 
 			statistic.UseDifferent = true;
 			statistic.DifferentSmallerColor = System.Drawing.Color.Maroon;

@@ -75,56 +75,56 @@ namespace brameTix
             // Every caption is looked up in LanMgr by section and index, overwriting the
             // placeholder texts set by the designer. Calling the method again rewrites all texts
             // and the license-based visibility.
-            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 40);
-            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 50);
-            tbmCompanyListPrint.Text = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 51);
-            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Admin, 109);
-            bnConfiguration.Text = LanMgr.Text(LanMgr.Section.Admin, 110);
-            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Admin, 111);
-            headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Admin, 107);
+            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40);
+            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);
+            tbmCompanyListPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 51);
+            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Label, 109);
+            bnConfiguration.Text = LanMgr.Text(LanMgr.Section.Label, 110);
+            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111);
+            headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107);
 
-            headerCustomer.Description = LanMgr.Text(LanMgr.Section.Admin, 114);
-            headerSales.Description = LanMgr.Text(LanMgr.Section.Admin, 106);
-            headerProduct.Description = LanMgr.Text(LanMgr.Section.Admin, 56);
+            headerCustomer.Description = LanMgr.Text(LanMgr.Section.Label, 114);
+            headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 106);
+            headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 56);
 
-            headerAddress.Caption = LanMgr.Text(LanMgr.Section.Admin, 108);
+            headerAddress.Caption = LanMgr.Text(LanMgr.Section.Label, 108);
 
-            bnJanitor.Text = LanMgr.Text(LanMgr.Section.Admin, 115);
-            bnClosure.Text = LanMgr.Text(LanMgr.Section.Admin, 142);
-            bnSaleReport.Text = LanMgr.Text(LanMgr.Section.Admin, 151);
-            bnInvoices.Text = LanMgr.Text(LanMgr.Section.Admin, 257);
-            bnOrders.Text = LanMgr.Text(LanMgr.Section.Admin, 320);
-            bnTablePlan.Text = LanMgr.Text(LanMgr.Section.Properties, 56);
+            bnJanitor.Text = LanMgr.Text(LanMgr.Section.Label, 115);
+            bnClosure.Text = LanMgr.Text(LanMgr.Section.Label, 142);
+            bnSaleReport.Text = LanMgr.Text(LanMgr.Section.Label, 151);
+            bnInvoices.Text = LanMgr.Text(LanMgr.Section.Label, 257);
+            bnOrders.Text = LanMgr.Text(LanMgr.Section.Label, 320);
+            bnTablePlan.Text = LanMgr.Text(LanMgr.Section.Menu, 56);
             // Visibility depends only on licenses, while Enabled is set in the constructor from
             // rights, so the two properties are decided independently.
             bnInvoices.Visible = bnOrders.Visible = App.GetLicenseMgr().IsValid(ILicenseConst.LID.Orders);
             bnTablePlan.Visible = App.GetLicenseMgr().IsValid(ILicenseConst.LID.TablePlan);
 
-            bnArchive.Text = LanMgr.Text(LanMgr.Section.POS_Toolbar, 54);
+            bnArchive.Text = LanMgr.Text(LanMgr.Section.Title, 54);
 
-            chbDay.Text = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 54);
-            chbMonth.Text = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 55);
-            chbYear.Text = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 56);
+            chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+            chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+            chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
             // RemoveAll drops the tooltips the designer assigned, so only the six localized
             // tooltips set below remain.
             toolTipView.RemoveAll();
-            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57));
-            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ADM_Toolbar, 58));
-            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ADM_Toolbar, 59));
-            toolTipView.SetToolTip(chbCustomer, LanMgr.Text(LanMgr.Section.Admin, 114));
-            toolTipView.SetToolTip(chbSales, LanMgr.Text(LanMgr.Section.Admin, 106));
-            toolTipView.SetToolTip(chbProduct, LanMgr.Text(LanMgr.Section.Admin, 56));
+            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
+            toolTipView.SetToolTip(chbCustomer, LanMgr.Text(LanMgr.Section.Label, 114));
+            toolTipView.SetToolTip(chbSales, LanMgr.Text(LanMgr.Section.Label, 106));
+            toolTipView.SetToolTip(chbProduct, LanMgr.Text(LanMgr.Section.Label, 56));
 
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ADM_Toolbar, 58);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ToolBar, 58);
             headerStatisticName.Description = "";
             // These are the fixed chart captions. ValueCaption is left empty here and later
             // receives the branch name in LoadEntry.
-            statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Admin, 147);
-            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Admin, 53);
+            statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Label, 147);
+            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
             statistic.ValueCaption = "";
             // This is the same caption chbMonth_Click sets, which matches the month button the
             // designer checks at start. The day and year handlers replace it.
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Admin, 145);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
             statistic.DifferentCaption = "";
         }
 
@@ -308,7 +308,7 @@ namespace brameTix
             chbYear.Checked = false;
             // The comparison label for the chart names the previous period. Each interval handler
             // sets its own text before reloading.
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Admin, 144);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144);
             LoadStatistic();
         }
 
@@ -317,7 +317,7 @@ namespace brameTix
             chbDay.Checked = false;
             chbMonth.Checked = true;
             chbYear.Checked = false;
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Admin, 145);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
             LoadStatistic();
         }
 
@@ -326,7 +326,7 @@ namespace brameTix
             chbDay.Checked = false;
             chbMonth.Checked = false;
             chbYear.Checked = true;
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Admin, 146);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 146);
             LoadStatistic();
         }
 
@@ -389,7 +389,7 @@ namespace brameTix
             // other day, the date itself becomes the caption.
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
             {
-                headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Admin, 107);
+                headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107);
                 headerCalendar.Description = mainCtrl.calendar.SelectionStart.ToShortDateString();
             }
             else
@@ -403,7 +403,7 @@ namespace brameTix
             DateTime dt2 = dt1.AddDays(1);
             // These header figures come from the branch object's own GetStatistic. The chart
             // loaders instead query the company list by the branch's Dbid.
-            Statistic stat = mainCtrl.SelectedFiliale.GetStatistic(dt1, dt2);
+            Statistic stat = mainCtrl.SelectedFiliale.GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
 
             headerCustomer.Caption = stat.Customer.ToString();
             // The fixed format gives two decimals in the current culture: a value of 1234.5
@@ -473,25 +473,25 @@ namespace brameTix
         {
             // The description follows the same today check as LoadEntry: the localized today text,
             // or otherwise the date formatted as dd.MM.yyyy.
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 114);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 114);
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year &&
                 mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57), LanMgr.Text(LanMgr.Section.Admin, 107));
+                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
             else
-                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57), mainCtrl.calendar.SelectionStart);
+                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
 
             // Counts are shown without a postfix and without currency formatting. The chart
             // maximum comes from an integer setting, one per measure and interval.
             statistic.Postfix = "";
             statistic.ValutaValues = false;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.day");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.day", 0);
 
             // The current window is one day from dt1. The comparison window is shifted back one
             // day at both ends.
             DateTime dt1 = GlobalUtils.GetWithMinTimeRange(mainCtrl.calendar.SelectionStart);
             DateTime dt2 = dt1.AddDays(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddDays(-1), dt2.AddDays(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddDays(-1), dt2.AddDays(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             // Total and Value both come from the current period, while DefaultValue, the compared
             // figure, comes from the previous period's SaveCustomer.
             statistic.Total = stat1.Customer;
@@ -504,24 +504,24 @@ namespace brameTix
         /// </summary>
         private void LoadCustomerMonthStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 114);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 114);
             // MMMM is formatted with the current culture, so the month name appears in the user's
             // language.
-            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 58), mainCtrl.calendar.SelectionStart);
+            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart);
 
             statistic.Postfix = "";
             statistic.ValutaValues = false;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.month");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.month", 0);
 
             // The window runs from the 1st of the selected month at midnight to the 1st of the
             // next month. A selection on the 17th of month 3 gives the range from the 1st of month
             // 3 up to the 1st of month 4.
             DateTime dt1 = new DateTime(mainCtrl.calendar.SelectionStart.Year, mainCtrl.calendar.SelectionStart.Month, 1, 0, 0, 0);
             DateTime dt2 = dt1.AddMonths(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             // AddMonths(-1) on both ends gives the previous month. For January this yields
             // December of the previous year, because DateTime carries the year over.
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddMonths(-1), dt2.AddMonths(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddMonths(-1), dt2.AddMonths(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             statistic.Total = stat1.Customer;
             statistic.Value = stat1.SaveCustomer;
             statistic.DefaultValue = stat2.SaveCustomer;
@@ -532,20 +532,20 @@ namespace brameTix
         /// </summary> 
         private void LoadCustomerYearStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 114);
-            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 59), mainCtrl.calendar.SelectionStart);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 114);
+            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart);
 
             statistic.Postfix = "";
             statistic.ValutaValues = false;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.customer.year", 0);
 
             // The window runs from January 1st of the selected year up to January 1st of the
             // following year, whatever day within the year is selected.
             DateTime dt1 = new DateTime(mainCtrl.calendar.SelectionStart.Year, 1, 1, 0, 0, 0);
             DateTime dt2 = dt1.AddYears(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             // AddYears(-1) on both ends compares against the whole previous calendar year.
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddYears(-1), dt2.AddYears(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddYears(-1), dt2.AddYears(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             statistic.Total = stat1.Customer;
             statistic.Value = stat1.SaveCustomer;
             statistic.DefaultValue = stat2.SaveCustomer;
@@ -556,25 +556,25 @@ namespace brameTix
         /// </summary>
         private void LoadSaleDayStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 106);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106);
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year &&
                 mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57), LanMgr.Text(LanMgr.Section.Admin, 107));
+                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
             else
-                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57), mainCtrl.calendar.SelectionStart);
+                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
 
             // Sales use the currency sign as postfix and currency formatting. Their maximum is
             // read as a float setting, unlike the integer settings used for counts.
             statistic.Postfix = ValutaMgr.Instance.Sign;
             statistic.ValutaValues = true;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.day");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.day", 0);
 
             // These are the same day windows as the customer view: the selected day and the day
             // before.
             DateTime dt1 = GlobalUtils.GetWithMinTimeRange(mainCtrl.calendar.SelectionStart);
             DateTime dt2 = dt1.AddDays(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddDays(-1), dt2.AddDays(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddDays(-1), dt2.AddDays(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             // Total is the current Sales, Value is the current SaveSales, and the previous period
             // contributes only its SaveSales.
             statistic.Total = stat1.Sales;
@@ -587,19 +587,19 @@ namespace brameTix
         /// </summary>
         private void LoadSaleMonthStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 106);
-            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar,58), mainCtrl.calendar.SelectionStart);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106);
+            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar,58), mainCtrl.calendar.SelectionStart);
 
             statistic.Postfix = ValutaMgr.Instance.Sign;
             statistic.ValutaValues = true;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.month");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.month", 0);
 
             // This is the same month window and previous-month shift as
             // LoadCustomerMonthStatistic.
             DateTime dt1 = new DateTime(mainCtrl.calendar.SelectionStart.Year, mainCtrl.calendar.SelectionStart.Month, 1, 0, 0, 0);
             DateTime dt2 = dt1.AddMonths(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddMonths(-1), dt2.AddMonths(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddMonths(-1), dt2.AddMonths(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             statistic.Total = stat1.Sales;
             statistic.Value = stat1.SaveSales;
             statistic.DefaultValue = stat2.SaveSales;
@@ -610,18 +610,18 @@ namespace brameTix
         /// </summary>
         private void LoadSaleYearStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 106);
-            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 59), mainCtrl.calendar.SelectionStart);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106);
+            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart);
 
             statistic.Postfix = ValutaMgr.Instance.Sign;
             statistic.ValutaValues = true;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetFloatValue("stat.sale.year", 0);
 
             // This is the same calendar-year window as LoadCustomerYearStatistic.
             DateTime dt1 = new DateTime(mainCtrl.calendar.SelectionStart.Year, 1, 1, 0, 0, 0);
             DateTime dt2 = dt1.AddYears(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddYears(-1), dt2.AddYears(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddYears(-1), dt2.AddYears(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             statistic.Total = stat1.Sales;
             statistic.Value = stat1.SaveSales;
             statistic.DefaultValue = stat2.SaveSales;
@@ -632,25 +632,25 @@ namespace brameTix
         /// </summary>
         private void LoadProductDayStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 56);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56);
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year &&
                 mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57), LanMgr.Text(LanMgr.Section.Admin, 107));
+                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
             else
-                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 57), mainCtrl.calendar.SelectionStart);
+                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
 
             // Product counts are formatted like customer counts: no postfix, no currency, and an
             // integer maximum from settings.
             statistic.Postfix = "";
             statistic.ValutaValues = false;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.day");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.day", 0);
 
             DateTime dt1 = GlobalUtils.GetWithMinTimeRange(mainCtrl.calendar.SelectionStart);
             DateTime dt2 = dt1.AddDays(1);
             // This compares the selected day with the day before, using the same company-list
             // query as the other loaders.
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddDays(-1), dt2.AddDays(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddDays(-1), dt2.AddDays(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             // Total is the current Products, Value is the current SaveProducts, and DefaultValue
             // is the previous day's SaveProducts.
             statistic.Total = stat1.Products;
@@ -663,19 +663,19 @@ namespace brameTix
         /// </summary>
         private void LoadProductMonthStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 56);
-            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 58), mainCtrl.calendar.SelectionStart);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56);
+            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart);
 
             statistic.Postfix = "";
             statistic.ValutaValues = false;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.month");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.month", 0);
 
             // The month window runs from the 1st of the selected month up to the 1st of the next,
             // compared with the month before.
             DateTime dt1 = new DateTime(mainCtrl.calendar.SelectionStart.Year, mainCtrl.calendar.SelectionStart.Month, 1, 0, 0, 0);
             DateTime dt2 = dt1.AddMonths(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddMonths(-1), dt2.AddMonths(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddMonths(-1), dt2.AddMonths(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             statistic.Total = stat1.Products;
             statistic.Value = stat1.SaveProducts;
             statistic.DefaultValue = stat2.SaveProducts;
@@ -686,19 +686,19 @@ namespace brameTix
         /// </summary>
         private void LoadProductYearStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Admin, 56);
-            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ADM_Toolbar, 59), mainCtrl.calendar.SelectionStart);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56);
+            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart);
 
             statistic.Postfix = "";
             statistic.ValutaValues = false;
             statistic.DefaultValue = 0;
-            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year");
+            statistic.Max = App.GetObjectMgr().GetSettingsList().GetIntValue("stat.product.year", 0);
 
             // The calendar year of the selection is compared with the year before.
             DateTime dt1 = new DateTime(mainCtrl.calendar.SelectionStart.Year, 1, 1, 0, 0, 0);
             DateTime dt2 = dt1.AddYears(1);
-            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid);
-            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddYears(-1), dt2.AddYears(-1), mainCtrl.SelectedFiliale.Dbid);
+            Statistic stat1 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1, dt2, mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
+            Statistic stat2 = App.GetObjectMgr().GetCompanyList().GetStatistic(dt1.AddYears(-1), dt2.AddYears(-1), mainCtrl.SelectedFiliale.Dbid, 0, 0, 0, null);
             // The final assignment of DefaultValue from the previous year's SaveProducts is what
             // the chart shows.
             statistic.Total = stat1.Products;

@@ -63,10 +63,10 @@ namespace brameTix
 
 					// The localized text is a format string whose {0} receives the company of the
 					// branch's person, or an empty string when no branch is selected.
-					tbbEmployeeAdd.ToolTipText = string.Format(LanMgr.Text(LanMgr.Section.Toolbar, 22), 
+					tbbEmployeeAdd.ToolTipText = string.Format(LanMgr.Text(LanMgr.Section.Info, 22), 
 						(mainCtrl.SelectedFiliale == null)?"":(mainCtrl.SelectedFiliale.GetPerson().Company));
 
-					tbbEmployeeRemove.ToolTipText = string.Format(LanMgr.Text(LanMgr.Section.Toolbar, 23), 
+					tbbEmployeeRemove.ToolTipText = string.Format(LanMgr.Text(LanMgr.Section.Info, 23), 
 						(mainCtrl.SelectedFiliale == null)?"":(mainCtrl.SelectedFiliale.GetPerson().Company));
 
 					// LoadEntry in turn calls LoadStatistic, so one assignment redraws the whole
@@ -152,55 +152,55 @@ namespace brameTix
 		/// </summary>
 		public void SetText()
 		{
-			tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltip, 40);
-			tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.Tooltip, 50);
-			tbmEmployeeListPrint.Text = LanMgr.Text(LanMgr.Section.Tooltip, 52);
+			tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40);
+			tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);
+			tbmEmployeeListPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 52);
 
-			gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Groupbox, 30);
-			gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Groupbox, 111);
+			gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Label, 30);
+			gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111);
 
-			headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 107);
+			headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107);
 
-			tbbEmployeeFilter.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltip, 44);
-			tbbEmployeeMgr.ToolTipText = LanMgr.Text(LanMgr.Section.General, 9);
+			tbbEmployeeFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
+			tbbEmployeeMgr.ToolTipText = LanMgr.Text(LanMgr.Section.Title, 9);
 
-			tbbmAllEmployee.Text = LanMgr.Text(LanMgr.Section.Mgr, 101);
-			tbbmCompanyOnly.Text = LanMgr.Text(LanMgr.Section.Mgr, 100);
+			tbbmAllEmployee.Text = LanMgr.Text(LanMgr.Section.Menu, 101);
+			tbbmCompanyOnly.Text = LanMgr.Text(LanMgr.Section.Menu, 100);
 
 			headerCustomer.Caption = "0";
-			headerCustomer.Description = LanMgr.Text(LanMgr.Section.Groupbox, 114);
+			headerCustomer.Description = LanMgr.Text(LanMgr.Section.Label, 114);
 			if (ValutaMgr.Instance != null)
 				headerSales.Caption = "0,00" + ValutaMgr.Instance.Sign;
-			headerSales.Description = LanMgr.Text(LanMgr.Section.Groupbox, 106);
+			headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 106);
 			headerProduct.Caption = "0";
-			headerProduct.Description = LanMgr.Text(LanMgr.Section.Groupbox, 56);
+			headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 56);
 
-			headerAddress.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 108);
+			headerAddress.Caption = LanMgr.Text(LanMgr.Section.Label, 108);
 
-			chbDay.Text = LanMgr.Text(LanMgr.Section.Tooltip, 54);
-			chbMonth.Text = LanMgr.Text(LanMgr.Section.Tooltip, 55);
-			chbYear.Text = LanMgr.Text(LanMgr.Section.Tooltip, 56);
+			chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+			chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+			chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
 			// Clearing first means repeated calls replace the tooltips instead of piling up stale
 			// ones.
 			toolTipView.RemoveAll();
-			toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.Tooltip, 57));
-			toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.Tooltip, 58));
-			toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.Tooltip, 59));
+			toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+			toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+			toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
 
-			toolTipView.SetToolTip(chbCustomer, LanMgr.Text(LanMgr.Section.Groupbox, 114));
-			toolTipView.SetToolTip(chbSales, LanMgr.Text(LanMgr.Section.Groupbox, 106));
-			toolTipView.SetToolTip(chbProduct, LanMgr.Text(LanMgr.Section.Groupbox, 56));
+			toolTipView.SetToolTip(chbCustomer, LanMgr.Text(LanMgr.Section.Label, 114));
+			toolTipView.SetToolTip(chbSales, LanMgr.Text(LanMgr.Section.Label, 106));
+			toolTipView.SetToolTip(chbProduct, LanMgr.Text(LanMgr.Section.Label, 56));
 
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Tooltip, 58);
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ToolBar, 58);
 			headerStatisticName.Description = "";
 
-			statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Groupbox, 147);
-			statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Groupbox, 45) + " " + LanMgr.Text(LanMgr.Section.Groupbox, 53);
+			statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Label, 147);
+			statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 45) + " " + LanMgr.Text(LanMgr.Section.Label, 53);
 			statistic.ValueCaption = "";
 			// Matches the month interval that the designer checks initially; the interval handlers
 			// overwrite this caption.
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Groupbox, 145);// "Monatsdurchschnitt"
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);// "Monatsdurchschnitt"
 			statistic.DifferentCaption = "";
 		}
 		
@@ -272,12 +272,12 @@ namespace brameTix
 			catch (CashDeskException cdex)
 			{
 				LogMgr.Error(cdex.Message);
-				MessageBox.Show(cdex.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cdex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -312,12 +312,12 @@ namespace brameTix
 			catch (CashDeskException cdex)
 			{
 				LogMgr.Error(cdex.Message);
-				MessageBox.Show(cdex.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cdex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -372,7 +372,7 @@ namespace brameTix
 			chbYear.Checked = false;
 
 			// The chart's comparison caption follows the interval: previous day, month or year.
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Groupbox, 144);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144);
 			LoadStatistic();
 		}
 
@@ -382,7 +382,7 @@ namespace brameTix
 			chbMonth.Checked = true;
 			chbYear.Checked = false;
 
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Groupbox, 145);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
 			LoadStatistic();
 		}
 
@@ -392,7 +392,7 @@ namespace brameTix
 			chbMonth.Checked = false;
 			chbYear.Checked = true;
 
-			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Groupbox, 146);
+			statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 146);
 			LoadStatistic();
 		}
 
@@ -434,7 +434,7 @@ namespace brameTix
 			// the grid possibly half filled.
 			try
 			{
-				gbFavorite.HeaderText = string.Format("'{0}' {1}", mainCtrl.SelectedFiliale.GetPerson().Company, LanMgr.Text(LanMgr.Section.Groupbox, 30));
+				gbFavorite.HeaderText = string.Format("'{0}' {1}", mainCtrl.SelectedFiliale.GetPerson().Company, LanMgr.Text(LanMgr.Section.Label, 30));
 				tabEmployee.Rows.Clear();
 				// Clearing first resets the detail pane and the buttons before the rows are
 				// rebuilt.
@@ -487,7 +487,7 @@ namespace brameTix
 									// Start dates up to year 1900 count as unset and get no
 									// description line.
 									if (w.Start.Year > 1900)
-										cell.ValueDescription = string.Format(LanMgr.Text(LanMgr.Section.Toolbar, 61), w.Start);
+										cell.ValueDescription = string.Format(LanMgr.Text(LanMgr.Section.Info, 61), w.Start);
 								}
 
 								// SelectionChanged reads the employee back from this Tag.
@@ -504,12 +504,12 @@ namespace brameTix
 			catch (CashDeskException cdex)
 			{
 				LogMgr.Error(cdex.Message);
-				MessageBox.Show(cdex.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cdex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -519,7 +519,7 @@ namespace brameTix
 			// day.
 			if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
 			{
-				headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 107);
+				headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107);
 				headerCalendar.Description = mainCtrl.calendar.SelectionStart.ToShortDateString();
 			}
 			else
@@ -664,12 +664,12 @@ namespace brameTix
 		/// </summary>
 		private void LoadCustomerDayStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 114);	//"Kunden"
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 114);	//"Kunden"
 
 			if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-				headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Tooltip, 57), LanMgr.Text(LanMgr.Section.Groupbox, 107)); // Anzeige: Heute
+				headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107)); // Anzeige: Heute
 			else
-				headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 57), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+				headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = "";
 			statistic.ValutaValues = false;
@@ -693,8 +693,8 @@ namespace brameTix
 
 		private void LoadCustomerMonthStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 114);	//"Kunden";
-			headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 58), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 114);	//"Kunden";
+			headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = "";
 			statistic.ValutaValues = false;
@@ -718,8 +718,8 @@ namespace brameTix
 
 		private void LoadCustomerYearStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 114);	// "Kunden";
-			headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 59), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 114);	// "Kunden";
+			headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = "";
 			statistic.ValutaValues = false;
@@ -742,11 +742,11 @@ namespace brameTix
 
 		private void LoadSaleDayStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 106);	// "Umsatz";
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106);	// "Umsatz";
 			if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-				headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Tooltip, 57), LanMgr.Text(LanMgr.Section.Groupbox, 107)); // Anzeige: Heute
+				headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107)); // Anzeige: Heute
 			else
-				headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 57), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+				headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			// Sales charts are money values, so the currency sign is shown as postfix and
 			// ValutaValues is switched on.
@@ -773,8 +773,8 @@ namespace brameTix
 
 		private void LoadSaleMonthStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 106);	// "Umsatz";
-			headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 58), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106);	// "Umsatz";
+			headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = ValutaMgr.Instance.Sign;
 			statistic.ValutaValues = true;
@@ -795,8 +795,8 @@ namespace brameTix
 
 		private void LoadSaleYearStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 106);	// "Umsatz";
-			headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 59), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106);	// "Umsatz";
+			headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = ValutaMgr.Instance.Sign;
 			statistic.ValutaValues = true;
@@ -817,11 +817,11 @@ namespace brameTix
 
 		private void LoadProductDayStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 56);	// "Artikel";
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56);	// "Artikel";
 			if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-				headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Tooltip, 57), LanMgr.Text(LanMgr.Section.Groupbox, 107)); // Anzeige: Heute
+				headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107)); // Anzeige: Heute
 			else
-				headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 57), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+				headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = "";
 			statistic.ValutaValues = false;
@@ -845,8 +845,8 @@ namespace brameTix
 
 		private void LoadProductMonthStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 56);	//"Artikel";
-			headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 58), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56);	//"Artikel";
+			headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = "";
 			statistic.ValutaValues = false;
@@ -867,8 +867,8 @@ namespace brameTix
 
 		private void LoadProductYearStatistic()
 		{
-			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Groupbox, 56);	//"Artikel";
-			headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Tooltip, 59), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
+			headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56);	//"Artikel";
+			headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart); // Anzeige: Datum
 
 			statistic.Postfix = "";
 			statistic.ValutaValues = false;

@@ -44,9 +44,9 @@ namespace brameTix
 
         private void EmployeeDlg_Load(object sender, EventArgs e)
         {
-            if (!App.User.IsFunctionAllowed((int)CashDeskFunction.Employee))
+            if (!App.User.IsFunctionAllowed(IFunctionConst.MGR_EMPLOYEE))
             {
-                App.ShowFunctionNotAllowed((int)CashDeskFunction.Employee);
+                App.ShowFunctionNotAllowed(IFunctionConst.MGR_EMPLOYEE);
                 Close();
             }
         }
@@ -153,7 +153,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             CheckTableImage();
         }
@@ -197,7 +197,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void linkFiliale_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -220,7 +220,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -240,30 +240,30 @@ namespace brameTix
         #region Methoden
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 9);//Mitarbeiterverwaltung
-            header.Caption = LanMgr.Text(LanMgr.Section.SEC_TITLE, 30);//Mitarbeiter
+            Text = LanMgr.Text(LanMgr.Section.Title, 9);//Mitarbeiterverwaltung
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 30);//Mitarbeiter
 
-            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.SEC_TABLE_BUTTON, 21);
-            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.SEC_TABLE_BUTTON, 23);
+            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 21);
+            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 23);
 
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.SEC_TITLE, 10);
-            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.SEC_TITLE, 9);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 10);
+            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 9);
             laEntryname.Text = "";
 
-            tabPrivate.Text = LanMgr.Text(LanMgr.Section.SEC_TABS, 1);
-            laTitle.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 11);
-            laFName.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 9);
-            laLName.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 10);
-            laBirthday.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 12);
-            laStreet1.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 13) + " 1";
-            laStreet2.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 13) + " 2";
-            laPostcode.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 14) + " / " + LanMgr.Text(LanMgr.Section.SEC_TITLE, 15);
-            laCountry.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 41);
-            laPhone.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 26);
-            laPhone2.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 43);
-            laEmail.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 42);
+            tabPrivate.Text = LanMgr.Text(LanMgr.Section.Tab, 1);
+            laTitle.Text = LanMgr.Text(LanMgr.Section.Label, 11);
+            laFName.Text = LanMgr.Text(LanMgr.Section.Label, 9);
+            laLName.Text = LanMgr.Text(LanMgr.Section.Label, 10);
+            laBirthday.Text = LanMgr.Text(LanMgr.Section.Label, 12);
+            laStreet1.Text = LanMgr.Text(LanMgr.Section.Label, 13) + " 1";
+            laStreet2.Text = LanMgr.Text(LanMgr.Section.Label, 13) + " 2";
+            laPostcode.Text = LanMgr.Text(LanMgr.Section.Label, 14) + " / " + LanMgr.Text(LanMgr.Section.Label, 15);
+            laCountry.Text = LanMgr.Text(LanMgr.Section.Label, 41);
+            laPhone.Text = LanMgr.Text(LanMgr.Section.Label, 26);
+            laPhone2.Text = LanMgr.Text(LanMgr.Section.Label, 43);
+            laEmail.Text = LanMgr.Text(LanMgr.Section.Label, 42);
 
-            txtPostCode.Mask = LanMgr.Text(LanMgr.Section.SEC_MASK, 1);
+            txtPostCode.Mask = LanMgr.Text(LanMgr.Section.Mask, 1);
             txtTitle.MaxLength = 30;
             txtFName.MaxLength = 100;
             txtLName.MaxLength = 100;
@@ -275,23 +275,23 @@ namespace brameTix
             txtCity.MaxLength = 50;
             txtCountry.MaxLength = 50;
 
-            tabUser.Text = LanMgr.Text(LanMgr.Section.SEC_TABS, 2);
-            laUserName.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 2);
-            laPwd.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 4);
-            laPwd2.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 5);
-            linkUserGroup.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 33);
+            tabUser.Text = LanMgr.Text(LanMgr.Section.Tab, 2);
+            laUserName.Text = LanMgr.Text(LanMgr.Section.Label, 2);
+            laPwd.Text = LanMgr.Text(LanMgr.Section.Label, 4);
+            laPwd2.Text = LanMgr.Text(LanMgr.Section.Label, 5);
+            linkUserGroup.Text = LanMgr.Text(LanMgr.Section.Label, 33);
 
             txtUserName.MaxLength = 20;
             txtPwd.MaxLength = 8;
             txtPwd2.MaxLength = 8;
-            ColName.HeaderText = LanMgr.Text(LanMgr.Section.SEC_TITLE, 17);
+            ColName.HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
 
-            tabEmployee.Text = LanMgr.Text(LanMgr.Section.SEC_TABS, 3);
-            labAffiliation.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 44);
-            linkFiliale.Text = LanMgr.Text(LanMgr.Section.SEC_TITLE, 45);
-            ColCompanyName.HeaderText = LanMgr.Text(LanMgr.Section.SEC_TITLE, 17);
+            tabEmployee.Text = LanMgr.Text(LanMgr.Section.Tab, 3);
+            labAffiliation.Text = LanMgr.Text(LanMgr.Section.Label, 44);
+            linkFiliale.Text = LanMgr.Text(LanMgr.Section.Label, 45);
+            ColCompanyName.HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
 
-            link.Text = LanMgr.Text(LanMgr.Section.SEC_ENTRYBUTTON, 2);//Drucken
+            link.Text = LanMgr.Text(LanMgr.Section.ToolBar, 40);//Drucken
         }
 
         public override void LoadData(IDBO toSelect)
@@ -346,17 +346,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public override void LoadSelectEntry(IDBO obj)
@@ -439,7 +439,7 @@ namespace brameTix
                         IUserGroup ug = (IUserGroup)userGroups.Rows[i].Tag;
                         userGroups.Rows[i].Cells[0].Value = SelectedObj.GetProgramUser().IsUserGroupActive(ug.Dbid);
                         Image lockImg = nullImage;
-                        if (SelectedObj.GetProgramUser().IsFlagExists(2) || App.Employee.Dbid == SelectedObj.Dbid || (!App.User.IsFunctionAllowed((int)CashDeskFunction.EmployeeAdmin) && !App.User.IsFunctionAllowed((int)CashDeskFunction.EmployeeManager)))
+                        if (SelectedObj.GetProgramUser().IsFlagExists(2) || App.Employee.Dbid == SelectedObj.Dbid || (!App.User.IsFunctionAllowed(IFunctionConst.MGR_USERRIGHT) && !App.User.IsFunctionAllowed(IFunctionConst.MGR_LINK_USERRIGHT)))
                         {
                             lockImg = picLock.Image;
                         }
@@ -457,15 +457,15 @@ namespace brameTix
                     txtNotEmpty_KeyUp(txtUserName, null);
                     txtNotEmpty_KeyUp(txtPwd, null);
                     txtNotEmpty_KeyUp(txtPwd2, null);
-                    linkUserGroup.Enabled = App.User.IsFunctionAllowed((int)cashDESKi.CashDeskFunction.EmployeeUserGroup);
-                    linkFiliale.Enabled = App.User.IsFunctionAllowed((int)cashDESKi.CashDeskFunction.Company);
+                    linkUserGroup.Enabled = App.User.IsFunctionAllowed(IFunctionConst.MGR_USERRIGHT);
+                    linkFiliale.Enabled = App.User.IsFunctionAllowed(IFunctionConst.MGR_FILIALEN);
                 }
                 DataChanged = dataChanged;
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         public override bool SetEntry()
@@ -475,14 +475,14 @@ namespace brameTix
             {
                 if (txtLName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.SEC_ERROR_MESSAGE, 21), laLName.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
-                        LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laLName.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
+                        LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 if (txtFName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.SEC_ERROR_MESSAGE, 21), laFName.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
-                        LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laFName.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
+                        LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
 
@@ -506,17 +506,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -538,7 +538,7 @@ namespace brameTix
                 if (table.SelectedRows[0].Cells[0].Value.Equals(picLock.Image))
                 {
                     MessageBox.Show(LanMgr.ErrorText(110008),
-                          LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                          LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 o.SetDeleted(App.GUID);
@@ -567,17 +567,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -587,17 +587,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
         }
@@ -614,7 +614,7 @@ namespace brameTix
                     if (App.IsUserAdmin || !ug.IsFlagExists(2) && (!ug.IsFlagExists(4) || IdExists(ug.Dbid, (App.User).GetAllActiveUserGroupsID())))
                     {
                         Image lockImg = nullImage;
-                        if (SelectedObj != null && (SelectedObj.GetProgramUser().IsFlagExists(2) || App.Employee.Dbid == SelectedObj.Dbid) || (!App.User.IsFunctionAllowed((int)CashDeskFunction.EmployeeAdmin) && !App.User.IsFunctionAllowed((int)CashDeskFunction.EmployeeManager)))
+                        if (SelectedObj != null && (SelectedObj.GetProgramUser().IsFlagExists(2) || App.Employee.Dbid == SelectedObj.Dbid) || (!App.User.IsFunctionAllowed(IFunctionConst.MGR_USERRIGHT) && !App.User.IsFunctionAllowed(IFunctionConst.MGR_LINK_USERRIGHT)))
                         {
                             lockImg = picLock.Image;
                         }
@@ -627,17 +627,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void LoadFiliale()
@@ -657,7 +657,7 @@ namespace brameTix
                     if (App.IsUserAdmin || IdExists(c.Dbid, idsCurrent))
                     {
                         Image img = nullImage;
-                        if (!(App.User.IsFunctionAllowed((int)cashDESKi.CashDeskFunction.Company)))
+                        if (!(App.User.IsFunctionAllowed(IFunctionConst.MGR_FILIALEN)))
                         {
                             img = picLock.Image;
                         }
@@ -671,17 +671,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -693,20 +693,20 @@ namespace brameTix
                 {
                     if (!picUser.Image.Equals(picOk.Image))
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.SEC_ERROR_MESSAGE, 21), laUserName.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
-                            LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laUserName.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
+                            LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                     if (!picPwd.Image.Equals(picOk.Image))
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.SEC_ERROR_MESSAGE, 21), laPwd.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
-                            LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laPwd.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
+                            LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                     if (!picPwdRepeat.Image.Equals(picOk.Image))
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.SEC_ERROR_MESSAGE, 21), laPwd2.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
-                            LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laPwd2.Text), //Das Feld \"{0}\" muss ausgefüllt werden!
+                            LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
 
@@ -727,17 +727,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -760,17 +760,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -820,7 +820,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.SEC_CASHDESK_ADMIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         #endregion

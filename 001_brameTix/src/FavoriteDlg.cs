@@ -18,7 +18,7 @@ namespace brameTix
         {
             get
             {
-                return (BrameTixApplication)CashDESKi.Application.App;
+                return (BrameTixApplication)cashDESKi.Application.App;
             }
         }
 
@@ -93,7 +93,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -142,7 +142,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -154,12 +154,12 @@ namespace brameTix
 
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.Error, 22);
-            header.Caption = LanMgr.Text(LanMgr.Section.Favorites, 76);
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Favorites, 55);
+            Text = LanMgr.Text(LanMgr.Section.Title, 22);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 76);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 55);
             laEntryname.Text = "";
-            label1.Text = LanMgr.Text(LanMgr.Section.Favorites, 55);
-            labPreview.Text = LanMgr.Text(LanMgr.Section.Favorites, 158);
+            label1.Text = LanMgr.Text(LanMgr.Section.Label, 55);
+            labPreview.Text = LanMgr.Text(LanMgr.Section.Label, 158);
         }
 
         public override void LoadData(IDBO toSelect)
@@ -198,19 +198,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.InternalError, ex.Message), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -243,7 +243,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -261,8 +261,8 @@ namespace brameTix
                 IProduct product = (IProduct)txtProduct.Tag;
                 if (product == null)
                 {
-                    MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Filialen, 21), label1.Text),
-                            LanMgr.Text(LanMgr.Section.Error,3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), label1.Text),
+                            LanMgr.Text(LanMgr.Section.Title,3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
 
@@ -277,19 +277,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.InternalError, ex.Message), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
@@ -362,19 +362,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.InternalError, ex.Message), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
@@ -390,19 +390,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.InternalError, ex.Message), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
@@ -442,19 +442,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.ServerConnectionFail), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_ERROR), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(LanMgr._CashdeskErrorType.InternalError, ex.Message), LanMgr.Text(LanMgr.Section.Error,3),
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title,3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -68,7 +68,7 @@ namespace brameTix {
 				}
 			} catch(System.Runtime.Remoting.RemotingException ex) {
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.REMOTECONTACT), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_TIMEOUT_ERROR), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		private void bnKeybord_Click(object sender, EventArgs e) {
@@ -82,38 +82,38 @@ namespace brameTix {
 			Help.ShowHelp(this, "cashdesk.chm", HelpNavigator.TopicId,  "540");
 		}
 		public override void SetText() {
-			Text			= LanMgr.Text(LanMgr.Section.APPL, 12);
+			Text			= LanMgr.Text(LanMgr.Section.Title, 12);
 			
-			header.Caption			= LanMgr.Text(LanMgr.Section.TXT,45);//"Filialen",
-			tbNew.ToolTipText		= LanMgr.Text(LanMgr.Section.TOOLTIP, 21);
-			tbDelete.ToolTipText	= LanMgr.Text(LanMgr.Section.TOOLTIP, 23);
+			header.Caption			= LanMgr.Text(LanMgr.Section.Label,45);//"Filialen",
+			tbNew.ToolTipText		= LanMgr.Text(LanMgr.Section.ToolBar, 21);
+			tbDelete.ToolTipText	= LanMgr.Text(LanMgr.Section.ToolBar, 23);
 
-			tabPage1.Text			= LanMgr.Text(LanMgr.Section.UI, 4);//"Allgemein";
+			tabPage1.Text			= LanMgr.Text(LanMgr.Section.Tab, 4);//"Allgemein";
 			
-			table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.TXT,17);
+			table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label,17);
 
 			laEntryname.Text		= "";
-			laName.Text				= LanMgr.Text(LanMgr.Section.TXT,17);//"Bezeichnung";
-			laDesc.Text				= LanMgr.Text(LanMgr.Section.TXT,18);//"Beschreibung / Bemerkung";
-			labTaxNo.Text			= LanMgr.Text(LanMgr.Section.TXT, 210);// "Steuer-Nr";
-			labSalesTaxNo.Text		= LanMgr.Text(LanMgr.Section.TXT, 211);// "USt-ID";
-			labBank.Text			= LanMgr.Text(LanMgr.Section.TXT, 264);// "Bank";
-			labKonto.Text			= LanMgr.Text(LanMgr.Section.TXT, 265);// "Konto";
-			labBLZ.Text				= LanMgr.Text(LanMgr.Section.TXT, 266);//"BLZ";
+			laName.Text				= LanMgr.Text(LanMgr.Section.Label,17);//"Bezeichnung";
+			laDesc.Text				= LanMgr.Text(LanMgr.Section.Label,18);//"Beschreibung / Bemerkung";
+			labTaxNo.Text			= LanMgr.Text(LanMgr.Section.Label, 210);// "Steuer-Nr";
+			labSalesTaxNo.Text		= LanMgr.Text(LanMgr.Section.Label, 211);// "USt-ID";
+			labBank.Text			= LanMgr.Text(LanMgr.Section.Label, 264);// "Bank";
+			labKonto.Text			= LanMgr.Text(LanMgr.Section.Label, 265);// "Konto";
+			labBLZ.Text				= LanMgr.Text(LanMgr.Section.Label, 266);//"BLZ";
 			txtBank.MaxLength	= 40;
 			txtKonto.MaxLength	 = 10;
 			txtBLZ.MaxLength	 = 10;
 
-			tabPage2.Text			= LanMgr.Text(LanMgr.Section.UI, 13);
-			laStreet1.Text			= LanMgr.Text(LanMgr.Section.TXT, 13) + " 1";
-			laStreet2.Text			= LanMgr.Text(LanMgr.Section.TXT, 13) + " 2";
-			laPostcode.Text			= LanMgr.Text(LanMgr.Section.TXT, 14) + " / " + LanMgr.Text(LanMgr.Section.TXT, 15);
-			laCountry.Text			= LanMgr.Text(LanMgr.Section.TXT, 41);
-			laPhone.Text			= LanMgr.Text(LanMgr.Section.TXT, 26);
-			laFax.Text				= LanMgr.Text(LanMgr.Section.TXT, 28);
-			labEmail.Text			= LanMgr.Text(LanMgr.Section.TXT, 42);
-			labWeb.Text				= LanMgr.Text(LanMgr.Section.TXT, 29);
-			txtPostCode.Mask		= LanMgr.Text(LanMgr.Section.ERR, 1);
+			tabPage2.Text			= LanMgr.Text(LanMgr.Section.Tab, 13);
+			laStreet1.Text			= LanMgr.Text(LanMgr.Section.Label, 13) + " 1";
+			laStreet2.Text			= LanMgr.Text(LanMgr.Section.Label, 13) + " 2";
+			laPostcode.Text			= LanMgr.Text(LanMgr.Section.Label, 14) + " / " + LanMgr.Text(LanMgr.Section.Label, 15);
+			laCountry.Text			= LanMgr.Text(LanMgr.Section.Label, 41);
+			laPhone.Text			= LanMgr.Text(LanMgr.Section.Label, 26);
+			laFax.Text				= LanMgr.Text(LanMgr.Section.Label, 28);
+			labEmail.Text			= LanMgr.Text(LanMgr.Section.Label, 42);
+			labWeb.Text				= LanMgr.Text(LanMgr.Section.Label, 29);
+			txtPostCode.Mask		= LanMgr.Text(LanMgr.Section.Mask, 1);
 			
 			txtName.MaxLength	 = 100;
 			txtDesc.MaxLength	 = 200;
@@ -150,13 +150,13 @@ namespace brameTix {
 				table.Invalidate();
 			} catch(CashDeskException ex) {
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch(System.Runtime.Remoting.RemotingException ex) {
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.REMOTECONTACT), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_TIMEOUT_ERROR), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch (Exception ex) {
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.UNEXPECTED, ex.Message), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		public override void LoadSelectEntry(IDBO obj) {
@@ -210,7 +210,7 @@ namespace brameTix {
 				}
 			} catch(System.Runtime.Remoting.RemotingException ex) {
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.REMOTECONTACT), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_TIMEOUT_ERROR), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		public override bool SetEntry() {
@@ -218,7 +218,7 @@ namespace brameTix {
 
 			try {
 				if(txtName.Text.Trim().Equals("")) {
-					MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.HINT, 21), laName.Text), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
 				
@@ -246,19 +246,19 @@ namespace brameTix {
 				return true;
 			} catch(CashDeskException ex) {
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch(System.Runtime.Remoting.RemotingException ex) {
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.REMOTECONTACT), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_TIMEOUT_ERROR), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch (Exception ex) {
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.UNEXPECTED, ex.Message), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			return false;
 		}
 		public override IDBO CreateNewEntry() {
 			ICompany c = (ICompany) App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
-			c.GetPerson().SetCompany(App.GUID, LanMgr.Text(LanMgr.Section.DEFAULT, 1));
+			c.GetPerson().SetCompany(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 1));
 			c.GetJanitor();
 			int row = table.Rows.Add(new object[] { nullImage, c.GetPerson().Company });
 			table.Rows[row].Tag = c;
@@ -289,13 +289,13 @@ namespace brameTix {
 				return true;
 			} catch(CashDeskException ex) {
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch(System.Runtime.Remoting.RemotingException ex) {
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.REMOTECONTACT), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_TIMEOUT_ERROR), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch (Exception ex) {
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.UNEXPECTED, ex.Message), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			
 			return false;
@@ -305,13 +305,13 @@ namespace brameTix {
 				App.GetObjectMgr().GetCompanyList().Reset(App.GUID);
 			} catch(CashDeskException ex) {
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch(System.Runtime.Remoting.RemotingException ex) {
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.REMOTECONTACT), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_REMOTE_TIMEOUT_ERROR), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			} catch (Exception ex) {
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(ERROR.UNEXPECTED, ex.Message), LanMgr.Text(LanMgr.Section.APPL, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			DataChanged = false;
 		}

@@ -68,7 +68,7 @@ namespace brameTix
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -101,7 +101,7 @@ namespace brameTix
                     float newDebit = this.SelectedObj.Debit + this.tmpChangeMoney;
                     if (newDebit - newCredit < 0f)
                     {
-                        System.Windows.Forms.MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Information, 191), newCredit, newDebit), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 191), newCredit, newDebit), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
 
@@ -115,7 +115,7 @@ namespace brameTix
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -137,7 +137,7 @@ namespace brameTix
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return;
             }
         }
@@ -188,7 +188,7 @@ namespace brameTix
                 if (base.DataChanged)
                     if (!this.SaveChangedData()) return;
 
-                DialogResult result = MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SessionInfo, 37), this.SelectedObj.Name), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                DialogResult result = MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Question, 37), this.SelectedObj.Name), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                 if (result != DialogResult.Yes) return;
 
                 bool differIsZero = Math.Abs(this.SelectedObj.Different) == 0f;
@@ -209,13 +209,13 @@ namespace brameTix
 
                     if (Math.Abs(newCredit - this.SelectedObj.Debit) > 0f)
                     {
-                        result = MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.SessionInfo, 6), newCredit.ToString("0.00"), SelectedObj.Debit.ToString("0.00")), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+                        result = MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Question, 6), newCredit.ToString("0.00"), SelectedObj.Debit.ToString("0.00")), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                         if (result == DialogResult.No) return;
                     }
 
                     this.SelectedObj.SetCredit(this.App.GUID, this.SelectedObj.Credit + payOff);
-                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 2), this.App.User.UserName));
-                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 9), this.SelectedObj.Debit.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign, this.SelectedObj.Credit.ToString("0.00"), this.SelectedObj.Different.ToString("0.00")));
+                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 2), this.App.User.UserName));
+                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 9), this.SelectedObj.Debit.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign, this.SelectedObj.Credit.ToString("0.00"), this.SelectedObj.Different.ToString("0.00")));
 
                     LoadSelectEntry(SelectedObj);
 
@@ -233,17 +233,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -259,26 +259,26 @@ namespace brameTix
 
         public override void SetText()
         {
-            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 18);
+            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 18);
 
 
-            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 225);
+            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 225);
 
-            this.table.Columns[1].HeaderText = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 16);
+            this.table.Columns[1].HeaderText = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 16);
             this.laEntryname.Text = "";
 
 
-            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 142);
+            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 142);
             this.header.Description = "-";
 
-            this.rbAllEmployee.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Information, 33);
-            this.rbOneEmployee.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Information, 34);
-            this.bnCloseSession.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 142);
+            this.rbAllEmployee.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 33);
+            this.rbOneEmployee.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 34);
+            this.bnCloseSession.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 142);
 
             this.labMoney.Text = this.labMoney2.Text = this.labMoney3.Text = cashDESKi.ValutaMgr.Instance.Sign;
-            this.laChangeMoney.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 88);
-            this.laSoll.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 90);
-            this.laIst.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 89);
+            this.laChangeMoney.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 88);
+            this.laSoll.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 90);
+            this.laIst.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 89);
         }
 
         public override void LoadData(cashDESKi.IDBO toSelect)
@@ -331,17 +331,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -420,7 +420,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -435,7 +435,7 @@ namespace brameTix
                 {
                     this.SelectedObj.SetEmployeeID(this.App.GUID, 0);
                     if (employeeId != 0)
-                        this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 3));
+                        this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 3));
                 }
                 else
                 {
@@ -446,27 +446,27 @@ namespace brameTix
 
                     if (employee == null || employee.Dbid == 0)
                     {
-                        System.Windows.Forms.MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Information, 21), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 30)), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        System.Windows.Forms.MessageBox.Show(string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 21), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 30)), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
 
                     this.SelectedObj.SetEmployeeID(this.App.GUID, employee.Dbid);
                     if (employeeId == 0)
-                        this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 4), employee.GetPerson().NameBeginFirst));
+                        this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 4), employee.GetPerson().NameBeginFirst));
                 }
 
                 if (this.tmpChangeMoney > 0)
                 {
                     this.SelectedObj.SetChangeMoney(this.App.GUID, this.SelectedObj.ChangeMoney + this.tmpChangeMoney);
                     if (this.isLogChangeMoney)
-                        this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 5), this.SelectedObj.ChangeMoney.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign));
+                        this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 5), this.SelectedObj.ChangeMoney.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign));
                     this.tmpChangeMoney = 0;
                 }
                 if (this.tmpPayOff > 0)
                 {
                     this.SelectedObj.SetCredit(this.App.GUID, this.SelectedObj.Credit + this.tmpPayOff);
-                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 8), this.SelectedObj.Credit.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign));
-                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.MessageLog, 9), this.SelectedObj.Debit.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign, this.SelectedObj.Credit.ToString("0.00"), this.SelectedObj.Different.ToString("0.00")));
+                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 8), this.SelectedObj.Credit.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign));
+                    this.SelectedObj.GetMsgList().CreateMessage(this.App.GUID, string.Format(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.CDMsg, 9), this.SelectedObj.Debit.ToString("0.00"), cashDESKi.ValutaMgr.Instance.Sign, this.SelectedObj.Credit.ToString("0.00"), this.SelectedObj.Different.ToString("0.00")));
                     this.tmpPayOff = 0;
                 }
 
@@ -475,17 +475,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -511,17 +511,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -535,17 +535,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             base.DataChanged = false;
         }
@@ -577,17 +577,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -621,17 +621,17 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException cdEx)
             {
                 cashDESKi.LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException removeEx)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + removeEx.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.DefaultText, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -639,12 +639,12 @@ namespace brameTix
         {
             cashDESKi.Report info = this.SelectedObj.GetCashDeskReport(this.SelectedObj.ClosedTime, DateTime.Now, null, null);
 
-            bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetBigger + cashDESKi.device.PrinterDevice.SetBold + cashDESKi.device.PrinterDevice.SetCenter, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 47) + " " + this.SelectedObj.Dbid);
+            bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetBigger + cashDESKi.device.PrinterDevice.SetBold + cashDESKi.device.PrinterDevice.SetCenter, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 47) + " " + this.SelectedObj.Dbid);
             bonPrinter.PrintText("", cashDESKi.device.PrinterDevice.LF);
 
-            bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetBold + cashDESKi.device.PrinterDevice.SetCenter, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 118));
+            bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetBold + cashDESKi.device.PrinterDevice.SetCenter, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 118));
 
-            bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetBold + cashDESKi.device.PrinterDevice.SetCenter, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 85) + " " + SelectedObj.ClosedTime.ToString("dd.MM.yyyy HH:mm:ss"));
+            bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetBold + cashDESKi.device.PrinterDevice.SetCenter, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 85) + " " + SelectedObj.ClosedTime.ToString("dd.MM.yyyy HH:mm:ss"));
             bonPrinter.PrintText("", cashDESKi.device.PrinterDevice.LF);
             bonPrinter.PrintTextLine(cashDESKi.device.PrinterDevice.SetCenter, string.Format("{0:dd.MM.yyyy HH:mm:ss}", DateTime.Now));
             bonPrinter.PrintText("", cashDESKi.device.PrinterDevice.LF);
@@ -655,7 +655,7 @@ namespace brameTix
                 for (int printIndex = 0; printIndex < printList.Length; printIndex++)
                 {
                     cashDESKi.ReportObj item = (cashDESKi.ReportObj)printList[printIndex];
-                    if (item.Caption.Equals(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 114)) || item.Caption.Equals(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 56)))
+                    if (item.Caption.Equals(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 114)) || item.Caption.Equals(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 56)))
                     {
                         bonPrinter.PrintReportItem(item.IDNo, item.Caption, item.Value.ToString("0"), item.Flag);
                     }
@@ -671,31 +671,31 @@ namespace brameTix
         {
             List<cashDESKi.ReportObj> printRow = new List<cashDESKi.ReportObj>();
             printRow.Add(new cashDESKi.ReportObj());
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 88), report.Get(cashDESKi.ReportKey.ChangeMoney), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 198), report.Get(cashDESKi.ReportKey.TurnOver), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 204), -1 * report.Get(cashDESKi.ReportKey.TurnBack), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 121), report.Get(cashDESKi.ReportKey.TurnOver) + report.Get(cashDESKi.ReportKey.ChangeMoney) - report.Get(cashDESKi.ReportKey.TurnBack), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT | cashDESKi.ReportObj.FLAG_U));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 88), report.Get(cashDESKi.ReportKey.ChangeMoney), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 198), report.Get(cashDESKi.ReportKey.CashPayment), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 204), -1 * report.Get(cashDESKi.ReportKey.BackMoney), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 121), report.Get(cashDESKi.ReportKey.CashPayment) + report.Get(cashDESKi.ReportKey.ChangeMoney) - report.Get(cashDESKi.ReportKey.BackMoney), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT | cashDESKi.ReportObj.FLAG_U));
             printRow.Add(new cashDESKi.ReportObj());
-            printRow.Add(new cashDESKi.ReportObj("", "-" + cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 228), this.SelectedObj.Credit, 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 122), this.SelectedObj.Credit, 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT | cashDESKi.ReportObj.FLAG_U));
+            printRow.Add(new cashDESKi.ReportObj("", "-" + cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 228), this.SelectedObj.Credit, 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 122), this.SelectedObj.Credit, 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT | cashDESKi.ReportObj.FLAG_U));
             printRow.Add(new cashDESKi.ReportObj());
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 227), this.SelectedObj.Different, 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT | cashDESKi.ReportObj.FLAG_U2));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 227), this.SelectedObj.Different, 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT | cashDESKi.ReportObj.FLAG_U2));
             printRow.Add(new cashDESKi.ReportObj());
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 199), report.Get(cashDESKi.ReportKey.TrRevenue), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 298), report.Get(cashDESKi.ReportKey.TrMount), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 299), report.Get(cashDESKi.ReportKey.TrCount), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 222), report.Get(cashDESKi.ReportKey.TrAverPrice), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 202), report.Get(cashDESKi.ReportKey.ProfitRebate), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 199), report.Get(cashDESKi.ReportKey.CardPayment), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 298), report.Get(cashDESKi.ReportKey.InvoicePayment), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 299), report.Get(cashDESKi.ReportKey.OpenOrder), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 222), report.Get(cashDESKi.ReportKey.Voucher), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 202), report.Get(cashDESKi.ReportKey.Canceling), 0));
             printRow.Add(new cashDESKi.ReportObj());
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 114), report.Get(cashDESKi.ReportKey.StartTime), 0));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 56), report.Get(cashDESKi.ReportKey.AverageMinutes), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 114), report.Get(cashDESKi.ReportKey.Customers), 0));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 56), report.Get(cashDESKi.ReportKey.Products), 0));
             printRow.Add(new cashDESKi.ReportObj());
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.LoginLogout, 61) + " " + cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 53), -1 * report.Get(cashDESKi.ReportKey.PickedMoney), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.LoginLogout, 66) + " " + cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 53), -1 * report.Get(cashDESKi.ReportKey.PaidOutMoney), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 237), report.Get(cashDESKi.ReportKey.DebtorIn), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 256), report.Get(cashDESKi.ReportKey.DebtorOut), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 300), report.Get(cashDESKi.ReportKey.OtherIn), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
-            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Terminals, 301), report.Get(cashDESKi.ReportKey.OtherOut), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.ToolBar, 61) + " " + cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 53), -1 * report.Get(cashDESKi.ReportKey.OpenTotalInvoice), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.ToolBar, 66) + " " + cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 53), -1 * report.Get(cashDESKi.ReportKey.OpenTotalOrder), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 237), report.Get(cashDESKi.ReportKey.PaidTotalInvoice), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 256), report.Get(cashDESKi.ReportKey.NotPaidTotalInvoice), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 300), report.Get(cashDESKi.ReportKey.PaidTotalOrder), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
+            printRow.Add(new cashDESKi.ReportObj("", cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 301), report.Get(cashDESKi.ReportKey.NotPaidTotalOrder), 0, cashDESKi.ReportObj.FLAG_CAPTION_FONT));
             return printRow.ToArray();
         }
 

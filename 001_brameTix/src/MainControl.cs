@@ -115,15 +115,15 @@ namespace brameTix
         /// </summary>
         private void SetText()
         {
-            gbCompany.HeaderText = LanMgr.Text(LanMgr.Section.Admin, (Int32)AdminTxt.Filialen);
+            gbCompany.HeaderText = LanMgr.Text(LanMgr.Section.Title, 12);
 
-            tabPage1.Text = LanMgr.Text(LanMgr.Section.FilialeControl, (Int32)FilialeControlTxt.TabUploads);
-            tabPage2.Text = LanMgr.Text(LanMgr.Section.FilialeControl, (Int32)FilialeControlTxt.TabEmployees);
-            tabPage3.Text = LanMgr.Text(LanMgr.Section.FilialeControl, (Int32)FilialeControlTxt.TabProducts);
-            tabPage4.Text = LanMgr.Text(LanMgr.Section.FilialeControl, (Int32)FilialeControlTxt.TabCashDesks);
-            tabPage5.Text = LanMgr.Text(LanMgr.Section.FilialeControl, (Int32)FilialeControlTxt.TabReports);
+            tabPage1.Text = LanMgr.Text(LanMgr.Section.Tab, 8);
+            tabPage2.Text = LanMgr.Text(LanMgr.Section.Tab, 9);
+            tabPage3.Text = LanMgr.Text(LanMgr.Section.Tab, 10);
+            tabPage4.Text = LanMgr.Text(LanMgr.Section.Tab, 11);
+            tabPage5.Text = LanMgr.Text(LanMgr.Section.Tab, 12);
 
-            tbbFilialeMgr.ToolTipText = LanMgr.Text(LanMgr.Section.FilialeDlg, (Int32)FilialeDlgTxt.FilialMgr);
+            tbbFilialeMgr.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 26);
         }
         #endregion control events
 
@@ -222,14 +222,14 @@ namespace brameTix
             catch (CashDeskException cdEx)
             {
                 // Application exceptions show their own message. Anything else is logged and
-                // wrapped with ErrCode.UnexpectedException below.
+                // wrapped with EXC.RC_INTERNAL_ERROR below.
                 LogMgr.Error(cdEx.Message);
-                MessageBox.Show(cdEx.Message, LanMgr.Text(LanMgr.Section.Main, (Int32)MainControlTxt.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cdEx.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(ErrCode.UnexpectedException, ex.Message), LanMgr.Text(LanMgr.Section.Main, (Int32)MainControlTxt.Error), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(EXC.RC_INTERNAL_ERROR, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {

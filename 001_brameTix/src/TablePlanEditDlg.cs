@@ -30,15 +30,15 @@ namespace brameTix
         /// Set control text
         /// </summary>
         override public void SetText() {
-            this.Text = LanMgr.Text(LanMgr.Section.Misc, 313);
-            laName.Text = LanMgr.Text(LanMgr.Section.Misc, 17);
-            labCount.Text = LanMgr.Text(LanMgr.Section.Misc, 314);
-            labForm.Text = LanMgr.Text(LanMgr.Section.Misc, 315);
-            chbReservation.Text = LanMgr.Text(LanMgr.Section.Misc, 316);
+            this.Text = LanMgr.Text(LanMgr.Section.Label, 313);
+            laName.Text = LanMgr.Text(LanMgr.Section.Label, 17);
+            labCount.Text = LanMgr.Text(LanMgr.Section.Label, 314);
+            labForm.Text = LanMgr.Text(LanMgr.Section.Label, 315);
+            chbReservation.Text = LanMgr.Text(LanMgr.Section.Label, 316);
             cbForm.Items.Clear();
-            cbForm.Items.Add(LanMgr.Text(LanMgr.Section.Misc, 318));
-            cbForm.Items.Add(LanMgr.Text(LanMgr.Section.Misc, 317));
-            bnTable.PersonFormat = LanMgr.Text(LanMgr.Section.Common, 200);
+            cbForm.Items.Add(LanMgr.Text(LanMgr.Section.Label, 318));
+            cbForm.Items.Add(LanMgr.Text(LanMgr.Section.Label, 317));
+            bnTable.PersonFormat = LanMgr.Text(LanMgr.Section.Info, 200);
         }
 
         /// <summary>
@@ -152,8 +152,8 @@ namespace brameTix
         {
             if (string.IsNullOrEmpty(txtName.Text.Trim()))
             {
-                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Common, 21), laName.Text),
-                    LanMgr.Text(LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text),
+                    LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             selectedTable.SetName(App.GUID, txtName.Text.Trim());

@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Xml.Serialization;
 
-using cashDESKi.objXML;
-using brameTix.cls;
 
 namespace brameTix.dlg.changeMoney
 {
