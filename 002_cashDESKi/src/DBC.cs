@@ -47,7 +47,11 @@ namespace cashDESKi {
       /// <summary>dieses Jahr</summary>                  
       ThisYear,
       /// <summary>letzten 12 Monate</summary>
-      Last12Month              
+      Last12Month,
+      /// <summary>Tag, Monat, Jahr eines Datums (Statistik)</summary>
+      Day,
+      Month,
+      Year
     };
   
     /// <summary>

@@ -12,6 +12,11 @@ namespace cashDESKi
     public const int FLAG_ORDER_PAYMENT = 32;
     public const int FLAG_SENDED = 64;
     public const int FLAG_ZUM_MITNEHMEN = 128;
+    public const int FLAG_INVOICE = 256;      // Rechnung
+    public const int FLAG_ORDER = 512;        // Bestellung
+    public const int FLAG_CLOSED = 1024;      // abgeschlossen
+    public const int FLAG_DELETED = 2048;     // gelöscht (Rückgabe)
+    public const int FLAG_SYSTEM = 4096;      // vom System angelegt
 
     // Bon Eintragungen bei Tab, Rechnung, Bestellung, Beleg                                                             
 
@@ -22,7 +27,8 @@ namespace cashDESKi
       Card = 2,   // Bon mit EC abgeschlossen
       NotPaid = 3, // Rechnung, Bestellung, Beleg
       Wait = 4,   // Tab aufgemacht
-      Paid = 5    // Tab bezahlt
+      Paid = 5,   // Tab bezahlt
+      Canceled = 6 // storniert
     } 
 
     public const int MAX_NAME = 40;

@@ -17,6 +17,9 @@ namespace cashDESKi
         public const int FLAG_CREATE_FROM_SPECIAL = 32;
         public const int FLAG_CALCULATE_LOT = 64;
         public const int FLAG_ORDERED = 128;
+        public const int FLAG_PRICE_VARIABLE = 256;
+        public const int FLAG_DEPOSIT = 512;
+        public const int FLAG_NO_CUSTOMER_REBATE = 16384;
 
         //***************************************************************
 
