@@ -43,9 +43,8 @@ namespace brameTix
 
 			this.filiale = filiale;
 
-			Text = LanMgr.Text(LanMgr.Section.General, 8);
+			Text = LanMgr.Text(LanMgr.Section.HeaderT, 8);
 			bnPrint.Text = LanMgr.Text(LanMgr.Section.Button, 18);
-			printDocument.PrintPage += new PrintPageEventHandler(this.printDocument_PrintPage);
 
 
 			this.bonus = bonus;
@@ -104,12 +103,12 @@ namespace brameTix
 			catch(CashDeskException cde)
 			{
 				LogMgr.Error(cde.Message);
-				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -131,7 +130,7 @@ namespace brameTix
 					ean = voucher.GetEAN();
 					license = voucher.GetCode();
 
-					text = String.Format(LanMgr.Text(LanMgr.Section.Text, 90), "\n", voucher.Value, ValutaMgr.Instance.Sign); 
+					text = String.Format(LanMgr.Text(LanMgr.Section.Info, 90), "\n", voucher.Value, ValutaMgr.Instance.Sign); 
 				}
 
 				// Rabattübersicht
@@ -144,20 +143,20 @@ namespace brameTix
 					license = discount.GetCode();
 
 					if (bonus.IsFlagExists(8))
-						text = String.Format(LanMgr.Text(LanMgr.Section.Text, 127), "\n", discount.Value, "%"); 
+						text = String.Format(LanMgr.Text(LanMgr.Section.Info, 127), "\n", discount.Value, "%"); 
 					else
-						text = String.Format(LanMgr.Text(LanMgr.Section.Text, 127), "\n", discount.Value, ValutaMgr.Instance.Sign); 
+						text = String.Format(LanMgr.Text(LanMgr.Section.Info, 127), "\n", discount.Value, ValutaMgr.Instance.Sign); 
 
 					if (discount.GetGiftObject() != null)
 					{
 						if (discount.GetGiftObject() is IProduct)
-							text += " " + String.Format(LanMgr.Text(LanMgr.Section.Text, 128), ((IProduct)discount.GetGiftObject()).Name);
+							text += " " + String.Format(LanMgr.Text(LanMgr.Section.Info, 128), ((IProduct)discount.GetGiftObject()).Name);
 						else if (discount.GetGiftObject() is IProductGroup) 
-							text += " " + String.Format(LanMgr.Text(LanMgr.Section.Text, 128), ((IProductGroup)discount.GetGiftObject()).Name);   
+							text += " " + String.Format(LanMgr.Text(LanMgr.Section.Info, 128), ((IProductGroup)discount.GetGiftObject()).Name);   
 					}
 
 					if (discount.MinSum > 0)
-						text += "\n" + String.Format(LanMgr.Text(LanMgr.Section.Text, 129), discount.MinSum.ToString("0.00"), ValutaMgr.Instance.Sign); 
+						text += "\n" + String.Format(LanMgr.Text(LanMgr.Section.Info, 129), discount.MinSum.ToString("0.00"), ValutaMgr.Instance.Sign); 
 				}
 
 				// Aktionsübersicht
@@ -181,7 +180,7 @@ namespace brameTix
 					else if (special.GetGiftObject() != null && special.GetGiftObject() is IProduct)
 						giftName = ((IProduct)special.GetGiftObject()).Name;
  
-					text = String.Format(LanMgr.Text(LanMgr.Section.Text, 130), "\n", special.GiftUnit.ToString("0"), giftName, special.BuyUnit.ToString("0"), whatName);
+					text = String.Format(LanMgr.Text(LanMgr.Section.Info, 130), "\n", special.GiftUnit.ToString("0"), giftName, special.BuyUnit.ToString("0"), whatName);
 				}
 
 				string[] values = text.Split('\n');
@@ -202,7 +201,7 @@ namespace brameTix
 							c = customer.GetPerson().NameBeginFirst;
 					}
 
-					bonusCtrl.Customer.Text = String.Format(LanMgr.Text(LanMgr.Section.Text, 91), c);
+					bonusCtrl.Customer.Text = String.Format(LanMgr.Text(LanMgr.Section.Info, 91), c);
 				}  
 
 				// Text
@@ -224,7 +223,7 @@ namespace brameTix
 
 				// Date gültigkeit
 				if (b.EndDate.Year > 1900)
-					bonusCtrl.EndDate.Text = String.Format(LanMgr.Text(LanMgr.Section.PosTerminal, 80), b.EndDate.ToShortDateString());
+					bonusCtrl.EndDate.Text = String.Format(LanMgr.Text(LanMgr.Section.Label, 80), b.EndDate.ToShortDateString());
 				else
 					bonusCtrl.EndDate.Text = "";
   
@@ -245,12 +244,12 @@ namespace brameTix
 			catch(CashDeskException cde)
 			{
 				LogMgr.Error(cde.Message);
-				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception e)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -51,46 +51,46 @@ namespace brameTix
         /// </summary>
         public void SetText()
         {
-            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.Help, 40);
-            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.Help, 50);
-            tbNewsletter.ToolTipText = LanMgr.Text(LanMgr.Section.Misc, 58);
+            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40);
+            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);
+            tbNewsletter.ToolTipText = LanMgr.Text(LanMgr.Section.Info, 58);
             
-            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Customer, 109); // Schnellzugriff
-            bnConfiguration.Text = LanMgr.Text(LanMgr.Section.Customer, 110); // Konfiguration
-            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Customer, 111); // Auswertungen
+            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Label, 109); // Schnellzugriff
+            bnConfiguration.Text = LanMgr.Text(LanMgr.Section.Label, 110); // Konfiguration
+            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111); // Auswertungen
 
-            headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Customer, 107); // Heute
-            headerTime.Description = LanMgr.Text(LanMgr.Section.Customer, 138); // Kunde
+            headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107); // Heute
+            headerTime.Description = LanMgr.Text(LanMgr.Section.Label, 138); // Kunde
             
-            headerSales.Description = LanMgr.Text(LanMgr.Section.Customer, 106); // Einkäufe
-            headerProduct.Description = LanMgr.Text(LanMgr.Section.Customer, 56); // Artikel
-            headerAddress.Caption = LanMgr.Text(LanMgr.Section.Customer, 108); // Addresse
-            headerBoni.Caption = LanMgr.Text(LanMgr.Section.Customer, 168); // Rabatte und Gutscheine
+            headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 106); // Einkäufe
+            headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 56); // Artikel
+            headerAddress.Caption = LanMgr.Text(LanMgr.Section.Label, 108); // Addresse
+            headerBoni.Caption = LanMgr.Text(LanMgr.Section.Label, 168); // Rabatte und Gutscheine
 
-            bnAddDiscount.Text = LanMgr.Text(LanMgr.Section.Customer, 167); // Nachlass hinzufügen
-            bnAddSpecial.Text = LanMgr.Text(LanMgr.Section.Customer, 164); // Spezial Angebot hinzufügen
-            bnQuickReport.Text = LanMgr.Text(LanMgr.Section.Customer, 117); // Quick-Report
+            bnAddDiscount.Text = LanMgr.Text(LanMgr.Section.Label, 167); // Nachlass hinzufügen
+            bnAddSpecial.Text = LanMgr.Text(LanMgr.Section.Label, 164); // Spezial Angebot hinzufügen
+            bnQuickReport.Text = LanMgr.Text(LanMgr.Section.Label, 117); // Quick-Report
 
-            chbDay.Text = LanMgr.Text(LanMgr.Section.Help, 54); // T
-            chbMonth.Text = LanMgr.Text(LanMgr.Section.Help, 55); // M
-            chbYear.Text = LanMgr.Text(LanMgr.Section.Help, 56); // J
+            chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54); // T
+            chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55); // M
+            chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56); // J
             // RemoveAll drops every tooltip registered on toolTipView, including the ones set at
             // design time, before the five toggle buttons get their texts.
             toolTipView.RemoveAll();
-            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.Help, 57)); // Tagesübersicht
-            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.Help, 58)); // Monatübersicht
-            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.Help, 59)); // Jahresübersicht
-            toolTipView.SetToolTip(chbSales, LanMgr.Text(LanMgr.Section.Customer, 106)); // Einkäufe
-            toolTipView.SetToolTip(chbProduct, LanMgr.Text(LanMgr.Section.Customer, 56)); // Artikel
+            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57)); // Tagesübersicht
+            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58)); // Monatübersicht
+            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59)); // Jahresübersicht
+            toolTipView.SetToolTip(chbSales, LanMgr.Text(LanMgr.Section.Label, 106)); // Einkäufe
+            toolTipView.SetToolTip(chbProduct, LanMgr.Text(LanMgr.Section.Label, 56)); // Artikel
             // These statistic captions are starting values. Each loader overwrites
             // headerStatisticName, and LoadEntry sets statistic.ValueCaption to the customer's
             // display name.
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Help, 58); // Monatsübersicht
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ToolBar, 58); // Monatsübersicht
             headerStatisticName.Description = "";
-            statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Customer, 147); // Bester Monat
-            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Customer, 53); // Gesamt
+            statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Label, 147); // Bester Monat
+            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53); // Gesamt
             statistic.ValueCaption = "";
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Customer, 144); // Vormonat
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144); // Vormonat
             statistic.DifferentCaption = "";
         }
 
@@ -297,7 +297,7 @@ namespace brameTix
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year
                 && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
             {
-                headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Customer, 107); // Heute
+                headerCalendar.Caption = LanMgr.Text(LanMgr.Section.Label, 107); // Heute
                 headerCalendar.Description = mainCtrl.calendar.SelectionStart.ToShortDateString();
             }
             else
@@ -311,7 +311,7 @@ namespace brameTix
             // passed.
             DateTime today = GlobalUtils.GetWithMinTimeRange(mainCtrl.calendar.SelectionStart);
             DateTime tomorrow = today.AddDays(1);
-            Statistic statDay = App.GetObjectMgr().GetCompanyList().GetStatistic(today, tomorrow, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+            Statistic statDay = App.GetObjectMgr().GetCompanyList().GetStatistic(today, tomorrow, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
 			// Shown with two decimals in the current culture, followed by the currency sign from
 			// ValutaMgr.
 			headerSales.Caption = statDay.SaveSales.ToString("0.00") + " " + ValutaMgr.Instance.Sign;
@@ -327,11 +327,11 @@ namespace brameTix
         		// show 3. Months are days / 30 truncated, so 100 days gives 3. Below 62 days the
         		// plain day count is shown, for example 45.
         		if (tsDiff.Days >= 732)
-        			headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Misc, 79), DateTime.Now.Year - mainCtrl.SelectedCustomer.Since.Year);
+        			headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Info, 79), DateTime.Now.Year - mainCtrl.SelectedCustomer.Since.Year);
         		else if (tsDiff.Days >= 62)
-        			headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Misc, 80), (int)(((float)tsDiff.Days) / 30));
+        			headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Info, 80), (int)(((float)tsDiff.Days) / 30));
         		else
-        			headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Misc, 81), tsDiff.Days);
+        			headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Info, 81), tsDiff.Days);
         	}
         	else
         		headerTime.Caption = "-";
@@ -355,9 +355,9 @@ namespace brameTix
 			    // A validity text is added only when the bonus end date has a year after 1900;
 			    // otherwise the second line stays empty.
 			    if (item.GetBonus().EndDate.Year > 1900)
-			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Customer, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
+			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Label, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
 					
-				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnVoucher.AddEntry(null, string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Customer, 177), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign), strGueltig);
+				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnVoucher.AddEntry(null, string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Label, 177), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign), strGueltig);
 				entry.Header.Click += new System.EventHandler(VoucherItem_Click);
 				entry.Header.AutoDeselected = true; 
 				entry.Header.Tag = item;
@@ -368,16 +368,16 @@ namespace brameTix
 				IDiscount item = (IDiscount)idbo;
 				string strGueltig = "";
 			    if (item.GetBonus().EndDate.Year > 1900)
-			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Customer, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
+			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Label, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
 					
 				string strPrice = "";
 				// With flag 8 the value is a percentage with no decimals, so 12.4 shows as 12 and
 				// a percent sign. Otherwise it is an amount with two decimals and the currency
 				// sign.
 				if (item.IsFlagExists(8))
-					strPrice =  string.Format("{0} {1}%", LanMgr.Text(LanMgr.Section.Customer, 240), item.Value.ToString("0")); // Nachlass
+					strPrice =  string.Format("{0} {1}%", LanMgr.Text(LanMgr.Section.Label, 240), item.Value.ToString("0")); // Nachlass
 				else
-					strPrice =  string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Customer, 240), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign); // Nachlass
+					strPrice =  string.Format("{0} {1}{2}", LanMgr.Text(LanMgr.Section.Label, 240), item.Value.ToString("0.00"), ValutaMgr.Instance.Sign); // Nachlass
 				
 				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnDiscount.AddEntry(null, strPrice, strGueltig);
 				entry.Header.Click += new System.EventHandler(DiscountItem_Click);
@@ -390,10 +390,10 @@ namespace brameTix
 				ISpecial item = (ISpecial)idbo;
 				string strGueltig = "";
 			    if (item.GetBonus().EndDate.Year > 1900)
-			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Customer, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
+			        strGueltig = string.Format(LanMgr.Text(LanMgr.Section.Label, 80), item.GetBonus().EndDate.ToShortDateString()); // Gültig bis {0:}
 				// Buy and gift units are printed with no decimals, so 3 and 1 show as "3 +1" after
 				// the label text.
-				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnSpecial.AddEntry(null, string.Format("{0} {1} +{2}", LanMgr.Text(LanMgr.Section.Customer, 241), item.BuyUnit.ToString("0"), item.GiftUnit.ToString("0")), strGueltig); // Angebt
+				cashDESKi.QUAVEFEN.QUAVEFENToolStripItem entry = bnSpecial.AddEntry(null, string.Format("{0} {1} +{2}", LanMgr.Text(LanMgr.Section.Label, 241), item.BuyUnit.ToString("0"), item.GiftUnit.ToString("0")), strGueltig); // Angebt
 				entry.Header.Click += new System.EventHandler(SpecialItem_Click);
 				entry.Header.AutoDeselected = true; 
 				entry.Header.Tag = item;
@@ -501,11 +501,11 @@ namespace brameTix
         /// </summary>
         private void LoadSaleDayStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Customer, 106); // Einkäufe
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106); // Einkäufe
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Help, 57), LanMgr.Text(LanMgr.Section.Customer, 107)); // Tag: Heute
+                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107)); // Tag: Heute
             else
-                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Help, 57), mainCtrl.calendar.SelectionStart);
+                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
          
             statistic.Postfix = ValutaMgr.Instance.Sign;
             statistic.ValutaValues = true;
@@ -515,10 +515,10 @@ namespace brameTix
 
             DateTime today = GlobalUtils.GetWithMinTimeRange(mainCtrl.calendar.SelectionStart);
             DateTime tomorrow = today.AddDays(1);
-            Statistic statToday = App.GetObjectMgr().GetCompanyList().GetStatistic(today, tomorrow, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+            Statistic statToday = App.GetObjectMgr().GetCompanyList().GetStatistic(today, tomorrow, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             // Both ends of the window shift back one day, so the comparison covers the full
             // previous day.
-            Statistic statYesterday = App.GetObjectMgr().GetCompanyList().GetStatistic(today.AddDays(-1), tomorrow.AddDays(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+            Statistic statYesterday = App.GetObjectMgr().GetCompanyList().GetStatistic(today.AddDays(-1), tomorrow.AddDays(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             
             statistic.Total = statToday.Sales;
             statistic.Value = statToday.SaveSales;
@@ -527,8 +527,8 @@ namespace brameTix
 
         private void LoadSaleMonthStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Customer, 106); // Einkäufe
-            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Help, 58), mainCtrl.calendar.SelectionStart); // Monat: Mai 2011";
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106); // Einkäufe
+            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart); // Monat: Mai 2011";
 
             statistic.Postfix = ValutaMgr.Instance.Sign;
             statistic.ValutaValues = true;
@@ -539,8 +539,8 @@ namespace brameTix
             // ends are first days, AddMonths never clips a day.
             DateTime thisMonth = new DateTime(mainCtrl.calendar.SelectionStart.Year, mainCtrl.calendar.SelectionStart.Month, 1);
 		    DateTime nextMonth = thisMonth.AddMonths(1);
-            Statistic statThisMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth, nextMonth, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
-            Statistic statLastMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth.AddMonths(-1), nextMonth.AddMonths(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+            Statistic statThisMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth, nextMonth, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
+            Statistic statLastMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth.AddMonths(-1), nextMonth.AddMonths(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             
             statistic.Total = statThisMonth.Sales;
             statistic.Value = statThisMonth.SaveSales;
@@ -549,8 +549,8 @@ namespace brameTix
 
         private void LoadSaleYearStatistic()
         {            
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Customer, 106); // Einkäufe
-            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Help, 59), mainCtrl.calendar.SelectionStart); // Jahr: 2011
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 106); // Einkäufe
+            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart); // Jahr: 2011
             
             statistic.Postfix = ValutaMgr.Instance.Sign;
             statistic.ValutaValues = true;
@@ -560,8 +560,8 @@ namespace brameTix
             // the comparison covers the year before.
             DateTime thisYear = new DateTime(mainCtrl.calendar.SelectionStart.Year, 1, 1);
 		    DateTime nextYear = thisYear.AddYears(1);
-		    Statistic statThisYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear, nextYear, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
-            Statistic statLastYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear.AddYears(-1), nextYear.AddYears(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+		    Statistic statThisYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear, nextYear, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
+            Statistic statLastYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear.AddYears(-1), nextYear.AddYears(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             
             statistic.Total = statThisYear.Sales;
             statistic.Value = statThisYear.SaveSales;
@@ -574,11 +574,11 @@ namespace brameTix
         /// </summary>
         private void LoadProductDayStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Customer, 56); // Artikel
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56); // Artikel
             if (mainCtrl.calendar.SelectionStart.Year == mainCtrl.calendar.TodayDate.Year && mainCtrl.calendar.SelectionStart.DayOfYear == mainCtrl.calendar.TodayDate.DayOfYear)
-                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Help, 57), LanMgr.Text(LanMgr.Section.Customer, 107)); // Tag: Heute
+                headerStatisticName.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107)); // Tag: Heute
             else
-                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Help, 57), mainCtrl.calendar.SelectionStart);
+                headerStatisticName.Description = string.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), mainCtrl.calendar.SelectionStart);
                         
             // Postfix and ValutaValues are reset on every load, because the sales loaders set them
             // for currency display.
@@ -588,14 +588,13 @@ namespace brameTix
 
             DateTime today = GlobalUtils.GetWithMinTimeRange(mainCtrl.calendar.SelectionStart);
             DateTime tomorrow = today.AddDays(1);
-            Statistic statToday = App.GetObjectMgr().GetCompanyList().GetStatistic(today, tomorrow, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
-            Statistic statYesterday = App.GetObjectMgr().GetCompanyList().GetStatistic(today.AddDays(-1), tomorrow.AddDays(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+            Statistic statToday = App.GetObjectMgr().GetCompanyList().GetStatistic(today, tomorrow, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
+            Statistic statYesterday = App.GetObjectMgr().GetCompanyList().GetStatistic(today.AddDays(-1), tomorrow.AddDays(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             
-            // In this day view, Total, Value and the previous-day comparison are all taken from
-            // Products.
+            // Total gets Products, the bar and the previous-day comparison the customer's SaveProducts.
             statistic.Total = statToday.Products;
-            statistic.Value = statToday.Products;
-            statistic.DefaultValue = statYesterday.Products;
+            statistic.Value = statToday.SaveProducts;
+            statistic.DefaultValue = statYesterday.SaveProducts;
         }
 
         /// <summary>
@@ -604,8 +603,8 @@ namespace brameTix
         /// </summary>
         private void LoadProductMonthStatistic()
         {
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Customer, 56); // Artikel
-            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Help, 58), mainCtrl.calendar.SelectionStart); // Monat: Mai 2011";
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56); // Artikel
+            headerStatisticName.Description = string.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), mainCtrl.calendar.SelectionStart); // Monat: Mai 2011";
 
             statistic.Postfix = "";
             statistic.ValutaValues = false;
@@ -613,8 +612,8 @@ namespace brameTix
 
             DateTime thisMonth = new DateTime(mainCtrl.calendar.SelectionStart.Year, mainCtrl.calendar.SelectionStart.Month, 1);
 		    DateTime nextMonth = thisMonth.AddMonths(1);
-            Statistic statThisMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth, nextMonth, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
-            Statistic statLastMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth.AddMonths(-1), nextMonth.AddMonths(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+            Statistic statThisMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth, nextMonth, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
+            Statistic statLastMonth = App.GetObjectMgr().GetCompanyList().GetStatistic(thisMonth.AddMonths(-1), nextMonth.AddMonths(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             
             statistic.Total = statThisMonth.Products;
             statistic.Value = statThisMonth.SaveProducts;
@@ -626,8 +625,8 @@ namespace brameTix
         /// </summary>
         private void LoadProductYearStatistic()
         {            
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Customer, 56); // Artikel
-            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Help, 59), mainCtrl.calendar.SelectionStart); // Jahr: 2011
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Label, 56); // Artikel
+            headerStatisticName.Description = string.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), mainCtrl.calendar.SelectionStart); // Jahr: 2011
 
             statistic.Postfix = "";
             statistic.ValutaValues = false;
@@ -636,8 +635,8 @@ namespace brameTix
 
             DateTime thisYear = new DateTime(mainCtrl.calendar.SelectionStart.Year, 1, 1);
 		    DateTime nextYear = thisYear.AddYears(1);
-		    Statistic statThisYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear, nextYear, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
-            Statistic statLastYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear.AddYears(-1), nextYear.AddYears(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0);
+		    Statistic statThisYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear, nextYear, 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
+            Statistic statLastYear = App.GetObjectMgr().GetCompanyList().GetStatistic(thisYear.AddYears(-1), nextYear.AddYears(-1), 0, 0, mainCtrl.SelectedCustomer.Dbid, 0, null);
             
             // The comparison value is the previous year's SaveProducts.
             statistic.Total = statThisYear.Products;

@@ -839,31 +839,31 @@ namespace brameTix
         /// <returns></returns>
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.Global, 9);
-            header.Caption = LanMgr.Text(LanMgr.Section.db, 30);
-            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.cmmd, 21);
-            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.cmmd,23);
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.db,138);
+            this.Text = LanMgr.Text(LanMgr.Section.Function, 31);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 174);
+            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 21);
+            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar,23);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label,138);
             laEntryname.Text = "";
             // private
-            tabPrivate.Text = LanMgr.Text(LanMgr.Section.dlg, 1);
-            chbJuristicPerson.Text = LanMgr.Text(LanMgr.Section.db, 141);
-            labCompany.Text = LanMgr.Text(LanMgr.Section.db, 139);
-            labContactPerson.Text = LanMgr.Text(LanMgr.Section.db, 140);
-            labTitle.Text = LanMgr.Text(LanMgr.Section.db, 11);
-            labFName.Text = LanMgr.Text(LanMgr.Section.db, 9);
-            labLName.Text = LanMgr.Text(LanMgr.Section.db, 10);
-            labBirthday.Text = LanMgr.Text(LanMgr.Section.db, 12);
+            tabPrivate.Text = LanMgr.Text(LanMgr.Section.Tab, 1);
+            chbJuristicPerson.Text = LanMgr.Text(LanMgr.Section.Label, 141);
+            labCompany.Text = LanMgr.Text(LanMgr.Section.Label, 139);
+            labContactPerson.Text = LanMgr.Text(LanMgr.Section.Label, 140);
+            labTitle.Text = LanMgr.Text(LanMgr.Section.Label, 11);
+            labFName.Text = LanMgr.Text(LanMgr.Section.Label, 9);
+            labLName.Text = LanMgr.Text(LanMgr.Section.Label, 10);
+            labBirthday.Text = LanMgr.Text(LanMgr.Section.Label, 12);
             // contact
-            tabContact.Text = LanMgr.Text(LanMgr.Section.dlg, 13);
-            labStreet1.Text = LanMgr.Text(LanMgr.Section.db, 13) + " 1";
-            labStreet2.Text = LanMgr.Text(LanMgr.Section.db, 13) + " 2";
-            labPostcode.Text = LanMgr.Text(LanMgr.Section.db, 14) + " / " + LanMgr.Text(LanMgr.Section.db, 15);
-            labCountry.Text = LanMgr.Text(LanMgr.Section.db, 41);
-            labPhone.Text = LanMgr.Text(LanMgr.Section.db, 26);
-            labFax.Text = LanMgr.Text(LanMgr.Section.db, 28);
-            labPhone2.Text = LanMgr.Text(LanMgr.Section.db, 43);
-            labEmail.Text = LanMgr.Text(LanMgr.Section.db, 42);
+            tabContact.Text = LanMgr.Text(LanMgr.Section.Tab, 13);
+            labStreet1.Text = LanMgr.Text(LanMgr.Section.Label, 13) + " 1";
+            labStreet2.Text = LanMgr.Text(LanMgr.Section.Label, 13) + " 2";
+            labPostcode.Text = LanMgr.Text(LanMgr.Section.Label, 14) + " / " + LanMgr.Text(LanMgr.Section.Label, 15);
+            labCountry.Text = LanMgr.Text(LanMgr.Section.Label, 41);
+            labPhone.Text = LanMgr.Text(LanMgr.Section.Label, 26);
+            labFax.Text = LanMgr.Text(LanMgr.Section.Label, 28);
+            labPhone2.Text = LanMgr.Text(LanMgr.Section.Label, 43);
+            labEmail.Text = LanMgr.Text(LanMgr.Section.Label, 42);
             txtPostCode.Mask = LanMgr.Text(LanMgr.Section.Mask, 1);
             // MaxLenght
             txtTitle.MaxLength = 30;
@@ -877,17 +877,17 @@ namespace brameTix
             txtCity.MaxLength = 50;
             txtCountry.MaxLength = 50;
             // depot
-            tabDepot.Text = LanMgr.Text(LanMgr.Section.dlg, 14);
-            labAffiliation.Text = LanMgr.Text(LanMgr.Section.db, 137);
-            chbRegularCustomer.Text = LanMgr.Text(LanMgr.Section.disp, 57);
-            chbNewsletter.Text = LanMgr.Text(LanMgr.Section.disp, 58);
-            chbPaymentOfInvoice.Text = LanMgr.Text(LanMgr.Section.disp, 59);
-            chbInvoiceMax.Text = LanMgr.Text(LanMgr.Section.disp, 60);
+            tabDepot.Text = LanMgr.Text(LanMgr.Section.Tab, 14);
+            labAffiliation.Text = LanMgr.Text(LanMgr.Section.Label, 137);
+            chbRegularCustomer.Text = LanMgr.Text(LanMgr.Section.Info, 57);
+            chbNewsletter.Text = LanMgr.Text(LanMgr.Section.Info, 58);
+            chbPaymentOfInvoice.Text = LanMgr.Text(LanMgr.Section.Info, 59);
+            chbInvoiceMax.Text = LanMgr.Text(LanMgr.Section.Info, 60);
             labValuta.Text = ",00 " + ValutaMgr.Instance.Sign;
             txtInvoiceMax.Text = "0";
 
             // links
-            link.Text = LanMgr.Text(LanMgr.Section.mi, 7);
+            link.Text = LanMgr.Text(LanMgr.Section.Link, 7);
         }
 
         /// <summary>
@@ -906,7 +906,7 @@ namespace brameTix
                     Image img = nullImage;
                     // psersonal data
                     string name = cust.GetPerson().NameBeginLast;
-                    if (cust.GetPerson().IsFlagExists(IPersonianFlag.JURISTIC_PERSON))
+                    if (cust.GetPerson().IsFlagExists(IPersonConst.FLAG_JURISTIC_PERSON))
                         name = cust.GetPerson().Company;
 
                     int nx = table.Rows.Add(img, name);
@@ -921,14 +921,14 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error(expt.Message);
-                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException expt)
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception expt)
@@ -936,7 +936,7 @@ namespace brameTix
                 LogMgr.Error("Unerwarteter Fehler. " + expt.Message);
                 // Es ist ein unerwarteter Fehler aufgetreten.
                 MessageBox.Show(LanMgr.ErrorMessage(110002, expt.Message)
-                    , LanMgr.Text(LanMgr.Section.Global, 3),
+                    , LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -992,7 +992,7 @@ namespace brameTix
                 else
                 {
                     // private
-                    chbJuristicPerson.Checked = SelectedObj.GetPerson().IsFlagExists(IPersonianFlag.JURISTIC_PERSON);
+                    chbJuristicPerson.Checked = SelectedObj.GetPerson().IsFlagExists(IPersonConst.FLAG_JURISTIC_PERSON);
                     chbJuristicPerson_Click(chbJuristicPerson, null);
                     if (chbJuristicPerson.Checked)
                     {
@@ -1024,10 +1024,10 @@ namespace brameTix
                     txtNotEmpty_KeyUp(txtLName, null);
                     // depot
                     dtAffiliation.Value = SelectedObj.Since;
-                    chbRegularCustomer.Checked = SelectedObj.IsFlagExists(ICustomerianFlag.REGULARCUSTOMER);
-                    chbNewsletter.Checked = SelectedObj.IsFlagExists(ICustomerianFlag.NEWSLETTER);
+                    chbRegularCustomer.Checked = SelectedObj.IsFlagExists(ICustomerConst.FLAG_REGULAR_CUSTOMER);
+                    chbNewsletter.Checked = SelectedObj.IsFlagExists(ICustomerConst.FLAG_NEWSLETTER);
 
-                    chbPaymentOfInvoice.Checked = SelectedObj.IsFlagExists(ICustomerianFlag.ONACCOUNT);
+                    chbPaymentOfInvoice.Checked = SelectedObj.IsFlagExists(ICustomerConst.FLAG_INVOICE_SALES);
                     chbInvoiceMax.Checked = SelectedObj.InvoiceMax > 0;
                     txtInvoiceMax.Text = SelectedObj.InvoiceMax.ToString();
                     chbPaymentOfInvoice_CheckedChanged(chbPaymentOfInvoice, null);
@@ -1040,7 +1040,7 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -1236,19 +1236,19 @@ namespace brameTix
                 // private 
                 if (chbJuristicPerson.Checked && txtCompany.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.disp, 21), labCompany.Text), LanMgr.Text(LanMgr.Section.Global, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), labCompany.Text), LanMgr.Text(LanMgr.Section.Title, 3),
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 if (!chbJuristicPerson.Checked && txtLName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.disp, 21), labLName.Text), LanMgr.Text(LanMgr.Section.Global, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), labLName.Text), LanMgr.Text(LanMgr.Section.Title, 3),
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 if (!chbJuristicPerson.Checked && txtFName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.disp, 21), labFName.Text), LanMgr.Text(LanMgr.Section.Global, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), labFName.Text), LanMgr.Text(LanMgr.Section.Title, 3),
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
@@ -1257,12 +1257,12 @@ namespace brameTix
                     if (chbJuristicPerson.Checked)
                     {
                         SelectedObj.GetPerson().SetCompany(App.GUID, txtCompany.Text);
-                        SelectedObj.GetPerson().SetFlag(App.GUID, SelectedObj.GetPerson().Flag | IPersonianFlag.JURISTIC_PERSON);
+                        SelectedObj.GetPerson().SetFlag(App.GUID, SelectedObj.GetPerson().Flag | IPersonConst.FLAG_JURISTIC_PERSON);
                     }
                     else
                     {
                         SelectedObj.GetPerson().SetCompany(App.GUID, "");
-                        SelectedObj.GetPerson().SetFlag(App.GUID, SelectedObj.GetPerson().Flag & ~IPersonianFlag.JURISTIC_PERSON);
+                        SelectedObj.GetPerson().SetFlag(App.GUID, SelectedObj.GetPerson().Flag & ~IPersonConst.FLAG_JURISTIC_PERSON);
                     }
                     SelectedObj.GetPerson().SetTitle(App.GUID, txtTitle.Text);
                     SelectedObj.GetPerson().SetFirstName(App.GUID, txtFName.Text);
@@ -1284,14 +1284,14 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error(expt.Message);
-                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException expt)
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception expt)
@@ -1299,7 +1299,7 @@ namespace brameTix
                 LogMgr.Error("Unerwarteter Fehler. " + expt.Message);
                 // Es ist ein unerwarteter Fehler aufgetreten.
                 MessageBox.Show(LanMgr.ErrorMessage(110002, expt.Message)
-                    , LanMgr.Text(LanMgr.Section.Global, 3),
+                    , LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
@@ -1347,14 +1347,14 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error(expt.Message);
-                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException expt)
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception expt)
@@ -1362,7 +1362,7 @@ namespace brameTix
                 LogMgr.Error("Unerwarteter Fehler. " + expt.Message);
                 // Es ist ein unerwarteter Fehler aufgetreten.
                 MessageBox.Show(LanMgr.ErrorMessage(110002, expt.Message)
-                    , LanMgr.Text(LanMgr.Section.Global, 3),
+                    , LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
@@ -1381,14 +1381,14 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error(expt.Message);
-                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException expt)
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception expt)
@@ -1396,7 +1396,7 @@ namespace brameTix
                 LogMgr.Error("Unerwarteter Fehler. " + expt.Message);
                 // Es ist ein unerwarteter Fehler aufgetreten.
                 MessageBox.Show(LanMgr.ErrorMessage(110002, expt.Message)
-                    , LanMgr.Text(LanMgr.Section.Global, 3),
+                    , LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
@@ -1418,16 +1418,16 @@ namespace brameTix
 
                     SelectedObj.SetSince(App.GUID, dtAffiliation.Value);
                     if (chbRegularCustomer.Checked)
-                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag | ICustomerianFlag.REGULARCUSTOMER);
+                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag | ICustomerConst.FLAG_REGULAR_CUSTOMER);
                     else
-                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag & ~ICustomerianFlag.REGULARCUSTOMER);
+                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag & ~ICustomerConst.FLAG_REGULAR_CUSTOMER);
                     if (chbNewsletter.Checked)
-                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag | ICustomerianFlag.NEWSLETTER);
+                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag | ICustomerConst.FLAG_NEWSLETTER);
                     else
-                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag & ~ICustomerianFlag.NEWSLETTER);
+                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag & ~ICustomerConst.FLAG_NEWSLETTER);
                     if (chbPaymentOfInvoice.Checked)
                     {
-                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag | ICustomerianFlag.ONACCOUNT);
+                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag | ICustomerConst.FLAG_INVOICE_SALES);
                         if (chbInvoiceMax.Checked)
                             SelectedObj.SetInvoiceMax(App.GUID, fInvoiceMax);
                         else
@@ -1435,7 +1435,7 @@ namespace brameTix
                     }
                     else
                     {
-                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag & ~ICustomerianFlag.ONACCOUNT);
+                        SelectedObj.SetFlag(App.GUID, SelectedObj.Flag & ~ICustomerConst.FLAG_INVOICE_SALES);
                         SelectedObj.SetInvoiceMax(App.GUID, 0);
                     }
                 }
@@ -1445,14 +1445,14 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error(expt.Message);
-                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(expt.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException expt)
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception expt)
@@ -1460,7 +1460,7 @@ namespace brameTix
                 LogMgr.Error("Unerwarteter Fehler. " + expt.Message);
                 // Es ist ein unerwarteter Fehler aufgetreten.
                 MessageBox.Show(LanMgr.ErrorMessage(110002, expt.Message)
-                    , LanMgr.Text(LanMgr.Section.Global, 3),
+                    , LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
@@ -1495,7 +1495,7 @@ namespace brameTix
             {
                 // Angeforderte Daten konnten nicht geladen werden.
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + expt.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Global, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

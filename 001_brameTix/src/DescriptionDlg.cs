@@ -70,7 +70,7 @@ namespace brameTix
 			catch(System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 		#endregion
@@ -90,7 +90,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException rexc)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -110,15 +110,15 @@ namespace brameTix
 
         public override void SetText()
 		{
-			this.Text = LanMgr.Text(LanMgr.Section.Caption, (int)LanMgr.Caption.Description);
+			this.Text = LanMgr.Text(LanMgr.Section.Label, 18);
 
-			header.Caption = LanMgr.Text(LanMgr.Section.Caption, (int)LanMgr.Caption.DescriptionList);
-			tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.Tools, (int)LanMgr.Tool.New);
-			tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.Tools, (int)LanMgr.Tool.Delete);
-			table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Caption, (int)LanMgr.Caption.Name);
+			header.Caption = LanMgr.Text(LanMgr.Section.Label, 18);
+			tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 21);
+			tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 23);
+			table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 18);
 
 			laEntryname.Text = "";
-            laDesc.Text = LanMgr.Text(LanMgr.Section.Caption, (int)LanMgr.Caption.Name);
+            laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);
 
             txtDesc.MaxLength = 200;
 		}
@@ -150,17 +150,17 @@ namespace brameTix
 			catch (cashDESKlan.CashDeskException exc)
 			{
 				LogMgr.Error(exc.Message);
-				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(Exception exc)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + exc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -188,7 +188,7 @@ namespace brameTix
 			catch(System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 
@@ -202,7 +202,7 @@ namespace brameTix
 				// This Text must not be empty!
 				if(txtDesc.Text.Trim().Equals(""))
 				{
-					System.Windows.Forms.MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Error,21),laDesc.Text), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+					System.Windows.Forms.MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info,21),laDesc.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 					return false;
 				}
 
@@ -215,17 +215,17 @@ namespace brameTix
 			catch(System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(cashDESKlan.CashDeskException exc)
 			{
 				LogMgr.Error(exc.Message);
-				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(Exception exc)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + exc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 			}
 
@@ -235,7 +235,7 @@ namespace brameTix
 		public override IDBO CreateNewEntry()
 		{
 			IDescription text = (IDescription)CustomerObj.GetDescriptionList().CreateElement(App.GUID);
-			text.SetText(App.GUID, LanMgr.Text(LanMgr.Section.Button, (int)LanMgr.Button.New));
+			text.SetText(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 12));
 			int row = 0;
 			row = table.Rows.Add(nullImage, text.SignText);
 			table.Rows[row].Tag = text;
@@ -273,17 +273,17 @@ namespace brameTix
 			catch(cashDESKlan.CashDeskException exc)
 			{
 				LogMgr.Error(exc.Message);
-				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(Exception exc)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + exc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 			}
 			return false;
@@ -298,17 +298,17 @@ namespace brameTix
 			catch(cashDESKlan.CashDeskException exc)
 			{
 				LogMgr.Error(exc.Message);
-				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(Exception exc)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + exc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
 			}
 
@@ -345,17 +345,17 @@ namespace brameTix
 			catch(cashDESKlan.CashDeskException exc)
 			{
 				LogMgr.Error(exc.Message);
-				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(exc.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(System.Runtime.Remoting.RemotingException rexc)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rexc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch(Exception exc)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + exc.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.General, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(LanMgr.ErrorMessage(110002, exc.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
 

@@ -165,12 +165,12 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception2)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception2.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception2.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -214,7 +214,7 @@ namespace brameTix
                     {
                         this.table.SelectedRows[0].Cells[0].Value = this.picStateYellow.Image;
                     }
-                    else if (discount.GetBonus().IsState(cashDESKi.IBonusConst.State.Coupon_Confirmed))
+                    else if (discount.GetBonus().IsState(cashDESKi.IBonusConst.State.Cashing))
                     {
                         this.table.SelectedRows[0].Cells[0].Value = this.picStateGreen.Image;
                     }
@@ -227,7 +227,7 @@ namespace brameTix
             catch (RemotingException exception)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -269,7 +269,7 @@ namespace brameTix
             }
             if (base.DataChanged)
             {
-                if (MessageBox.Show(LanMgr.Text(LanMgr.Section.Data, 1), LanMgr.Text(LanMgr.Section.Message, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
+                if (MessageBox.Show(LanMgr.Text(LanMgr.Section.Question, 1), LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.No)
                 {
                     return;
                 }
@@ -841,17 +841,17 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException exception2)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception3)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception3.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -869,7 +869,7 @@ namespace brameTix
                     {
                         nullImage = this.picStateYellow.Image;
                     }
-                    else if (discount.GetBonus().IsState(cashDESKi.IBonusConst.State.Coupon_Confirmed))
+                    else if (discount.GetBonus().IsState(cashDESKi.IBonusConst.State.Cashing))
                     {
                         nullImage = this.picStateGreen.Image;
                     }
@@ -898,17 +898,17 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException exception2)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception3)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception3.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -949,12 +949,12 @@ namespace brameTix
                         if (this.SelectedObj.GetBonus().IsOutOfDate)
                         {
                             nullImage = this.picStateYellow.Image;
-                            text = LanMgr.Text(LanMgr.Section.General, 11);
+                            text = LanMgr.Text(LanMgr.Section.HeaderT, 11);
                         }
                         else if (((IDBO) this.SelectedObj.GetBonus()).IsFlagExists(4))
                         {
                             nullImage = this.picStateGreen.Image;
-                            text = LanMgr.Text(LanMgr.Section.Bonus, 0xde) + ": " + this.SelectedObj.GetBonus().Count;
+                            text = LanMgr.Text(LanMgr.Section.Label, 0xde) + ": " + this.SelectedObj.GetBonus().Count;
                         }
                         this.picState.Image = nullImage;
                         this.labState.Text = text;
@@ -1060,7 +1060,7 @@ namespace brameTix
                 catch (RemotingException exception)
                 {
                     LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception.Message);
-                    MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 }
             }
             finally
@@ -1086,17 +1086,17 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException exception2)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception3)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception3.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -1109,17 +1109,17 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException exception2)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception3)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception3.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             base.DataChanged = false;
         }
@@ -1140,17 +1140,17 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException exception2)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception3)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception3.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return false;
         }
@@ -1169,32 +1169,32 @@ namespace brameTix
             {
                 if (this.rbRebate.Checked && (this.txtRebate.Text.Trim().Equals("") || (Convert.ToInt32(this.txtRebate.Text.Trim()) <= 0)))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Product, 0x15), this.rbRebate.Text), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 0x15), this.rbRebate.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
                 if (this.rbDiscount.Checked && (this.txtDiscount.Text.Trim().Equals("") || (Convert.ToDouble(this.txtDiscount.Text.Trim()) <= 0.0)))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Product, 0x15), this.rbDiscount.Text), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 0x15), this.rbDiscount.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
                 if (this.chbWithMinSum.Checked && (this.txtMinSum.Text.Trim().Equals("") || (Convert.ToDouble(this.txtMinSum.Text.Trim()) <= 0.0)))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Product, 0x15), this.chbWithMinSum.Text), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 0x15), this.chbWithMinSum.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
                 if (this.chbProductOnly.Checked && (this.chbProductOnly.Tag == null))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Product, 0x15), LanMgr.Text(LanMgr.Section.Bonus, 0x37)), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 0x15), LanMgr.Text(LanMgr.Section.Label, 0x37)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
                 if (this.chbCustomerTxt.Checked && (this.cbCustomer.SelectedIndex < 0))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Product, 0x15), LanMgr.Text(LanMgr.Section.Bonus, 0x8a)), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 0x15), LanMgr.Text(LanMgr.Section.Label, 0x8a)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
                 if (this.chbCompSignTxt.Checked && (this.cbSignature.SelectedIndex < 0))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Product, 0x15), LanMgr.Text(LanMgr.Section.Bonus, 0xb3)), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 0x15), LanMgr.Text(LanMgr.Section.Label, 0xb3)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     return false;
                 }
                 if (this.SelectedObj != null)
@@ -1262,45 +1262,45 @@ namespace brameTix
             catch (CashDeskException exception)
             {
                 LogMgr.Error(exception.Message);
-                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(exception.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException exception2)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + exception2.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009, new object[0]), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception exception3)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + exception3.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Message, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, new object[] { exception3.Message }), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             return false;
         }
 
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.Message, 0x2a);
-            this.header.Caption = LanMgr.Text(LanMgr.Section.Bonus, 240);
-            this.table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Bonus, 0xb1);
-            this.table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Bonus, 0x5f);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 0x2a);
+            this.header.Caption = LanMgr.Text(LanMgr.Section.Label, 240);
+            this.table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 0xb1);
+            this.table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 0x5f);
             this.laEntryname.Text = "";
-            this.tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltip, 0x15);
-            this.tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltip, 0x17);
-            this.tabDetail.Text = LanMgr.Text(LanMgr.Section.Bonus, 0xba);
-            this.tabAllgemein.Text = LanMgr.Text(LanMgr.Section.Browser_Common, 4);
-            this.labTemp.Text = this.rbDiscount.Text = LanMgr.Text(LanMgr.Section.Bonus, 0xf2);
-            this.rbRebate.Text = LanMgr.Text(LanMgr.Section.Bonus, 0x65);
-            this.chbWithMinSum.Text = LanMgr.Text(LanMgr.Section.Product, 0x83);
-            this.chbProductOnly.Text = LanMgr.Text(LanMgr.Section.Product, 0x84);
-            this.chbCustomerTxt.Text = LanMgr.Text(LanMgr.Section.Product, 0x56);
-            this.chbEndDateTxt.Text = LanMgr.Text(LanMgr.Section.Product, 0x57);
-            this.chbCompSignTxt.Text = LanMgr.Text(LanMgr.Section.Bonus, 0xb2);
-            this.linkSignature.Text = LanMgr.Text(LanMgr.Section.Bonus, 0xb3);
+            this.tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 0x15);
+            this.tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 0x17);
+            this.tabDetail.Text = LanMgr.Text(LanMgr.Section.Label, 0xba);
+            this.tabAllgemein.Text = LanMgr.Text(LanMgr.Section.Tab, 4);
+            this.labTemp.Text = this.rbDiscount.Text = LanMgr.Text(LanMgr.Section.Label, 0xf2);
+            this.rbRebate.Text = LanMgr.Text(LanMgr.Section.Label, 0x65);
+            this.chbWithMinSum.Text = LanMgr.Text(LanMgr.Section.Info, 0x83);
+            this.chbProductOnly.Text = LanMgr.Text(LanMgr.Section.Info, 0x84);
+            this.chbCustomerTxt.Text = LanMgr.Text(LanMgr.Section.Info, 0x56);
+            this.chbEndDateTxt.Text = LanMgr.Text(LanMgr.Section.Info, 0x57);
+            this.chbCompSignTxt.Text = LanMgr.Text(LanMgr.Section.Label, 0xb2);
+            this.linkSignature.Text = LanMgr.Text(LanMgr.Section.Label, 0xb3);
             this.labMoney.Text = this.labMoney2.Text = ValutaMgr.Instance.Sign;
-            this.chbNotUnique.Text = LanMgr.Text(LanMgr.Section.Product, 0x7c);
-            this.laFrom.Text = LanMgr.Text(LanMgr.Section.Bonus, 0xb8);
-            this.laTime.Text = LanMgr.Text(LanMgr.Section.Bonus, 0xb9);
-            this.tbView.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltip, 3);
+            this.chbNotUnique.Text = LanMgr.Text(LanMgr.Section.Info, 0x7c);
+            this.laFrom.Text = LanMgr.Text(LanMgr.Section.Label, 0xb8);
+            this.laTime.Text = LanMgr.Text(LanMgr.Section.Label, 0xb9);
+            this.tbView.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 3);
         }
 
         private BrameTixApplication App

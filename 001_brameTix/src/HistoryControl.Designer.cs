@@ -6,9 +6,7 @@ namespace brameTix
     using System.Windows.Forms;
 
     using cashDESKi;
-    using cashDESKi.Misc;
     using cashDESKi.QUAVEFEN;
-    using brameTix.Misc;
     using cashDESKlan;
     using brameTix.dlg.report;
 

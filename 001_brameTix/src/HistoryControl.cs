@@ -16,7 +16,6 @@ namespace brameTix
     using cashDESKi.QUAVEFEN;
     using cashDESKlan;
     using brameTix.dlg;
-    using brameTix.Misc;
     using brameTix.dlg.report;
 
     public partial class HistoryControl : UserControl
@@ -84,40 +83,40 @@ namespace brameTix
         /// </summary>
         public void SetText()
         {
-            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.Favorite, 40);
-            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.Favorite, 50);
+            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40);
+            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);
 
-            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.Favorite, 63);            
-            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Customer, 111);
+            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.ToolBar, 63);            
+            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111);
 
-            gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Customer, 279);
-            headerAddInfo.Caption = LanMgr.Text(LanMgr.Section.Customer, 280);
+            gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Label, 279);
+            headerAddInfo.Caption = LanMgr.Text(LanMgr.Section.Label, 280);
 
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Favorite, 58);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ToolBar, 58);
             // Stays empty until a statistic loader fills it. LoadBon copies this description into
             // the receipt header, which is why each period handler runs LoadStatistic before
             // LoadBon.
             headerStatisticName.Description = "";
-            chbDay.Text = LanMgr.Text(LanMgr.Section.Favorite, 54);
-            chbMonth.Text = LanMgr.Text(LanMgr.Section.Favorite, 55);
-            chbYear.Text = LanMgr.Text(LanMgr.Section.Favorite, 56);
+            chbDay.Text = LanMgr.Text(LanMgr.Section.ToolBar, 54);
+            chbMonth.Text = LanMgr.Text(LanMgr.Section.ToolBar, 55);
+            chbYear.Text = LanMgr.Text(LanMgr.Section.ToolBar, 56);
 
             // ToolTips
             toolTipView.RemoveAll();
             // The period tooltips use the same Favorite texts (57 to 59) that the statistic
             // loaders put in front of the period in headerStatisticName.Description.
-            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.Favorite, 57));
-            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.Favorite, 58));
-            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.Favorite, 59));
-            toolTipView.SetToolTip(chbTopSales, LanMgr.Text(LanMgr.Section.History, 120));
-            toolTipView.SetToolTip(chbVisitCount, LanMgr.Text(LanMgr.Section.History, 121));
+            toolTipView.SetToolTip(chbDay, LanMgr.Text(LanMgr.Section.ToolBar, 57));
+            toolTipView.SetToolTip(chbMonth, LanMgr.Text(LanMgr.Section.ToolBar, 58));
+            toolTipView.SetToolTip(chbYear, LanMgr.Text(LanMgr.Section.ToolBar, 59));
+            toolTipView.SetToolTip(chbTopSales, LanMgr.Text(LanMgr.Section.Menu, 120));
+            toolTipView.SetToolTip(chbVisitCount, LanMgr.Text(LanMgr.Section.Menu, 121));
 
             // ValueCaption is cleared here and later set to the product name by the top-sales
             // loaders. DefaultValueCaption matches the month view and is replaced by each period
             // handler.
-            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Customer, 53);
+            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53);
             statistic.ValueCaption = "";
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Customer, 145);
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
             statistic.DifferentCaption = "";
         }
 
@@ -252,7 +251,7 @@ namespace brameTix
             this.chbYear.Checked = false;
 
             // Caption for the comparison value, which the day loaders fill from the previous day.
-            this.statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Customer, 144);
+            this.statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144);
 
             // LoadStatistic must run first because it sets headerStatisticName.Description, which
             // LoadBon reads for the receipt header.
@@ -279,7 +278,7 @@ namespace brameTix
             
             // Caption for the comparison value, which the month loaders fill from the previous
             // month.
-            this.statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Customer, 145);
+            this.statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145);
 
             // Same order as chbDay_Click: statistic, then receipts, then details.
             this.LoadStatistic();
@@ -304,7 +303,7 @@ namespace brameTix
 
             // Caption for the comparison value, which the year loaders fill from the previous
             // year.
-            this.statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Customer, 146);
+            this.statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 146);
 
             // Same order as chbDay_Click: statistic, then receipts, then details.
             this.LoadStatistic();
@@ -423,7 +422,7 @@ namespace brameTix
 
                 // The header becomes the localized receipts label followed by the statistic period
                 // in brackets, for example "<label> (<period text>)".
-                this.gbFavorite.HeaderText = String.Format("{0} ({1})", LanMgr.Text(LanMgr.Section.Favorite, 63), this.headerStatisticName.Description);
+                this.gbFavorite.HeaderText = String.Format("{0} ({1})", LanMgr.Text(LanMgr.Section.ToolBar, 63), this.headerStatisticName.Description);
 
                 // Intervall ermitteln
                 IDBC.Filter intervall = IDBC.Filter.Day;
@@ -447,11 +446,11 @@ namespace brameTix
                     IBon aBon = (IBon)bonArr[i];
 
                     // Only receipts flagged as printed are listed, and null entries are skipped.
-                    if (aBon != null && aBon.IsFlagExists(BonFlag.IsPrinted) == true)
+                    if (aBon != null && aBon.IsFlagExists(IBonConst.FLAG_CLOSED) == true)
                     {
                         // The row text is a localized label, a space and the receipt's RNR.
                         // Rows.Add returns the new row's index, which the following lines use.
-                        int row = this.tabBon.Rows.Add(LanMgr.Text(LanMgr.Section.Customer, 102) + " " + aBon.RNR);
+                        int row = this.tabBon.Rows.Add(LanMgr.Text(LanMgr.Section.Label, 102) + " " + aBon.RNR);
                        
                         // tabBon_SelectionChanged casts this Tag back to IBon, so every row must
                         // carry one.
@@ -477,13 +476,13 @@ namespace brameTix
                 // A CashDeskException's own message is shown as it is. Any other exception is
                 // wrapped through LanMgr.ErrorMessage 110002.
                 LogMgr.Error(exp.Message);
-                MessageBox.Show(exp.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(exp.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                                     MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception exp)
             {
                 LogMgr.Error ("Unerwarteter Fehler. " + exp.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, exp.Message), LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(LanMgr.ErrorMessage(110002, exp.Message), LanMgr.Text(LanMgr.Section.Title, 3),
                                         MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         } // EOM LoadBon
@@ -528,7 +527,7 @@ namespace brameTix
                 {
                     // Resets the header to the plain details label and clears the header image,
                     // caption and description.
-                    this.gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Customer, 279);
+                    this.gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Label, 279);
 
                     this.headerDetails.Image = null;
                     this.headerDetails.Caption = "";
@@ -537,7 +536,7 @@ namespace brameTix
                 }
 
                 // The group header gets the receipt's RNR appended to the details label.
-                this.gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Customer, 279) + " " + this.SelectedBon.RNR;
+                this.gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Label, 279) + " " + this.SelectedBon.RNR;
 
                 // Looks up the employee by the receipt's EmployeeID. When none is found, the
                 // caption below is written without a name.
@@ -558,8 +557,8 @@ namespace brameTix
 
                 // Both flags are read once. A receipt flagged as money back is shown as a refund
                 // even if it is also flagged as cancelled, because that branch is tested first.
-                bool buchanul = SelectedBon.IsFlagExists(BonFlag.IsCancelled);
-                bool ruckgabe = SelectedBon.IsFlagExists(BonFlag.IsMoneyBack);
+                bool buchanul = SelectedBon.IsFlagExists(IBonConst.FLAG_CANCELING);
+                bool ruckgabe = SelectedBon.IsFlagExists(IBonConst.FLAG_BACK_MONEY);
                 
                 // Walks the receipt's product bookings and skips the deleted ones. Each remaining
                 // booking becomes one read-only RWTBonItem.
@@ -593,8 +592,8 @@ namespace brameTix
                         // booking itself is kept in Tag.
                         product.PriceCustomer = prdBooking.Price;
                         product.Percent = prdBooking.Rebate;
-                        product.CanReduction = prdBooking.IsFlagExists(ProductBookingFlag.Rebate);
-                        product.CanPriceChange = prdBooking.IsFlagExists(ProductBookingFlag.PriceChange);
+                        product.CanReduction = prdBooking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT);
+                        product.CanPriceChange = prdBooking.IsFlagExists(IProductBookingConst.FLAG_PRICE_VARIABLE);
                         product.Caption = prdBooking.Name;
                         product.Description = prdBooking.Description;
                         product.PriceDefault = prdBooking.PriceDefault;
@@ -618,12 +617,12 @@ namespace brameTix
                 // builds its text the same way.
                 if (ruckgabe == true)
                 {
-                    this.headerDetails.Description = String.Format("{0} {1} {2}", (this.SelectedBon.Total * -1F).ToString("0.00"), LanMgr.Text(LanMgr.Section.Customer, 169), ValutaMgr.Instance.Sign);
+                    this.headerDetails.Description = String.Format("{0} {1} {2}", (this.SelectedBon.Total * -1F).ToString("0.00"), LanMgr.Text(LanMgr.Section.Label, 169), ValutaMgr.Instance.Sign);
                     this.headerDetails.Image = this.picBackMoney.Image;
                 }
                 else if (buchanul == true)
                 {
-                    this.headerDetails.Description = String.Format("{0} {1} {2}", (this.SelectedBon.Total * -1F).ToString("0.00"), LanMgr.Text(LanMgr.Section.Customer, 170), ValutaMgr.Instance.Sign);
+                    this.headerDetails.Description = String.Format("{0} {1} {2}", (this.SelectedBon.Total * -1F).ToString("0.00"), LanMgr.Text(LanMgr.Section.Label, 170), ValutaMgr.Instance.Sign);
                     // Uses the image of the hidden picCanceling box as the header icon; the refund
                     // branch above uses picBackMoney in the same way.
                     this.headerDetails.Image = this.picCanceling.Image;
@@ -691,16 +690,16 @@ namespace brameTix
         {
             // When SelectionStart is today, found by comparing Year and DayOfYear, the description
             // shows a localized word instead of the date.
-            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.History, 120);
+            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Menu, 120);
 
             if (this.mainCtrl.calendar.SelectionStart.Year == this.mainCtrl.calendar.TodayDate.Year &&
                 this.mainCtrl.calendar.SelectionStart.DayOfYear == this.mainCtrl.calendar.TodayDate.DayOfYear)
             {
-                this.headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Favorite, 57), LanMgr.Text(LanMgr.Section.Customer, 107));
+                this.headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
             }
             else
             {
-                this.headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Favorite, 57), this.mainCtrl.calendar.SelectionStart);
+                this.headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), this.mainCtrl.calendar.SelectionStart);
             }
 
             this.statistic.Postfix = "";
@@ -730,9 +729,9 @@ namespace brameTix
         /// </summary>
         private void LoadTopSalesMonthStatistic()
         {
-            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.History, 120);
+            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Menu, 120);
             // "MMMM yyyy" prints the full month name in the current culture.
-            this.headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Favorite, 58), this.mainCtrl.calendar.SelectionStart);
+            this.headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), this.mainCtrl.calendar.SelectionStart);
 
             this.statistic.Postfix = "";
             string productName;
@@ -757,9 +756,9 @@ namespace brameTix
         /// </summary>
         private void LoadTopSalesYearStatistic()
         {
-            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.History, 120);
+            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Menu, 120);
             // Only the year of SelectionStart is shown.
-            this.headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Favorite, 59), this.mainCtrl.calendar.SelectionStart);
+            this.headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), this.mainCtrl.calendar.SelectionStart);
 
             this.statistic.Postfix = "";
             string productName;
@@ -785,16 +784,16 @@ namespace brameTix
         {
             // Visit statistic for one day, with the same today check and description as the
             // top-sales day loader.
-            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.History, 121);
+            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Menu, 121);
 
             if (this.mainCtrl.calendar.SelectionStart.Year == this.mainCtrl.calendar.TodayDate.Year &&
                 this.mainCtrl.calendar.SelectionStart.DayOfYear == this.mainCtrl.calendar.TodayDate.DayOfYear)
             {
-                this.headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.Favorite, 57), LanMgr.Text(LanMgr.Section.Customer, 107));
+                this.headerStatisticName.Description = String.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.ToolBar, 57), LanMgr.Text(LanMgr.Section.Label, 107));
             }
             else
             {
-                this.headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.Favorite, 57), this.mainCtrl.calendar.SelectionStart);
+                this.headerStatisticName.Description = String.Format("{0}: {1:dd.MM.yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 57), this.mainCtrl.calendar.SelectionStart);
             }
 
             this.statistic.Postfix = "";
@@ -816,9 +815,9 @@ namespace brameTix
         /// </summary>
         private void LoadVisitMonthStatistic()
         {
-            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.History, 121);
+            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Menu, 121);
             // Visit statistic for a month, labelled with the full month name and year.
-            this.headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.Favorite, 58), this.mainCtrl.calendar.SelectionStart);
+            this.headerStatisticName.Description = String.Format("{0}: {1:MMMM yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 58), this.mainCtrl.calendar.SelectionStart);
 
             this.statistic.Postfix = "";
             int count;
@@ -837,9 +836,9 @@ namespace brameTix
         /// </summary>
         private void LoadVisitYearStatistic()
         {
-            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.History, 121);
+            this.headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.Menu, 121);
             // Visit statistic for a year, labelled with the year of SelectionStart.
-            this.headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.Favorite, 59), this.mainCtrl.calendar.SelectionStart);
+            this.headerStatisticName.Description = String.Format("{0}: {1:yyyy}", LanMgr.Text(LanMgr.Section.ToolBar, 59), this.mainCtrl.calendar.SelectionStart);
 
             this.statistic.Postfix = "";
             int count;

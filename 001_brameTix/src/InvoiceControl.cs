@@ -95,37 +95,37 @@ namespace brameTix
         public void SetText()
         {
             // GroupBox Rechnungen
-            this.tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ProgWindow, 40);      
-            this.tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ProgWindow, 50); 
-            this.tbmInvoicePrint.Text = LanMgr.Text(LanMgr.Section.ProgWindow, 60);
+            this.tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40);      
+            this.tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50); 
+            this.tbmInvoicePrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 60);
 
             // GroupBox Favoriten
-            this.gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.ProgWindow, 61);
+            this.gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.ToolBar, 61);
 
-            this.gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.CustomerWindow, 111);
+            this.gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111);
 
             // Toolstrip
             this.gbInfo.HeaderText = " ";
-            tbbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ProgWindow, 44);
-            tbmOpenInvoices.Text = LanMgr.Text(LanMgr.Section.ProgWindow, 61);
-            tbmAllInvoice.Text = LanMgr.Text(LanMgr.Section.ProgWindow, 62);
+            tbbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
+            tbmOpenInvoices.Text = LanMgr.Text(LanMgr.Section.ToolBar, 61);
+            tbmAllInvoice.Text = LanMgr.Text(LanMgr.Section.ToolBar, 62);
 
             // Statistics
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ProgWindow, 61); //"Openinvoices
-            headerStatisticName.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 190);
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ToolBar, 61); //"Openinvoices
+            headerStatisticName.Description = LanMgr.Text(LanMgr.Section.Label, 190);
 
-            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.CustomerWindow, 53); // "Gesamt"
+            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53); // "Gesamt"
             // Left empty until LoadStatistic has a customer whose name can label the value bar.
             statistic.ValueCaption = "";
 
             // Lifespan
-            headerTime.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 255);
+            headerTime.Description = LanMgr.Text(LanMgr.Section.Label, 255);
 
             // Activity
-            headerSales.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 92);
-            headerProduct.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 103);
-            headerCalendar.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 95);
-            headerActivity.Caption = LanMgr.Text(LanMgr.Section.RefCustomerWindow, 150);
+            headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 92);
+            headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 103);
+            headerCalendar.Description = LanMgr.Text(LanMgr.Section.Label, 95);
+            headerActivity.Caption = LanMgr.Text(LanMgr.Section.Info, 150);
         }
 
         #endregion
@@ -299,7 +299,7 @@ namespace brameTix
 
                             // Bons in the InCalc state are always skipped, and so are bons without
                             // flag 16, whatever the filter is.
-                            if (bon.State == IBonConst.CloseState.InCalc         ||
+                            if (bon.State == IBonConst.CloseState.None         ||
               !((IDBO)bon).IsFlagExists(16)) 
                                 continue;
 
@@ -307,7 +307,7 @@ namespace brameTix
                             {
                                 // In open-only mode just Faktured bons remain. All-invoices mode
                                 // also lists part-open, void and any other non-InCalc states.
-                                if (tbmOpenInvoices.Checked && bon.State != IBonConst.CloseState.Faktured)
+                                if (tbmOpenInvoices.Checked && bon.State != IBonConst.CloseState.NotPaid)
                                     continue;
 
                                 // The row icon comes from the owner's image list: index 1 for
@@ -315,17 +315,17 @@ namespace brameTix
                                 Image img = mainCtrl.MainCtrlImages.Images[0];
                                 switch (bon.State)
                                 {
-                                    case IBonConst.CloseState.PartOpentState :
+                                    case IBonConst.CloseState.Paid :
                                         img = mainCtrl.MainCtrlImages.Images[1];
                                         break;
 
-                                    case IBonConst.CloseState.VoidState :
+                                    case IBonConst.CloseState.Canceled :
                                         img = mainCtrl.MainCtrlImages.Images[2];
                                         break;
                                 }
 
 
-                                int ndx = tabInvoices.Rows.Add(LanMgr.Text(LanMgr.Section.CustomerWindow, 209) + " " + bon.RNR);
+                                int ndx = tabInvoices.Rows.Add(LanMgr.Text(LanMgr.Section.Label, 209) + " " + bon.RNR);
                                 // The row's Tag carries the IBon itself, and the selection handler
                                 // reads it back from there.
                                 tabInvoices.Rows[ndx].Tag = bon;
@@ -350,12 +350,12 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -381,7 +381,7 @@ namespace brameTix
                 return;
             }
 
-            this.gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.CustomerWindow, 209) + " " + SelectedInvoice.RNR;            
+            this.gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Label, 209) + " " + SelectedInvoice.RNR;            
             this.headerCalendar.Caption = SelectedInvoice.SalesTime.ToLongDateString() + " " + SelectedInvoice.SalesTime.ToLongTimeString();
 
             DateTime now = DateTime.Now;
@@ -390,7 +390,7 @@ namespace brameTix
             // gives 8. A sales time in the future gives a negative value, which is shown as 0.
             int lifespan = (int)ts.TotalDays;
             
-            this.headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.RefCustomerWindow, 81), (lifespan > 0) ? lifespan : 0);
+            this.headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Info, 81), (lifespan > 0) ? lifespan : 0);
 
             this.headerSales.Caption = SelectedInvoice.Total.ToString("0.00") + " " + ValutaMgr.Instance.Sign;
             this.headerProduct.Caption = SelectedInvoice.Position.ToString();
@@ -400,7 +400,7 @@ namespace brameTix
 
 
             // Activity
-            if (SelectedInvoice.State == IBonConst.CloseState.Faktured)
+            if (SelectedInvoice.State == IBonConst.CloseState.NotPaid)
             {
                 // Faktured invoices have two display variants. Without flag 64, the info image is
                 // shown with the sales time. With the flag set, the send image is shown with the
@@ -409,9 +409,9 @@ namespace brameTix
                 if (!((IDBO)SelectedInvoice).IsFlagExists(64))
                 {
                     this.headerActivityInfo.Image = this.picInfo.Image;
-                    this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.RefCustomerWindow, 151);
+                    this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 151);
                     this.headerActivityInfo.Description = string.Format("{0}: {1} {2}",
-                        LanMgr.Text(LanMgr.Section.CustomerWindow, 95),
+                        LanMgr.Text(LanMgr.Section.Label, 95),
                         SelectedInvoice.SalesTime.ToLongDateString(),
                         SelectedInvoice.SalesTime.ToLongTimeString());
                 }
@@ -420,37 +420,37 @@ namespace brameTix
                     IEmployee emp = (IEmployee)App.GetObjectMgr().GetEmployeeList().GetByDbid(SelectedInvoice.EmployeeID);
 
                     this.headerActivityInfo.Image = this.picSend.Image;
-                    this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.RefCustomerWindow, 152);
+                    this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 152);
                     this.headerActivityInfo.Description = "";
                     if (emp != null)
-                        this.headerActivityInfo.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.BonWindow, 5), emp.GetPerson().Name);
+                        this.headerActivityInfo.Description = string.Format("{0}: {1}", LanMgr.Text(LanMgr.Section.HeaderD, 5), emp.GetPerson().Name);
                 }
             }
-            else if (SelectedInvoice.State == IBonConst.CloseState.PartOpentState)
+            else if (SelectedInvoice.State == IBonConst.CloseState.Paid)
             {
                  this.headerActivityInfo.Image = this.picPaid.Image;
-                 this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.RefCustomerWindow, 153);
+                 this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 153);
                  this.headerActivityInfo.Description = string.Format("{0}: {1} {2}",
-                      LanMgr.Text(LanMgr.Section.CustomerWindow, 142),
+                      LanMgr.Text(LanMgr.Section.Label, 142),
                       SelectedInvoice.SignDateTime.ToLongDateString(),
                       SelectedInvoice.SignDateTime.ToLongTimeString());
 
                 // For part-open and void invoices, the age shown is replaced by the whole days
                 // from SalesTime to SignDateTime, and this value is not clamped at zero. For
                 // example, a sale on the 1st and a signing on the 11th gives 10.
-                this.headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.RefCustomerWindow, 81),
+                this.headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Info, 81),
                                             (int)SelectedInvoice.SignDateTime.Subtract(SelectedInvoice.SalesTime).TotalDays);
             }
-            else if (SelectedInvoice.State == IBonConst.CloseState.VoidState)
+            else if (SelectedInvoice.State == IBonConst.CloseState.Canceled)
             {
                 this.headerActivityInfo.Image = this.picNotPaid.Image;
-                this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.RefCustomerWindow, 154);
+                this.headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 154);
                 this.headerActivityInfo.Description = string.Format("{0}: {1} {2}",
-                     LanMgr.Text(LanMgr.Section.CustomerWindow, 142),
+                     LanMgr.Text(LanMgr.Section.Label, 142),
                      SelectedInvoice.SignDateTime.ToLongDateString(),
                      SelectedInvoice.SignDateTime.ToLongTimeString());
 
-                this.headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.RefCustomerWindow, 81),
+                this.headerTime.Caption = string.Format(LanMgr.Text(LanMgr.Section.Info, 81),
                                           (int)SelectedInvoice.SignDateTime.Subtract(SelectedInvoice.SalesTime).TotalDays);
             }
             else
@@ -475,12 +475,12 @@ namespace brameTix
         {
             if (chbSales.Checked)
             {
-                this.headerStatisticName.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 190);
+                this.headerStatisticName.Description = LanMgr.Text(LanMgr.Section.Label, 190);
                 statistic.ValutaValues = true;
             }
             else
             {
-                this.headerStatisticName.Description = LanMgr.Text(LanMgr.Section.CustomerWindow, 103);
+                this.headerStatisticName.Description = LanMgr.Text(LanMgr.Section.Label, 103);
                 statistic.ValutaValues = false;
             }
 
@@ -508,7 +508,7 @@ namespace brameTix
         /// </summary>
         private void LoadSumInvoice(int customerID)
         {
-            InvoiceStatistic inv = this.App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, null);
+            InvoiceStatistic inv = this.App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, (InvoiceStatistic)null);
 
             if (tbmOpenInvoices.Checked)
             {
@@ -526,7 +526,7 @@ namespace brameTix
 
         private void LoadCountInvoice(int customerID)
         {
-            InvoiceStatistic inv = this.App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, null);
+            InvoiceStatistic inv = this.App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, (InvoiceStatistic)null);
 
             if (tbmOpenInvoices.Checked)
             {

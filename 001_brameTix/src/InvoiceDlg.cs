@@ -65,11 +65,11 @@ namespace brameTix
                 return;
 
             ICustomer cus = (ICustomer)App.GetObjectMgr().GetCustomerList().GetByDbid(SelectedObj.CustomerID);
-            DialogResult res = MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Message, 24),
+            DialogResult res = MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Question, 24),
                                                              SelectedObj.Total.ToString("0.00"),
                                                              ValutaMgr.Instance.Sign,
                                                              cus == null ? "" : cus.GetPerson().Name),
-                                              LanMgr.Text(LanMgr.Section.General, 5),
+                                              LanMgr.Text(LanMgr.Section.Title, 5),
                                               MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (res != DialogResult.Yes)
                 return;
@@ -86,11 +86,11 @@ namespace brameTix
                 return;
 
             ICustomer cus = (ICustomer)App.GetObjectMgr().GetCustomerList().GetByDbid(SelectedObj.CustomerID);
-            DialogResult res = MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Message, 25),
+            DialogResult res = MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Question, 25),
                                                              SelectedObj.Total.ToString("0.00"),
                                                              ValutaMgr.Instance.Sign,
                                                              cus == null ? "" : cus.GetPerson().Name),
-                                              LanMgr.Text(LanMgr.Section.General, 5),
+                                              LanMgr.Text(LanMgr.Section.Title, 5),
                                               MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (res != DialogResult.Yes)
                 return;
@@ -114,13 +114,13 @@ namespace brameTix
                 System.Net.Mail.MailMessage msg = null;
                 System.Net.Mail.SmtpClient sc = null;
                 if (App.GetLicenseMgr().IsValid(ILicenseConst.LID.Shop) &&
-                    SelectedObj.State == IBonConst.CloseState.OPEN &&
+                    SelectedObj.State == IBonConst.CloseState.NotPaid &&
                     !SelectedObj.IsFlagExists(64))
                 {
                     try
                     {
                         msg = new System.Net.Mail.MailMessage();
-                        string subject = com.GetPerson().Name + ": " + LanMgr.Text(LanMgr.Section.Common, 209) + " " + SelectedObj.RNR;
+                        string subject = com.GetPerson().Name + ": " + LanMgr.Text(LanMgr.Section.Label, 209) + " " + SelectedObj.RNR;
                         msg.Subject = subject;
                         msg.To.Add(cus.GetPerson().Email);
                         ISettingsList settingsList = App.GetObjectMgr().GetSettingsList();
@@ -145,35 +145,35 @@ namespace brameTix
             }
             catch (InvalidArgumentException ex)
             {
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.Invoice, 157) + " (" + ex.Message + ")",
-                                LanMgr.Text(LanMgr.Section.General, 3),
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 157) + " (" + ex.Message + ")",
+                                LanMgr.Text(LanMgr.Section.Title, 3),
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.Main, 33);
-            header.Caption = LanMgr.Text(LanMgr.Section.Common, 257);
+            Text = LanMgr.Text(LanMgr.Section.Function, 33);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 257);
 
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Common, 209);
-            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Common, 53);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 209);
+            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 53);
 
             laEntryname.Text = "";
-            labCustomer.Text = LanMgr.Text(LanMgr.Section.Common, 138);
-            labCreateTime.Text = LanMgr.Text(LanMgr.Section.Common, 95);
-            labOpentime.Text = LanMgr.Text(LanMgr.Section.Common, 255);
-            labTotal.Text = LanMgr.Text(LanMgr.Section.Common, 53);
-            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Common, 132);
-            laSignTime.Text = LanMgr.Text(LanMgr.Section.Common, 133);
+            labCustomer.Text = LanMgr.Text(LanMgr.Section.Label, 138);
+            labCreateTime.Text = LanMgr.Text(LanMgr.Section.Label, 95);
+            labOpentime.Text = LanMgr.Text(LanMgr.Section.Label, 255);
+            labTotal.Text = LanMgr.Text(LanMgr.Section.Label, 53);
+            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Label, 132);
+            laSignTime.Text = LanMgr.Text(LanMgr.Section.Label, 133);
 
-            tbSignPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Invoice, 153);
-            tbSignNotPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Invoice, 154);
-            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.Cashstation, 44);
-            tbInvoiceView.ToolTipText = LanMgr.Text(LanMgr.Section.Common, 158);
+            tbSignPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Info, 153);
+            tbSignNotPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Info, 154);
+            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
+            tbInvoiceView.ToolTipText = LanMgr.Text(LanMgr.Section.Label, 158);
 
-            filterOpened.Text = LanMgr.Text(LanMgr.Section.Cashstation, 61);
-            filterAll.Text = LanMgr.Text(LanMgr.Section.Cashstation, 62);
+            filterOpened.Text = LanMgr.Text(LanMgr.Section.ToolBar, 61);
+            filterAll.Text = LanMgr.Text(LanMgr.Section.ToolBar, 62);
         }
 
         public override void LoadData(IDBO toSelect)
@@ -195,14 +195,14 @@ namespace brameTix
                             {
                                 IBon dbo = (IBon)lst[j];
                                 if (dbo.IsFlagExists(16))
-                                    if (!filterOpened.Checked || (dbo.State == IBonConst.CloseState.OPEN))
+                                    if (!filterOpened.Checked || (dbo.State == IBonConst.CloseState.NotPaid))
                                     {
                                         Image img = picOkGrey.Image;
-                                        if ((dbo.State == IBonConst.CloseState.PAYED) ||
-                                            (dbo.State == IBonConst.CloseState.DIVERSE) ||
-                                            (dbo.State == IBonConst.CloseState.NOT_PAYED))
+                                        if ((dbo.State == IBonConst.CloseState.Paid) ||
+                                            (dbo.State == IBonConst.CloseState.Cash) ||
+                                            (dbo.State == IBonConst.CloseState.Card))
                                             img = picOk.Image;
-                                        else if (dbo.State == IBonConst.CloseState.CANCELED)
+                                        else if (dbo.State == IBonConst.CloseState.Canceled)
                                             img = picStateYellow.Image;
 
                                         int index = table.Rows.Add(img, dbo.RNR, dbo.Total.ToString("0.00"));
@@ -220,21 +220,21 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.General, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
                 MessageBox.Show(LanMgr.ErrorMessage(110009),
-                                LanMgr.Text(LanMgr.Section.General, 3),
+                                LanMgr.Text(LanMgr.Section.Title, 3),
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
                 MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-                                LanMgr.Text(LanMgr.Section.General, 3),
+                                LanMgr.Text(LanMgr.Section.Title, 3),
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
@@ -266,9 +266,9 @@ namespace brameTix
                 }
                 else
                 {
-                    tbSignPaid.Enabled = tbSignNotPaid.Enabled = tbSignPaid.Enabled && (SelectedObj.State == IBonConst.CloseState.OPEN);
+                    tbSignPaid.Enabled = tbSignNotPaid.Enabled = tbSignPaid.Enabled && (SelectedObj.State == IBonConst.CloseState.NotPaid);
 
-                    laEntryname.Text = LanMgr.Text(LanMgr.Section.Common, 209) + " " + SelectedObj.RNR;
+                    laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 209) + " " + SelectedObj.RNR;
                     
                     ICustomer cus = (ICustomer)App.GetObjectMgr().GetCustomerList().GetByDbid(SelectedObj.CustomerID);
                     if (cus != null)
@@ -276,28 +276,28 @@ namespace brameTix
                     else
                         txtCustomer.Text = "";
                     txtCreateTime.Text = SelectedObj.SalesTime.ToLongDateString() + " " + SelectedObj.SalesTime.ToLongTimeString();                    
-                    txtOpentime.Text = String.Format(LanMgr.Text(LanMgr.Section.Invoice, 81), (int)DateTime.Now.Subtract(SelectedObj.SalesTime).TotalDays);
+                    txtOpentime.Text = String.Format(LanMgr.Text(LanMgr.Section.Info, 81), (int)DateTime.Now.Subtract(SelectedObj.SalesTime).TotalDays);
                     txtTotal.Text = SelectedObj.Total.ToString("0.00") + " " + ValutaMgr.Instance.Sign;
 
-                    if (SelectedObj.State == IBonConst.CloseState.OPEN)
+                    if (SelectedObj.State == IBonConst.CloseState.NotPaid)
                     {
                         headerActivityInfo.Image = picInfo.Image;
-                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Invoice, 151);
-                        headerActivityInfo.Description = String.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Common, 95), SelectedObj.SalesTime.ToLongDateString(), SelectedObj.SalesTime.ToLongTimeString());
+                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 151);
+                        headerActivityInfo.Description = String.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Label, 95), SelectedObj.SalesTime.ToLongDateString(), SelectedObj.SalesTime.ToLongTimeString());
                     }
-                    else if ((SelectedObj.State == IBonConst.CloseState.PAYED) || (SelectedObj.State == IBonConst.CloseState.DIVERSE) || (SelectedObj.State == IBonConst.CloseState.NOT_PAYED))
+                    else if ((SelectedObj.State == IBonConst.CloseState.Paid) || (SelectedObj.State == IBonConst.CloseState.Cash) || (SelectedObj.State == IBonConst.CloseState.Card))
                     {
                         headerActivityInfo.Image = picPaid.Image;
-                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Invoice, 153);
-                        headerActivityInfo.Description = String.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Common, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
-                        txtOpentime.Text = String.Format(LanMgr.Text(LanMgr.Section.Invoice, 81), (int)SelectedObj.SignDateTime.Subtract(SelectedObj.SalesTime).TotalDays);
+                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 153);
+                        headerActivityInfo.Description = String.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Label, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
+                        txtOpentime.Text = String.Format(LanMgr.Text(LanMgr.Section.Info, 81), (int)SelectedObj.SignDateTime.Subtract(SelectedObj.SalesTime).TotalDays);
                     }
-                    else if (SelectedObj.State == IBonConst.CloseState.CANCELED)
+                    else if (SelectedObj.State == IBonConst.CloseState.Canceled)
                     {
                         headerActivityInfo.Image = picNotPaid.Image;
-                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Invoice, 154);
-                        headerActivityInfo.Description = String.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Common, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
-                        txtOpentime.Text = String.Format(LanMgr.Text(LanMgr.Section.Invoice, 81), (int)SelectedObj.SignDateTime.Subtract(SelectedObj.SalesTime).TotalDays);
+                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 154);
+                        headerActivityInfo.Description = String.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Label, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
+                        txtOpentime.Text = String.Format(LanMgr.Text(LanMgr.Section.Info, 81), (int)SelectedObj.SignDateTime.Subtract(SelectedObj.SalesTime).TotalDays);
                     }
                     else
                     {
@@ -309,7 +309,7 @@ namespace brameTix
 
                     txtSignFrom.Text = SelectedObj.SignEmployee;
                     txtSignTime.Text = "";
-                    if (SelectedObj.State != IBonConst.CloseState.OPEN)
+                    if (SelectedObj.State != IBonConst.CloseState.NotPaid)
                     {
                         if (SelectedObj.SignDateTime.Year > 1900)
                             txtSignTime.Text = SelectedObj.SignDateTime.ToLongDateString() + " " + SelectedObj.SignDateTime.ToLongTimeString();
@@ -320,7 +320,7 @@ namespace brameTix
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
                 MessageBox.Show(LanMgr.ErrorMessage(110009),
-                                LanMgr.Text(LanMgr.Section.General, 3),
+                                LanMgr.Text(LanMgr.Section.Title, 3),
                                 MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }

@@ -80,12 +80,12 @@ namespace brameTix
 		/// </summary>
 		private void SetText()
 		{
-			gbCustomer.HeaderText = LanMgr.Text(LanMgr.Section.System, (int)LanMgr.System.Clients); //#Kunden#
-			tbbCustomerMgr.ToolTipText = LanMgr.Text(LanMgr.Section.Ribbon, (int)LanMgr.MnuBar.CustomerMgr);
-			tabPage1.Text = LanMgr.Text(LanMgr.Section.System, (int)LanMgr.System.Overview);
-			tabPage2.Text = LanMgr.Text(LanMgr.Section.System,(int) LanMgr.System.Invoices);
-			tabPage3.Text = LanMgr.Text(LanMgr.Section.System, (int)LanMgr.System.History);
-			tabPage4.Text = LanMgr.Text(LanMgr.Section.System, (int)LanMgr.System.Orders);
+			gbCustomer.HeaderText = LanMgr.Text(LanMgr.Section.ToolBar, 5); //#Kunden#
+			tbbCustomerMgr.ToolTipText = LanMgr.Text(LanMgr.Section.Function, 31);
+			tabPage1.Text = LanMgr.Text(LanMgr.Section.Label, 277);
+			tabPage2.Text = LanMgr.Text(LanMgr.Section.Label, 257);
+			tabPage3.Text = LanMgr.Text(LanMgr.Section.Label, 278);
+			tabPage4.Text = LanMgr.Text(LanMgr.Section.Label, 282);
 		}
 
 		/// <summary>
@@ -159,12 +159,12 @@ namespace brameTix
 				// The whole sorted list is fetched on every call, and filtering happens in memory
 				// below.
 				cashDESKi.IDBO[] clients = App.GetObjectMgr().GetCustomerList().GetSortAllClientsObj(
-					App.GUID, IDBC.SortMode.ForClientName, true);
+					App.GUID, IDBC.SortMode.Name, true);
 				for (int i = 0; i < clients.Count(); i++)
 				{
 					ICustomer cust = (ICustomer)clients[i];
 					string name = cust.GetPerson().NameBeginLast;
-					if (((IDBO)cust.GetPerson()).IsFlagExists(RefIdentityDBOFlag.COMPANY))
+					if (((IDBO)cust.GetPerson()).IsFlagExists(IPersonConst.FLAG_JURISTIC_PERSON))
 					{
 						// Persons flagged as companies are listed and filtered by company name
 						// instead of their person name.
@@ -199,7 +199,7 @@ namespace brameTix
 			catch (CashDeskException ex)
 			{
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Admin, (int)LanMgr.Admin.Admin),
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 11),
 				                MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
@@ -207,7 +207,7 @@ namespace brameTix
 				// Any other failure is logged and shown as a localized error. Rows added before
 				// the failure stay in the grid.
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Admin, (int)LanMgr.Admin.Admin),
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 11),
 				                MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			finally
@@ -259,8 +259,8 @@ namespace brameTix
 			else
 			{
 				// The page to refresh is chosen by comparing tab.SelectedIndex with the
-				// CustTabPage values.
-				switch (tab.SelectedIndex)
+				// CustTabPage values; the history page keeps its value when the orders page is removed.
+				switch (tab.SelectedTab == tabPage3 ? (int)CustTabPage.History : tab.SelectedIndex)
 				{
 					case (int)CustTabPage.Overview:
 						if (customerControl != null) customerControl.LoadEntry();

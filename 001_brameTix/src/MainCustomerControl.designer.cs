@@ -321,7 +321,7 @@ namespace brameTix
 			//
 			this.invoiceControl.BackColor = System.Drawing.Color.Transparent;
 			this.invoiceControl.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.invoiceControl.FilterInvoice = cashDESKai.InvoiceSelection.All;
+			this.invoiceControl.FilterInvoice = cashDESKi.InvoiceSelection.All;
 			this.invoiceControl.Location = new System.Drawing.Point(5, 0);
 			this.invoiceControl.Name = "invoiceControl";
 			this.invoiceControl.SelectedInvoice = null;
@@ -344,7 +344,7 @@ namespace brameTix
 			//
 			this.orderControl1.BackColor = System.Drawing.Color.Transparent;
 			this.orderControl1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.orderControl1.FilterOrder = cashDESKai.OrderSelection.All;
+			this.orderControl1.FilterOrder = cashDESKi.OrderSelection.All;
 			this.orderControl1.Location = new System.Drawing.Point(5, 0);
 			this.orderControl1.Margin = new System.Windows.Forms.Padding(4);
 			this.orderControl1.Name = "orderControl1";

@@ -105,7 +105,7 @@ namespace brameTix
             {
                 ISettingsList sList = app.GetObjectMgr().GetSettingsList();
 
-                title = string.Format("cashDESK: {0} {1:MMM yyyy}", LanMgr.Text(LanMgr.Section.InfoGeneral, 58), DateTime.Now);
+                title = string.Format("cashDESK: {0} {1:MMM yyyy}", LanMgr.Text(LanMgr.Section.Info, 58), DateTime.Now);
                 laEntryname.Text = title;
                 string mailAccount = sList.GetValue("mail.from", "");
                 string mailUsername = sList.GetValue("mail.username", "");
@@ -116,13 +116,13 @@ namespace brameTix
                 Email.From = new MailAddress(mailAccount == string.Empty ? mailUsername : mailAccount);
 
                 MailClient = new SmtpClient(mailServer, mailPort);
-                MailClient.Credentials = new NetworkCredential(mailUsername, GlobalUtils.GetDecryptedData(mailPassword, "ENCRYPTION_KEY_PLACEHOLDER"));
+                MailClient.Credentials = new NetworkCredential(mailUsername, GlobalUtils.GetDecryptedData(mailPassword, cashDESKi.Application.IV));
             }
             catch (Exception ex)
             {
                 MailClient = null;
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110004, ex.Message), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110004, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
             LoadData();
@@ -142,7 +142,7 @@ namespace brameTix
                 tableCustomer.Rows.Clear();
                 tableCustomer.ClearSelection();
 
-                ICustomer[] cList = app.GetObjectMgr().GetCustomerList().GetSortWithNewsletter(App.GUID, IDBC.SortMode.ASC, true);
+                ICustomer[] cList = app.GetObjectMgr().GetCustomerList().GetSortWithNewsletter(App.GUID, IDBC.SortMode.Name, true);
 
                 Image image;
 
@@ -170,17 +170,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
             {
@@ -229,17 +229,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             finally
             {
@@ -470,7 +470,7 @@ namespace brameTix
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -485,7 +485,7 @@ namespace brameTix
             try
             {
                 WaitScreenDlg.Percent = 0;
-                WaitScreenDlg.ShowScreen(true, LanMgr.Text(LanMgr.Section.InfoMail, 4), LanMgr.Text(LanMgr.Section.InfoMail, 2));
+                WaitScreenDlg.ShowScreen(true, LanMgr.Text(LanMgr.Section.WaitScreen, 4), LanMgr.Text(LanMgr.Section.WaitScreen, 2));
                 LoadEmailData();
 
                 if (Email.To.Count > 1)
@@ -510,18 +510,18 @@ namespace brameTix
                 }
 
                 WaitScreenDlg.CloseScreen();
-                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.InfoGeneral, 146), title), LanMgr.Text(LanMgr.Section.Error, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 146), title), LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
             catch (CashDeskException ex)
             {
                 WaitScreenDlg.CloseScreen();
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception ex)
             {
                 WaitScreenDlg.CloseScreen();
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 
@@ -549,20 +549,20 @@ namespace brameTix
         /// </summary>
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.InfoGeneral, 58);
-            header.Caption = LanMgr.Text(LanMgr.Section.InfoGeneral, 141);
+            Text = LanMgr.Text(LanMgr.Section.Info, 58);
+            header.Caption = LanMgr.Text(LanMgr.Section.Info, 141);
             header.Description = "";
 
-            labTo.Text = LanMgr.Text(LanMgr.Section.InfoCustomer, 252);
-            rbSimpleText.Text = LanMgr.Text(LanMgr.Section.InfoGeneral, 142);
-            rbFromHTML.Text = LanMgr.Text(LanMgr.Section.InfoGeneral, 143);
-            labAttachment.Text = LanMgr.Text(LanMgr.Section.InfoCustomer, 254);
+            labTo.Text = LanMgr.Text(LanMgr.Section.Label, 252);
+            rbSimpleText.Text = LanMgr.Text(LanMgr.Section.Info, 142);
+            rbFromHTML.Text = LanMgr.Text(LanMgr.Section.Info, 143);
+            labAttachment.Text = LanMgr.Text(LanMgr.Section.Label, 254);
 
-            bnOutlookOpen.Text = LanMgr.Text(LanMgr.Section.InfoGeneral, 144);
-            bnSendMail.Text = LanMgr.Text(LanMgr.Section.InfoGeneral, 145);
+            bnOutlookOpen.Text = LanMgr.Text(LanMgr.Section.Info, 144);
+            bnSendMail.Text = LanMgr.Text(LanMgr.Section.Info, 145);
 
-            tableCustomer.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.InfoCustomer, 138);
-            tableTo.Columns[0].HeaderText = LanMgr.Text(LanMgr.Section.InfoCustomer, 42);
+            tableCustomer.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 138);
+            tableTo.Columns[0].HeaderText = LanMgr.Text(LanMgr.Section.Label, 42);
 
             link.Text = LanMgr.Text(LanMgr.Section.Info, 15);
         }
@@ -631,11 +631,11 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
         }
 

@@ -91,33 +91,33 @@ namespace brameTix
         public void SetText()
         {
             //ToolBar
-            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.lpCustomer, 40); //#drucken#
-            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.lpCustomer, 50);//#Auswertungen drucken#
-            tbmOrderPrint.Text = LanMgr.Text(LanMgr.lpCustomer, 64);//#Auftragsstatus#
+            tbbPrint.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 40); //#drucken#
+            tbmStatisticPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 50);//#Auswertungen drucken#
+            tbmOrderPrint.Text = LanMgr.Text(LanMgr.Section.ToolBar, 64);//#Auftragsstatus#
 
             //Favorite
-            gbFavorite.HeaderText = LanMgr.Text(LanMgr.lpCustomer, 65);
+            gbFavorite.HeaderText = LanMgr.Text(LanMgr.Section.ToolBar, 65);
 
             //Statistic
-            gbStatistic.HeaderText = LanMgr.Text(LanMgr.lpTaxes, 111); //#Auswertung#
+            gbStatistic.HeaderText = LanMgr.Text(LanMgr.Section.Label, 111); //#Auswertung#
 
             //Info
             gbInfo.HeaderText = " ";
-            tbbFilter.ToolTipText = LanMgr.Text(LanMgr.lpCustomer, 44); //#Filter#
-            tbmOpenOrders.Text = LanMgr.Text(LanMgr.lpCustomer, 65);
-            tbmAllOrders.Text = LanMgr.Text(LanMgr.lpCustomer, 67);
+            tbbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44); //#Filter#
+            tbmOpenOrders.Text = LanMgr.Text(LanMgr.Section.ToolBar, 65);
+            tbmAllOrders.Text = LanMgr.Text(LanMgr.Section.ToolBar, 67);
 
-            headerStatisticName.Caption = LanMgr.Text(LanMgr.lpCustomer, 65);
-            headerStatisticName.Description = LanMgr.Text(LanMgr.lpTaxes, 190); //#Umsatz#
-            statistic.TotalCaption = LanMgr.Text(LanMgr.lpTaxes, 53); //#Offene Aufträge
+            headerStatisticName.Caption = LanMgr.Text(LanMgr.Section.ToolBar, 65);
+            headerStatisticName.Description = LanMgr.Text(LanMgr.Section.Label, 190); //#Umsatz#
+            statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53); //#Offene Aufträge
             // Stays empty until LoadStatistic puts the customer's name here.
             statistic.ValueCaption = "";
 
-            headerTime.Description = LanMgr.Text(LanMgr.lpTaxes, 289);//#Ziel#
-            headerSales.Description = LanMgr.Text(LanMgr.lpTaxes, 92); //#Gesamtbetrag#
-            headerProduct.Description = LanMgr.Text(LanMgr.lpTaxes, 103); //#Produkte#
-            headerCalendar.Description = LanMgr.Text(LanMgr.lpTaxes, 95); //#Erstellzeit#
-            headerActivity.Caption = LanMgr.Text(LanMgr.lpBon, 150); //#letzte Aktivität#
+            headerTime.Description = LanMgr.Text(LanMgr.Section.Label, 289);//#Ziel#
+            headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 92); //#Gesamtbetrag#
+            headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 103); //#Produkte#
+            headerCalendar.Description = LanMgr.Text(LanMgr.Section.Label, 95); //#Erstellzeit#
+            headerActivity.Caption = LanMgr.Text(LanMgr.Section.Info, 150); //#letzte Aktivität#
         }
 
         /// <summary>
@@ -265,25 +265,25 @@ namespace brameTix
 
                             // An order is kept only when its state is defined, flag 32 is set and
                             // its customer ID matches the selected customer's Dbid.
-                            if (order.State != IBonConst.CloseState.Undefined && order.IsFlagExists(32) && order.CustomerID == mainCtrl.SelectedCustomer.Dbid)
+                            if (order.State != IBonConst.CloseState.None && order.IsFlagExists(32) && order.CustomerID == mainCtrl.SelectedCustomer.Dbid)
                             {
                                 // With the open filter on, only Notready orders pass; with "all"
                                 // on, every matching order passes.
-                                if (!tbmOpenOrders.Checked || order.State == IBonConst.CloseState.Notready)
+                                if (!tbmOpenOrders.Checked || order.State == IBonConst.CloseState.NotPaid)
                                 {
                                     // Image index 0 is the default, 1 is Ready and 2 is Notified.
                                     // MainCtrlImages must therefore hold at least three images.
                                     Image img = mainCtrl.MainCtrlImages.Images[0];
 
-                                    if (order.State == IBonConst.CloseState.Ready)
+                                    if (order.State == IBonConst.CloseState.Paid)
                                         img = mainCtrl.MainCtrlImages.Images[1];
-                                    else if (order.State == IBonConst.CloseState.Notified)
+                                    else if (order.State == IBonConst.CloseState.Canceled)
                                         img = mainCtrl.MainCtrlImages.Images[2];
 
 
                                     // Rows.Add returns the new row's index, which is used to
                                     // attach the order and style the cell.
-                                    int rowIndex = tabOrders.Rows.Add(new Object[] { LanMgr.Text(LanMgr.lpTaxes, 281) + " " + order.RNR });
+                                    int rowIndex = tabOrders.Rows.Add(new Object[] { LanMgr.Text(LanMgr.Section.Label, 281) + " " + order.RNR });
 
                                     tabOrders.Rows[rowIndex].Tag = order;
 
@@ -311,12 +311,12 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.lpAllgemein, 3)/*#Warnung#*/, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3)/*#Warnung#*/, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.lpAllgemein, 3)/*#Warnung#*/, MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3)/*#Warnung#*/, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -340,7 +340,7 @@ namespace brameTix
                 return;
             }
 
-            gbInfo.HeaderText = LanMgr.Text(LanMgr.lpTaxes, 281) + " " + SelectedOrder.RNR;
+            gbInfo.HeaderText = LanMgr.Text(LanMgr.Section.Label, 281) + " " + SelectedOrder.RNR;
             headerCalendar.Caption = SelectedOrder.SalesTime.ToLongDateString() + " " + SelectedOrder.SalesTime.ToLongTimeString();
             // Reads the backing field, which holds the same order as SelectedOrder. A target date
             // of 5 March shows as "05. Mar" under an English culture.
@@ -351,30 +351,30 @@ namespace brameTix
 
             //letzte Aktivität
 
-            if (SelectedOrder.State == IBonConst.CloseState.Notready)
+            if (SelectedOrder.State == IBonConst.CloseState.NotPaid)
             {
                 // picInfo, picPaid and picNotPaid are hidden picture boxes. They serve only as
                 // image sources for this header.
                 headerActivityInfo.Image = picInfo.Image;
-                headerActivityInfo.Description = string.Format("{0} ({1})", LanMgr.Text(LanMgr.lpProtocol, 128), SelectedOrder.SignDateTime.ToLongDateString());
+                headerActivityInfo.Description = string.Format("{0} ({1})", LanMgr.Text(LanMgr.Section.Menu, 128), SelectedOrder.SignDateTime.ToLongDateString());
             }
-            else if (SelectedOrder.State == IBonConst.CloseState.Ready ||
-                     SelectedOrder.State == IBonConst.CloseState.Closed ||
-                     SelectedOrder.State == IBonConst.CloseState.Publish)
+            else if (SelectedOrder.State == IBonConst.CloseState.Paid ||
+                     SelectedOrder.State == IBonConst.CloseState.Cash ||
+                     SelectedOrder.State == IBonConst.CloseState.Card)
             {
                 // Ready, Closed and Publish share one image, caption and timestamp line built from
                 // SignDateTime.
                 headerActivityInfo.Image = picPaid.Image;
-                headerActivityInfo.Caption = LanMgr.Text(LanMgr.lpBon, 186);       //#Bereit zur Abholung#
+                headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 186);       //#Bereit zur Abholung#
 
-                headerActivityInfo.Description = string.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.lpTaxes, 142), SelectedOrder.SignDateTime.ToLongDateString(), SelectedOrder.SignDateTime.ToLongTimeString());
+                headerActivityInfo.Description = string.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Label, 142), SelectedOrder.SignDateTime.ToLongDateString(), SelectedOrder.SignDateTime.ToLongTimeString());
                 //#letzten Bearbeitung: #
             }
-            else if (SelectedOrder.State == IBonConst.CloseState.Notified)
+            else if (SelectedOrder.State == IBonConst.CloseState.Canceled)
             {
                 headerActivityInfo.Image = picNotPaid.Image;
-                headerActivityInfo.Caption = LanMgr.Text(LanMgr.lpBon, 187);       //#Kunde benachrichtigt#
-                headerActivityInfo.Description = string.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.lpTaxes, 142), SelectedOrder.SignDateTime.ToLongDateString(), SelectedOrder.SignDateTime.ToLongTimeString());
+                headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 187);       //#Kunde benachrichtigt#
+                headerActivityInfo.Description = string.Format("{0}: {1} {2}", LanMgr.Text(LanMgr.Section.Label, 142), SelectedOrder.SignDateTime.ToLongDateString(), SelectedOrder.SignDateTime.ToLongTimeString());
             }
             else
             {
@@ -395,12 +395,12 @@ namespace brameTix
             // loaded, so the mode shows even without a customer.
             if (chbSales.Checked)
             {
-                headerStatisticName.Description = LanMgr.Text(LanMgr.lpTaxes, 190); //#Umsatz#
+                headerStatisticName.Description = LanMgr.Text(LanMgr.Section.Label, 190); //#Umsatz#
                 statistic.ValutaValues = true;
             }
             else
             {
-                headerStatisticName.Description = LanMgr.Text(LanMgr.lpTaxes, 103); //#Produkte#
+                headerStatisticName.Description = LanMgr.Text(LanMgr.Section.Label, 103); //#Produkte#
                 statistic.ValutaValues = false;
             }
 
@@ -426,7 +426,7 @@ namespace brameTix
             // The statistic comes from the company list for the customer's Dbid. With the open
             // filter, the Save* open sums feed the Value bar and the open sums feed the Total.
             // Otherwise the overall sums are used.
-            OrderStatistic stat = App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, null);
+            OrderStatistic stat = App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, (OrderStatistic)null);
             if (tbmOpenOrders.Checked)
             {
                 statistic.Value = stat.SaveOpenSum;
@@ -445,7 +445,7 @@ namespace brameTix
         /// </summary>
         private void LoadCountOrder(int customerID)
         {   
-            OrderStatistic stat = App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, null);
+            OrderStatistic stat = App.GetObjectMgr().GetCompanyList().GetStatistic(mainCtrl.SelectedCustomer.Dbid, (OrderStatistic)null);
             if (tbmOpenOrders.Checked)
             {
                 statistic.Value = (float)stat.SaveOpen;

@@ -99,7 +99,7 @@ namespace brameTix
                 return;
 
             //Markieren mit Nachfrage bestätigen
-            DialogResult res = MessageBox.Show(String.Format(cashDESKlan.LanMgr.Text(LanMgr.Section.Admin_MSGBOX, 31), SelectedObj.RNR), LanMgr.Text(LanMgr.Section.ERROR, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult res = MessageBox.Show(String.Format(cashDESKlan.LanMgr.Text(LanMgr.Section.Question, 31), SelectedObj.RNR), LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (res != DialogResult.Yes)
                 return;
 
@@ -120,7 +120,7 @@ namespace brameTix
                 return;
 
             //Markieren mit Nachfrage bestätigen
-            DialogResult res = MessageBox.Show(String.Format(cashDESKlan.LanMgr.Text(LanMgr.Section.Admin_MSGBOX, 32), SelectedObj.RNR), LanMgr.Text(LanMgr.Section.ERROR, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            DialogResult res = MessageBox.Show(String.Format(cashDESKlan.LanMgr.Text(LanMgr.Section.Question, 32), SelectedObj.RNR), LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
             if (res != DialogResult.Yes)
                 return;
 
@@ -143,7 +143,7 @@ namespace brameTix
             }
             catch (InvalidArgumentException ex)
             {
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.Reports_DETAIL, 157) + " (" + ex.Message + ")", LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 157) + " (" + ex.Message + ")", LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -152,28 +152,28 @@ namespace brameTix
         /// </summary>
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.ERROR, 50);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 50);
 
-            header.Caption = LanMgr.Text(LanMgr.Section.Reports, 320);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 320);
      
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Reports, 320);
-            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Reports, 53);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 320);
+            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 53);
                  
             laEntryname.Text = "";
-            labCustomer.Text = LanMgr.Text(LanMgr.Section.Reports, 138);
-            labCreateTime.Text = LanMgr.Text(LanMgr.Section.Reports, 95);
-            labOpentime.Text = LanMgr.Text(LanMgr.Section.Reports, 289);
-            labTotal.Text = LanMgr.Text(LanMgr.Section.Reports, 53);
-            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Reports, 132);
-            laSignTime.Text = LanMgr.Text(LanMgr.Section.Reports, 133);
-            labStateChange.Text = LanMgr.Text(LanMgr.Section.Reports_DETAIL, 188);
+            labCustomer.Text = LanMgr.Text(LanMgr.Section.Label, 138);
+            labCreateTime.Text = LanMgr.Text(LanMgr.Section.Label, 95);
+            labOpentime.Text = LanMgr.Text(LanMgr.Section.Label, 289);
+            labTotal.Text = LanMgr.Text(LanMgr.Section.Label, 53);
+            laSignFrom.Text = LanMgr.Text(LanMgr.Section.Label, 132);
+            laSignTime.Text = LanMgr.Text(LanMgr.Section.Label, 133);
+            labStateChange.Text = LanMgr.Text(LanMgr.Section.Info, 188);
              
-            tbSignPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Reports_DETAIL, 186);
-            tbSignNotPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Reports_DETAIL, 187);
-            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.Admin_TT, 44);
-            tbOrderView.ToolTipText = LanMgr.Text(LanMgr.Section.Reports, 277);
-            filterOpened.Text = LanMgr.Text(LanMgr.Section.Admin_TT, 65);
-            filterAll.Text = LanMgr.Text(LanMgr.Section.Admin_TT, 67);
+            tbSignPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Info, 186);
+            tbSignNotPaid.ToolTipText = LanMgr.Text(LanMgr.Section.Info, 187);
+            tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
+            tbOrderView.ToolTipText = LanMgr.Text(LanMgr.Section.Label, 277);
+            filterOpened.Text = LanMgr.Text(LanMgr.Section.ToolBar, 65);
+            filterAll.Text = LanMgr.Text(LanMgr.Section.ToolBar, 67);
         }
 
         /// <summary>
@@ -206,15 +206,15 @@ namespace brameTix
                             if (!tmp.IsFlagExists(32))
                                 continue;
 
-                            if (filterOpened.Checked && tmp.State != IBonConst.CloseState.ORDER)
+                            if (filterOpened.Checked && tmp.State != IBonConst.CloseState.NotPaid)
                                 continue;
 
 
                             
                             Image img = picOkGrey.Image;
-                            if (tmp.State == IBonConst.CloseState.PAYED_CARD || tmp.State == IBonConst.CloseState.PAYED_CASH || tmp.State == IBonConst.CloseState.PAYED_NON_CASH)
+                            if (tmp.State == IBonConst.CloseState.Card || tmp.State == IBonConst.CloseState.Cash || tmp.State == IBonConst.CloseState.Paid)
                                 img = picOk.Image;
-                            else if (tmp.State == IBonConst.CloseState.ORDER_NOT_PAYED)
+                            else if (tmp.State == IBonConst.CloseState.Canceled)
                                 img = picStateYellow.Image;
 
                             int row = table.Rows.Add(new object[] { img, tmp.RNR, tmp.Total.ToString("0.00")});
@@ -241,17 +241,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -286,8 +286,8 @@ namespace brameTix
                 else
                 {
                  
-                    tbSignPaid.Enabled = tbSignNotPaid.Enabled = tbSignPaid.Enabled && SelectedObj.State == IBonConst.CloseState.ORDER;
-                    laEntryname.Text = LanMgr.Text(LanMgr.Section.Reports, 281) + " " + SelectedObj.RNR;
+                    tbSignPaid.Enabled = tbSignNotPaid.Enabled = tbSignPaid.Enabled && SelectedObj.State == IBonConst.CloseState.NotPaid;
+                    laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 281) + " " + SelectedObj.RNR;
 
                 
                     //Kunde
@@ -303,24 +303,24 @@ namespace brameTix
                     txtTotal.Text = SelectedObj.Total.ToString("0.00") + " " + ValutaMgr.Instance.Sign;
 
                     //aktuelle Statusinformationen
-                    if (SelectedObj.State == IBonConst.CloseState.ORDER ) //Rechnung existiert noch nicht
+                    if (SelectedObj.State == IBonConst.CloseState.NotPaid ) //Rechnung existiert noch nicht
                     {
-                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Reports, 290);
+                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Label, 290);
                         headerActivityInfo.Image = picOpen.Image;
-                        headerActivityInfo.Description = LanMgr.Text(LanMgr.Section.Admin_FORMS, 125);
+                        headerActivityInfo.Description = LanMgr.Text(LanMgr.Section.Menu, 125);
 
                     }
-                    else if (SelectedObj.State == IBonConst.CloseState.PAYED_CARD || SelectedObj.State == IBonConst.CloseState.PAYED_CASH || SelectedObj.State == IBonConst.CloseState.PAYED_NON_CASH) //Rechnung wurde bezahlt
+                    else if (SelectedObj.State == IBonConst.CloseState.Card || SelectedObj.State == IBonConst.CloseState.Cash || SelectedObj.State == IBonConst.CloseState.Paid) //Rechnung wurde bezahlt
                     {
                         headerActivityInfo.Image = picPaid.Image;
-                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Reports_DETAIL, 186);
-                        headerActivityInfo.Description = string.Format("{0}: {1} {2}", cashDESKlan.LanMgr.Text(LanMgr.Section.Reports, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
+                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 186);
+                        headerActivityInfo.Description = string.Format("{0}: {1} {2}", cashDESKlan.LanMgr.Text(LanMgr.Section.Label, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
                     }
-                    else if (SelectedObj.State == IBonConst.CloseState.ORDER_NOT_PAYED) //Rechnung wurde nicht bezahlt
+                    else if (SelectedObj.State == IBonConst.CloseState.Canceled) //Rechnung wurde nicht bezahlt
                     {
                         headerActivityInfo.Image = picNotPaid.Image;
-                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Reports_DETAIL, 187);
-                        headerActivityInfo.Description = string.Format("{0}: {1} {2}", cashDESKlan.LanMgr.Text(LanMgr.Section.Reports, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
+                        headerActivityInfo.Caption = LanMgr.Text(LanMgr.Section.Info, 187);
+                        headerActivityInfo.Description = string.Format("{0}: {1} {2}", cashDESKlan.LanMgr.Text(LanMgr.Section.Label, 142), SelectedObj.SignDateTime.ToLongDateString(), SelectedObj.SignDateTime.ToLongTimeString());
                     }
                     else
                     {
@@ -334,7 +334,7 @@ namespace brameTix
                     txtStateChange.Text = SelectedObj.SalesTime.ToString("dd. MMM. yyyy");
                   
                     //Bezahlen
-                    if (SelectedObj.State != IBonConst.CloseState.ORDER && SelectedObj.SignDateTime.Year > 1900)
+                    if (SelectedObj.State != IBonConst.CloseState.NotPaid && SelectedObj.SignDateTime.Year > 1900)
                     {
                         txtSignTime.Text = SelectedObj.SignDateTime.ToLongDateString() + " " + SelectedObj.SignDateTime.ToLongTimeString();
                         txtSignFrom.Text = SelectedObj.SignEmployee;
@@ -351,7 +351,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
 
 

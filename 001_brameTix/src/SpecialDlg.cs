@@ -129,13 +129,13 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -180,7 +180,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -266,7 +266,7 @@ namespace brameTix
             {
                 if (base.DataChanged == true)
                 {
-                    System.Windows.Forms.DialogResult res = MessageBox.Show(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Dialog, 1), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 5),
+                    System.Windows.Forms.DialogResult res = MessageBox.Show(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Question, 1), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 5),
                                                                     MessageBoxButtons.YesNo, MessageBoxIcon.Question);
                     if (res == DialogResult.No)
                     {
@@ -317,30 +317,30 @@ namespace brameTix
         public override void SetText()
         {
             // this
-            this.Text = cashDESKlan.LanMgr.Text(LanMgr.Section.Error, 42);
-            header.Caption = cashDESKlan.LanMgr.Text(LanMgr.Section.Special, 241);
-            table.Columns[1].HeaderText = cashDESKlan.LanMgr.Text(LanMgr.Section.Special, 177);
-            table.Columns[2].HeaderText = cashDESKlan.LanMgr.Text(LanMgr.Section.Special, 95);
+            this.Text = cashDESKlan.LanMgr.Text(LanMgr.Section.Title, 42);
+            header.Caption = cashDESKlan.LanMgr.Text(LanMgr.Section.Label, 241);
+            table.Columns[1].HeaderText = cashDESKlan.LanMgr.Text(LanMgr.Section.Label, 177);
+            table.Columns[2].HeaderText = cashDESKlan.LanMgr.Text(LanMgr.Section.Label, 95);
             laEntryname.Text = "";
             // tbNew
-            tbNew.ToolTipText = cashDESKlan.LanMgr.Text(LanMgr.Section.Tip, 21);
+            tbNew.ToolTipText = cashDESKlan.LanMgr.Text(LanMgr.Section.ToolBar, 21);
             // tbDelete
-            tbDelete.ToolTipText = cashDESKlan.LanMgr.Text(LanMgr.Section.Tip, 23);
+            tbDelete.ToolTipText = cashDESKlan.LanMgr.Text(LanMgr.Section.ToolBar, 23);
             // tab...
-            tabDetail.Text = cashDESKlan.LanMgr.Text(LanMgr.Section.Special, 186);
-            tabAllgemein.Text = cashDESKlan.LanMgr.Text(LanMgr.Section.General, 4);
-            labBuy_1.Text = LanMgr.Text(LanMgr.Section.Bonus, 133);
-            labGift_1.Text = LanMgr.Text(LanMgr.Section.Bonus, 134);
-            rbDirectUnit.Text = LanMgr.Text(LanMgr.Section.Bonus, 135);
-            rbSaveUnit.Text = LanMgr.Text(LanMgr.Section.Bonus, 136);
-            chbCustomerTxt.Text = LanMgr.Text(LanMgr.Section.Bonus, 86);
-            chbEndDateTxt.Text = LanMgr.Text(LanMgr.Section.Bonus, 87);
-            chbCompSignTxt.Text = LanMgr.Text(LanMgr.Section.Special, 178);
-            linkSignature.Text = LanMgr.Text(LanMgr.Section.Special, 179);
-            chbNotUnique.Text = LanMgr.Text(LanMgr.Section.Bonus, 124);
-            laFrom.Text = LanMgr.Text(LanMgr.Section.Special, 184);
-            laTime.Text = LanMgr.Text(LanMgr.Section.Special, 185);
-            tbView.ToolTipText = LanMgr.Text(LanMgr.Section.Tip, 3);
+            tabDetail.Text = cashDESKlan.LanMgr.Text(LanMgr.Section.Label, 186);
+            tabAllgemein.Text = cashDESKlan.LanMgr.Text(LanMgr.Section.Tab, 4);
+            labBuy_1.Text = LanMgr.Text(LanMgr.Section.Info, 133);
+            labGift_1.Text = LanMgr.Text(LanMgr.Section.Info, 134);
+            rbDirectUnit.Text = LanMgr.Text(LanMgr.Section.Info, 135);
+            rbSaveUnit.Text = LanMgr.Text(LanMgr.Section.Info, 136);
+            chbCustomerTxt.Text = LanMgr.Text(LanMgr.Section.Info, 86);
+            chbEndDateTxt.Text = LanMgr.Text(LanMgr.Section.Info, 87);
+            chbCompSignTxt.Text = LanMgr.Text(LanMgr.Section.Label, 178);
+            linkSignature.Text = LanMgr.Text(LanMgr.Section.Label, 179);
+            chbNotUnique.Text = LanMgr.Text(LanMgr.Section.Info, 124);
+            laFrom.Text = LanMgr.Text(LanMgr.Section.Label, 184);
+            laTime.Text = LanMgr.Text(LanMgr.Section.Label, 185);
+            tbView.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 3);
         }
         /// <summary>
         /// Daten in der Tabelle aktualisieren
@@ -381,19 +381,19 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -436,7 +436,7 @@ namespace brameTix
                     if (SelectedObj.GetBonus().IsOutOfDate)
                     {
                         img = picStateYellow.Image;
-                        txt = LanMgr.Text(LanMgr.Section.SpecialInfo, 11);
+                        txt = LanMgr.Text(LanMgr.Section.HeaderT, 11);
                     }
                     picState.Image = img;
                     labState.Text = txt;
@@ -547,7 +547,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             finally
@@ -573,37 +573,37 @@ namespace brameTix
             {
                 if (txtBuyUnit.Text.Trim().Equals("") || (Convert.ToInt32(txtBuyUnit.Text.Trim()) <= 0))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Bonus, 21), labBuy_1.Text), LanMgr.Text(LanMgr.Section.Error, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), labBuy_1.Text), LanMgr.Text(LanMgr.Section.Title, 3),
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
                 }
                 if (txtBuyUnit.Tag == null)
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Bonus, 21), LanMgr.Text(LanMgr.Section.Special, 55)), LanMgr.Text(LanMgr.Section.Error, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 55)), LanMgr.Text(LanMgr.Section.Title, 3),
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
                 }
                 if (txtGiftUnit.Text.Trim().Equals("") || (Convert.ToInt32(txtGiftUnit.Text.Trim()) <= 0))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Bonus, 21), labGift_1.Text), LanMgr.Text(LanMgr.Section.Error, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), labGift_1.Text), LanMgr.Text(LanMgr.Section.Title, 3),
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
                 }
                 if (txtGiftUnit.Tag == null)
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Bonus, 21), LanMgr.Text(LanMgr.Section.Special, 55)), LanMgr.Text(LanMgr.Section.Error, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 55)), LanMgr.Text(LanMgr.Section.Title, 3),
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
                 }
                 if (chbCustomerTxt.Checked == true && cbCustomer.SelectedIndex < 0)
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Bonus, 21), LanMgr.Text(LanMgr.Section.Special, 138)), LanMgr.Text(LanMgr.Section.Error, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 138)), LanMgr.Text(LanMgr.Section.Title, 3),
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
                 }
                 if (chbCompSignTxt.Checked == true && cbSignature.SelectedIndex < 0)
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Bonus, 21), LanMgr.Text(LanMgr.Section.Special, 179)), LanMgr.Text(LanMgr.Section.Error, 3),
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 179)), LanMgr.Text(LanMgr.Section.Title, 3),
                         System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                     return false;
                 }
@@ -672,19 +672,19 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             return false;
@@ -741,19 +741,19 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             return false;
@@ -770,19 +770,19 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             base.DataChanged = false;
@@ -816,19 +816,19 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }
@@ -852,19 +852,19 @@ namespace brameTix
             catch (cashDESKlan.CashDeskException ex)
             {
                 cashDESKi.LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Error, 3),
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 cashDESKi.LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110009), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Error, 3),
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3),
                     System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
             }
         }

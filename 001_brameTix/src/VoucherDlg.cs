@@ -70,12 +70,12 @@ namespace brameTix
       catch (CashDeskException e2)
       {
         LogMgr.Error(e2.Message);
-        MessageBox.Show(e2.Message, LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(e2.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception e1)
       {
         LogMgr.Error("Unerwarteter Fehler. " + e1.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, e1.Message), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, e1.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -88,7 +88,7 @@ namespace brameTix
 			{
         if (DataChanged)
         {
-          DialogResult res = MessageBox.Show(LanMgr.Text(LanMgr.Section.BILL, 1), LanMgr.Text(LanMgr.Section.ERROR, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+          DialogResult res = MessageBox.Show(LanMgr.Text(LanMgr.Section.Question, 1), LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
           if (res == DialogResult.No) { return; }
           SaveChangedData();
         }
@@ -117,21 +117,21 @@ namespace brameTix
     /// </summary>
     public override void SetText()
     {
-      Text = LanMgr.Text(LanMgr.Section.ERROR, 42);
-      header.Caption = LanMgr.Text(LanMgr.Section.ENTRY, 85);
+      Text = LanMgr.Text(LanMgr.Section.Title, 42);
+      header.Caption = LanMgr.Text(LanMgr.Section.Info, 85);
 
-      table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.LIST, 177);
-      table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.LIST, 95);
+      table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 177);
+      table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 95);
 
       laEntryname.Text = "";
 
-      laPrice.Text = LanMgr.Text(LanMgr.Section.LIST, 177);
+      laPrice.Text = LanMgr.Text(LanMgr.Section.Label, 177);
       labMoney.Text = ValutaMgr.Instance.Sign;
 
-      laFrom.Text = LanMgr.Text(LanMgr.Section.LIST, 184);
-      laTime.Text = LanMgr.Text(LanMgr.Section.LIST, 185);
+      laFrom.Text = LanMgr.Text(LanMgr.Section.Label, 184);
+      laTime.Text = LanMgr.Text(LanMgr.Section.Label, 185);
 
-      tbView.ToolTipText = LanMgr.Text(LanMgr.Section.EDITOR, 3);
+      tbView.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 3);
     }
 
 
@@ -151,9 +151,9 @@ namespace brameTix
           Image img = nullImage;
           if (obj.GetBonus().IsOutOfDate)
           { img = picStateYellow.Image; }
-          else if (obj.GetBonus().IsState(IBonusConst.State.USED))
+          else if (obj.GetBonus().IsState(IBonusConst.State.Cashing))
           { img = picStateGreen.Image; }
-          else if (obj.GetBonus().IsState(IBonusConst.State.CREATED))
+          else if (obj.GetBonus().IsState(IBonusConst.State.Created))
           { img = picStateBlue.Image; }
           int i = table.Rows.Add(img, obj.Value.ToString("0.00"), obj.GetBonus().CreateDate.ToString("dd.MM.yyyy"));
           table.Rows[i].Tag = obj;
@@ -167,17 +167,17 @@ namespace brameTix
       catch (CashDeskException e)
       {
         LogMgr.Error(e.Message);
-        MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException e)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception e)
       {
         LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -193,7 +193,7 @@ namespace brameTix
 				SelectedObj = (IVoucher)obj;
 
         laEntryname.Enabled = (SelectedObj != null);
-        paEntry.Enabled = (SelectedObj != null) && SelectedObj.GetBonus().IsState(IBonusConst.State.CREATED);
+        paEntry.Enabled = (SelectedObj != null) && SelectedObj.GetBonus().IsState(IBonusConst.State.Created);
 
         tbView.Enabled = (SelectedObj != null);
         tbDelete.Enabled = (SelectedObj != null);
@@ -214,17 +214,17 @@ namespace brameTix
           if (SelectedObj.GetBonus().IsOutOfDate)
           {
             img = picStateYellow.Image;
-            text = LanMgr.Text(LanMgr.Section.PAYMENT, 11);
+            text = LanMgr.Text(LanMgr.Section.HeaderT, 11);
           }
-          else if (SelectedObj.GetBonus().IsState(IBonusConst.State.USED))
+          else if (SelectedObj.GetBonus().IsState(IBonusConst.State.Cashing))
           {
             img = picStateGreen.Image;
-            text = LanMgr.Text(LanMgr.Section.PAYMENT, 12);
+            text = LanMgr.Text(LanMgr.Section.HeaderT, 12);
           }
-          else if (SelectedObj.GetBonus().IsState(IBonusConst.State.CREATED))
+          else if (SelectedObj.GetBonus().IsState(IBonusConst.State.Created))
           {
             img = picStateBlue.Image;
-            text = LanMgr.Text(LanMgr.Section.CASHUP, 11);
+            text = LanMgr.Text(LanMgr.Section.HeaderT, 13);
           }
           picState.Image = img;
           labState.Text = text;
@@ -245,7 +245,7 @@ namespace brameTix
       catch (System.Runtime.Remoting.RemotingException e)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally
       { paEntry.ResumeLayout(); }
@@ -257,8 +257,7 @@ namespace brameTix
     public override bool SetEntry()
     {
       if (SelectedObj == null) { return false; }
-      if (!DataChanged) { return true; }      
-      return false;
+      return true;
     }
 
 		public override IDBO CreateNewEntry()
@@ -301,17 +300,17 @@ namespace brameTix
       catch (CashDeskException e)
       {
         LogMgr.Error(e.Message);
-        MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException e)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }      
       catch (Exception e)
       {
         LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       return false;
     }
@@ -328,17 +327,17 @@ namespace brameTix
       catch (CashDeskException e)
       {
         LogMgr.Error(e.Message);
-        MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(e.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException e)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception e)
       {
         LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.ERROR, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       DataChanged = false;
     }
