@@ -1309,7 +1309,7 @@ namespace brameTix
         {
             ICustomer nco = (ICustomer)App.GetObjectMgr().GetCustomerList().CreateElement(App.GUID);
             nco.SetSince(App.GUID, DateTime.Now);
-            int nx = table.Rows.Add(picStateRed.Image, nco.GetPerson().LastName, nco.GetPerson().FirstName);
+            int nx = table.Rows.Add(picStateRed.Image, nco.GetPerson().NameBeginLast);
             table.Rows[nx].Tag = nco;
             table.CurrentCell = table.Rows[nx].Cells[1];
             return nco;

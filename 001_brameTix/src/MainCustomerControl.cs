@@ -260,7 +260,7 @@ namespace brameTix
 			{
 				// The page to refresh is chosen by comparing tab.SelectedIndex with the
 				// CustTabPage values; the history page keeps its value when the orders page is removed.
-				switch (tab.SelectedTab == tabPage3 ? (int)CustTabPage.History : tab.SelectedIndex)
+				switch (tab.SelectedIndex >= 0 && tab.SelectedIndex == tab.TabPages.IndexOf(tabPage3) ? (int)CustTabPage.History : tab.SelectedIndex)
 				{
 					case (int)CustTabPage.Overview:
 						if (customerControl != null) customerControl.LoadEntry();
