@@ -450,17 +450,17 @@ namespace brameTix
       catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException rex)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally
       {
@@ -469,8 +469,8 @@ namespace brameTix
     }
     void tbRestore_Click(object sender, EventArgs e)
     {
-      DialogResult result = MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Questions, 9), SelectedObj.SaveDateTime),
-        LanMgr.Text(LanMgr.Section.Common, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+      DialogResult result = MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Question, 9), SelectedObj.SaveDateTime),
+        LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
       if (result == DialogResult.No) return;
       try
       {
@@ -480,17 +480,17 @@ namespace brameTix
       catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException rex)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       finally
       {
@@ -517,19 +517,19 @@ namespace brameTix
     public override void SetText()
     {
       // Dialogtitel
-      this.Text = LanMgr.Text(LanMgr.Section.Common, 32);
+      this.Text = LanMgr.Text(LanMgr.Section.Title, 32);
       // Header
-      header.Caption = LanMgr.Text(LanMgr.Section.Fields, 126);
+      header.Caption = LanMgr.Text(LanMgr.Section.Label, 126);
       // Tabellenkoepfe
-      table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Fields, 127);
-      table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Fields, 129);
+      table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 127);
+      table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 129);
       // Detailbereich
       laEntryname.Text = "";
-      laVersion.Text = LanMgr.Text(LanMgr.Section.Fields, 128);
-      laDate.Text = LanMgr.Text(LanMgr.Section.Fields, 130);
-      tbSave.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltips, 47);
-      bnRestore.Text = LanMgr.Text(LanMgr.Section.Tooltips, 48);
-      tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.Tooltips, 44);
+      laVersion.Text = LanMgr.Text(LanMgr.Section.Label, 128);
+      laDate.Text = LanMgr.Text(LanMgr.Section.Label, 130);
+      tbSave.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 47);
+      bnRestore.Text = LanMgr.Text(LanMgr.Section.ToolBar, 48);
+      tbFilter.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 44);
       filterLast10.Text = LanMgr.Text(LanMgr.Section.Menu, 119);
       filterAll.Text = LanMgr.Text(LanMgr.Section.Menu, 106);
     }
@@ -560,17 +560,17 @@ namespace brameTix
       catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException rex)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
     /// <summary>
@@ -602,7 +602,7 @@ namespace brameTix
       catch (System.Runtime.Remoting.RemotingException rex)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
     public override bool SetEntry()
@@ -629,17 +629,17 @@ namespace brameTix
       catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException rex)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       return false;
     }
@@ -652,17 +652,17 @@ namespace brameTix
       catch (CashDeskException ex)
       {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (System.Runtime.Remoting.RemotingException rex)
       {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       catch (Exception ex)
       {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       DataChanged = false;
     }

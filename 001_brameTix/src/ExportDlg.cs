@@ -249,19 +249,19 @@ namespace brameTix
         /// </summary>
         public override void SetText()
         {
-            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Administration, 41);
+            this.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.ToolBar, 41);
 
             // picProducts stays hidden in the header and only supplies the image that is copied
             // into the header here.
             if (exportObj == EXPORT_OBJ.Products)
             {
                 header.Image = picProducts.Image;
-                header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Employee, 162);
+                header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 162);
             }
 
-            header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Employee, 163);
-            chbExistsFlag.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Employee, 164);
-            labFile.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.File, 267);
+            header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 163);
+            chbExistsFlag.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 164);
+            labFile.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 267);
         }
 
         private void bnSave_Click(object sender, EventArgs e)
@@ -279,7 +279,7 @@ namespace brameTix
                     throw new FileNotFoundException();
                 }
 
-                MessageBox.Show(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Employee, 165), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Global, 1), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 165), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // A DialogResult of OK tells the code that called ShowDialog that the action
                 // succeeded, and Close then ends the modal loop.
                 this.DialogResult = DialogResult.OK;
@@ -290,7 +290,7 @@ namespace brameTix
             {
                 // Localised error text 110010 is followed on a new line by the exception message,
                 // and the dialog stays open so the user can retry.
-                MessageBox.Show(cashDESKlan.LanMgr.ErrorText(110010) + "\n" + ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Global, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cashDESKlan.LanMgr.ErrorText(110010) + "\n" + ex.Message, cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
     }

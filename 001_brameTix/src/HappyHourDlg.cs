@@ -76,15 +76,15 @@ namespace brameTix
             // Hier wird der Rabatt-Text abhängig von dem Flag erzeugt
             if ( flag == FLAG_PERC )
             {
-                res = String.Format( "{0} {1}%", LanMgr.Text( LanMgr.Section.STAMMDATEN, 242 ), value );
+                res = String.Format( "{0} {1}%", LanMgr.Text( LanMgr.Section.Label, 242 ), value );
             }
             else if ( flag == FLAG_FIXPRICE )
             {
-                res = String.Format( "{0} {1}{2}", LanMgr.Text( LanMgr.Section.STAMMDATEN, 60 ), value, ValutaMgr.Instance.Sign );
+                res = String.Format( "{0} {1}{2}", LanMgr.Text( LanMgr.Section.Label, 60 ), value, ValutaMgr.Instance.Sign );
             }
             else
             {
-                res = String.Format( "{0} {1}{2}", LanMgr.Text( LanMgr.Section.STAMMDATEN, 242 ), value, ValutaMgr.Instance.Sign );
+                res = String.Format( "{0} {1}{2}", LanMgr.Text( LanMgr.Section.Label, 242 ), value, ValutaMgr.Instance.Sign );
             }
 
             return res;
@@ -220,14 +220,14 @@ namespace brameTix
         /// </summary>
         public override void SetText()
         {
-            Text = LanMgr.Text( LanMgr.Section.ART, 55 );
-            header.Caption = LanMgr.Text( LanMgr.Section.STAMMDATEN, 243 );
-            header.Description = LanMgr.Text( LanMgr.Section.HEADER, 62 );
-            table.Columns[ 1 ].HeaderText = LanMgr.Text( LanMgr.Section.STAMMDATEN, 17 );
+            Text = LanMgr.Text( LanMgr.Section.Menu, 55 );
+            header.Caption = LanMgr.Text( LanMgr.Section.Label, 243 );
+            header.Description = LanMgr.Text( LanMgr.Section.HeaderD, 62 );
+            table.Columns[ 1 ].HeaderText = LanMgr.Text( LanMgr.Section.Label, 17 );
             laEntryname.Text = "";
 
-            laPercent.Text = LanMgr.Text( LanMgr.Section.STAMMDATEN, 92 );
-            labVariant.Text = LanMgr.Text( LanMgr.Section.STAMMDATEN, 242 );
+            laPercent.Text = LanMgr.Text( LanMgr.Section.Label, 92 );
+            labVariant.Text = LanMgr.Text( LanMgr.Section.Label, 242 );
             txtPercent.MaxLength = 2;
             rbDiscount.Text = "";
             rbFix.Text = "";
@@ -371,7 +371,7 @@ namespace brameTix
                 // Sind alle zwingenden Felder gefüllt?
                 if( txtPercent.Text.Trim().Equals( "" ) )
                 {
-                    MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.MELDUNG, 21 ), laPercent.Text ),
+                    MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.Info, 21 ), laPercent.Text ),
                                      LanMgr.Text( 0, 3 ),
                                      MessageBoxButtons.OK,
                                      MessageBoxIcon.Stop );
@@ -393,7 +393,7 @@ namespace brameTix
 
                     if( value < 0 || value >= 100 ) // max. 99%
                     {
-                        MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.MELDUNG, 21 ), laPercent.Text ),
+                        MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.Info, 21 ), laPercent.Text ),
                                          LanMgr.Text( 0, 3 ),
                                          MessageBoxButtons.OK,
                                          MessageBoxIcon.Stop );
@@ -582,9 +582,9 @@ namespace brameTix
         private void txtPercent_TextChanged( object sender, EventArgs e )
         {
             // Beschriftung aktualisieren
-            rbDiscount.Text = string.Format( LanMgr.Text( LanMgr.Section.MELDUNG, 195 ), txtPercent.Text, ValutaMgr.Instance.Sign );
-            rbFix.Text = string.Format( LanMgr.Text( LanMgr.Section.MELDUNG, 194 ), txtPercent.Text, ValutaMgr.Instance.Sign );
-            rbPercent.Text = string.Format( LanMgr.Text( LanMgr.Section.MELDUNG, 193 ), txtPercent.Text );
+            rbDiscount.Text = string.Format( LanMgr.Text( LanMgr.Section.Info, 195 ), txtPercent.Text, ValutaMgr.Instance.Sign );
+            rbFix.Text = string.Format( LanMgr.Text( LanMgr.Section.Info, 194 ), txtPercent.Text, ValutaMgr.Instance.Sign );
+            rbPercent.Text = string.Format( LanMgr.Text( LanMgr.Section.Info, 193 ), txtPercent.Text );
         }
         #region Auto-generierter Code - nicht manuell ändern
         /// <summary>

@@ -35,7 +35,7 @@ namespace brameTix {
 
       // Einheit-ID fuer Pfand suchen
       IUnitsList unitsList = App.GetObjectMgr().GetUnitsList();
-      IUnits unit = unitsList.GetByName(LanMgr.Text(LanMgr.Section.Pfad,
+      IUnits unit = unitsList.GetByName(LanMgr.Text(LanMgr.Section.Label,
           63));    // Stk.
       if (unit != null)
         unitDB_ID = unit.Dbid;
@@ -77,7 +77,7 @@ namespace brameTix {
         }
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -106,16 +106,16 @@ namespace brameTix {
     #region SetText
     public override void SetText() {
       // Fenstertitel
-      Text = LanMgr.Text(LanMgr.Section.Allgemein, 17);      // Pfandverwaltung
-      header.Caption = LanMgr.Text(LanMgr.Section.Pfad, 52);     // Pfand
+      Text = LanMgr.Text(LanMgr.Section.Title, 17);      // Pfandverwaltung
+      header.Caption = LanMgr.Text(LanMgr.Section.Label, 52);     // Pfand
       // Spaltentitel
-      table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Pfad, 17);        // Bezeichnung
+      table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);        // Bezeichnung
       // Eingabefelder
       laEntryname.Text = "";        // Name im Eingabefeld
-      laName.Text = LanMgr.Text(LanMgr.Section.Pfad, 17);        // Bezeichnung
-      laDesc.Text = LanMgr.Text(LanMgr.Section.Pfad, 18);        // Beschreibung / Bemerkung
-      laPrice.Text = LanMgr.Text(LanMgr.Section.Pfad, 23);        // Preis
-      laTax.Text = LanMgr.Text(LanMgr.Section.Pfad, 50);        // Steuersätze
+      laName.Text = LanMgr.Text(LanMgr.Section.Label, 17);        // Bezeichnung
+      laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);        // Beschreibung / Bemerkung
+      laPrice.Text = LanMgr.Text(LanMgr.Section.Label, 23);        // Preis
+      laTax.Text = LanMgr.Text(LanMgr.Section.Label, 50);        // Steuersätze
       labUnit.Text = ValutaMgr.Instance.Sign;
       txtName.MaxLength = 40;
       txtDesc.MaxLength = 200;
@@ -147,13 +147,13 @@ namespace brameTix {
         table.Invalidate();
       } catch (CashDeskException ex) {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (Exception ex) {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -194,7 +194,7 @@ namespace brameTix {
         DataChanged = olddataChanged;
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
 
@@ -205,8 +205,8 @@ namespace brameTix {
         // Prüfen, ob erforderliche Eingaben vorliegen
         if (txtName.Text.Trim().Equals("")) {
           MessageBox.Show(
-            String.Format(LanMgr.Text(LanMgr.Section.Code_Sonstiges, 21), laName.Text),
-            LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+            String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text),
+            LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
           return false;
         }
 
@@ -231,13 +231,13 @@ namespace brameTix {
         return true;
       } catch (CashDeskException ex) {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (Exception ex) {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       return false;
     }
@@ -246,13 +246,13 @@ namespace brameTix {
     public override IDBO CreateNewEntry() {
       if (PawnGroupObj == null) {
         DialogResult dr = MessageBox.Show(
-          String.Format(LanMgr.Text(LanMgr.Section.Meldung, 13), LanMgr.Text(LanMgr.Section.Pfad, 52)),
-          LanMgr.Text(LanMgr.Section.Allgemein, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+          String.Format(LanMgr.Text(LanMgr.Section.Question, 13), LanMgr.Text(LanMgr.Section.Label, 52)),
+          LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
         if (dr == DialogResult.No)
           return null;
         // Pfand-Optionsliste und ggf. Pfand-Produktgruppe im Kassensystemdienst anlegen
         PawnGroupObj = (IProductGroup) App.GetObjectMgr().GetProductGroupMainList().CreateElement(App.GUID);
-        PawnGroupObj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Pfad, 52));
+        PawnGroupObj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 52));
         PawnGroupObj.SetFlag(App.GUID, 2);    // Optionsgruppe
         if (filiale != null)
           PawnGroupObj.SetFilialeActive(App.GUID, filiale.Dbid, true);
@@ -262,7 +262,7 @@ namespace brameTix {
       // neue Pfand-Option anlegen
       IProduct newProduct = (IProduct) PawnGroupObj.GetProductList().CreateElement(App.GUID);
       // Name
-      newProduct.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Bereich, 5));
+      newProduct.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 5));
       IProductVariant productVariant = (IProductVariant)newProduct.GetVariantList().CreateElement(App.GUID);
       productVariant.SetQuantity(App.GUID, 1);
       productVariant.SetUnitID(App.GUID, unitDB_ID);
@@ -299,13 +299,13 @@ namespace brameTix {
         return true;
       } catch (CashDeskException ex) {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (Exception ex) {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       return false;
     }
@@ -316,13 +316,13 @@ namespace brameTix {
         App.GetObjectMgr().GetProductGroupMainList().Reset(App.GUID);
       } catch (CashDeskException ex) {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (Exception ex) {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
       DataChanged = false;
     }
@@ -343,13 +343,13 @@ namespace brameTix {
         cbTax.Update();
       } catch (CashDeskException ex) {
         LogMgr.Error(ex.Message);
-        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (System.Runtime.Remoting.RemotingException ex) {
         LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       } catch (Exception ex) {
         LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Allgemein, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+        MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
       }
     }
     #endregion

@@ -41,7 +41,7 @@ namespace brameTix
             openImgDialog.Filter = "Image Files|*.jpg;*.gif;*.bmp;*.png;*.jpeg|All Files|*.*";
             openImgDialog.InitialDirectory = Environment.GetFolderPath(Environment.SpecialFolder.MyPictures);
             openImgDialog.FilterIndex = 1;
-            openImgDialog.Title = LanMgr.Text(LanMgr.Section.App, 36);
+            openImgDialog.Title = LanMgr.Text(LanMgr.Section.Title, 36);
             // Tabelle laden
             LoadData(init);
             table_SelectionChanged(null, null);
@@ -75,7 +75,7 @@ namespace brameTix
                 for (var i = 0; i <= parent.Depth; i++) einzug += "    ";
                 // Neu erstellen
                 var prodGrp = (IProductGroup)((IDBOList)parent.GetProductGroupList()).CreateElement(App.GUID);
-                prodGrp.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Common, 6));
+                prodGrp.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 6));
                 prodGrp.SetParentID(App.GUID, ((IDBO)parent).Dbid);
                 prodGrp.SetDepth(parent.Depth + 1);
                 // Einfügen
@@ -88,17 +88,17 @@ namespace brameTix
             catch (CashDeskException x)
             {
                 LogMgr.Error(x.Message);
-                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception x)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + x.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -148,7 +148,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -238,19 +238,19 @@ namespace brameTix
 
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.App, 20);
+            Text = LanMgr.Text(LanMgr.Section.Title, 20);
             // Tabelle
-            header.Caption = LanMgr.Text(LanMgr.Section.Dialog, 54);
-            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.Table, 45);
-            tbNewSubGroup.ToolTipText = LanMgr.Text(LanMgr.Section.Table, 46);
-            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.Table, 23);
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Dialog, 17);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 54);
+            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 45);
+            tbNewSubGroup.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 46);
+            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 23);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
             // Daten
             laEntryname.Text = "";
-            laName.Text = LanMgr.Text(LanMgr.Section.Dialog, 17);
-            laDesc.Text = LanMgr.Text(LanMgr.Section.Dialog, 18);
-            link.Text = LanMgr.Text(LanMgr.Section.Help, 3);
-            labPreview.Text = LanMgr.Text(LanMgr.Section.Dialog, 158);
+            laName.Text = LanMgr.Text(LanMgr.Section.Label, 17);
+            laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);
+            link.Text = LanMgr.Text(LanMgr.Section.Link, 3);
+            labPreview.Text = LanMgr.Text(LanMgr.Section.Label, 158);
             // Längenbeschränkungen
             txtName.MaxLength = 40;
             txtDesc.MaxLength = 200;
@@ -293,17 +293,17 @@ namespace brameTix
             catch (CashDeskException x)
             {
                 LogMgr.Error(x.Message);
-                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception x)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + x.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -354,7 +354,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -368,7 +368,7 @@ namespace brameTix
                 // Prüfe Bezeichnung
                 if (txtName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Messages, 21), laName.Text), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 // Daten speichern
@@ -392,17 +392,17 @@ namespace brameTix
             catch (CashDeskException x)
             {
                 LogMgr.Error(x.Message);
-                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception x)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + x.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -412,7 +412,7 @@ namespace brameTix
         {
             // Neues Objekt hollen
             var prodGrp = (IProductGroup)((IDBOList)App.GetObjectMgr().GetProductGroupMainList()).CreateElement(App.GUID);
-            prodGrp.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Common, 6));
+            prodGrp.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 6));
             prodGrp.SetDepth(0);
             if (filiale != null)
                 prodGrp.SetFilialeActive(App.GUID, ((IDBO)filiale).Dbid, true);
@@ -469,17 +469,17 @@ namespace brameTix
             catch (CashDeskException x)
             {
                 LogMgr.Error(x.Message);
-                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception x)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + x.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -494,17 +494,17 @@ namespace brameTix
             catch (CashDeskException x)
             {
                 LogMgr.Error(x.Message);
-                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(x.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException rx)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + rx.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception x)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + x.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.App, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
         }

@@ -62,7 +62,7 @@ namespace brameTix
                 {
                     ((TextBox)sender).BackColor = Color.White;
                     ISignature tag = (ISignature)table.SelectedRows[0].Tag;
-                    if (tag.IsFlagExists((int)DBFlags.dbfLocked))
+                    if (tag.IsFlagExists(IDBC.FLAG_READ_ONLY))
                     {
                         table.SelectedRows[0].Cells[0].Value = picLock.Image;
                     }
@@ -77,7 +77,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 
                
             }
@@ -150,15 +150,15 @@ namespace brameTix
 
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.Default, 43);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 43);
 
-            header.Caption = LanMgr.Text(LanMgr.Section.Admin, 179);
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Admin, 17);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 179);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
             laEntryname.Text = "";
            
-            labSign.Text = LanMgr.Text(LanMgr.Section.Admin, 19);
-            laName.Text = LanMgr.Text(LanMgr.Section.Admin, 17);
-            laDesc.Text = LanMgr.Text(LanMgr.Section.Admin, 18);
+            labSign.Text = LanMgr.Text(LanMgr.Section.Label, 19);
+            laName.Text = LanMgr.Text(LanMgr.Section.Label, 17);
+            laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);
             headerView.Description = "";
 
             txtSign.MaxLength = 20;
@@ -178,7 +178,7 @@ namespace brameTix
                     ISignature obj = (ISignature)allObj[i];
 
                     Image icon =nullImage;
-                    if ((obj.Flag & (int)DBFlags.dbfLocked) != 0)
+                    if ((obj.Flag & IDBC.FLAG_READ_ONLY) != 0)
                     {
                         icon = picLock.Image;
                     }
@@ -198,19 +198,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
               
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -242,7 +242,7 @@ namespace brameTix
                 }
                 else
                 {
-                    txtSign.Enabled = txtDesc.Enabled = txtName.Enabled = bnImage.Enabled = bnDeleteImage.Enabled = ((SelectedObj.Flag & (int)DBFlags.dbfLocked) == 0);
+                    txtSign.Enabled = txtDesc.Enabled = txtName.Enabled = bnImage.Enabled = bnDeleteImage.Enabled = ((SelectedObj.Flag & IDBC.FLAG_READ_ONLY) == 0);
                     
                     laEntryname.Text = SelectedObj.Sign;
                     txtSign.Text = SelectedObj.Sign;
@@ -261,7 +261,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                
             }
             
@@ -278,12 +278,12 @@ namespace brameTix
             {
                 if (txtSign.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Sale, 21), labSign.Text), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), labSign.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 if (txtName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Sale, 21), laName.Text), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                
@@ -308,20 +308,20 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
               
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -332,7 +332,7 @@ namespace brameTix
         {
 
             ISignature obj = (ISignature)App.GetObjectMgr().GetSignatureList().CreateElement(App.GUID);
-            obj.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.General, 9));
+            obj.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 9));
             int index = table.Rows.Add(new object[] { picStateRed.Image, "", obj.Sign });
             
             table.Rows[index].Tag = obj;
@@ -369,17 +369,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
 
@@ -394,19 +394,19 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 
              
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Default, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
               
             }
             DataChanged = false;

@@ -61,13 +61,13 @@ namespace brameTix {
         /// Setzt alle texte
         /// </summary>
         public override void SetText() {
-            Text = LanMgr.Text(LanMgr.Section.Dialog, 16);
-            header.Caption = LanMgr.Text(LanMgr.Section.TaxRates, 49);
-            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.TaxRates, 51);
-            table.Columns[3].HeaderText = LanMgr.Text(LanMgr.Section.TaxRates, 17);
+            Text = LanMgr.Text(LanMgr.Section.Title, 16);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 49);
+            table.Columns[2].HeaderText = LanMgr.Text(LanMgr.Section.Label, 51);
+            table.Columns[3].HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
             laEntryname.Text = "";
-            labSign.Text    = LanMgr.Text(LanMgr.Section.TaxRates, 51);
-            laName.Text     = LanMgr.Text(LanMgr.Section.TaxRates, 17);
+            labSign.Text    = LanMgr.Text(LanMgr.Section.Label, 51);
+            laName.Text     = LanMgr.Text(LanMgr.Section.Label, 17);
             txtSign.MaxLength = 1;
         }
 
@@ -104,15 +104,15 @@ namespace brameTix {
             }
             catch (CashDeskException cde) {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException re) {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e) {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -153,7 +153,7 @@ namespace brameTix {
             }
             catch(System.Runtime.Remoting.RemotingException re) {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -167,12 +167,12 @@ namespace brameTix {
             try
             {
                 if (txtName.Text.Trim().Equals("")) {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.MessageBox, 21), laName.Text), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
 
                 if (txtPercent.Text.Trim().Equals("")) {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.MessageBox, 21), laPercent.Text), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laPercent.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
 
@@ -183,7 +183,7 @@ namespace brameTix {
                 }
 
                 if (perc < 0 || perc >= 100 ) {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.MessageBox, 21), laPercent.Text), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laPercent.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
 
@@ -195,15 +195,15 @@ namespace brameTix {
             }
             catch (CashDeskException cde) {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException re) {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e) {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -214,7 +214,7 @@ namespace brameTix {
         /// <returns>Das neue Objekt</returns>
         public override IDBO CreateNewEntry() {
             ITax elem = (ITax)App.GetObjectMgr().GetTaxList().CreateElement(App.GUID);
-            elem.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObject, 4));
+            elem.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 4));
             
             int cIndx = table.Rows.Add(new object[] {
                                          picStateRed.Image,
@@ -253,15 +253,15 @@ namespace brameTix {
             }
             catch (CashDeskException cde) {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException re) {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e) {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false; // QUAVEFENTableDialog property
         }
@@ -285,15 +285,15 @@ namespace brameTix {
             }
             catch (CashDeskException cde) {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException re) {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e) {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -340,7 +340,7 @@ namespace brameTix {
             }
             catch (System.Runtime.Remoting.RemotingException re) {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                 MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Dialog, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                 MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 

@@ -55,7 +55,7 @@ namespace brameTix
             catch ( System.Runtime.Remoting.RemotingException ex )
             {
                 LogMgr.Error( "Timeout für Remoteobjekte abgelaufen." + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
         }
 
@@ -73,14 +73,14 @@ namespace brameTix
 
         public override void SetText()
         {
-            this.Text = LanMgr.Text( LanMgr.Section.Application, 45 );
-            header.Caption = LanMgr.Text( LanMgr.Section.Admin, 208 );
-            table.Columns[1].HeaderText = LanMgr.Text( LanMgr.Section.Admin, 51 );
-            table.Columns[2].HeaderText = LanMgr.Text( LanMgr.Section.Admin, 17 );
+            this.Text = LanMgr.Text( LanMgr.Section.Title, 45 );
+            header.Caption = LanMgr.Text( LanMgr.Section.Label, 208 );
+            table.Columns[1].HeaderText = LanMgr.Text( LanMgr.Section.Label, 51 );
+            table.Columns[2].HeaderText = LanMgr.Text( LanMgr.Section.Label, 17 );
 
             laEntryname.Text = "";
-            labSign.Text = LanMgr.Text( LanMgr.Section.Admin, 51 );
-            laName.Text = LanMgr.Text( LanMgr.Section.Admin, 17 );
+            labSign.Text = LanMgr.Text( LanMgr.Section.Label, 51 );
+            laName.Text = LanMgr.Text( LanMgr.Section.Label, 17 );
 
             txtName.MaxLength = 40;
             txtSign.MaxLength = 4;
@@ -116,17 +116,17 @@ namespace brameTix
             catch ( CashDeskException cde )
             {
                 LogMgr.Error( cde.Message );
-                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( System.Runtime.Remoting.RemotingException ex )
             {
                 LogMgr.Error( "Timeout für Remoteobjekte abgelaufen." + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( Exception ex )
             {
                 LogMgr.Error( "Unerwarteter Fehler. " + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
         }
 
@@ -163,7 +163,7 @@ namespace brameTix
             catch ( System.Runtime.Remoting.RemotingException ex )
             {
                 LogMgr.Error( "Timeout für Remoteobjekte abgelaufen." + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
         }
 
@@ -176,13 +176,13 @@ namespace brameTix
             {
                 if ( txtName.Text.Trim().Equals( "" ) )
                 {
-                    MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.Common, 21 ), laName.Text ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                    MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.Info, 21 ), laName.Text ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
                     return false;
                 }
 
                 if ( txtSign.Text.Trim().Equals( "" ) )
                 {
-                    MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.Common, 21 ), labSign.Text ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                    MessageBox.Show( string.Format( LanMgr.Text( LanMgr.Section.Info, 21 ), labSign.Text ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
                     return false;
                 }
 
@@ -197,17 +197,17 @@ namespace brameTix
             catch ( CashDeskException cde )
             {
                 LogMgr.Error( cde.Message );
-                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( System.Runtime.Remoting.RemotingException ex )
             {
                 LogMgr.Error( "Timeout für Remoteobjekte abgelaufen." + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( Exception ex )
             {
                 LogMgr.Error( "Unerwarteter Fehler. " + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
 
             return false;
@@ -217,7 +217,7 @@ namespace brameTix
         {
             IUnits obj = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement( App.GUID );
 
-            obj.SetName( App.GUID, LanMgr.Text( LanMgr.Section.Defaults, 10 ) );
+            obj.SetName( App.GUID, LanMgr.Text( LanMgr.Section.NewObj, 10 ) );
 
             int newRow = table.Rows.Add( picStateRed.Image, obj.Sign, obj.Name );
             table.Rows[newRow].Tag = obj;
@@ -257,17 +257,17 @@ namespace brameTix
             catch ( CashDeskException cde )
             {
                 LogMgr.Error( cde.Message );
-                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( System.Runtime.Remoting.RemotingException ex )
             {
                 LogMgr.Error( "Timeout für Remoteobjekte abgelaufen." + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( Exception ex )
             {
                 LogMgr.Error( "Unerwarteter Fehler. " + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
 
             return false;
@@ -283,17 +283,17 @@ namespace brameTix
             catch ( CashDeskException cde )
             {
                 LogMgr.Error( cde.Message );
-                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( cde.Message, LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( System.Runtime.Remoting.RemotingException ex )
             {
                 LogMgr.Error( "Timeout für Remoteobjekte abgelaufen." + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110009 ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
             catch ( Exception ex )
             {
                 LogMgr.Error( "Unerwarteter Fehler. " + ex.Message );
-                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Application, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
+                MessageBox.Show( LanMgr.ErrorMessage( 110002, ex.Message ), LanMgr.Text( LanMgr.Section.Title, 3 ), MessageBoxButtons.OK, MessageBoxIcon.Error );
             }
 
             DataChanged = false;

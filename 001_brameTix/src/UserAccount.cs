@@ -91,7 +91,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex .Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -116,7 +116,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
         private void functions_AfterCheck(object sender, TreeViewEventArgs e)
@@ -186,60 +186,60 @@ namespace brameTix
 
         public override void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.COMMON, 10);
-            header.Caption = LanMgr.Text(LanMgr.Section.USERACCOUNTS, 33);
+            Text = LanMgr.Text(LanMgr.Section.Title, 10);
+            header.Caption = LanMgr.Text(LanMgr.Section.Label, 33);
 
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.USERACCOUNTS, 17);
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
             laEntryname.Text = "";
 
-            laDesc.Text = LanMgr.Text(LanMgr.Section.USERACCOUNTS, 18);
-            rbAdmin.Text = LanMgr.Text(LanMgr.Section.USERACCOUNTS, 39);
-            rbManager.Text = LanMgr.Text(LanMgr.Section.USERACCOUNTS, 40);
-            rbCasher.Text = LanMgr.Text(LanMgr.Section.USERACCOUNTS, 30);
-            link.Text = LanMgr.Text(LanMgr.Section.HELP, 1);
+            laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);
+            rbAdmin.Text = LanMgr.Text(LanMgr.Section.Label, 39);
+            rbManager.Text = LanMgr.Text(LanMgr.Section.Label, 40);
+            rbCasher.Text = LanMgr.Text(LanMgr.Section.Label, 30);
+            link.Text = LanMgr.Text(LanMgr.Section.Link, 1);
 
             Font font = new Font(functions.Font, FontStyle.Bold);
 
-            functions.Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 1));
+            functions.Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 1));
             functions.Nodes[0].NodeFont = font;
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 2));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 3));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 4));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 5));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 6));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 7));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 8));
-            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 9));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 2));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 3));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 4));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 5));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 6));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 7));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 8));
+            functions.Nodes[0].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 9));
 
-            functions.Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 20));
+            functions.Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 20));
             functions.Nodes[1].NodeFont = font;
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 21));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 22));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 23));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 24));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 25));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 26));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 27));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 28));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 29));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 30));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 31));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 32));
-            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 33));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 21));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 22));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 23));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 24));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 25));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 26));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 27));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 28));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 29));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 30));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 31));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 32));
+            functions.Nodes[1].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 33));
 
-            functions.Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 40));
+            functions.Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 40));
             functions.Nodes[2].NodeFont = font;
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 41));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 42));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 43));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 41));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 42));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 43));
 
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 44));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 45));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 46));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 47));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 48));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 49));
-            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.FUNCTIONGROUPS, 50));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 44));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 45));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 46));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 47));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 48));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 49));
+            functions.Nodes[2].Nodes.Add(LanMgr.Text(LanMgr.Section.Function, 50));
             functions.ExpandAll();
         }
 
@@ -275,17 +275,17 @@ namespace brameTix
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException e)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -334,7 +334,7 @@ namespace brameTix
             catch (System.Runtime.Remoting.RemotingException e)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             LoadFunctions(SelectedObj);
         }
@@ -346,7 +346,7 @@ namespace brameTix
             {
                 if (txtName.Text.Trim().Equals(""))
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.CONTROLS, 21), laName.Text), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
 
@@ -376,17 +376,17 @@ namespace brameTix
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException e)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -394,7 +394,7 @@ namespace brameTix
         public override IDBO CreateNewEntry()
         {
             IUserGroup obj = (IUserGroup)App.GetObjectMgr().GetUserGroupList().CreateElement(App.GUID);
-            obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.DBO, 2));
+            obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 2));
 
             int index = table.Rows.Add(nullImage, obj.Name);
             table.Rows[index].Tag = obj;
@@ -442,17 +442,17 @@ namespace brameTix
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException e)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -466,17 +466,17 @@ namespace brameTix
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException e)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             DataChanged = false;
         }
@@ -633,17 +633,17 @@ namespace brameTix
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (System.Runtime.Remoting.RemotingException e)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception e)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + e.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, e.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             finally
             {
@@ -695,7 +695,7 @@ namespace brameTix
                 catch (System.Runtime.Remoting.RemotingException e)
                 {
                     LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + e.Message);
-                    MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.COMMON, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
 
             }

@@ -29,17 +29,17 @@ namespace brameTix
 
 		public void SetText(IProduct product, string txtName)
 		{
-			Text = LanMgr.Text(LanMgr.Section.General, 216);
+			Text = LanMgr.Text(LanMgr.Section.Label, 216);
 			laName.Text = txtName;
-			labSalePrice.Text = LanMgr.Text(LanMgr.Section.General, 60);
+			labSalePrice.Text = LanMgr.Text(LanMgr.Section.Label, 60);
 			labMoney2.Text = ValutaMgr.Instance.Sign;
-			linkCount.Text = LanMgr.Text(LanMgr.Section.General, 61);
-			labTax.Text = LanMgr.Text(LanMgr.Section.General, 50);
-			chbUnitCalculate.Text = LanMgr.Text(LanMgr.Section.Orders, 24);
-			chbPriceCalculate.Text = LanMgr.Text(LanMgr.Section.Orders, 205);
-			chbMinute.Text = LanMgr.Text(LanMgr.Section.General, 310);
-			rbEAN13.Text = LanMgr.Text(LanMgr.Section.General, 62);
-			rbEAN8.Text = LanMgr.Text(LanMgr.Section.General, 309);
+			linkCount.Text = LanMgr.Text(LanMgr.Section.Label, 61);
+			labTax.Text = LanMgr.Text(LanMgr.Section.Label, 50);
+			chbUnitCalculate.Text = LanMgr.Text(LanMgr.Section.Info, 24);
+			chbPriceCalculate.Text = LanMgr.Text(LanMgr.Section.Info, 205);
+			chbMinute.Text = LanMgr.Text(LanMgr.Section.Label, 310);
+			rbEAN13.Text = LanMgr.Text(LanMgr.Section.Label, 62);
+			rbEAN8.Text = LanMgr.Text(LanMgr.Section.Label, 309);
 			labMoney2.Text = ValutaMgr.Instance.Sign;
 		}
 
@@ -151,7 +151,7 @@ namespace brameTix
 			catch (System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -284,36 +284,36 @@ namespace brameTix
 		{
 			if (string.IsNullOrEmpty(txtName.Text))
 			{
-				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Orders, 21), laName.Text),
-					LanMgr.Text(LanMgr.Section.ErrorMessages, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text),
+					LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 
 			if (rbEAN13.Checked && !string.IsNullOrEmpty(txtEAN.Text) && txtEAN.Text.Length != 13)
 			{
-				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Orders, 21), LanMgr.Text(LanMgr.Section.General, 62)),
-					LanMgr.Text(LanMgr.Section.ErrorMessages, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 62)),
+					LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 
 			if (rbEAN8.Checked && !string.IsNullOrEmpty(txtEAN8.Text) && txtEAN8.Text.Length != 8)
 			{
-				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Orders, 21), LanMgr.Text(LanMgr.Section.General, 309)),
-					LanMgr.Text(LanMgr.Section.ErrorMessages, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 309)),
+					LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 
 			if (cbUnits.SelectedIndex < 0)
 			{
-				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Orders, 21), linkCount.Text),
-					LanMgr.Text(LanMgr.Section.ErrorMessages, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), linkCount.Text),
+					LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
 				return false;
 			}
 
 			if (cbTax.SelectedIndex == 0)
 			{
-				DialogResult dialogResult = MessageBox.Show(LanMgr.Text(LanMgr.Section.Products, 33),
-					LanMgr.Text(LanMgr.Section.ErrorMessages, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+				DialogResult dialogResult = MessageBox.Show(LanMgr.Text(LanMgr.Section.Question, 33),
+					LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question);
 				if (dialogResult == DialogResult.No)
 					return false;
 			}
@@ -386,19 +386,19 @@ namespace brameTix
 			catch (CashDeskException ex)
 			{
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}
@@ -422,19 +422,19 @@ namespace brameTix
 			catch (CashDeskException ex)
 			{
 				LogMgr.Error(ex.Message);
-				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (System.Runtime.Remoting.RemotingException ex)
 			{
 				LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 			catch (Exception ex)
 			{
 				LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.ErrorMessages, 3),
+				MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3),
 					MessageBoxButtons.OK, MessageBoxIcon.Error);
 			}
 		}

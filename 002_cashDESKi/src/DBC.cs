@@ -47,7 +47,9 @@ namespace cashDESKi {
       /// <summary>dieses Jahr</summary>                  
       ThisYear,
       /// <summary>letzten 12 Monate</summary>
-      Last12Month              
+      Last12Month,
+      /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
+      Last30
     };
   
     /// <summary>
