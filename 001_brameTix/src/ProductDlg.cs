@@ -11,7 +11,6 @@ using System.Runtime.Remoting;
 using System.Windows.Forms;
 using cashDESKi;
 using cashDESKi.Client.dlg;
-using cashDESKi.Ctrls;
 using cashDESKi.QUAVEFEN;
 using cashDESKlan;
 using System.Linq;
@@ -94,7 +93,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -136,7 +135,7 @@ namespace brameTix
             {
                 IDBO[] obj = (IDBO[])this.cbProductGroups.Tag;
                 ProductGroupObj = (IProductGroup) obj[this.cbProductGroups.SelectedIndex];
-                header.Caption = String.Format("'{0}' {1}", this.ProductGroupObj == null ? "" : this.ProductGroupObj.Name, LanMgr.Text(LanMgr.Section.Products, 56));
+                header.Caption = String.Format("'{0}' {1}", this.ProductGroupObj == null ? "" : this.ProductGroupObj.Name, LanMgr.Text(LanMgr.Section.Label, 56));
                 this.SelectedObj = null;
                 LoadData(this.SelectedObj);
                 this.LoadSelectEntry(this.SelectedObj); 
@@ -144,7 +143,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             } 
         }
 
@@ -164,14 +163,14 @@ namespace brameTix
                     IProductLink link = (IProductLink)this.tableAddProduct.SelectedRows[0].Tag;
                     Boolean cbVal = false;
                     if (link != null)
-                        cbVal = link.IsFlagExists(IDBO.FLAG_PRODLINK_ADD_PRICE);
+                        cbVal = link.IsFlagExists(IProductLinkConst.FLAG_ADD_PRODUCT);
                     this.tbbProductAddPrice.Checked = cbVal;
                 }
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -181,7 +180,7 @@ namespace brameTix
             {
                 if (SelectedObj.GetProductLinkList().Count == 3)
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 76), 3), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 76), 3), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return;
                 }
                 SearchProductDlg frm = new SearchProductDlg(null);
@@ -192,7 +191,7 @@ namespace brameTix
                     IProductLinkList plLinks = SelectedObj.GetProductLinkList();
                     if (plLinks.Count > 0 && plLinks.GetByDbid(selProd.Dbid) != null)
                     {
-                        MessageBox.Show("Produkt ist bereits zugewiesen.", LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show("Produkt ist bereits zugewiesen.", LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return;
                     }
                     IProductLink newObj = (IProductLink)plLinks.CreateElement(App.GUID);
@@ -208,7 +207,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -229,7 +228,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -243,16 +242,16 @@ namespace brameTix
                     DataGridViewRow row = tableAddProduct.SelectedRows[0];
                     IProductLink obj = (IProductLink)row.Tag;
                     if (tbbProductAddPrice.Checked)
-                        obj.SetFlag(App.GUID, obj.Flag | IDBO.FLAG_PRODLINK_ADD_PRICE);
+                        obj.SetFlag(App.GUID, obj.Flag | IProductLinkConst.FLAG_ADD_PRODUCT);
                     else
-                        obj.SetFlag(App.GUID, obj.Flag & ~IDBO.FLAG_PRODLINK_ADD_PRICE);
-                    tableAddProduct.SelectedRows[0].Cells[0].Value = obj.IsFlagExists(IDBO.FLAG_PRODLINK_ADD_PRICE) ? picProductAdd.Image : nullImage;
+                        obj.SetFlag(App.GUID, obj.Flag & ~IProductLinkConst.FLAG_ADD_PRODUCT);
+                    tableAddProduct.SelectedRows[0].Cells[0].Value = obj.IsFlagExists(IProductLinkConst.FLAG_ADD_PRODUCT) ? picProductAdd.Image : nullImage;
                 }
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -327,7 +326,7 @@ namespace brameTix
                 return;
             DataChanged = true;
             IProductVariant obj = (IProductVariant)this.SelectedObj.GetVariantList().CreateElement(App.GUID);
-            obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Products, 215));
+            obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 215));
             ITax tax = App.GetObjectMgr().GetTaxList().GetByTax(19);
             obj.SetTaxID(App.GUID, tax.Dbid);
             VariantEditDlg e1 = new VariantEditDlg(this.SelectedObj, obj, this.txtName.Text);
@@ -352,7 +351,7 @@ namespace brameTix
             if (tableVariant.SelectedRows.Count > 0)
             {
                 IProductVariant obj = (IProductVariant)tableVariant.SelectedRows[0].Tag;
-                tbDefaultSelect.Checked = obj != null && obj.IsFlagExists(IDBO.FLAG_FAVOURITE);
+                tbDefaultSelect.Checked = obj != null && obj.IsFlagExists(IDBC.FLAG_DEFAULT);
                 tbDeleteVariant.Enabled = SelectedObj.GetVariantList().GetAllClientsObj(App.GUID).Length > 1;
                 tbVariantEdit.Enabled = true;
             } else {
@@ -389,25 +388,25 @@ namespace brameTix
                     DataGridViewRow row = tableVariant.SelectedRows[0];
                     IProductVariant obj = (IProductVariant)row.Tag;
                     if (tbDefaultSelect.Checked)
-                        obj.SetFlag(App.GUID, obj.Flag | IDBO.FLAG_FAVOURITE);
+                        obj.SetFlag(App.GUID, obj.Flag | IDBC.FLAG_DEFAULT);
                     else
-                        obj.SetFlag(App.GUID, obj.Flag & ~IDBO.FLAG_FAVOURITE);
+                        obj.SetFlag(App.GUID, obj.Flag & ~IDBC.FLAG_DEFAULT);
                     for (int i = 0; i < tableVariant.Rows.Count; i++)
                     {
                         IProductVariant obj2 = (IProductVariant)tableVariant.Rows[i].Tag;
                         if (obj2.Dbid != obj.Dbid)
                         { 
-                            obj2.SetFlag(App.GUID, obj2.Flag & ~IDBO.FLAG_FAVOURITE);
+                            obj2.SetFlag(App.GUID, obj2.Flag & ~IDBC.FLAG_DEFAULT);
                             tableVariant.Rows[i].Cells[0].Value = nullImage;
                         }
                     }
-                    tableVariant.SelectedRows[0].Cells[0].Value = obj.IsFlagExists(IDBO.FLAG_FAVOURITE) ? picFav.Image : nullImage;
+                    tableVariant.SelectedRows[0].Cells[0].Value = obj.IsFlagExists(IDBC.FLAG_DEFAULT) ? picFav.Image : nullImage;
                 }
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -422,22 +421,22 @@ namespace brameTix
 
         public override void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.Common, 21);
-            header.Caption = String.Format("'{0}' {1}", this.ProductGroupObj == null ? "" : this.ProductGroupObj.Name, LanMgr.Text(LanMgr.Section.Products, 56));
-            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Products, 17);
+            this.Text = LanMgr.Text(LanMgr.Section.Title, 21);
+            header.Caption = String.Format("'{0}' {1}", this.ProductGroupObj == null ? "" : this.ProductGroupObj.Name, LanMgr.Text(LanMgr.Section.Label, 56));
+            table.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 17);
             laEntryname.Text = "";
-            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.GUIText, 21);
-            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.GUIText, 23);
-            tabPage1.Text = LanMgr.Text(LanMgr.Section.Tabs, 4);
-            laName.Text = LanMgr.Text(LanMgr.Section.Products, 17);
-            laDesc.Text = LanMgr.Text(LanMgr.Section.Products, 18);
+            tbNew.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 21);
+            tbDelete.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 23);
+            tabPage1.Text = LanMgr.Text(LanMgr.Section.Tab, 4);
+            laName.Text = LanMgr.Text(LanMgr.Section.Label, 17);
+            laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);
             txtName.MaxLength = 40;
             txtDesc.MaxLength = 200;
-            dataGridViewTextBoxColumn1.HeaderText = LanMgr.Text(LanMgr.Section.Products, 216);
-            colVarPercent.HeaderText = LanMgr.Text(LanMgr.Section.Products, 50);
-            colVarUnit.HeaderText = LanMgr.Text(LanMgr.Section.Products, 103);
-            dataGridViewTextBoxColumn2.HeaderText = LanMgr.Text(LanMgr.Section.Products, 57);
-            tabPage2.Text = LanMgr.Text(LanMgr.Section.Tabs, 5);
+            dataGridViewTextBoxColumn1.HeaderText = LanMgr.Text(LanMgr.Section.Label, 216);
+            colVarPercent.HeaderText = LanMgr.Text(LanMgr.Section.Label, 50);
+            colVarUnit.HeaderText = LanMgr.Text(LanMgr.Section.Label, 103);
+            dataGridViewTextBoxColumn2.HeaderText = LanMgr.Text(LanMgr.Section.Label, 57);
+            tabPage2.Text = LanMgr.Text(LanMgr.Section.Tab, 5);
             chbFlagBonus.Text = LanMgr.Text(LanMgr.Section.Info, 25);
             chbFlagTax.Text = LanMgr.Text(LanMgr.Section.Info, 206);
             chbFlagPriceChange.Text = LanMgr.Text(LanMgr.Section.Info, 26);
@@ -445,17 +444,17 @@ namespace brameTix
             chbFlagLock.Text = LanMgr.Text(LanMgr.Section.Info, 27);
             chbLockNotPLU.Text = LanMgr.Text(LanMgr.Section.Info, 28);
             chbFlagPrint.Text = LanMgr.Text(LanMgr.Section.Info, 71);
-            labIDNo.Text = LanMgr.Text(LanMgr.Section.Products, 159);
+            labIDNo.Text = LanMgr.Text(LanMgr.Section.Label, 159);
             chbFlagDrink.Text = LanMgr.Text(LanMgr.Section.Info, 207);
             chbFlagCook.Text = LanMgr.Text(LanMgr.Section.Info, 208);
-            tabPage3.Text = LanMgr.Text(LanMgr.Section.Tabs, 6);
+            tabPage3.Text = LanMgr.Text(LanMgr.Section.Tab, 6);
             labInfoAddProduct.Text = LanMgr.Text(LanMgr.Section.Info, 31);
-            ColAddProdName.HeaderText = LanMgr.Text(LanMgr.Section.Products, 55);
-            ColAddProdPrice.HeaderText = LanMgr.Text(LanMgr.Section.Products, 57);
-            tbbProductAdd.ToolTipText = LanMgr.Text(LanMgr.Section.GUIText, 31);
-            tbbProductRemove.ToolTipText = LanMgr.Text(LanMgr.Section.GUIText, 32);
-            tbbProductAddPrice.ToolTipText = LanMgr.Text(LanMgr.Section.GUIText, 33);
-            tabPage4.Text = LanMgr.Text(LanMgr.Section.Products, 158);
+            ColAddProdName.HeaderText = LanMgr.Text(LanMgr.Section.Label, 55);
+            ColAddProdPrice.HeaderText = LanMgr.Text(LanMgr.Section.Label, 57);
+            tbbProductAdd.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 31);
+            tbbProductRemove.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 32);
+            tbbProductAddPrice.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 33);
+            tabPage4.Text = LanMgr.Text(LanMgr.Section.Label, 158);
         }
 
         public override void LoadData(IDBO toSelect)
@@ -487,17 +486,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 
         }
@@ -529,7 +528,7 @@ namespace brameTix
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -544,17 +543,17 @@ namespace brameTix
                 catch (CashDeskException ex)
                 {
                     LogMgr.Error(ex.Message);
-                    MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch (RemotingException ex)
                 {
                     LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                    MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
                 catch (Exception ex)
                 {
                     LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                    MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 }
             }
             return false;
@@ -563,11 +562,11 @@ namespace brameTix
         public override IDBO CreateNewEntry()
         {
             IProduct obj = (IProduct)this.ProductGroupObj.GetProductList().CreateElement(App.GUID);
-            obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Articles, 7));
+            obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 7));
             obj.SetProductGroupID(App.GUID, ProductGroupObj.Dbid);
-            obj.SetFlag(App.GUID, obj.Flag | IDBO.FLAG_DISCOUNT | IDBO.FLAG_FLAG_TAX);
+            obj.SetFlag(App.GUID, obj.Flag | IProductConst.FLAG_CAN_BONUS | IProductConst.FLAG_CAN_TAX);
             IProductVariant var = (IProductVariant)obj.GetVariantList().CreateElement(App.GUID);
-            var.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Products, 215));
+            var.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 215));
             int added = table.Rows.Add(nullImage, obj.Name);
             this.table.Rows[added].Tag = obj;
             this.table.CurrentCell = this.table.Rows[added].Cells[1];
@@ -605,17 +604,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
@@ -629,17 +628,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             this.DataChanged = false;
         }
@@ -660,7 +659,7 @@ namespace brameTix
                 for (int i = 0; i < o.Count; i++)
                 {
                     IProductGroup obj = (IProductGroup)o[i];
-                    if (obj.IsFlagExists(IDBO.FLAG_ADDITIONAL_PRODUCT))
+                    if (obj.IsFlagExists(IProductGroupConst.FLAG_PAWN))
                         continue;
                     cbProductGroups.Items.Add(obj.Name);
                     tmpList.Add(obj);
@@ -681,17 +680,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -738,7 +737,7 @@ namespace brameTix
                         int added = this.tableVariant.Rows.Add(nullImage, obj.Name, tax != null ? tax.Percent.ToString("0.00") + "%" : "",
                             Convert.ToInt32(obj.Quantity) + " " + (unit != null ? unit.Sign : ""), obj.SalesPrice.ToString("0.00"));
                         this.tableVariant.Rows[added].Tag = obj;
-                        this.tableVariant.Rows[added].Cells[0].Value = obj.IsFlagExists(IDBO.FLAG_FAVOURITE) ? picFav.Image : nullImage;
+                        this.tableVariant.Rows[added].Cells[0].Value = obj.IsFlagExists(IDBC.FLAG_DEFAULT) ? picFav.Image : nullImage;
                     }
                     tableVariant_SelectionChanged(tableVariant, null);
                 }
@@ -747,17 +746,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -776,7 +775,7 @@ namespace brameTix
                     if (p != null)
                     {
                         Image img = nullImage;
-                        if (obj.IsFlagExists(IDBO.FLAG_PRODLINK_ADD_PRICE))
+                        if (obj.IsFlagExists(IProductLinkConst.FLAG_ADD_PRODUCT))
                             img = picProductAdd.Image;
                         IProductVariant var = p.GetFirstVariant();
                         int added = this.tableAddProduct.Rows.Add(img, p.Name, var != null ? var.SalesPrice.ToString("0.00") : "0");
@@ -788,17 +787,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -827,12 +826,12 @@ namespace brameTix
         {
             if (this.txtName.Text.Trim().Equals(""))
             {
-                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), this.laName.Text), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), this.laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (this.ProductGroupObj == null)
             {
-                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), "product group"), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), "product group"), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
@@ -840,7 +839,7 @@ namespace brameTix
             {
                 if (this.tableVariant.Rows.Count == 0)
                 {
-                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Products, 216)), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 216)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                     return false;
                 }
                 for (int i = 0; i < SelectedObj.GetVariantList().Count; i++)
@@ -850,17 +849,17 @@ namespace brameTix
                         continue;
                     if (obj.Name.Trim().Equals(""))
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Products, 216)), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 216)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                     if (!string.IsNullOrEmpty(obj.EAN) && obj.EAN.Length != 13 && obj.EAN.Length != 8)
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Products, 62)), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 62)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                     if (obj.Quantity == 0)
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Products, 208)), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), LanMgr.Text(LanMgr.Section.Label, 208)), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                         return false;
                     }
                 }
@@ -891,21 +890,21 @@ namespace brameTix
             }
             else
             {
-                this.chbFlagBonus.Checked = this.SelectedObj.IsFlagExists(IDBO.FLAG_DISCOUNT);
-                this.chbFlagTax.Checked = this.SelectedObj.IsFlagExists(IDBO.FLAG_FLAG_TAX);
-                this.chbFlagPriceChange.Checked = this.SelectedObj.IsFlagExists(IDBO.FLAG_CHANGEABLE_PRODUCT_PRICE);
-                this.chbFlagNameChange.Checked = this.SelectedObj.IsFlagExists(IDBO.FLAG_CHANGEABLE_PRODUCT_NAME);
-                this.chbFlagLock.Checked = this.SelectedObj.IsFlagExists(IDBO.FLAG_LOCKED);
-                this.chbLockNotPLU.Checked = this.chbFlagLock.Checked && this.SelectedObj.IsFlagExists(IDBO.FLAG_LOCKED_AND_NOT_FAV);
-                this.chbFlagPrint.Checked = this.SelectedObj.IsFlagExists(IDBO.FLAG_RECEIPT_ITEMS);
+                this.chbFlagBonus.Checked = this.SelectedObj.IsFlagExists(IProductConst.FLAG_CAN_BONUS);
+                this.chbFlagTax.Checked = this.SelectedObj.IsFlagExists(IProductConst.FLAG_CAN_TAX);
+                this.chbFlagPriceChange.Checked = this.SelectedObj.IsFlagExists(IProductConst.FLAG_CAN_PRICE_CHANGE);
+                this.chbFlagNameChange.Checked = this.SelectedObj.IsFlagExists(IProductConst.FLAG_CAN_NAME_CHANGE);
+                this.chbFlagLock.Checked = this.SelectedObj.IsFlagExists(IProductConst.FLAG_LOCK);
+                this.chbLockNotPLU.Checked = this.chbFlagLock.Checked && this.SelectedObj.IsFlagExists(IProductConst.FLAG_CAN_PLU_SALE);
+                this.chbFlagPrint.Checked = this.SelectedObj.IsFlagExists(IProductConst.FLAG_PRODUCT_SEPERATE_PRINT);
                 if (this.chbFlagPrint.Checked)
                     this.txtIDNo.Text = this.SelectedObj.IdNo;
                 else
                     this.txtIDNo.Text = "";
                 if (App.GetLicenseMgr().IsValid(ILicenseConst.LID.PRO_KITCHEN))
                 {
-                    this.chbFlagDrink.Checked = SelectedObj.IsFlagExists(IDBO.FLAG_FLAG_DRINK);
-                    this.chbFlagCook.Checked = SelectedObj.IsFlagExists(IDBO.FLAG_FLAG_COOK);
+                    this.chbFlagDrink.Checked = SelectedObj.IsFlagExists(IProductConst.FLAG_PRINT_DRINK);
+                    this.chbFlagCook.Checked = SelectedObj.IsFlagExists(IProductConst.FLAG_PRINT_COOK);
                 }
                 else
                     this.chbFlagDrink.Checked = this.chbFlagCook.Checked = false;
@@ -919,47 +918,47 @@ namespace brameTix
             if (this.SelectedObj != null)
             {
                 if (this.chbFlagBonus.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_DISCOUNT);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_CAN_BONUS);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_DISCOUNT);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_CAN_BONUS);
                 if (this.chbFlagTax.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_FLAG_TAX);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_CAN_TAX);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_FLAG_TAX);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_CAN_TAX);
                 if (this.chbFlagPriceChange.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_CHANGEABLE_PRODUCT_PRICE);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_CAN_PRICE_CHANGE);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_CHANGEABLE_PRODUCT_PRICE);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_CAN_PRICE_CHANGE);
                 if (this.chbFlagNameChange.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_CHANGEABLE_PRODUCT_NAME);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_CAN_NAME_CHANGE);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_CHANGEABLE_PRODUCT_NAME);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_CAN_NAME_CHANGE);
                 if (this.chbFlagLock.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_LOCKED);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_LOCK);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_LOCKED);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_LOCK);
                 if (this.chbFlagLock.Checked && this.chbLockNotPLU.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_LOCKED_AND_NOT_FAV);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_CAN_PLU_SALE);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_LOCKED_AND_NOT_FAV);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_CAN_PLU_SALE);
                 if (this.chbFlagPrint.Checked)
                 {
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_RECEIPT_ITEMS);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_PRODUCT_SEPERATE_PRINT);
                     this.SelectedObj.SetIdNo(App.GUID, this.txtIDNo.Text);
                 }
                 else
                 {
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_RECEIPT_ITEMS);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_PRODUCT_SEPERATE_PRINT);
                     this.SelectedObj.SetIdNo(App.GUID, "");
                 }
                 if (chbFlagDrink.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_FLAG_DRINK);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_PRINT_DRINK);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_FLAG_DRINK);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_PRINT_DRINK);
                 if (chbFlagCook.Checked)
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IDBO.FLAG_FLAG_COOK);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag | IProductConst.FLAG_PRINT_COOK);
                 else
-                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IDBO.FLAG_FLAG_COOK);
+                    this.SelectedObj.SetFlag(App.GUID, this.SelectedObj.Flag & ~IProductConst.FLAG_PRINT_COOK);
             }
             return SetEntryPage3();
         }
@@ -1031,17 +1030,17 @@ namespace brameTix
             catch (CashDeskException ex)
             {
                 LogMgr.Error(ex.Message);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (RemotingException ex)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             return false;
         }
