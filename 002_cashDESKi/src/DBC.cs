@@ -52,7 +52,9 @@ namespace cashDESKi {
       /// <summary>Tag, Monat, Jahr eines Datums (Statistik)</summary>
       Day,
       Month,
-      Year
+      Year,
+      /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
+      Last30
     };
   
     /// <summary>
