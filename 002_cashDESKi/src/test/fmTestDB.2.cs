@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using cashDESKlan;
-using Part;
 
 namespace cashDESKi.test
 {
@@ -60,7 +59,7 @@ namespace cashDESKi.test
 
             App.GetObjectMgr().GetUnitsList().Save(App.GUID);
 
-            IUnits unitsBeer = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Product, 73));
+            IUnits unitsBeer = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 73));
 
             ITax tax = App.GetObjectMgr().GetTaxList().GetByTax(19);
 

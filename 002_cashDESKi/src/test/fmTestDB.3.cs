@@ -4,8 +4,6 @@ namespace cashDESKi.test
 	using cashDESKlan;
 	using log4net;
 	using System.Windows.Forms;
-	using ICSharpCode.SharpZipLib.Zip;
-	using IWshRuntimeLibrary;
 
 	public partial class fmTestDB : Form
 	{
@@ -59,7 +57,7 @@ namespace cashDESKi.test
 			element6.SetName(this.App.GUID, "Centiliter");
 			element6.SetSign(this.App.GUID, "cl");
 			this.App.GetObjectMgr().GetUnitsList().Save(this.App.GUID);
-			IUnits byName = this.App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Special, 0x49));
+			IUnits byName = this.App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 0x49));
 			ITax tax = this.App.GetObjectMgr().GetTaxList().GetByTax(19f);
 			IProduct element7;
 			IProductGroup element8 = (IProductGroup) this.App.GetObjectMgr().GetProductGroupMainList().CreateElement(this.App.GUID);

@@ -54,7 +54,7 @@ namespace cashDESKi.test
             unitKreativ.SetSign(App.GUID, "Kr.");
             this.App.GetObjectMgr().GetUnitsList().Save( App.GUID);
 
-			this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.EditData, 73 ) );
+			this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.Label, 73 ) );
             ITax iTax = this.App.GetObjectMgr().GetTaxList().GetByTax( 19); // MWST 19
 
 			int iImage = 0;
@@ -146,7 +146,7 @@ namespace cashDESKi.test
             this.App.GetObjectMgr().ResetProductGroupMainList();
 		}
 
-		private void CreateDalrivioData( bool installBooking )
+		private void CreateEmmaData( bool installBooking )
 		{
 			ICompany rootCompany = (this.App.GetObjectMgr ().GetCompanyList ()[0]) as ICompany;
 			if( !this.ProductOnly )
@@ -191,10 +191,10 @@ namespace cashDESKi.test
             unitPack.SetSign(App.GUID, "P");
             this.App.GetObjectMgr().GetUnitsList().Save( App.GUID);
 
-			IUnits unitStk = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.EditData, 73 ) );
-			IUnits unitL = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.EditData, 71 ) );
-			IUnits unitPf = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.EditData, 67 ) );
-			IUnits unitKg = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.EditData, 63 ) );
+			IUnits unitStk = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.Label, 73 ) );
+			IUnits unitL = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.Label, 71 ) );
+			IUnits unitPf = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.Label, 67 ) );
+			IUnits unitKg = this.App.GetObjectMgr ().GetUnitsList ().GetByName ( cashDESKlan.LanMgr.Text( LanMgr.Section.Label, 63 ) );
             ITax iTaxVL = this.App.GetObjectMgr().GetTaxList().GetByTax( 19); // MWST 19
 			ITax iTaxRM = this.App.GetObjectMgr ().GetTaxList ().GetByTax ( 7); // MWST 7
 
@@ -203,7 +203,7 @@ namespace cashDESKi.test
 			// Blumenerde
 			IProductGroup grp0 = (this.App.GetObjectMgr ().GetProductGroupMainList ().CreateElement ( App.GUID)) as IProductGroup;
             grp0.SetName(App.GUID, "Blumenerde");
-            grp0.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilDalrivio.Images[iImage++]));
+            grp0.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilEmma.Images[iImage++]));
             grp0.SetFilialeActive( App.GUID, rootCompany.Dbid, true);
             SetDefaultProduct(grp0, "Aktiv Grünpflanzerde" , "", 5.95f, 20, unitL.Dbid, iTaxVL.Dbid, false, "10403556");
 			IProduct aktivErde = SetProduct(grp0, "Aktiv Pflanzenerde" , "", "Erde", 5.95f, 20, unitL.Dbid, iTaxVL.Dbid, "10402757");
@@ -234,7 +234,7 @@ namespace cashDESKi.test
             SetProductVariant(SetProduct(grp0, "Laugengebäck" , "", "Mix 8x", 2.39f, 400, unitPf.Dbid, iTaxRM.Dbid, "09953253"), "Brezel 8x", 2.29f, 752, unitPf.Dbid, iTaxRM.Dbid, false, false, "09952959");
 				IProductGroup kuchen = (grp0.GetProductGroupList().CreateElement( App.GUID)) as IProductGroup;
                 kuchen.SetName(App.GUID, "Kuchen / Torten");
-                kuchen.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilDalrivio.Images[iImage++]));
+                kuchen.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilEmma.Images[iImage++]));
                 kuchen.SetImageData(App.GUID, FileUtils.imageToByteArray(null));
                 SetDefaultProduct(kuchen, "Mandeltorte" , "mit Dunkelschokolade", 5.49f, 350, unitPf.Dbid, iTaxRM.Dbid, false, "19774459");
                 SetDefaultProduct(kuchen, "Kuchen der Saison" , "", 3.99f, 500, unitPf.Dbid, iTaxRM.Dbid, false, "19919959");
@@ -254,7 +254,7 @@ namespace cashDESKi.test
 			// Süß- / Backwaren
 			grp0 = (this.App.GetObjectMgr ().GetProductGroupMainList ().CreateElement ( App.GUID)) as IProductGroup;
             grp0.SetName(App.GUID, "Süß- / Backwaren");
-            grp0.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilDalrivio.Images[iImage++]));
+            grp0.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilEmma.Images[iImage++]));
             grp0.SetFilialeActive( App.GUID, rootCompany.Dbid, true);
             SetDefaultProduct(grp0, "Toblerone" , "", 1.29f, 100, unitPf.Dbid, iTaxRM.Dbid, false, "03990155");
             SetDefaultProduct(grp0, "Kinderschokolade" , "", 1.09f, 100, unitPf.Dbid, iTaxRM.Dbid, false, "03942659");
@@ -319,7 +319,7 @@ namespace cashDESKi.test
 			// Getränke
 			grp0 = (this.App.GetObjectMgr ().GetProductGroupMainList ().CreateElement ( App.GUID)) as IProductGroup;
             grp0.SetName(App.GUID, "Getränke");
-            grp0.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilDalrivio.Images[iImage++]));
+            grp0.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilEmma.Images[iImage++]));
             grp0.SetFilialeActive( App.GUID, rootCompany.Dbid, true);
             SetDefaultProduct(grp0, "Apfelschorle" , "", 0.69f, 500, unitStk.Dbid, iTaxRM.Dbid, false, "00605854");
             IProduct wasser = SetProduct(grp0, "Mineralwasser" , "", "Römer Naturel", 0.39f, 500, unitStk.Dbid, iTaxRM.Dbid, "00638258");
@@ -327,7 +327,7 @@ namespace cashDESKi.test
             SetDefaultProduct(grp0, "Volvic naturel" , "6 x 1,5l", 5.99f, 1, unitKiste.Dbid, iTaxRM.Dbid, false, "00581455");
 			IProductGroup limo = (grp0.GetProductGroupList().CreateElement( App.GUID)) as IProductGroup;
             limo.SetName(App.GUID, "Limonaden");
-            limo.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilDalrivio.Images[iImage++]));
+            limo.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilEmma.Images[iImage++]));
             limo.SetImageData(App.GUID, FileUtils.imageToByteArray(null));
             SetDefaultProduct(limo, "Cola-Mix" , "", 0.55f, 500, unitStk.Dbid, iTaxRM.Dbid, false, "00605755");
             SetDefaultProduct(limo, "Bio Birne" , "", 0.85f, 330, unitStk.Dbid, iTaxRM.Dbid, false, "12227853");
@@ -337,7 +337,7 @@ namespace cashDESKi.test
             SetProductVariant(SetProductVariant(SetProduct(limo, "Coca Cola" , "", "Dose", 0.55f, 250, unitStk.Dbid, iTaxRM.Dbid, "12157358"), "Zero Dose", 0.55f, 250, unitStk.Dbid, iTaxRM.Dbid, false, false, "12157457"), "Light", 0.69f, 330, unitStk.Dbid, iTaxRM.Dbid, false, false, "00642255");
 			IProductGroup bier = (grp0.GetProductGroupList().CreateElement( App.GUID)) as IProductGroup;
             bier.SetName(App.GUID, "Biere");
-            bier.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilDalrivio.Images[iImage++]));
+            bier.SetImageData(App.GUID, FileUtils.imageToByteArray(this.ilEmma.Images[iImage++]));
             bier.SetImageData(App.GUID, FileUtils.imageToByteArray(null));
             SetProductVariant(SetProduct(bier, "Rothaus Tannenzäpfle" , "", "6er", 4.39f, 1, unitPack.Dbid, iTaxRM.Dbid, "00806756"), "Kiste", 14.29f, 1, unitKiste.Dbid, iTaxRM.Dbid, false, false, "00801355");
             SetProductVariant(SetProduct(bier, "Alpirsbacher Spezial" , "", "6er", 4.99f, 1, unitPack.Dbid, iTaxRM.Dbid, "11737759"), "Kiste", 14.49f, 1, unitKiste.Dbid, iTaxRM.Dbid, false, false, "00814355");

@@ -5,13 +5,7 @@ using System.Management;
 using System.Media;
 using System.Drawing.Imaging;
 
-using Microsoft.PointOfService;
-using OPOSPOSPrinterLib;
 using cashDESKlan;
-using cashDESKi.device;
-using cashDESKi.net;
-using cashDESKi.objtree;
-using cashDESKi.objects.util;
 
 namespace cashDESKi.test
 {
@@ -85,7 +79,7 @@ namespace cashDESKi.test
             p.SetSign(App.GUID, "Gtr");
             App.GetObjectMgr().GetUnitsList().Save(App.GUID);
 
-            IUnits piece = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Common, 73));
+            IUnits piece = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 73));
             ITax taxH = App.GetObjectMgr().GetTaxList().GetByTax(19.0f);
             App.GetObjectMgr().GetTaxList().GetByTax(7.0f);
 

@@ -66,8 +66,8 @@ namespace cashDESKi.test {
 			unitsoff.SetSign(App.GUID, "m²");
 			App.GetObjectMgr().GetUnitsList().Save(App.GUID);
 
-			IUnits unitsArea = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.DB_Main_Units, 69));
-			IUnits unitsPiece = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.DB_Main_Units, 63));
+			IUnits unitsArea = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 69));
+			IUnits unitsPiece = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 63));
 
 			ITax tax19 = App.GetObjectMgr().GetTaxList().GetByTax(19);
 

@@ -68,7 +68,7 @@ namespace cashDESKi.test
             App.GetObjectMgr().GetUnitsList().Save( App.GUID );
 
             // GET STANDARD UNIT
-            App.GetObjectMgr().GetUnitsList().GetByName( LanMgr.Text( LanMgr.Section.Resource, 73 ) );
+            App.GetObjectMgr().GetUnitsList().GetByName( LanMgr.Text( LanMgr.Section.Label, 73 ) );
 
             // CREATE TAX LIST
             ITax oTax = App.GetObjectMgr().GetTaxList().GetByTax( 19f );
@@ -215,7 +215,7 @@ namespace cashDESKi.test
             App.GetObjectMgr().GetUnitsList().Save( App.GUID );
 
             // GET STANDARD UNIT
-            IUnits oStdUnit = App.GetObjectMgr().GetUnitsList().GetByName( LanMgr.Text( LanMgr.Section.Resource, 73 ) );
+            IUnits oStdUnit = App.GetObjectMgr().GetUnitsList().GetByName( LanMgr.Text( LanMgr.Section.Label, 73 ) );
 
             // CREATE TAX LIST
             ITax oTax = App.GetObjectMgr().GetTaxList().GetByTax( 19f );

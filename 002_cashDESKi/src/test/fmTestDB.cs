@@ -114,7 +114,7 @@ namespace cashDESKi.test
                     CreateShishaData((bool)AddData);
                     break;
                 case TestDBName.Schwarz:
-                    CreateSchwarzkopfData((bool)AddData);
+                    CreateGIGData((bool)AddData);
                     break;
                 case TestDBName.Barber:
                     CreateBarberData((bool)AddData);

@@ -65,8 +65,8 @@ namespace cashDESKi.test {
 			
 			App.GetObjectMgr().GetUnitsList().Save(App.GUID);
 			
-			IUnits unitsGlass=App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Units,73));
-			IUnits unitsL=App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Units,71));
+			IUnits unitsGlass=App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label,73));
+			IUnits unitsL=App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label,71));
 
 			ITax mwst=App.GetObjectMgr().GetTaxList().GetByTax(19);
 			
