@@ -291,7 +291,7 @@ namespace brameTix
         /// </summary>
         private void headerGriechisch_HeaderCaptionClick(object sender, EventArgs e)
         {
-            fmTestDB db = new fmTestDB(fmTestDB.TestDBName.Greek_Olympia, true);
+            fmTestDB db = new fmTestDB(fmTestDB.TestDBName.Gastro, true);
             db.ShowDialog();
         }
 
@@ -309,7 +309,7 @@ namespace brameTix
         /// </summary>
         private void headerGriechisch_HeaderCaptionClick_1(object sender, EventArgs e)
         {
-            fmTestDB db = new fmTestDB(fmTestDB.TestDBName.ShishaHKF, true);
+            fmTestDB db = new fmTestDB(fmTestDB.TestDBName.Shisha, true);
             db.ShowDialog();
         }
 

@@ -81,7 +81,7 @@ namespace brameTix.ctrlDebug
 
             // The connection reason is the default and is replaced only when the login button is
             // checked.
-            IAlarmConst.ReasonID _alarmID = IAlarmConst.ReasonID.InvalidConnection;
+            IAlarmConst.ReasonID _alarmID = IAlarmConst.ReasonID.AbortClientConnection;
             if (rbInvLogin.Checked)
             {
                 _alarmID = IAlarmConst.ReasonID.InvalidLogin;
