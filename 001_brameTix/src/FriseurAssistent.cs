@@ -99,7 +99,7 @@ namespace brameTix
             try
             {
                 // Load Data
-                WaitScreenDlg.ShowScreen(false, LanMgr.Text(LanMgr.Section.BONFORM, 1), LanMgr.Text(LanMgr.Section.BONFORM, 2));
+                WaitScreenDlg.ShowScreen(false, LanMgr.Text(LanMgr.Section.WaitScreen, 1), LanMgr.Text(LanMgr.Section.WaitScreen, 2));
                 LoadData();
 
                 // Toggle first row
@@ -249,12 +249,12 @@ namespace brameTix
         /// </summary>
         private void bnInstall_Click(object sender, EventArgs e)
         {
-            string sure = LanMgr.Text(LanMgr.Section.MODUL, 28);
+            string sure = LanMgr.Text(LanMgr.Section.Question, 28);
             if (!chbDeleteAll.Checked)
-                sure = LanMgr.Text(LanMgr.Section.MODUL, 27);
+                sure = LanMgr.Text(LanMgr.Section.Question, 27);
 
             if (MessageBox.Show(sure,
-                LanMgr.Text(LanMgr.Section.LOGIN, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+                LanMgr.Text(LanMgr.Section.Title, 5), MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
                 return;
 
             try
@@ -283,21 +283,21 @@ namespace brameTix
                 }
                 ((IDBO)App.GetObjectMgr().GetProductGroupMainList()).Save(App.GUID);
 
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.ARTIKEL, 168) + "\n\n" + LanMgr.Text(LanMgr.Section.ARTIKEL, 174),
-                    LanMgr.Text(LanMgr.Section.LOGIN, 1), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 168) + "\n\n" + LanMgr.Text(LanMgr.Section.Info, 174),
+                    LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
 
                 Close();
             }
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.LOGIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             catch (System.Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
                 MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-                    LanMgr.Text(LanMgr.Section.LOGIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -333,12 +333,12 @@ namespace brameTix
         /// </summary>
         public void SetText()
         {
-            this.Text = LanMgr.Text(LanMgr.Section.WINDOW_TITLE, 63);
-            header.Caption = LanMgr.Text(LanMgr.Section.LOGIN, 49);
-            header.Description = LanMgr.Text(LanMgr.Section.REPORT, 60);
-            laEntryname.Text = LanMgr.Text(LanMgr.Section.TABLE_HEADER, 158);
-            bnInstall.Text = LanMgr.Text(LanMgr.Section.BUTTON, 22);
-            chbDeleteAll.Text = LanMgr.Text(LanMgr.Section.ARTIKEL, 173);
+            this.Text = LanMgr.Text(LanMgr.Section.Menu, 63);
+            header.Caption = LanMgr.Text(LanMgr.Section.Title, 49);
+            header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 60);
+            laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 158);
+            bnInstall.Text = LanMgr.Text(LanMgr.Section.Button, 22);
+            chbDeleteAll.Text = LanMgr.Text(LanMgr.Section.Info, 173);
         }
 
         /// <summary>
@@ -346,60 +346,60 @@ namespace brameTix
         /// </summary>
         private void LoadUnits()
         {
-            uCut = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.NAME, 1));
+            uCut = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.FUnit, 1));
             if (uCut == null)
             {
                 uCut = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uCut.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 1));
-                uCut.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 2));
+                uCut.SetName(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 1));
+                uCut.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 2));
             }
 
-            uFoil = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.NAME, 3));
+            uFoil = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.FUnit, 3));
             if (uFoil == null)
             {
                 uFoil = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uFoil.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 3));
-                uFoil.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 4));
+                uFoil.SetName(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 3));
+                uFoil.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 4));
             }
 
-            uCreativ = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.NAME, 5));
+            uCreativ = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.FUnit, 5));
             if (uCreativ == null)
             {
                 uCreativ = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uCreativ.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 5));
-                uCreativ.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 6));
+                uCreativ.SetName(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 5));
+                uCreativ.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 6));
             }
 
-            uH = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.NAME, 7));
+            uH = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.FUnit, 7));
             if (uH == null)
             {
                 uH = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uH.SetName(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 7));
-                uH.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.NAME, 8));
+                uH.SetName(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 7));
+                uH.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.FUnit, 8));
             }
 
-            uMl = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.TABLE_HEADER, 73));
+            uMl = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 73));
             if (uMl == null)
             {
                 uMl = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uMl.SetName(App.GUID, LanMgr.Text(LanMgr.Section.TABLE_HEADER, 73));
-                uMl.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.TABLE_HEADER, 74));
+                uMl.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 73));
+                uMl.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.Label, 74));
             }
 
-            uCount = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.TABLE_HEADER, 63));
+            uCount = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 63));
             if (uCount == null)
             {
                 uCount = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uCount.SetName(App.GUID, LanMgr.Text(LanMgr.Section.TABLE_HEADER, 63));
-                uCount.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.TABLE_HEADER, 64));
+                uCount.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 63));
+                uCount.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.Label, 64));
             }
 
-            uGramm = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.TABLE_HEADER, 67));
+            uGramm = App.GetObjectMgr().GetUnitsList().GetByName(LanMgr.Text(LanMgr.Section.Label, 67));
             if (uGramm == null)
             {
                 uGramm = (IUnits)App.GetObjectMgr().GetUnitsList().CreateElement(App.GUID);
-                uGramm.SetName(App.GUID, LanMgr.Text(LanMgr.Section.TABLE_HEADER, 67));
-                uGramm.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.TABLE_HEADER, 68));
+                uGramm.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 67));
+                uGramm.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.Label, 68));
             }
 
             ((IDBO)App.GetObjectMgr().GetUnitsList()).Save(App.GUID);
@@ -441,18 +441,18 @@ namespace brameTix
             catch (CashDeskException cde)
             {
                 LogMgr.Error(cde.Message);
-                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.LOGIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(cde.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             catch (System.Runtime.Remoting.RemotingException re)
             {
                 LogMgr.Error("Timeout für Remoteobjekte abgelaufen." + re.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.LOGIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                MessageBox.Show(LanMgr.ErrorMessage(110009), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
             catch (System.Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
                 MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message),
-                    LanMgr.Text(LanMgr.Section.LOGIN, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
+                    LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Stop);
             }
         }
 
@@ -462,7 +462,7 @@ namespace brameTix
         private void LoadServices()
         {
             TreeNode hairs;
-            TreeNode hairsMain = table.Nodes.Add(LanMgr.Text(LanMgr.Section.TABLE_HEADER, 273));
+            TreeNode hairsMain = table.Nodes.Add(LanMgr.Text(LanMgr.Section.Label, 273));
             hairsMain.Tag = null;
             int i = 0;
             string name;
@@ -470,137 +470,137 @@ namespace brameTix
 
             #region DAMEN
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 2);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 2);
             ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             hairs = hairsMain.Nodes.Add(ipg.Name);
             hairs.Tag = ipg;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 1);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 1);
             hairs.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
                 SetProduct(ipg, name, "", "Youngstylist", 31f, 1, uCut.Dbid, tax19.Dbid, false),
                 "Stylist", 39f, 1, uCut.Dbid, tax19.Dbid, true, false),
                 "Topstylist", 47f, 1, uCut.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 2);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 2);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 18f, 1, uCut.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 4);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 4);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 27f, 1, uH.Dbid, tax19.Dbid);
 
             name = "Inoa";
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 35f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 3);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 3);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 22f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 5);
-            hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 1), 1.5f, 1, uFoil.Dbid, tax19.Dbid, true);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 5);
+            hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 1), 1.5f, 1, uFoil.Dbid, tax19.Dbid, true);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 6);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 6);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 45f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 18);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 18);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 15f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.TABLE_HEADER, 94);
+            name = LanMgr.Text(LanMgr.Section.Label, 94);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 0f, 1, uH.Dbid, tax19.Dbid);
 
             #endregion DAMEN
 
             #region HERREN
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 1);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 1);
             ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             hairs = hairsMain.Nodes.Add(ipg.Name);
             hairs.Tag = ipg;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 1);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 1);
             hairs.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
                 SetProduct(ipg, name, "", "Youngstylist", 19f, 1, uCut.Dbid, tax19.Dbid, false),
                 "Stylist", 21f, 1, uCut.Dbid, tax19.Dbid, true, false),
                 "Topstylist", 27f, 1, uCut.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 4);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 4);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 15f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 3);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 3);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 15f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 5);
-            hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 1), 1.5f, 1, uFoil.Dbid, tax19.Dbid, true);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 5);
+            hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 1), 1.5f, 1, uFoil.Dbid, tax19.Dbid, true);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 6);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 6);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 45f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 13);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 13);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 15f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 12);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 12);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 10f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 18);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 18);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 10f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.TABLE_HEADER, 94);
+            name = LanMgr.Text(LanMgr.Section.Label, 94);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 0f, 1, uH.Dbid, tax19.Dbid);
 
             #endregion HERREN
 
             #region KID´S
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 8);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 8);
             ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             hairs = hairsMain.Nodes.Add(ipg.Name);
             hairs.Tag = ipg;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 3);
-            hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 2), 15f, 1, uCut.Dbid, tax19.Dbid);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 3);
+            hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 2), 15f, 1, uCut.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 4);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 4);
             hairs.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 15), 5f, 1, uCut.Dbid, tax19.Dbid, false),
-                LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 16), 10f, 1, uCut.Dbid, tax19.Dbid, true, false),
-                LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 17), 20f, 1, uCut.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FProduct, 15), 5f, 1, uCut.Dbid, tax19.Dbid, false),
+                LanMgr.Text(LanMgr.Section.FProduct, 16), 10f, 1, uCut.Dbid, tax19.Dbid, true, false),
+                LanMgr.Text(LanMgr.Section.FProduct, 17), 20f, 1, uCut.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 18);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 18);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 5f, 1, uH.Dbid, tax19.Dbid);
 
             #endregion KID´S
 
             #region Kosmetik/Styling
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 9);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 9);
             ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             hairs = hairsMain.Nodes.Add(ipg.Name);
             hairs.Tag = ipg;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 19);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 19);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 320f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 20);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 20);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 799f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 7);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 7);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 6f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 8);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 8);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 8f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 9);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 9);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 6f, 1, uH.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 10);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 10);
             hairs.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 8f, 1, uH.Dbid, tax19.Dbid);
 
             #endregion Kosmetik/Styling
@@ -613,7 +613,7 @@ namespace brameTix
         {
             int i = 4;
 
-            string name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 10);
+            string name = LanMgr.Text(LanMgr.Section.FGroup, 10);
             IProductGroup ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
@@ -622,111 +622,111 @@ namespace brameTix
 
             #region Bürsten & Kämme
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 35);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 35);
             equipment.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.TABLE_HEADER, 215), 45.50f, 1, uCount.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 9), 49.50f, 1, uCount.Dbid, tax19.Dbid, false, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 8), 54.50f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.Label, 215), 45.50f, 1, uCount.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 9), 49.50f, 1, uCount.Dbid, tax19.Dbid, false, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 8), 54.50f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 36);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 36);
             equipment.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.TABLE_HEADER, 215), 79.90f, 1, uCount.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 10), 99.90f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.Label, 215), 79.90f, 1, uCount.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 10), 99.90f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 37);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 37);
             equipment.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 39.90f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 38);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 38);
             equipment.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
-                SetProduct(ipg, name, "", string.Format(LanMgr.Text(LanMgr.Section.UDEF, 11), 45),
+                SetProduct(ipg, name, "", string.Format(LanMgr.Text(LanMgr.Section.FDescription, 11), 45),
                 249f, 1, uCount.Dbid, tax19.Dbid, false),
-                string.Format(LanMgr.Text(LanMgr.Section.UDEF, 11), 55), 329f, 1, uCount.Dbid, tax19.Dbid, true, false),
-                string.Format(LanMgr.Text(LanMgr.Section.UDEF, 11), 60), 595f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                string.Format(LanMgr.Text(LanMgr.Section.FDescription, 11), 55), 329f, 1, uCount.Dbid, tax19.Dbid, true, false),
+                string.Format(LanMgr.Text(LanMgr.Section.FDescription, 11), 60), 595f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
             #endregion Bürsten & Kämme
 
             #region Fön/Trockner
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 14);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 14);
             IProductGroup ipgSub = CreateGroup(name, ipg.GetProductGroupList());
             ipgSub.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             TreeNode foen = equipment.Nodes.Add(ipgSub.Name);
             foen.Tag = ipgSub;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 26);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 26);
             foen.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
-                SetProduct(ipgSub, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 11.95f, 1, uCount.Dbid, tax19.Dbid, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 5), 12.95f, 1, uCount.Dbid, tax19.Dbid, true, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 13.95f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipgSub, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 11.95f, 1, uCount.Dbid, tax19.Dbid, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 5), 12.95f, 1, uCount.Dbid, tax19.Dbid, true, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 13.95f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 27);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 27);
             foen.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 16.95f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 28);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 28);
             foen.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 11.95f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 29);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 29);
             foen.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 12.95f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 30);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 30);
             foen.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 9.49f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 31);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 31);
             foen.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 9.95f, 1, uCount.Dbid, tax19.Dbid);
 
             #endregion Fön/Trockner
 
             #region Glätteisen
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 15);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 15);
             ipgSub = CreateGroup(name, ipg.GetProductGroupList());
             ipgSub.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             TreeNode glaetej = equipment.Nodes.Add(ipgSub.Name);
             glaetej.Tag = ipgSub;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 32);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 32);
             glaetej.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
                 SetProduct(ipgSub, name, "", "1200", 59.9f, 1, uCount.Dbid, tax19.Dbid, false),
                 "1500", 64.95f, 1, uCount.Dbid, tax19.Dbid, true, false),
                 "2000", 79.9f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 34);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 34);
             glaetej.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 16.95f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 33);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 33);
             glaetej.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 19.95f, 1, uCount.Dbid, tax19.Dbid);
 
             #endregion Glätteisen
 
             #region Haarschneider
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 16);
+            name = LanMgr.Text(LanMgr.Section.FGroup, 16);
             ipgSub = CreateGroup(name, ipg.GetProductGroupList());
             ipgSub.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
             TreeNode haarsch = equipment.Nodes.Add(ipgSub.Name);
             haarsch.Tag = ipgSub;
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 39);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 39);
             haarsch.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
                 SetProduct(ipgSub, name, "", "16", 44.95f, 1, uCount.Dbid, tax19.Dbid, false),
                 "19", 49.9f, 1, uCount.Dbid, tax19.Dbid, true, false),
                 "32", 59.9f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 40);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 40);
             haarsch.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 69.9f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 41);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 41);
             haarsch.Nodes.Add(name).Tag = SetDefaultProduct(ipgSub, name, "", 44.95f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 42);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 42);
             haarsch.Nodes.Add(name).Tag = SetProductVariant(
                 SetProduct(ipgSub, name, "", "10", 009.90f, 10, uCount.Dbid, tax19.Dbid, true),
                 "1", 000.99f, 1, uCount.Dbid, tax19.Dbid, false, true);
@@ -741,7 +741,7 @@ namespace brameTix
         {
             int i = 8;
 
-            string name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 11);
+            string name = LanMgr.Text(LanMgr.Section.FGroup, 11);
             IProductGroup ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
@@ -749,7 +749,7 @@ namespace brameTix
             coloring.Tag = ipg;
 
             #region Blondierung
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 43);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 43);
             coloring.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
                 SetProduct(ipg, name, "", "100", 04.99f, 100, uGramm.Dbid, tax19.Dbid, true),
@@ -758,36 +758,36 @@ namespace brameTix
             #endregion
 
             #region Farbe & Zubehör
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 44);
-            coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 12), 07.90f, 1, uCount.Dbid, tax19.Dbid);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 44);
+            coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 12), 07.90f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 45);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 45);
             coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 12.90f, 30, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 46);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 46);
             coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 17.90f, 250, uMl.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 47);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 47);
             coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 1.99f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 48);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 48);
             coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 1.99f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 49);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 49);
             coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 7.99f, 100, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 50);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 50);
             coloring.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 2.29f, 1, uCount.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 3.99f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 2.29f, 1, uCount.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 3.99f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 51);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 51);
             coloring.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 29.99f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 52);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 52);
             coloring.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 2.99f, 60, uMl.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 15.99f, 1000, uMl.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 2.99f, 60, uMl.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 15.99f, 1000, uMl.Dbid, tax19.Dbid, false, false);
 
             #endregion
         }
@@ -799,7 +799,7 @@ namespace brameTix
         {
             int i = 9;
 
-            string name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 12);
+            string name = LanMgr.Text(LanMgr.Section.FGroup, 12);
             IProductGroup ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
@@ -807,48 +807,48 @@ namespace brameTix
             hairCare.Tag = ipg;
 
             #region Shampoo
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 53);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 53);
             hairCare.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 12.99f, 250, uMl.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 29.90f, 1000, uMl.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 12.99f, 250, uMl.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 29.90f, 1000, uMl.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 54);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 54);
             hairCare.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 12.99f, 250, uMl.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 29.90f, 1000, uMl.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 12.99f, 250, uMl.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 29.90f, 1000, uMl.Dbid, tax19.Dbid, false, false);
             #endregion
 
             #region Conditioner
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 59);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 59);
             hairCare.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 16f, 450, uMl.Dbid, tax19.Dbid);
 
             #endregion
 
             #region Hair Styling
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 55);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 55);
             hairCare.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 14f, 125, uMl.Dbid, tax19.Dbid);
 
             #endregion
 
             #region Scalp & Hair Tonic
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 56);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 56);
             hairCare.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 7.80f, 50, uGramm.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 5), 14.00f, 85, uGramm.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 7.80f, 50, uGramm.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 5), 14.00f, 85, uGramm.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 57);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 57);
             hairCare.Nodes.Add(name).Tag = SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 7.80f, 50, uGramm.Dbid, tax19.Dbid, true),
-                LanMgr.Text(LanMgr.Section.UDEF, 5), 14.00f, 85, uGramm.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 7.80f, 50, uGramm.Dbid, tax19.Dbid, true),
+                LanMgr.Text(LanMgr.Section.FDescription, 5), 14.00f, 85, uGramm.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 58);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 58);
             hairCare.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 14.00f, 85, uGramm.Dbid, tax19.Dbid);
             #endregion
 
             #region Duschgel
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 60);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 60);
             hairCare.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, "", 29.00f, 100, uMl.Dbid, tax19.Dbid);
             #endregion
         }
@@ -860,7 +860,7 @@ namespace brameTix
         {
             int i = 10;
 
-            string name = LanMgr.Text(LanMgr.Section.FRISEUR_GRUPPE, 13);
+            string name = LanMgr.Text(LanMgr.Section.FGroup, 13);
             IProductGroup ipg = CreateGroup(name, mainList);
             ipg.SetImageData(App.GUID, cashDESKi.FileUtils.imageToByteArray(imageList.Images[i++]));
 
@@ -868,32 +868,32 @@ namespace brameTix
             hp.Tag = ipg;
 
             #region Perücken 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 21);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 21);
             hp.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 229f, 1, uCount.Dbid, tax19.Dbid, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 5), 379f, 1, uCount.Dbid, tax19.Dbid, true, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 529f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 229f, 1, uCount.Dbid, tax19.Dbid, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 5), 379f, 1, uCount.Dbid, tax19.Dbid, true, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 529f, 1, uCount.Dbid, tax19.Dbid, false, false);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 22);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 22);
             hp.Nodes.Add(name).Tag = SetProductVariant(
                 SetProductVariant(
-                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.UDEF, 4), 529f, 1, uCount.Dbid, tax19.Dbid, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 5), 759f, 1, uCount.Dbid, tax19.Dbid, true, false),
-                LanMgr.Text(LanMgr.Section.UDEF, 6), 995f, 1, uCount.Dbid, tax19.Dbid, false, false);
+                SetProduct(ipg, name, "", LanMgr.Text(LanMgr.Section.FDescription, 4), 529f, 1, uCount.Dbid, tax19.Dbid, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 5), 759f, 1, uCount.Dbid, tax19.Dbid, true, false),
+                LanMgr.Text(LanMgr.Section.FDescription, 6), 995f, 1, uCount.Dbid, tax19.Dbid, false, false);
             #endregion
 
             #region Toupet
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 23);
-            hp.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 3), 0f, 1, uCount.Dbid, tax19.Dbid);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 23);
+            hp.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 3), 0f, 1, uCount.Dbid, tax19.Dbid);
             #endregion
 
             #region Haarverlängerungen
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 24);
-            hp.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 7), 0f, 1, uCount.Dbid, tax19.Dbid);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 24);
+            hp.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 7), 0f, 1, uCount.Dbid, tax19.Dbid);
 
-            name = LanMgr.Text(LanMgr.Section.FRISEUR_ARTIKEL, 25);
-            hp.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.UDEF, 7), 0f, 1, uCount.Dbid, tax19.Dbid);
+            name = LanMgr.Text(LanMgr.Section.FProduct, 25);
+            hp.Nodes.Add(name).Tag = SetDefaultProduct(ipg, name, LanMgr.Text(LanMgr.Section.FDescription, 7), 0f, 1, uCount.Dbid, tax19.Dbid);
             #endregion
         }
 

@@ -102,27 +102,27 @@ namespace brameTix
         }
         public void SetText()
         {
-            Text = LanMgr.Text(LanMgr.Section.Glob8, 64);
+            Text = LanMgr.Text(LanMgr.Section.Menu, 64);
 
-            header.Caption = LanMgr.Text(LanMgr.Section.Glob1, 52);
-            header.Description = LanMgr.Text(LanMgr.Section.Glob2, 63);
-            headerAdmin.Caption = laEntryname.Text = LanMgr.Text(LanMgr.Section.Glob5, 39);
-            headerCompany.Caption = laCompanyEntryName.Text =  LanMgr.Text(LanMgr.Section.Glob5, 139);
-            headerProduct.Caption = laProductEntryName.Text = LanMgr.Text(LanMgr.Section.Glob5, 56);
+            header.Caption = LanMgr.Text(LanMgr.Section.HeaderT, 52);
+            header.Description = LanMgr.Text(LanMgr.Section.HeaderD, 63);
+            headerAdmin.Caption = laEntryname.Text = LanMgr.Text(LanMgr.Section.Label, 39);
+            headerCompany.Caption = laCompanyEntryName.Text =  LanMgr.Text(LanMgr.Section.Label, 139);
+            headerProduct.Caption = laProductEntryName.Text = LanMgr.Text(LanMgr.Section.Label, 56);
 
-            bnNext.Text = LanMgr.Text(LanMgr.Section.Admin, 10);
-            bnPreview.Text = LanMgr.Text(LanMgr.Section.Admin, 9); 
+            bnNext.Text = LanMgr.Text(LanMgr.Section.Button, 10);
+            bnPreview.Text = LanMgr.Text(LanMgr.Section.Button, 9); 
 
             // Privat
             tabPage1.Text = LanMgr.Text(LanMgr.Section.Tab, 4);
-            laName.Text = LanMgr.Text(LanMgr.Section.Glob5, 17);
-            laDesc.Text = LanMgr.Text(LanMgr.Section.Glob5, 18);
+            laName.Text = LanMgr.Text(LanMgr.Section.Label, 17);
+            laDesc.Text = LanMgr.Text(LanMgr.Section.Label, 18);
 
-            labTaxNo.Text =  LanMgr.Text(LanMgr.Section.Glob5, 210);
-            labSalesTaxNo.Text = LanMgr.Text(LanMgr.Section.Glob5, 211);
-            labBank.Text = LanMgr.Text(LanMgr.Section.Glob5, 264);
-            labKonto.Text = LanMgr.Text(LanMgr.Section.Glob5, 265);
-            labBLZ.Text =  LanMgr.Text(LanMgr.Section.Glob5, 266);
+            labTaxNo.Text =  LanMgr.Text(LanMgr.Section.Label, 210);
+            labSalesTaxNo.Text = LanMgr.Text(LanMgr.Section.Label, 211);
+            labBank.Text = LanMgr.Text(LanMgr.Section.Label, 264);
+            labKonto.Text = LanMgr.Text(LanMgr.Section.Label, 265);
+            labBLZ.Text =  LanMgr.Text(LanMgr.Section.Label, 266);
             txtBank.MaxLength = 40;
             txtKonto.MaxLength = 10;
             txtBLZ.MaxLength = 10;
@@ -130,17 +130,17 @@ namespace brameTix
 
             // Kontakt
             tabPage2.Text = LanMgr.Text(LanMgr.Section.Tab, 13);
-            laStreet1.Text = LanMgr.Text(LanMgr.Section.Glob5, 13) + " 1";
-            laStreet2.Text = label4.Text = LanMgr.Text(LanMgr.Section.Glob5, 13) + " 2";
-            label5.Text = laPostcode.Text = LanMgr.Text(LanMgr.Section.Glob5, 14) + " / " + LanMgr.Text(LanMgr.Section.Glob5, 15);
-            label6.Text = laCountry.Text = LanMgr.Text(LanMgr.Section.Glob5, 41);
-            label7.Text = laPhone.Text = LanMgr.Text(LanMgr.Section.Glob5, 26);
-            laFax.Text =  LanMgr.Text(LanMgr.Section.Glob5, 28);
-            labEmail.Text = LanMgr.Text(LanMgr.Section.Glob5, 42);
-            labWeb.Text =  LanMgr.Text(LanMgr.Section.Glob5, 29);
+            laStreet1.Text = LanMgr.Text(LanMgr.Section.Label, 13) + " 1";
+            laStreet2.Text = label4.Text = LanMgr.Text(LanMgr.Section.Label, 13) + " 2";
+            label5.Text = laPostcode.Text = LanMgr.Text(LanMgr.Section.Label, 14) + " / " + LanMgr.Text(LanMgr.Section.Label, 15);
+            label6.Text = laCountry.Text = LanMgr.Text(LanMgr.Section.Label, 41);
+            label7.Text = laPhone.Text = LanMgr.Text(LanMgr.Section.Label, 26);
+            laFax.Text =  LanMgr.Text(LanMgr.Section.Label, 28);
+            labEmail.Text = LanMgr.Text(LanMgr.Section.Label, 42);
+            labWeb.Text =  LanMgr.Text(LanMgr.Section.Label, 29);
 
             // Persönliche Daten
-            txtPostCode.Mask = LanMgr.Text(LanMgr.Section.Init, 1);
+            txtPostCode.Mask = LanMgr.Text(LanMgr.Section.Mask, 1);
             txtName.MaxLength = 100;
             txtDesc.MaxLength = 200;
             txtPhone.MaxLength = txtFax.MaxLength = 30;
@@ -150,13 +150,13 @@ namespace brameTix
 
             // private Daten
             tabPrivate.Text = LanMgr.Text(LanMgr.Section.Tab, 1);
-            laTitle.Text = LanMgr.Text(LanMgr.Section.Glob5, 11);
-            laFName.Text = LanMgr.Text(LanMgr.Section.Glob5, 9);
-            laLName.Text = LanMgr.Text(LanMgr.Section.Glob5, 10);
-            laBirthday.Text = LanMgr.Text(LanMgr.Section.Glob5, 12);
-            laPhone2.Text = LanMgr.Text(LanMgr.Section.Glob5, 43);
+            laTitle.Text = LanMgr.Text(LanMgr.Section.Label, 11);
+            laFName.Text = LanMgr.Text(LanMgr.Section.Label, 9);
+            laLName.Text = LanMgr.Text(LanMgr.Section.Label, 10);
+            laBirthday.Text = LanMgr.Text(LanMgr.Section.Label, 12);
+            laPhone2.Text = LanMgr.Text(LanMgr.Section.Label, 43);
 
-            txtPostCode.Mask = LanMgr.Text(LanMgr.Section.Init, 1);
+            txtPostCode.Mask = LanMgr.Text(LanMgr.Section.Mask, 1);
             txtTitle.MaxLength = 30;
             txtFName.MaxLength = txtLName.MaxLength = 100;
             txtPhone.MaxLength = txtPhone2.MaxLength = 30;
@@ -166,20 +166,20 @@ namespace brameTix
 
             // User
             tabUser.Text = LanMgr.Text(LanMgr.Section.Tab, 2);
-            laUserName.Text = LanMgr.Text(LanMgr.Section.Glob5, 2);
-            laPwd.Text = LanMgr.Text(LanMgr.Section.Glob5, 4);
-            laPwd2.Text = LanMgr.Text(LanMgr.Section.Glob5, 5);
+            laUserName.Text = LanMgr.Text(LanMgr.Section.Label, 2);
+            laPwd.Text = LanMgr.Text(LanMgr.Section.Label, 4);
+            laPwd2.Text = LanMgr.Text(LanMgr.Section.Label, 5);
             txtUserName.MaxLength = 20;
             txtPwd.MaxLength = txtPwd2.MaxLength = 8;
 
             // Shop
-            labTestDB.Text = LanMgr.Text(LanMgr.Section.Glob8, 132);
-            rbBarber.Text = LanMgr.Text(LanMgr.Section.Glob8, 133);
-            rbGastro.Text = LanMgr.Text(LanMgr.Section.Glob8, 134);
-            rbBar.Text = LanMgr.Text(LanMgr.Section.Glob8, 135);
-            rbBio.Text = LanMgr.Text(LanMgr.Section.Glob8, 136);
-            rbConditor.Text = LanMgr.Text(LanMgr.Section.Glob8, 137);
-            rbMetzger.Text = LanMgr.Text(LanMgr.Section.Glob8, 138);
+            labTestDB.Text = LanMgr.Text(LanMgr.Section.Menu, 132);
+            rbBarber.Text = LanMgr.Text(LanMgr.Section.Menu, 133);
+            rbGastro.Text = LanMgr.Text(LanMgr.Section.Menu, 134);
+            rbBar.Text = LanMgr.Text(LanMgr.Section.Menu, 135);
+            rbBio.Text = LanMgr.Text(LanMgr.Section.Menu, 136);
+            rbConditor.Text = LanMgr.Text(LanMgr.Section.Menu, 137);
+            rbMetzger.Text = LanMgr.Text(LanMgr.Section.Menu, 138);
         }
         private void UpdateStepControls()
         {
@@ -191,14 +191,14 @@ namespace brameTix
                     paCompany.Visible = true;
                     paAdmin.Visible = paProduct.Visible = false;
                     bnPreview.Enabled = true;
-                    bnNext.Text = LanMgr.Text(LanMgr.Section.Admin, 10);
+                    bnNext.Text = LanMgr.Text(LanMgr.Section.Button, 10);
                     bnNext.Image = null;
                     break;
                 case Step.Product:
                     headerProduct.Image = picOkGrey.Image;
                     paProduct.Visible = true;
                     paCompany.Visible = paAdmin.Visible = false;
-                    bnNext.Text = LanMgr.Text(LanMgr.Section.Admin, 22);
+                    bnNext.Text = LanMgr.Text(LanMgr.Section.Button, 22);
                     bnNext.Image = picInstall.Image;
                     break;
                 default:
@@ -262,32 +262,32 @@ namespace brameTix
         {
             if (String.IsNullOrEmpty(txtFName.Text))
             {
-                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Error, 21), laFName.Text), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laFName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (String.IsNullOrEmpty(txtLName.Text))
             {
-                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Error, 21), laLName.Text), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laLName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (String.IsNullOrEmpty(txtUserName.Text))
             {
-                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Error, 21), laUserName.Text), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laUserName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (!picOkSmall.Image.Equals(picPwd.Image))
             {
-                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Error, 21), laPwd.Text), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laPwd.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (!picOkSmall.Image.Equals(picPwdRepeat.Image))
             {
-                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Error, 21), laPwd2.Text), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laPwd2.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             if (String.IsNullOrEmpty(txtName.Text))
             {
-                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Error, 21), laName.Text), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
 
@@ -361,7 +361,7 @@ namespace brameTix
             catch (Exception ex)
             {
                 LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
-                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Glob0, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return false;
             }
             return true;
@@ -388,7 +388,7 @@ namespace brameTix
         }
         private void InstallConditor()
         {
-            cashDESKi.test.fmTestDB f = new cashDESKi.test.fmTestDB(cashDESKi.test.fmTestDB.TestDBName.Konditor, true, true);
+            cashDESKi.test.fmTestDB f = new cashDESKi.test.fmTestDB(cashDESKi.test.fmTestDB.TestDBName.Conditor, true, true);
             f.ShowDialog();
         }
         private void InstallMetzger()
