@@ -22,14 +22,6 @@ namespace cashDESK.Tests
     {
         BrameTixApplication app;
 
-        public static AdminClient Start(ServerFixture server, string user, string pwd)
-        {
-            AppDomain domain = AppDomain.CreateDomain("admin" + Guid.NewGuid().ToString("N"), null, AppDomain.CurrentDomain.SetupInformation);
-            var client = (AdminClient)domain.CreateInstanceAndUnwrap(typeof(AdminClient).Assembly.FullName, typeof(AdminClient).FullName);
-            client.Init(server.Port, Path.Combine(server.DataHome, "config"), user, pwd);
-            return client;
-        }
-
         public void Init(int port, string configHome, string user, string pwd)
         {
             IDictionary props = new Hashtable();
@@ -43,9 +35,16 @@ namespace cashDESK.Tests
             File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
                 File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "brameTix.ini")).Replace("RemotePort=18093", "RemotePort=" + port));
             app = new BrameTixApplication();
-            if (((IDBOList)app.GetObjectMgr().GetProgramUserList()).Count == 0)
+            if (app.GetObjectMgr().GetProgramUserList().GetByLogin(user) == null)
                 ServerTests.CreateUser(app.GetObjectMgr(), app.GUID, user, pwd);
             Assert.True(app.LoginUser(false, null, false, user, pwd, null, 0, null));
+        }
+
+        /// <summary>Logs off the server and closes the log, so that the domain can go.</summary>
+        public void Stop()
+        {
+            app.GetRegistrationMgr().UnregisterClient(app.GUID);
+            log4net.LogManager.Shutdown();
         }
 
         public void CreateMessage(string text)
@@ -117,26 +116,44 @@ namespace cashDESK.Tests
             this.server = server;
         }
 
+        void WithClient(Action<AdminClient> steps)
+        {
+            AppDomain domain = AppDomain.CreateDomain("brameTix", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var client = (AdminClient)domain.CreateInstanceAndUnwrap(typeof(AdminClient).Assembly.FullName, typeof(AdminClient).FullName);
+                client.Init(server.Port, Path.Combine(server.DataHome, "config"), "chef", "geheim");
+                steps(client);
+                client.Stop();
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
         [Fact]
         public void MessageShowsInTodaysLogAndLeavesTheOpenOnesWhenAcknowledged()
         {
-            AdminClient client = AdminClient.Start(server, "chef", "geheim");
-            client.CreateMessage("Kasse 1: Umsatzgrenze erreicht");
+            WithClient(client =>
+            {
+                client.CreateMessage("Kasse 1: Umsatzgrenze erreicht");
 
-            Assert.Contains("Kasse 1: Umsatzgrenze erreicht", client.MsgLog(IDBC.Filter.Today, null));
-            client.MsgLog(IDBC.Filter.Opened, "Kasse 1: Umsatzgrenze erreicht");
+                Assert.Contains("Kasse 1: Umsatzgrenze erreicht", client.MsgLog(IDBC.Filter.Today, null));
+                client.MsgLog(IDBC.Filter.Opened, "Kasse 1: Umsatzgrenze erreicht");
 
-            Assert.DoesNotContain("Kasse 1: Umsatzgrenze erreicht", client.MsgLog(IDBC.Filter.Opened, null));
-            Assert.Contains("Kasse 1: Umsatzgrenze erreicht", client.MsgLog(IDBC.Filter.Today, null));
+                Assert.DoesNotContain("Kasse 1: Umsatzgrenze erreicht", client.MsgLog(IDBC.Filter.Opened, null));
+                Assert.Contains("Kasse 1: Umsatzgrenze erreicht", client.MsgLog(IDBC.Filter.Today, null));
+            });
         }
 
         [Fact]
         public void BackupPathSavedOnTheDatabasePageIsShownToASecondClient()
         {
             string path = Path.Combine(server.DataHome, "backup");
-            AdminClient.Start(server, "chef", "geheim").DatabasePage(path);
+            WithClient(client => client.DatabasePage(path));
 
-            Assert.Equal(path, AdminClient.Start(server, "chef", "geheim").DatabasePage(null));
+            WithClient(client => Assert.Equal(path, client.DatabasePage(null)));
         }
     }
 }
