@@ -70,7 +70,7 @@ namespace cashDESK.Tests
 
         class AdminApp : cashDESKi.Application
         {
-            public AdminApp(string dataPath) : base(AppID.CASHDESK_ADMIN, dataPath, "brameTix") { }
+            public AdminApp(string dataPath) : base(AppID.CASHDESK_ADMIN, dataPath, "coretest") { }
             protected override AppSettings CreateAppSettings(string iniFileName)
             {
                 return new ClientAppSettings(iniFileName);
@@ -80,20 +80,31 @@ namespace cashDESK.Tests
         [Fact]
         public void StartCopiesTemplatesAndConfiguresLogging()
         {
-            string installDir = Path.GetDirectoryName(typeof(CoreTests).Assembly.Location);
-            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(RegEditUtils.KEY))
-                key.SetValue(RegEditUtils.INSTALL_DIR, installDir);
+            // templates of its own, so that no other test's program holds the log file
+            string bin = Path.GetDirectoryName(typeof(CoreTests).Assembly.Location);
+            string installDir = TempDir(), log = Path.Combine(installDir, "coretest.log");
+            File.Copy(Path.Combine(bin, "brameTix.ini"), Path.Combine(installDir, "coretest.ini"));
+            File.WriteAllText(Path.Combine(installDir, "coretest.xml"), File.ReadAllText(Path.Combine(bin, "brameTix.xml")).Replace("log/brameTix.log", log));
             string data = Path.Combine(TempDir(), "data");
-
-            var app = new AdminApp(data);
-
-            Assert.True(File.Exists(Path.Combine(data, "brameTix.ini")));
-            Assert.True(File.Exists(Path.Combine(data, "brameTix.xml")));
-            Assert.Equal(18093, app.AppSettings.RemotePort);
+            using (RegistryKey key = Registry.LocalMachine.CreateSubKey(RegEditUtils.KEY))
+            {
+                object before = key.GetValue(RegEditUtils.INSTALL_DIR);
+                key.SetValue(RegEditUtils.INSTALL_DIR, installDir);
+                try
+                {
+                    var app = new AdminApp(data);
+                    Assert.Equal(18093, app.AppSettings.RemotePort);
+                }
+                finally
+                {
+                    key.SetValue(RegEditUtils.INSTALL_DIR, before ?? bin);
+                }
+            }
+            Assert.True(File.Exists(Path.Combine(data, "coretest.ini")));
+            Assert.True(File.Exists(Path.Combine(data, "coretest.xml")));
             Assert.NotNull(LogMgr.Logger);
             LogMgr.Info("start test " + data);
-            log4net.LogManager.GetRepository().Shutdown();
-            Assert.Contains("start test " + data, File.ReadAllText(Path.Combine(installDir, "log", "brameTix.log")));
+            Assert.Contains("start test " + data, File.ReadAllText(log));
         }
     }
 }
