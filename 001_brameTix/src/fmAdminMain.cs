@@ -123,8 +123,8 @@ namespace brameTix
                 try
                 {
                     // Fortschrittsanzeige starten
-                    WaitScreenDlg.ShowScreen(false, LanMgr.Text(LanMgr.Section.Allgemein, 1),
-                                                        LanMgr.Text(LanMgr.Section.Allgemein, 2));
+                    WaitScreenDlg.ShowScreen(false, LanMgr.Text(LanMgr.Section.WaitScreen, 1),
+                                                        LanMgr.Text(LanMgr.Section.WaitScreen, 2));
 
                     // paMain Layout deaktivieren
                     paMain.SuspendLayout();
@@ -249,14 +249,14 @@ namespace brameTix
                     // instance with the same process name is running; one earlier instance gives a
                     // count of two, and startup ends through the catch block below with the
                     // localized message.
-                    throw new CashDeskException(LanMgr.Text(LanMgr.Section.MSG, 94));
+                    throw new CashDeskException(LanMgr.Text(LanMgr.Section.Info, 94));
                 }
 
                 // Created only after the single-instance check, so a second start never builds its
                 // own application object.
                 App = new BrameTixApplication();
 
-                StartScreenDlg.InfoText = LanMgr.Text(LanMgr.Section.MSG, 1);
+                StartScreenDlg.InfoText = LanMgr.Text(LanMgr.Section.Info, 1);
                 LogMgr.Info("Daten werden geladen...");
 
                 // Anzeigesystem starten
@@ -307,7 +307,7 @@ namespace brameTix
                 // its message and ends the process with exit code -1, so the form is never
                 // displayed.
                 LogMgr.Error("Anwendung kann nicht gestartet werden.", ex);
-                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Common, 3), 
+                MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), 
                                             MessageBoxButtons.OK, MessageBoxIcon.Error);
                 // v1.0.0.11 manchmal bleibt Anwendung immer noch als Ghost - Anwendung zurück
                 Environment.Exit(-1);
@@ -357,8 +357,8 @@ namespace brameTix
                     LogMgr.Info(string.Format("Testlizenz ist noch {0} Tag(e) aktiv.", days));
                     if (days < 10)
                     {
-                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.MSG, 32), days),
-                            LanMgr.Text(LanMgr.Section.Common, 2), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                        MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 32), days),
+                            LanMgr.Text(LanMgr.Section.Title, 2), MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     }
                 }
                 else
@@ -509,64 +509,64 @@ namespace brameTix
  	        // LanMgr, so calling it again after a language change relabels the whole window.
  	        SetUserInfotext();
 
-            mFile.Text = LanMgr.Text(LanMgr.Section.Global, 1);             // Datei
-            mSave.Text = LanMgr.Text(LanMgr.Section.Global, 6);             // &Sicherung
-            mOffline.Text = LanMgr.Text(LanMgr.Section.Global, 112);        // Offline Betrieb
-            mOfflineDataCreate.Text = LanMgr.Text(LanMgr.Section.Global, 20);   // Daten erstellen
-            mOfflineDataSave.Text = LanMgr.Text(LanMgr.Section.Global, 21);     // Verkaufsdaten auslesen
-            mImport.Text = LanMgr.Text(LanMgr.Section.Global, 7);           // Import
-            mImportEmployee.Text = LanMgr.Text(LanMgr.Section.Global, 8);   // &Mitarbeiter
-            mImportGroup.Text = LanMgr.Text(LanMgr.Section.Global, 9);      // Produkt&gruppen
-            mImportProduct.Text = LanMgr.Text(LanMgr.Section.Global, 10);   // &Produkte
-            mExport.Text = LanMgr.Text(LanMgr.Section.Global, 11);          // &Export
-            mExportEmployee.Text = LanMgr.Text(LanMgr.Section.Global, 12);  // &Mitarbeiter
-            mExportGroup.Text = LanMgr.Text(LanMgr.Section.Global, 13);     // Produkt&gruppen
-            mExportProduct.Text = LanMgr.Text(LanMgr.Section.Global, 14);   // &Produkte
-            mExportSales.Text = LanMgr.Text(LanMgr.Section.Global, 15);     // &Umsatz
-            mLogout.Text = LanMgr.Text(LanMgr.Section.Global, 16);          // &Abmelden
-            mClose.Text = LanMgr.Text(LanMgr.Section.Global, 17);           // &Beenden
-            mRestart.Text = LanMgr.Text(LanMgr.Section.Global, 18);         // #Server neustarten#
+            mFile.Text = LanMgr.Text(LanMgr.Section.Menu, 1);             // Datei
+            mSave.Text = LanMgr.Text(LanMgr.Section.Menu, 6);             // &Sicherung
+            mOffline.Text = LanMgr.Text(LanMgr.Section.Menu, 112);        // Offline Betrieb
+            mOfflineDataCreate.Text = LanMgr.Text(LanMgr.Section.Menu, 20);   // Daten erstellen
+            mOfflineDataSave.Text = LanMgr.Text(LanMgr.Section.Menu, 21);     // Verkaufsdaten auslesen
+            mImport.Text = LanMgr.Text(LanMgr.Section.Menu, 7);           // Import
+            mImportEmployee.Text = LanMgr.Text(LanMgr.Section.Menu, 8);   // &Mitarbeiter
+            mImportGroup.Text = LanMgr.Text(LanMgr.Section.Menu, 9);      // Produkt&gruppen
+            mImportProduct.Text = LanMgr.Text(LanMgr.Section.Menu, 10);   // &Produkte
+            mExport.Text = LanMgr.Text(LanMgr.Section.Menu, 11);          // &Export
+            mExportEmployee.Text = LanMgr.Text(LanMgr.Section.Menu, 12);  // &Mitarbeiter
+            mExportGroup.Text = LanMgr.Text(LanMgr.Section.Menu, 13);     // Produkt&gruppen
+            mExportProduct.Text = LanMgr.Text(LanMgr.Section.Menu, 14);   // &Produkte
+            mExportSales.Text = LanMgr.Text(LanMgr.Section.Menu, 15);     // &Umsatz
+            mLogout.Text = LanMgr.Text(LanMgr.Section.Menu, 16);          // &Abmelden
+            mClose.Text = LanMgr.Text(LanMgr.Section.Menu, 17);           // &Beenden
+            mRestart.Text = LanMgr.Text(LanMgr.Section.Menu, 18);         // #Server neustarten#
 
-            mView.Text = LanMgr.Text(LanMgr.Section.Global, 2);             // &Ansicht
-            mViewView.Text = LanMgr.Text(LanMgr.Section.Global, 30);        // Übersicht
-            mStatistic.Text = LanMgr.Text(LanMgr.Section.Global, 31);       // &Statistik
-            mLogbook.Text = LanMgr.Text(LanMgr.Section.Global, 32);         // &Logbücher
-            mCustomer.Text = LanMgr.Text(LanMgr.Section.Global, 33);        // &Kundendepot
-            mSettings.Text = LanMgr.Text(LanMgr.Section.Global, 34);        // &Einstellungen
+            mView.Text = LanMgr.Text(LanMgr.Section.Menu, 2);             // &Ansicht
+            mViewView.Text = LanMgr.Text(LanMgr.Section.Menu, 30);        // Übersicht
+            mStatistic.Text = LanMgr.Text(LanMgr.Section.Menu, 31);       // &Statistik
+            mLogbook.Text = LanMgr.Text(LanMgr.Section.Menu, 32);         // &Logbücher
+            mCustomer.Text = LanMgr.Text(LanMgr.Section.Menu, 33);        // &Kundendepot
+            mSettings.Text = LanMgr.Text(LanMgr.Section.Menu, 34);        // &Einstellungen
 
-            mManagement.Text = LanMgr.Text(LanMgr.Section.Global, 3);       // &Verwaltung
-            mUserRights.Text = LanMgr.Text(LanMgr.Section.Global, 40);      // &Benutzergruppen
-            mPriceChange.Text = LanMgr.Text(LanMgr.Section.Global, 42);     // &Preisänderung
-            mCompany.Text = LanMgr.Text(LanMgr.Section.Global, 44);         // &Filialen
-            mTax.Text = LanMgr.Text(LanMgr.Section.Global, 51);             // #Steuersätze#
-            mUnits.Text = LanMgr.Text(LanMgr.Section.Global, 52);           // #Maßeinheiten#
-            mEmployee.Text = LanMgr.Text(LanMgr.Section.Global, 46);        // &Mitarbeiter
-            mGroup.Text = LanMgr.Text(LanMgr.Section.Global, 47);           // Produkt&gruppen
-            mProduct.Text = LanMgr.Text(LanMgr.Section.Global, 48);         // &Produkte
-            mPawn.Text = LanMgr.Text(LanMgr.Section.Global, 49);            // &Pfand
-            mVoucher.Text = LanMgr.Text(LanMgr.Section.Global, 50);         // #Gutscheine#
-            mDiscount.Text = LanMgr.Text(LanMgr.Section.Global, 43);        // #Nachlässe / Rabatte#
-            mHappyHour.Text = LanMgr.Text(LanMgr.Section.Global, 55);       // #Happy Hour#
-            mSpecial.Text = LanMgr.Text(LanMgr.Section.Global, 54);         // #Angebote#
-            mSignature.Text = LanMgr.Text(LanMgr.Section.Invoice, 179);     // #Signaturen#
-            mInvoice.Text = LanMgr.Text(LanMgr.Section.Invoice, 257);       // #Rechnungen#
-            mChangePassword.Text = LanMgr.Text(LanMgr.Section.Common, 8);   // Passwort ändern
+            mManagement.Text = LanMgr.Text(LanMgr.Section.Menu, 3);       // &Verwaltung
+            mUserRights.Text = LanMgr.Text(LanMgr.Section.Menu, 40);      // &Benutzergruppen
+            mPriceChange.Text = LanMgr.Text(LanMgr.Section.Menu, 42);     // &Preisänderung
+            mCompany.Text = LanMgr.Text(LanMgr.Section.Menu, 44);         // &Filialen
+            mTax.Text = LanMgr.Text(LanMgr.Section.Menu, 51);             // #Steuersätze#
+            mUnits.Text = LanMgr.Text(LanMgr.Section.Menu, 52);           // #Maßeinheiten#
+            mEmployee.Text = LanMgr.Text(LanMgr.Section.Menu, 46);        // &Mitarbeiter
+            mGroup.Text = LanMgr.Text(LanMgr.Section.Menu, 47);           // Produkt&gruppen
+            mProduct.Text = LanMgr.Text(LanMgr.Section.Menu, 48);         // &Produkte
+            mPawn.Text = LanMgr.Text(LanMgr.Section.Menu, 49);            // &Pfand
+            mVoucher.Text = LanMgr.Text(LanMgr.Section.Menu, 50);         // #Gutscheine#
+            mDiscount.Text = LanMgr.Text(LanMgr.Section.Menu, 43);        // #Nachlässe / Rabatte#
+            mHappyHour.Text = LanMgr.Text(LanMgr.Section.Menu, 55);       // #Happy Hour#
+            mSpecial.Text = LanMgr.Text(LanMgr.Section.Menu, 54);         // #Angebote#
+            mSignature.Text = LanMgr.Text(LanMgr.Section.Label, 179);     // #Signaturen#
+            mInvoice.Text = LanMgr.Text(LanMgr.Section.Label, 257);       // #Rechnungen#
+            mChangePassword.Text = LanMgr.Text(LanMgr.Section.Title, 8);   // Passwort ändern
 
-            mExtras.Text = LanMgr.Text(LanMgr.Section.Global, 4);           // &Extras
-            mRegistration.Text = LanMgr.Text(LanMgr.Section.Global, 61);    // &Produktregistrierung
-            mLicense.Text = LanMgr.Text(LanMgr.Section.Global, 60);         // &Lizenzen
-            mUpdate.Text = LanMgr.Text(LanMgr.Section.Global, 62);          // &Produktupdate
-            mModulAssistent.Text = LanMgr.Text(LanMgr.Section.Global, 63);  // #Modul-Assistent#
+            mExtras.Text = LanMgr.Text(LanMgr.Section.Menu, 4);           // &Extras
+            mRegistration.Text = LanMgr.Text(LanMgr.Section.Menu, 61);    // &Produktregistrierung
+            mLicense.Text = LanMgr.Text(LanMgr.Section.Menu, 60);         // &Lizenzen
+            mUpdate.Text = LanMgr.Text(LanMgr.Section.Menu, 62);          // &Produktupdate
+            mModulAssistent.Text = LanMgr.Text(LanMgr.Section.Menu, 63);  // #Modul-Assistent#
 
-            mAdd.Text = LanMgr.Text(LanMgr.Section.Global, 5);              // Zusätze
+            mAdd.Text = LanMgr.Text(LanMgr.Section.Menu, 5);              // Zusätze
 
-            mHelp.Text = LanMgr.Text(LanMgr.Section.Global, 70);            // &Hilfe
-            mAbout.Text = LanMgr.Text(LanMgr.Section.Global, 71);           // &Über
+            mHelp.Text = LanMgr.Text(LanMgr.Section.Menu, 70);            // &Hilfe
+            mAbout.Text = LanMgr.Text(LanMgr.Section.Menu, 71);           // &Über
 
-            bnTouchMenu.Text = LanMgr.Text(LanMgr.Section.Toolbar, 43);     // #Arbeitsbereich wechseln#
+            bnTouchMenu.Text = LanMgr.Text(LanMgr.Section.ToolBar, 43);     // #Arbeitsbereich wechseln#
 
             // TOOLBAR
-            tbCashDesk.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 1);    // #Kassenanwendung#
+            tbCashDesk.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 1);    // #Kassenanwendung#
             // Touch-menu items copy texts already loaded into the matching menu or toolbar item,
             // so each copy has to stay below the line that loads its source; moving it above would
             // copy the previous text.
@@ -575,24 +575,24 @@ namespace brameTix
             miOfflineDataCreate.Text = mOfflineDataCreate.Text;
             miOfflineDataSave.Text = mOfflineDataSave.Text;
 
-            miSummary.Text = LanMgr.Text(LanMgr.Section.Toolbar, 3);            // Ansicht
-            tbView.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 10);       // #Übersicht#
+            miSummary.Text = LanMgr.Text(LanMgr.Section.ToolBar, 3);            // Ansicht
+            tbView.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 10);       // #Übersicht#
             miView.Text = tbView.ToolTipText;                   
-            tbCustomDepot.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 17);// #Depot#
+            tbCustomDepot.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 17);// #Depot#
             miDepot.Text = tbCustomDepot.ToolTipText;           
-            tbLogbook.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 12);    // #Logbücher#
+            tbLogbook.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 12);    // #Logbücher#
             miLogbook.Text = tbLogbook.ToolTipText;
-            tbStatistic.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 11);  // #Statistiken#
+            tbStatistic.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 11);  // #Statistiken#
             miStatistic.Text = tbStatistic.ToolTipText;
 
-            miManagement.Text = LanMgr.Text(LanMgr.Section.Toolbar, 4);         // #Verwaltung#
-            tbUserRights.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 13); // #Benutzerrechte#
+            miManagement.Text = LanMgr.Text(LanMgr.Section.ToolBar, 4);         // #Verwaltung#
+            tbUserRights.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 13); // #Benutzerrechte#
             miUserRights.Text = tbUserRights.ToolTipText;       
-            tbPriceChange.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 15);// #Preisänderung#
+            tbPriceChange.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 15);// #Preisänderung#
             miPriceChange.Text = tbPriceChange.ToolTipText;     
-            tbDiscount.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 16);   // #Nachlässe#
+            tbDiscount.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 16);   // #Nachlässe#
             miDiscount.Text = tbDiscount.ToolTipText;           
-            tbVoucher.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 18);     // #Gutscheine#
+            tbVoucher.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 18);     // #Gutscheine#
             miVoucher.Text = tbVoucher.ToolTipText;
             // tbSpecial takes the text loaded into mSpecial above instead of a toolbar entry of
             // its own.
@@ -614,13 +614,13 @@ namespace brameTix
             // item, and that same value becomes the toolbar tooltip.
             tbModulAssistent.ToolTipText = miModulAssistent.Text = mModulAssistent.Text;
 
-            miSaves.Text = LanMgr.Text(LanMgr.Section.Toolbar, 6);              // &Sicherung
-            miRestart.Text = LanMgr.Text(LanMgr.Section.Global, 18); ;          // #Server neustarten#
-            tbDebug.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 7);       // #Debug#
+            miSaves.Text = LanMgr.Text(LanMgr.Section.ToolBar, 6);              // &Sicherung
+            miRestart.Text = LanMgr.Text(LanMgr.Section.Menu, 18); ;          // #Server neustarten#
+            tbDebug.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 7);       // #Debug#
             miDebug.Text = tbDebug.ToolTipText;
-            tbSettings.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 8);    // #Einstellungen#
+            tbSettings.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 8);    // #Einstellungen#
             miSettings.Text = tbSettings.ToolTipText;
-            tbInfo.ToolTipText = LanMgr.Text(LanMgr.Section.Toolbar, 9);        // #Info#
+            tbInfo.ToolTipText = LanMgr.Text(LanMgr.Section.ToolBar, 9);        // #Info#
             miInfo.Text = tbInfo.ToolTipText;
             miHelp.Text = mHelp.Text;
         }
@@ -649,14 +649,14 @@ namespace brameTix
             if (App.AppSettingsEx.UseTouch)
             {
                 Text = "";                
-                header.Caption = LanMgr.Text(LanMgr.Section.Common, 11);
-                header.Description = string.Format(LanMgr.Text(LanMgr.Section.MSG, 43),
+                header.Caption = LanMgr.Text(LanMgr.Section.Title, 11);
+                header.Description = string.Format(LanMgr.Text(LanMgr.Section.Info, 43),
                                        (App.User != null) ? App.User.UserName : "");
             }
             else
             {
-                Text = LanMgr.Text(LanMgr.Section.Common, 11) + " - " + 
-                                string.Format(LanMgr.Text(LanMgr.Section.MSG, 43), (App.User != null) ? App.User.UserName : "");
+                Text = LanMgr.Text(LanMgr.Section.Title, 11) + " - " + 
+                                string.Format(LanMgr.Text(LanMgr.Section.Info, 43), (App.User != null) ? App.User.UserName : "");
                 
             }
         }
@@ -775,13 +775,13 @@ namespace brameTix
 
             try
             {
-                WaitScreenDlg.ShowScreen(true, LanMgr.Text(LanMgr.Section.Allgemein, 3), 
-                                                LanMgr.Text(LanMgr.Section.Allgemein, 2));
+                WaitScreenDlg.ShowScreen(true, LanMgr.Text(LanMgr.Section.WaitScreen, 3), 
+                                                LanMgr.Text(LanMgr.Section.WaitScreen, 2));
 
                 WaitScreenDlg.CloseScreen();
 
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.MSG, 168),
-                    LanMgr.Text(LanMgr.Section.Common, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 168),
+                    LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
 
             }
             catch (Exception ex)
@@ -789,7 +789,7 @@ namespace brameTix
                 WaitScreenDlg.CloseScreen();
                 LogMgr.Error("Daten für offline Betrieb können nicht erstellt werden.", ex);
                 MessageBox.Show(ex.Message,
-                    LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
         }
 
@@ -863,7 +863,7 @@ namespace brameTix
                 // Errors while logging out are reported, but the code goes on to the new login
                 // regardless.
                 MessageBox.Show(LanMgr.ErrorMessage(110002,ex.Message),
-                    LanMgr.Text(LanMgr.Section.Common, 3), MessageBoxButtons.OK);
+                    LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK);
             }
             // starte LoginDialog
             if (!App.LoginUser(false, null, false, "", "", null, 0, null))
@@ -1286,15 +1286,15 @@ namespace brameTix
                     // and closes the window, which ends the application through FormClosed.
                     sbDBState.Image = tbImageList.Images[(int)ToolBarImageIndex.DB_OFFLINE];
                     sbDBState.Text = "offline";
-                    MessageBox.Show(LanMgr.Text(LanMgr.Section.MSG, 56),
-                        LanMgr.Text(LanMgr.Section.Common, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 56),
+                        LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
                     Close();
                 }
             }
             catch
             {
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.MSG, 56),
-                    LanMgr.Text(LanMgr.Section.Common, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 56),
+                    LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Close();
             }
         }
@@ -1333,8 +1333,8 @@ namespace brameTix
             {
                 // A failure reading the alarm list closes the window the same way a lost
                 // connection does.
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.MSG, 56),
-                    LanMgr.Text(LanMgr.Section.Common, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 56),
+                    LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Close();
             }
         }
@@ -1375,8 +1375,8 @@ namespace brameTix
             }
             catch
             {
-                MessageBox.Show(LanMgr.Text(LanMgr.Section.MSG, 56),
-                    LanMgr.Text(LanMgr.Section.Common, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 56),
+                    LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Close();
             }
         }
