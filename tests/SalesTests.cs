@@ -218,6 +218,7 @@ namespace cashDESK.Tests
             ISettingsList settings = objMgr.GetSettingsList();
             settings.SetIntValue(guid, "test.backup", 1, true);
             ((IDBO)settings).Save(guid);
+            objMgr.ResetDBSaveList();  // the list of the backup folder set now
             objMgr.GetDBSaveList().CreateDBSave(guid);
             objMgr.ResetDBSaveList();
             IDBSave save = objMgr.GetDBSaveList().GetAllClientsObj(guid).Cast<IDBSave>().OrderBy(s => s.SaveDateTime).Last();
