@@ -74,6 +74,30 @@ namespace cashDESK.Tests
         }
 
         [Fact]
+        public void CashClosingMovesTheClosedBonsToTheMonthsArchive()
+        {
+            ICompany company = (ICompany)objMgr.GetCompanyList()[0];
+            ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
+            ((IDBO)company.GetCashStationList()).Save(guid);
+            IBon bon = (IBon)cs.GetBonList().CreateElement(guid);
+            bon.GetProductBookingList().CreateElement(guid, 0, "Kaffee", 2f, "Stk", 0, 0);
+            bon.GetProductBookingList().CreateElement(guid, 0, "Kuchen", 3f, "Stk", 0, 0);
+            bon.SetState(guid, IBonConst.CloseState.Cash);
+            bon.SetSignDateTime(guid, DateTime.Now);
+            bon.SetFlag(guid, IBonConst.FLAG_CLOSED);
+            IBon open = (IBon)cs.GetBonList().CreateElement(guid);
+            open.GetProductBookingList().CreateElement(guid, 0, "Tee", 1f, "Stk", 0, 0);
+            ((IDBO)cs.GetBonList()).Save(guid);
+
+            cs.CloseCurrentSession(guid);
+            Assert.Equal(new[] { open.Dbid }, cs.GetBonList().GetAllClientsObj(guid).Select(b => b.Dbid));
+            IBon archived = (IBon)objMgr.GetArchiveBonList(DateTime.Now, cs.Dbid).GetAllClientsObj(guid).Single();
+            Assert.Equal(bon.Dbid, archived.Dbid);
+            Assert.Equal(5f, archived.Total, 2);
+            Assert.Equal(2, archived.GetProductBookingList().Count);
+        }
+
+        [Fact]
         public void InvoicesOfACustomerAreCountedOpenUntilSigned()
         {
             ICustomer customer = NewCustomer();
@@ -126,6 +150,7 @@ namespace cashDESK.Tests
             int sum = ean.Take(12).Select((c, i) => (c - '0') * (i % 2 == 0 ? 1 : 3)).Sum();
             Assert.Equal((10 - sum % 10) % 10, ean[12] - '0');
             Assert.Equal(voucher.Dbid, vouchers.GetVoucher(guid, ean).Dbid);
+            Assert.Matches("^[0-9]{10,}$", voucher.GetCode());
             Assert.Equal(voucher.Dbid, vouchers.GetVoucher(guid, voucher.GetCode()).Dbid);
             Assert.Null(vouchers.GetVoucher(guid, voucher.GetCode() + "1"));
         }

@@ -291,7 +291,7 @@ namespace cashDESKServer {
         }
         // Setze den Kunden
         public void SetCustomerID(Guid clientID, int id) {
-            if (Flag == IBonConst.FLAG_CLOSED)
+            if (IsFlagExists(IBonConst.FLAG_CLOSED))
                 throw new CashDeskException(110008);
             if (CustomerID != id) {
                 SetChanged(clientID);
@@ -300,7 +300,7 @@ namespace cashDESKServer {
         }
         // Setze den Mitarbeiter
         public void SetEmployeeID(Guid clientID, int id) {
-            if (Flag == IBonConst.FLAG_CLOSED)
+            if (IsFlagExists(IBonConst.FLAG_CLOSED))
                 throw new CashDeskException(110008);
             if (EmployeeID != id) {
                 SetChanged(clientID);
@@ -316,7 +316,7 @@ namespace cashDESKServer {
         }
         // Setze den Verkaufszeitpunkt des Bons
         public void SetSalesTime(Guid clientID, DateTime value) {
-            if(Flag == IBonConst.FLAG_CLOSED)
+            if (IsFlagExists(IBonConst.FLAG_CLOSED))
                 throw new CashDeskException(110008);
             if (!SalesTime.Equals(value)) { 
                 SetChanged(clientID);
@@ -325,7 +325,7 @@ namespace cashDESKServer {
         }
         // Setze die Summe
         public void SetMoney(Guid clientID, float value) {
-            if (Flag == IBonConst.FLAG_CLOSED)
+            if (IsFlagExists(IBonConst.FLAG_CLOSED))
                 throw new CashDeskException(110008);
             if (Money != value) {
                 SetChanged(clientID);
@@ -334,7 +334,7 @@ namespace cashDESKServer {
         }
         // Setze die TotalThis
         public void SetTotalThis(Guid clientID, float value) {
-            if(Flag == IBonConst.FLAG_CLOSED)
+            if (IsFlagExists(IBonConst.FLAG_CLOSED))
                 throw new CashDeskException(110008);
             if (TotalThis != value) {
                 SetChanged(clientID);

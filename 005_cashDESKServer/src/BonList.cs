@@ -156,6 +156,7 @@ namespace cashDESKServer
                                 }
                             }
 
+                            bon.LockObj(clientID);  // SaveToArchive writes only what the client holds
                             bon.SaveToArchive(clientID, GetArchiveInstance(signed, true));
                         }
                         catch (Exception e)

@@ -36,9 +36,10 @@ namespace cashDESKServer
             return ((10 - sum % 10) % 10).ToString();
         }
 
+        /// <summary>Druckcode in Ziffern: Erstelldatum (yyMMdd) und ID.</summary>
         public string FormatCode()
         {
-            return string.Format("{0:yyMMdd}-{1}", createDate, id);
+            return string.Format("{0:yyMMdd}{1:0000}", createDate, id);
         }
 
         public bool CheckCode(string code)

@@ -155,6 +155,7 @@ namespace cashDESKServer
                 {
                     try
                     {
+                        msg.LockObj(clientID);
                         msg.SaveToArchive(clientID, GetArchiveInstance(msg.CreateDateTime, true));
                     }
                     catch (Exception e)

@@ -102,6 +102,7 @@ namespace cashDESKServer
         Session session = (Session)this[n];
         if (session.ClosedTime <= toTime)
         {
+          session.LockObj(clientID);
           session.SaveToArchive(clientID, GetArchiveInstance(session.ClosedTime, true));
           session.SetDeleted(clientID);
         }
