@@ -87,10 +87,15 @@ namespace cashDESK.Tests
             bon.SetFlag(guid, IBonConst.FLAG_CLOSED);
             IBon open = (IBon)cs.GetBonList().CreateElement(guid);
             open.GetProductBookingList().CreateElement(guid, 0, "Tee", 1f, "Stk", 0, 0);
+            IBon invoice = (IBon)cs.GetBonList().CreateElement(guid);
+            invoice.SetFlag(guid, IBonConst.FLAG_INVOICE | IBonConst.FLAG_CLOSED);
+            invoice.GetProductBookingList().CreateElement(guid, 0, "Miete", 9f, "Stk", 0, 0);
             ((IDBO)cs.GetBonList()).Save(guid);
+            cs.GetBonList().SignBon(guid, invoice, false, "Erika");
 
+            // the open bon and the unpaid invoice stay
             cs.CloseCurrentSession(guid);
-            Assert.Equal(new[] { open.Dbid }, cs.GetBonList().GetAllClientsObj(guid).Select(b => b.Dbid));
+            Assert.Equal(new[] { open.Dbid, invoice.Dbid }, cs.GetBonList().GetAllClientsObj(guid).Select(b => b.Dbid).OrderBy(id => id));
             IBon archived = (IBon)objMgr.GetArchiveBonList(DateTime.Now, cs.Dbid).GetAllClientsObj(guid).Single();
             Assert.Equal(bon.Dbid, archived.Dbid);
             Assert.Equal(5f, archived.Total, 2);

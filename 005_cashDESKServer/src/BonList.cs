@@ -136,7 +136,8 @@ namespace cashDESKServer
             for (int n = 0; n < this.Count; n++)
             {
                 Bon bon = (Bon)this[n];
-                if (bon.State != IBonConst.CloseState.None && bon.State != IBonConst.CloseState.Wait)
+                // offene Rechnungen (NotPaid) nimmt Bon.WriteArchive nicht an: sie bleiben bis zur Zahlung
+                if (bon.State != IBonConst.CloseState.None && bon.State != IBonConst.CloseState.Wait && bon.State != IBonConst.CloseState.NotPaid)
                 {
                     if (bon.SignDateTime.Subtract(toTime).TotalMilliseconds <= 0)
                     {
