@@ -158,6 +158,12 @@ namespace cashDESK.Tests
             Assert.Matches("^[0-9]{10,}$", voucher.GetCode());
             Assert.Equal(voucher.Dbid, vouchers.GetVoucher(guid, voucher.GetCode()).Dbid);
             Assert.Null(vouchers.GetVoucher(guid, voucher.GetCode() + "1"));
+
+            // the day change's expiry: an expired voucher is no longer found
+            voucher.GetBonus().SetEndDate(guid, DateTime.Today.AddDays(-1));
+            ((IDBO)vouchers).Save(guid);
+            vouchers.CheckEnddate();
+            Assert.Null(vouchers.GetVoucher(guid, ean));
         }
 
         [Fact]
