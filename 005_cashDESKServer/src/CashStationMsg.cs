@@ -46,7 +46,7 @@ namespace cashDESKServer
             {
                 return String.Format("insert into {0} (cID_tCashStation, cCreate, cText, cFlag) " +
                      "values ({1},'{2:dd.MM.yyyy HH:mm:ss}','{3}',{4})", 
-                     Table, KasseID, CreateDateTime, Text, Flag);
+                     Table, KasseID, CreateDateTime, Escape(Text), Flag);
             }
         }
         protected override string UpdateCommand
@@ -54,7 +54,7 @@ namespace cashDESKServer
             get
             {
                 return String.Format("update {0} set cID_tCashStation={1}, cCreate='{2:dd.MM.yyyy HH:mm:ss}', cText='{3}', cFlag={4} " +
-                    "where cID={5}", Table, KasseID, CreateDateTime, Text, Flag, Dbid);
+                    "where cID={5}", Table, KasseID, CreateDateTime, Escape(Text), Flag, Dbid);
             }
         }
         protected override string ArchiveCommand
@@ -63,8 +63,13 @@ namespace cashDESKServer
             {
                 return String.Format("insert into {0} (cID, cID_tCashStation, cCreate, cText, cFlag) " +
                       "values ({5},{1},'{2:dd.MM.yyyy HH:mm:ss}','{3}',{4})",
-                      Table, KasseID, CreateDateTime, Text, Flag, Dbid);
+                      Table, KasseID, CreateDateTime, Escape(Text), Flag, Dbid);
             }
+        }
+
+        private static string Escape(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
         }
 
         protected override void Init(OdbcDataReader reader)

@@ -50,10 +50,10 @@ namespace cashDESKServer
                 return string.Format( "insert into {0} (cID_tPerson, cStart, cMoney, cInvoiceMax, cLastVisit, cFlag) values ({1},'{2}',{3},{4},'{5}',{6})",
                     this.Table,
                     this.ID_Person,
-                    this.Since.ToShortDateString(),
+                    this.Since.ToString("dd.MM.yyyy HH:mm:ss"),
                     this.Saldo.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")),
                     this.InvoiceMax.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")),
-                    this.LastVisit.ToShortDateString(),
+                    this.LastVisit.ToString("dd.MM.yyyy HH:mm:ss"),
                     this.Flag);
             }
         }
@@ -65,10 +65,10 @@ namespace cashDESKServer
                 return string.Format( "update {0} set cID_tPerson={1}, cStart='{2}', cMoney={3}, cInvoiceMax={4}, cLastVisit='{5}', cFlag={6} where cID={7}", 
                     this.Table,
                     this.ID_Person,
-                    this.Since.ToShortDateString(),
+                    this.Since.ToString("dd.MM.yyyy HH:mm:ss"),
                     this.Saldo.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")),
                     this.InvoiceMax.ToString("0.00", CultureInfo.CreateSpecificCulture("en-US")),
-                    this.LastVisit.ToShortDateString(),
+                    this.LastVisit.ToString("dd.MM.yyyy HH:mm:ss"),
                     this.Flag,
                     this.Dbid);
             }
@@ -79,7 +79,7 @@ namespace cashDESKServer
             this.ID_Person = Convert.ToInt32(reader["cID_tPerson"].ToString());
             this.Since = Convert.ToDateTime(reader["cStart"].ToString());
             this.Saldo = (float)Convert.ToDecimal(reader["cMoney"].ToString());
-            this.InvoiceMax = Convert.ToInt32(reader["cInvoiceMax"].ToString());
+            this.InvoiceMax = (float)Convert.ToDecimal(reader["cInvoiceMax"].ToString());
             this.LastVisit = Convert.ToDateTime(reader["cLastVisit"].ToString());
             this.Flag = Convert.ToInt32(reader["cFlag"].ToString());
 

@@ -508,14 +508,14 @@ namespace cashDESKServer
             return obj;
         }
 
-        protected void SendCallback()
+        protected void SendCallback(Guid clientID)
         {
             lock (this)
             {
                 cashDESKi.CallbackInfo info = GetCallbackInfo();
                 if (info != null)
                 {
-                    App.GetRegistrationMgr().CallClientUpdate(info, Guid.Empty, LockedGuid);
+                    App.GetRegistrationMgr().CallClientUpdate(info, Guid.Empty, clientID);
                 }
             }
         }
@@ -528,6 +528,7 @@ namespace cashDESKServer
                 {
                     return;
                 }
+                bool announce = Changed || ChildChanged;
 
                 if (Changed && !Deleted)
                 {
@@ -594,9 +595,9 @@ namespace cashDESKServer
                 }
                 Deleted = false;
 
-                if (Changed)
+                if (announce)
                 {
-                    SendCallback();
+                    SendCallback(clientID);
                 }
                 Changed = false;
 

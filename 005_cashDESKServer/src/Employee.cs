@@ -43,7 +43,7 @@ namespace cashDESKServer
             {
                 //insert into tEmployee (cID_tPerson, cID_tProgramuser, cStart) values (1, 1, '1900.01.01')
                 return string.Format("insert into {0} (cID_tPerson, cID_tProgramuser, cStart) values ({1}, {2}, '{3}')", Table,
-                    PersonID, ProgramUserID, Start.ToShortDateString());
+                    PersonID, ProgramUserID, Start.ToString("dd.MM.yyyy HH:mm:ss"));
             }
         }
 
@@ -54,7 +54,7 @@ namespace cashDESKServer
                 //update tEmployee set cID_tPerson=1, cID_tProgramuser=1, cStart='1900.01.01'
                 //where cID=2
                 return string.Format("update {0} set cID_tPerson={1}, cID_tProgramuser={2}, cStart='{3}' where cID={4}",
-                    Table, PersonID, ProgramUserID, Start.ToShortDateString(), Dbid);
+                    Table, PersonID, ProgramUserID, Start.ToString("dd.MM.yyyy HH:mm:ss"), Dbid);
             }
         }
 

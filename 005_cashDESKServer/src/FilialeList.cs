@@ -112,8 +112,27 @@ namespace cashDESKServer
 			return result;
 		}
 
+		/// <summary>
+		/// Kassenplätze über die lizenzierte Anzahl hinaus sind inaktiv (ohne Lizenz im Testzeitraum keiner,
+		/// nach dessen Ablauf alle).
+		/// </summary>
 		public void CheckCashStationActivity()
 		{
+			ILicenseMgr lic = ((Application)App).GetLicenseMgr();
+			bool trial = lic.LoadAll().Length == 0 && lic.getOutOfTestDay() > 0;
+			int max = lic.GetMaxCashStation();
+			int active = 0;
+			for (int i = 0; i < Count; i++)
+			{
+				IKasseList list = ((ICompany)this[i]).GetCashStationList();
+				for (int j = 0; j < list.Count; j++)
+				{
+					CashStation cs = (CashStation)list[j];
+					cs.Inactive = !trial && (cs.Deleted || active >= max);
+					if (!cs.Inactive)
+						active++;
+				}
+			}
 		}
 
 		/// <summary>

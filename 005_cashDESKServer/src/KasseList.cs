@@ -146,6 +146,14 @@ namespace cashDESKServer
             BonCookPrefix = reader["cCookText"].ToString();
         }
 
+        /// <summary>Eine mit einer neuen Filiale angelegte Zeile erhält deren dbid erst beim Speichern.</summary>
+        protected override void Write()
+        {
+            if (CompanyID == 0 && Parent != null && Parent.Parent != null)
+                CompanyID = Parent.Parent.Dbid;
+            base.Write();
+        }
+
         #region Sitzungsbenutzer
         public int GetSessionUserCount()
         {

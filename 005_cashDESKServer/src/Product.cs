@@ -71,8 +71,8 @@ namespace cashDESKServer
             get
             {
                 return String.Format("insert into {0} (cID_tProductGroup, cName, cDesc, cColor, cImage, cIdNo, cPriceChange, cFlag) " +
-                    "values ({1}, '{2}', '{3}', {4}, {5}, '{6}', {7}, {8})", Table, ProductGroupID, Name, Description, Color, ImageFileExists,
-                    IdNo, IsPriceChange, Flag);
+                    "values ({1}, '{2}', '{3}', {4}, {5}, '{6}', {7}, {8})", Table, ProductGroupID, Escape(Name), Escape(Description), Color, ImageFileExists,
+                    Escape(IdNo), IsPriceChange, Flag);
             }
         }
         protected override string UpdateCommand
@@ -80,8 +80,13 @@ namespace cashDESKServer
             get
             {
                 return String.Format("update {0} set cID_tProductGroup={1}, cName='{2}', cDesc='{3}', cColor={4}, cImage={5}, cIdNo='{6}', cPriceChange={7}, cFlag={8} " +
-                    "where cID={9}", Table, ProductGroupID, Name, Description, Color, ImageFileExists, IdNo, IsPriceChange, Flag, Dbid);
+                    "where cID={9}", Table, ProductGroupID, Escape(Name), Escape(Description), Color, ImageFileExists, Escape(IdNo), IsPriceChange, Flag, Dbid);
             }
+        }
+
+        private static string Escape(string value)
+        {
+            return value == null ? null : value.Replace("'", "''");
         }
 
         protected override void Init(OdbcDataReader reader)

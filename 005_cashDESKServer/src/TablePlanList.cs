@@ -73,6 +73,14 @@ namespace cashDESKServer
             Flag = Convert.ToInt32(reader["cFlag"].ToString());
         }
 
+        /// <summary>Eine mit einer neuen Filiale angelegte Zeile erhält deren dbid erst beim Speichern.</summary>
+        protected override void Write()
+        {
+            if (CompanyID == 0 && Parent != null && Parent.Parent != null)
+                CompanyID = Parent.Parent.Dbid;
+            base.Write();
+        }
+
         private int Set(Guid clientID, int oldValue, int value)
         {
             if (oldValue != value)
