@@ -71,7 +71,7 @@ namespace cashDESKServer
         /// </summary>
         protected override void Write()
         {
-            if (CashStationID == 0 && Parent.Parent is Company)
+            if (CashStationID == 0 && Parent.Parent is CashStation)
             {
                 // ID hier einfügen
                 CashStationID = Parent.Parent.Dbid;

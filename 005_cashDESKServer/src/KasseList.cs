@@ -38,10 +38,10 @@ namespace cashDESKServer
         public int EmployeeID { get; private set; }
         public float Credit { get; private set; }
 
-        /// <summary>Umsatz seit dem letzten Kassenabschluss (Soll).</summary>
+        /// <summary>Wechselgeld und Umsatz seit dem letzten Kassenabschluss (Soll).</summary>
         public float Debit
         {
-            get { return GetBonList().GetStatistic(ClosedTime, DateTime.Now, 0, 0, 0, 0, null).Sales; }
+            get { return ChangeMoney + GetBonList().GetStatistic(ClosedTime, DateTime.Now, 0, 0, 0, 0, null).Sales; }
         }
 
         /// <summary>Ist (Credit) weniger Soll (Debit).</summary>
@@ -311,6 +311,7 @@ namespace cashDESKServer
             ((KasseMsgList)GetMsgList()).ArchiveMessages(clientID, now);
             SetClosedTime(clientID, now);
             SetCredit(clientID, 0f);
+            SetChangeMoney(clientID, 0f);
             Save(clientID);
         }
 

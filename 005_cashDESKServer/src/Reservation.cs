@@ -70,9 +70,17 @@ namespace cashDESKServer
             Flag = Convert.ToInt32(reader["cFlag"].ToString());
         }
 
+        /// <summary>Eine Reservierung eines neuen Tisches erhält dessen dbid erst beim Speichern.</summary>
+        protected override void Write()
+        {
+            if (TablePlanID == 0 && Parent != null && Parent.Parent != null)
+                TablePlanID = Parent.Parent.Dbid;
+            base.Write();
+        }
+
         public string[] GetExportHeader()
         {
-            return new string[] { LanMgr.Text(LanMgr.Section.Label, 129), LanMgr.Text(LanMgr.Section.Label, 17), LanMgr.Text(LanMgr.Section.Label, 314) };
+            return new string[] { LanMgr.Text(LanMgr.Section.Label, 129), LanMgr.Text(LanMgr.Section.Label, 17), LanMgr.Text(LanMgr.Section.Label, 314), LanMgr.Text(LanMgr.Section.Label, 22), LanMgr.Text(LanMgr.Section.Label, 313) };
         }
 
         public string[] ToExportString()
