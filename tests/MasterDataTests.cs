@@ -32,7 +32,7 @@ namespace cashDESK.Tests
         public void BranchWithACashStationIsCreatedChangedAndDeleted()
         {
             ICompany company = (ICompany)objMgr.GetCompanyList().CreateElement(guid);
-            company.GetPerson().SetCompany(guid, "Filiale Nord");
+            company.GetPerson().SetCompany(guid, "Filiale Hafen");
             company.GetJanitor();
             ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
             cs.SetName(guid, "Kasse 1");
@@ -40,7 +40,7 @@ namespace cashDESK.Tests
             objMgr.GetCompanyList().Save(guid);
 
             objMgr.ResetFilialeList();
-            company = Find<ICompany>(objMgr.GetCompanyList(), c => c.GetPerson().Company == "Filiale Nord");
+            company = Find<ICompany>(objMgr.GetCompanyList(), c => c.GetPerson().Company == "Filiale Hafen");
             cs = objMgr.GetCompanyList().SearchCashStation("10.9.8.7");
             Assert.Equal("Kasse 1", cs.Name);
             Assert.Equal(company.Dbid, cs.CompanyID);
@@ -64,10 +64,10 @@ namespace cashDESK.Tests
             objMgr.ResetFilialeList();
             Assert.Equal("Theke", objMgr.GetCompanyList().SearchCashStation("10.9.8.7").Name);
 
-            Find<ICompany>(objMgr.GetCompanyList(), c => c.GetPerson().Company == "Filiale Nord").SetDeleted(guid);
+            Find<ICompany>(objMgr.GetCompanyList(), c => c.GetPerson().Company == "Filiale Hafen").SetDeleted(guid);
             objMgr.GetCompanyList().Save(guid);
             objMgr.ResetFilialeList();
-            Assert.Null(Find<ICompany>(objMgr.GetCompanyList(), c => c.GetPerson().Company == "Filiale Nord"));
+            Assert.Null(Find<ICompany>(objMgr.GetCompanyList(), c => c.GetPerson().Company == "Filiale Hafen"));
             Assert.Null(objMgr.GetCompanyList().SearchCashStation("10.9.8.7"));
         }
 
