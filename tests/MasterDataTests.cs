@@ -72,6 +72,29 @@ namespace cashDESK.Tests
         }
 
         [Fact]
+        public void ClosingACashStationRecordsTheSessionAndStartsANewPeriod()
+        {
+            ICompany company = (ICompany)objMgr.GetCompanyList().CreateElement(guid);
+            company.GetPerson().SetCompany(guid, "Filiale Markt");
+            company.GetJanitor();
+            ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
+            cs.SetName(guid, "Kasse M");
+            objMgr.GetCompanyList().Save(guid);
+            cs.GetMsgList().CreateMessage(guid, "Wechselgeld's eingelegt");
+            cs.SetChangeMoney(guid, 100f);
+            cs.Save(guid);
+            Assert.Equal(100f, cs.Debit);
+
+            cs.SetCredit(guid, 90f);
+            cs.CloseCurrentSession(guid);
+            Assert.Equal(0f, cs.Debit);
+            Assert.Equal(0, cs.GetMsgList().Count);
+            DiffStatistic diff = company.GetStatistic(DateTime.Today, DateTime.Now.AddMinutes(1), cs.Dbid, (DiffStatistic)null);
+            Assert.Equal(100f, diff.ChangeMoney);
+            Assert.Equal(-10f, diff.Different);
+        }
+
+        [Fact]
         public void EmployeeAndCustomerAreSavedAndReadBack()
         {
             ICustomer customer = (ICustomer)objMgr.GetCustomerList().CreateElement(guid);
