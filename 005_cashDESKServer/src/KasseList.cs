@@ -441,7 +441,13 @@ namespace cashDESKServer
         public void ClearTo(Guid id, DateTime start)
         {
             for (int i = 0; i < Count; i++)
-                ((BonList)((ICashStation)this[i]).GetBonList()).ArchiveClosedBons(id, start);
+            {
+                BonList bons = (BonList)((ICashStation)this[i]).GetBonList();
+                bons.LockObj(id);
+                bons.ArchiveClosedBons(id, start);
+                if (!bons.ChildChanged)
+                    bons.UnlockObj(id);
+            }
         }
 
         public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init)
