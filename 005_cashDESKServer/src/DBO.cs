@@ -508,19 +508,50 @@ namespace cashDESKServer
             return obj;
         }
 
+        /// <summary>
+        /// Die Änderungsmeldungen der Listen, die ein Speichern (mit allen Unterobjekten) berührt hat.
+        /// </summary>
+        [ThreadStatic]
+        private static List<cashDESKi.CallbackInfo> callbacks;
+
         protected void SendCallback(Guid clientID)
         {
             lock (this)
             {
                 cashDESKi.CallbackInfo info = GetCallbackInfo();
-                if (info != null)
+                if (info != null && !callbacks.Exists(c => c.Id == info.Id))
                 {
-                    App.GetRegistrationMgr().CallClientUpdate(info, Guid.Empty, clientID);
+                    callbacks.Add(info);
                 }
             }
         }
 
+        /// <summary>
+        /// Speichert das Objekt und seine Unterobjekte; danach erfahren die anderen Clients einmal je Liste von der Änderung.
+        /// </summary>
         public void Save(Guid clientID)
+        {
+            if (callbacks != null)
+            {
+                SaveObj(clientID);
+                return;
+            }
+            callbacks = new List<cashDESKi.CallbackInfo>();
+            try
+            {
+                SaveObj(clientID);
+                foreach (cashDESKi.CallbackInfo info in callbacks)
+                {
+                    App.GetRegistrationMgr().CallClientUpdate(info, Guid.Empty, clientID);
+                }
+            }
+            finally
+            {
+                callbacks = null;
+            }
+        }
+
+        private void SaveObj(Guid clientID)
         {
             lock (this)
             {
