@@ -304,9 +304,10 @@ namespace cashDESKServer
         public void CloseCurrentSession(Guid clientID)
         {
             DateTime now = DateTime.Now;
-            GetBonList();
-            GetMsgList();
-            LockObj(clientID); // archived only what the client holds
+            // archived is only what the client holds
+            ((BonList)GetBonList()).LockObj(clientID);
+            ((KasseMsgList)GetMsgList()).LockObj(clientID);
+            LockObj(clientID);
             Database.ExecuteSQL(string.Format("insert into tSession (cID_tCashStation, cDate, cChangeMoney, cCredit, cDebit, cID_tEmployee, cCreated, cClosed, cChangeMoney2, cFlag) "
                 + "values ({0}, '{1:dd.MM.yyyy HH:mm:ss}', {2}, {3}, {4}, {5}, '{6:dd.MM.yyyy HH:mm:ss}', '{1:dd.MM.yyyy HH:mm:ss}', 0, 0)",
                 Dbid, now, Money(ChangeMoney), Money(Credit), Money(Debit), EmployeeID, ClosedTime));
