@@ -118,19 +118,18 @@ namespace cashDESKServer
 		/// </summary>
 		public void CheckCashStationActivity()
 		{
-			ILicenseMgr lic = ((Application)App).GetLicenseMgr();
-			bool trial = lic.LoadAll().Length == 0 && lic.getOutOfTestDay() > 0;
-			int max = lic.GetMaxCashStation();
-			int active = 0;
+			// ohne geladene Lizenzen gilt der Testzeitraum (IsLicExists) für alle Kassen, sonst die lizenzierte Anzahl
+			ILicenseMgr lic = App.GetLicenseMgr();
+			int free = lic.LoadAll().Length > 0 ? lic.GetMaxCashStation() : (App.IsLicExists ? int.MaxValue : 0);
 			for (int i = 0; i < Count; i++)
 			{
-				IKasseList list = ((ICompany)this[i]).GetCashStationList();
-				for (int j = 0; j < list.Count; j++)
+				IKasseList stations = ((ICompany)this[i]).GetCashStationList();
+				for (int j = 0; j < stations.Count; j++)
 				{
-					CashStation cs = (CashStation)list[j];
-					cs.Inactive = !trial && (cs.Deleted || active >= max);
+					CashStation cs = (CashStation)stations[j];
+					cs.Inactive = cs.Deleted || free <= 0;
 					if (!cs.Inactive)
-						active++;
+						free--;
 				}
 			}
 		}
