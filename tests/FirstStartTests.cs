@@ -86,6 +86,26 @@ namespace cashDESK.Tests
             return new StartAssistent().ShowDialog() == DialogResult.OK;
         }
 
+        /// <summary>Whether the assistant opens the password repeat field for each password, with setting pwdlength = minLength.</summary>
+        public bool[] RepeatFieldOpensFor(int minLength, params string[] pwds)
+        {
+            ISettingsList settings = App.GetObjectMgr().GetSettingsList();
+            settings.SetIntValue(App.GUID, "pwdlength", minLength, true);
+            ((IDBO)settings).Save(App.GUID);
+            bool[] opens = new bool[pwds.Length];
+            WhenOpen<StartAssistent>(st =>
+            {
+                for (int i = 0; i < pwds.Length; i++)
+                {
+                    Field<MaskedTextBox>(st, "txtPwd").Text = pwds[i];
+                    opens[i] = Field<MaskedTextBox>(st, "txtPwd2").Enabled;
+                }
+                st.Close();
+            });
+            new StartAssistent().ShowDialog();
+            return opens;
+        }
+
         /// <summary>The start with GLOBAL/TestDB set: a global admin account (fmCreateAccount), then the named sample set.</summary>
         public string RunTestDB(string user, string pwd)
         {
@@ -183,6 +203,12 @@ namespace cashDESK.Tests
             Assert.True(client.CanLogIn("erika", "geheim1"));
             Assert.Equal("Salon Erika", client.CompanyName());
             Assert.Contains("Kid´s Haarschnitt: Schnitt Kid´s", client.Groups());
+        }
+
+        [Fact]
+        public void PasswordShorterThanTheSettingKeepsTheRepeatFieldClosed()
+        {
+            Assert.Equal(new[] { false, true }, client.RepeatFieldOpensFor(6, "abc", "abcdef"));
         }
 
         [Fact]
