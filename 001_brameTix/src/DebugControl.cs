@@ -88,8 +88,8 @@ namespace brameTix
             startScreen.HeaderDescription1.Text = "10s. anzeigen";
             startScreen.HeaderDescription2.Text = "";
 
-            // The caption and the two descriptions reach three sample datasets, ShishaHKF,
-            // Greek_Olympia and Barber, through the handlers that InitializeComponent attaches to
+            // The caption and the two descriptions reach three sample datasets, Shisha,
+            // Gastro and Barber, through the handlers that InitializeComponent attaches to
             // this tile.
             headerGriechisch.HeaderCaption.Text = "Vorinstallation la Shisha";
             headerGriechisch.HeaderDescription1.Text = "Olympia";
@@ -286,7 +286,7 @@ namespace brameTix
 
         /// <summary>
         /// Despite its name, InitializeComponent wires this handler to the tile's
-        /// HeaderDescription1Click, the line labelled "Olympia", so it installs the Greek_Olympia
+        /// HeaderDescription1Click, the line labelled "Olympia", so it installs the Gastro
         /// sample.
         /// </summary>
         private void headerGriechisch_HeaderCaptionClick(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace brameTix
 
         /// <summary>
         /// This _1 variant is the handler the tile's HeaderCaptionClick runs, so clicking the
-        /// caption installs the ShishaHKF sample.
+        /// caption installs the Shisha sample.
         /// </summary>
         private void headerGriechisch_HeaderCaptionClick_1(object sender, EventArgs e)
         {
