@@ -4,7 +4,10 @@ using System.Linq;
 using System.Runtime.Remoting.Channels;
 using System.Windows.Forms;
 using brameTix;
+using brameTix.dlg.changeMoney;
+using cashDESKi.Client.payoff;
 using cashDESKi;
+using cashDESKi.QUAVEFEN;
 using Xunit;
 
 namespace cashDESK.Tests
@@ -37,7 +40,7 @@ namespace cashDESK.Tests
                 domain.DoCallBack(StartAndLogIn);
                 foreach (var step in steps)
                     domain.DoCallBack(step);
-                domain.DoCallBack(() => App.GetRegistrationMgr().UnregisterClient(App.GUID));
+                domain.DoCallBack(LogOutAndRemoveUser);
             }
             finally
             {
@@ -46,6 +49,14 @@ namespace cashDESK.Tests
         }
 
         static BrameTixApplication App { get { return (BrameTixApplication)cashDESKi.Application.App; } }
+
+        /// <summary>The run's admin goes again, so that the server's user list is as the other tests expect it.</summary>
+        static void LogOutAndRemoveUser()
+        {
+            App.Employee.SetDeleted(App.GUID);
+            App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
+            App.GetRegistrationMgr().UnregisterClient(App.GUID);
+        }
 
         static void StartAndLogIn()
         {
@@ -99,6 +110,58 @@ namespace cashDESK.Tests
                 Assert.True(janitor.DataChanged);
                 Assert.True(janitor.SaveChangedData());
                 Assert.Equal("Hausmann", Branch("Filiale Nord").GetJanitor().LastName);
+            });
+        }
+
+        /// <summary>Clicks and answers the modal dialog of type T that the click opens (it runs its own message loop).</summary>
+        static void Answering<T>(Action click, Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T open = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (open == null) return;
+                timer.Stop();
+                answer(open);
+            };
+            timer.Start();
+            try { click(); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact]
+        public void CashClosingRecordsCountedCashAndDifference()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Kasse");
+                branch.GetJanitor();
+                ICashStation station = (ICashStation)branch.GetCashStationList().CreateElement(App.GUID);
+                station.SetName(App.GUID, "Kasse 1");
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+
+                var dlg = new KasseAbschlussDlg(branch, station);
+                dlg.Show();
+                Answering<CMTemplateDlg>(() => Find<Button>(dlg, "bnChangeMoney").PerformClick(), cm =>
+                {
+                    Find<ValutaDisplay>(cm, "valutaDisplay9").Value = 10;   // ten 5-euro notes
+                    Find<Button>(cm, "bnOk").PerformClick();
+                });
+                Answering<POFFTemplateDlg>(() => Find<Button>(dlg, "bnIst").PerformClick(), payOff =>
+                {
+                    Find<TextBox>(payOff, "txtAmount").Text = "45,50";
+                    Find<Button>(payOff, "bnOk").PerformClick();
+                });
+                Assert.Equal("50,00", Find<TextBox>(dlg, "txtSoll").Text);
+                Assert.Equal("45,50", Find<TextBox>(dlg, "txtIst").Text);
+                Assert.True(dlg.SaveChangedData());
+                dlg.Close();
+
+                station = (ICashStation)branch.GetCashStationList()[0];
+                Assert.Equal(50f, station.ChangeMoney);
+                Assert.Equal(45.5f, station.Credit);
+                Assert.Equal(station.Credit - station.Debit, station.Different);
             });
         }
     }

@@ -302,7 +302,7 @@ namespace brameTix
                         bool filialIsActive = false;
                         foreach (int loopFilialID in FilialIDList)
                         {
-                            if (loopFilialID == con.Dbid)
+                            if (loopFilialID == con.CompanyID)
                             {
                                 filialIsActive = true;
                                 break;
@@ -321,7 +321,7 @@ namespace brameTix
 
                     if (selectIndex < 0 && toSelect != null && toSelect.Equals(con))
                     {
-                        selectIndex = i;
+                        selectIndex = rowIndex;
                     }
                 }
 
