@@ -70,7 +70,7 @@ namespace cashDESKServer
                 {
                     try
                     {
-                        DBSave curDBSave = new DBSave(this, fileName.Substring(fileName.LastIndexOf("\\") + 1));
+                        DBSave curDBSave = new DBSave(this, Path.GetFileName(fileName.Substring(fileName.LastIndexOf("\\") + 1)));
                         AddChild(curDBSave);
                     }
                     catch (Exception)

@@ -175,10 +175,6 @@ namespace cashDESKi.QUAVEFEN
 			{
 				selected = linkedTable.SelectedRows[0].Tag as IDBO;
 			}
-			else if (linkedTable.CurrentRow != null)
-			{
-				selected = linkedTable.CurrentRow.Tag as IDBO;
-			}
 			if (DataChanged && shownEntry != null && !shownEntry.Equals(selected))
 			{
 				SetEntry();

@@ -1,0 +1,230 @@
+using System;
+using System.Collections;
+using System.IO;
+using System.Reflection;
+using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Channels.Http;
+using System.Runtime.Serialization.Formatters;
+using System.Windows.Forms;
+using brameTix;
+using cashDESKi;
+using Xunit;
+
+namespace cashDESK.Tests
+{
+    /// <summary>
+    /// brameTix's management dialogs in an AppDomain of their own (there Application.App is the client's,
+    /// the fixture's server keeps its own), started as the program starts: BrameTixApplication with the
+    /// server's port in its ini, an administrator logged in. Each method opens a dialog and runs its path.
+    /// </summary>
+    public class ManagementClient : MarshalByRefObject
+    {
+        BrameTixApplication app;
+
+        public void Init(int port, string configHome)
+        {
+            IDictionary props = new Hashtable();
+            props["name"] = "ClientChannel";
+            props["port"] = 0;
+            props["machineName"] = "localhost";
+            ChannelServices.RegisterChannel(new HttpChannel(props, new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() },
+                new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full }), false);
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
+            Directory.CreateDirectory(BrameTixApplication.DataPath);
+            File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
+                File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "brameTix.ini")).Replace("RemotePort=18093", "RemotePort=" + port));
+            app = new BrameTixApplication();
+            // the server's first user, as ServerTests (whichever runs first) creates it
+            if (app.GetObjectMgr().GetProgramUserList().Count == 0)
+                CreateUser("chef", "geheim", (IUserGroup)app.GetObjectMgr().GetUserGroupList()[0]);
+            Assert.True(app.LoginUser(false, null, false, "chef", "geheim", null, 0, null));
+        }
+
+        public void Stop()
+        {
+            app.GetRegistrationMgr().UnregisterClient(app.GUID);
+        }
+
+        /// <summary>An employee with a program login in the given user group (as the first-start assistant does).</summary>
+        void CreateUser(string user, string pwd, IUserGroup group)
+        {
+            Guid guid = app.GUID;
+            IEmployee emp = (IEmployee)app.GetObjectMgr().GetEmployeeList().CreateElement(guid);
+            emp.GetPerson().SetLastName(guid, user);
+            emp.GetProgramUser().SetUserGroupActive(guid, group.Dbid, true);
+            emp.GetProgramUser().SetUserName(guid, user);
+            emp.GetProgramUser().SetPassword(guid, GlobalUtils.GetEncryptedData(pwd, cashDESKi.Application.IV));
+            emp.GetProgramUser().SetFlag(guid, emp.GetProgramUser().Flag | 1);
+            if (app.GetObjectMgr().GetProgramUserList().Count == 0)
+                emp.GetProgramUser().SetFlag(guid, emp.GetProgramUser().Flag | 2);
+            app.GetObjectMgr().GetEmployeeList().Save(guid);
+            app.GetObjectMgr().ResetProgramUserList();
+        }
+
+        static T Field<T>(object obj, string name)
+        {
+            for (Type t = obj.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic);
+                if (f != null)
+                    return (T)f.GetValue(obj);
+            }
+            throw new MissingFieldException(name);
+        }
+
+        IUserGroup Group(string name)
+        {
+            IUserGroupList groups = app.GetObjectMgr().GetUserGroupList();
+            for (int i = 0; i < groups.Count; i++)
+                if (((IUserGroup)groups[i]).Name == name)
+                    return (IUserGroup)groups[i];
+            return null;
+        }
+
+        /// <summary>A cashier group (as a new one starts) with one member.</summary>
+        public void CreateGroupWithMember(string group, string user, string pwd)
+        {
+            IUserGroupList groups = app.GetObjectMgr().GetUserGroupList();
+            IUserGroup g = (IUserGroup)groups.CreateElement(app.GUID);
+            g.SetName(app.GUID, group);
+            g.SetFlag(app.GUID, 8);
+            groups.Save(app.GUID);
+            app.GetObjectMgr().ResetUserGroupList();
+            CreateUser(user, pwd, Group(group));
+        }
+
+        /// <summary>
+        /// UserAccount as the menu opens it; the group's row clicked, the right's box in the function tree
+        /// (node [main, sub]) checked or cleared, then OK. Returns the name the dialog showed.
+        /// </summary>
+        public string SetGroupRight(string group, int main, int sub, bool allowed)
+        {
+            // hidden at the end as fmAdminMain's ShowDialog leaves it (Mono's Dispose reselects grid rows)
+            var dlg = new UserAccount(null);
+            dlg.Show();
+            System.Windows.Forms.Application.DoEvents();
+            DataGridView table = Field<DataGridView>(dlg, "table");
+            foreach (DataGridViewRow row in table.Rows)
+                if ((string)row.Cells[1].Value == (group ?? ((IUserGroup)app.GetObjectMgr().GetUserGroupList()[0]).Name))
+                    table.CurrentCell = row.Cells[1];
+            string shown = Field<TextBox>(dlg, "txtName").Text;
+            Field<TreeView>(dlg, "functions").Nodes[main].Nodes[sub].Checked = allowed;
+            Field<Button>(dlg, "bnOk").PerformClick();
+            Assert.False(dlg.DataChanged);
+            dlg.Hide();
+            return shown;
+        }
+
+        /// <summary>DBSaveDlg with all backups: rows before and after "create backup", and the newest row's time.</summary>
+        public object[] MakeBackup()
+        {
+            using (var dlg = new DBSaveDlg(null, IDBC.Filter.All))
+            {
+                dlg.Show();
+                System.Windows.Forms.Application.DoEvents();
+                DataGridView table = Field<DataGridView>(dlg, "table");
+                int before = table.Rows.Count;
+                Field<ToolStripButton>(dlg, "tbSave").PerformClick();
+                return new object[] { before, table.Rows.Count, table.Rows.Count > 0 ? ((IDBSave)table.Rows[0].Tag).SaveDateTime : DateTime.MinValue };
+            }
+        }
+
+        /// <summary>LicenseDlg: a code entered and added; the answer, the message shown, and each licence's state text.</summary>
+        public object[] AddLicence(string code)
+        {
+            using (var dlg = new LicenseDlg())
+            {
+                dlg.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Field<TextBox>(dlg, "txtCode").Text = code;
+                Field<Button>(dlg, "bnInsert").PerformClick();
+                DataGridView table = Field<DataGridView>(dlg, "table");
+                string[] states = new string[table.Rows.Count];
+                for (int i = 0; i < states.Length; i++)
+                    states[i] = (string)table.Rows[i].Cells[2].Value;
+                return new object[] { dlg.CodeState, states };
+            }
+        }
+    }
+
+    [Collection("Server")]
+    public class AdminDialogTests
+    {
+        readonly ServerFixture server;
+
+        public AdminDialogTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>Runs the call in a started management client; its AppDomain is unloaded afterwards.</summary>
+        T WithClient<T>(Func<ManagementClient, T> call)
+        {
+            AppDomain domain = AppDomain.CreateDomain("mgmt", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var client = (ManagementClient)domain.CreateInstanceAndUnwrap(typeof(ManagementClient).Assembly.FullName, typeof(ManagementClient).FullName);
+                client.Init(server.Port, Path.Combine(server.DataHome, "config14"));
+                T res = call(client);
+                client.Stop();
+                return res;
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        bool MayChangePrices(string user, string pwd)
+        {
+            var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
+            Guid guid = reg.RegisterClient(server.NewClient());
+            try
+            {
+                return reg.UserLogin(guid, user, GlobalUtils.GetEncryptedData(pwd, cashDESKi.Application.IV)).IsFunctionAllowed(10206);
+            }
+            finally
+            {
+                reg.UnregisterClient(guid);
+            }
+        }
+
+        [Fact]
+        public void UserGroupLosesARightAndItsMemberIsRefused()
+        {
+            WithClient(client =>
+            {
+                client.CreateGroupWithMember("Aushilfe", "aushilfe", "kasse1");
+                // node [1, 6] is "Preisänderungen verwalten" (10206)
+                Assert.Equal("Aushilfe", client.SetGroupRight("Aushilfe", 1, 6, true));
+                Assert.True(MayChangePrices("aushilfe", "kasse1"));
+                client.SetGroupRight("Aushilfe", 1, 6, false);
+                Assert.False(MayChangePrices("aushilfe", "kasse1"));
+
+                // the locked administrator group keeps its rights whatever the tree shows
+                client.SetGroupRight(null, 1, 6, false);
+                Assert.True(MayChangePrices("chef", "geheim"));
+                return 0;
+            });
+        }
+
+        [Fact]
+        public void BackupMadeInTheDialogIsListed()
+        {
+            object[] res = WithClient(client => client.MakeBackup());
+            Assert.Equal((int)res[0] + 1, (int)res[1]);
+            Assert.True((DateTime.Now - (DateTime)res[2]).TotalMinutes < 5);
+        }
+
+        [Fact]
+        public void LicenceCodeIsRefusedAndTheRefusalShown()
+        {
+            object[] res = WithClient(client => client.AddLicence("ABCD-EFGH-1234-5678"));
+            Assert.NotEqual("", (string)res[0]);
+            string[] states = (string[])res[1];
+            Assert.True(states.Length >= 7);
+            Assert.All(states, s => Assert.Equal(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 82), s));
+            Assert.Empty(server.Get<ILicenseMgr>("LicenseMgr").LoadAll());
+        }
+    }
+}
