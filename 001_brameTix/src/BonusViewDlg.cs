@@ -361,11 +361,11 @@ namespace brameTix
 
 						// Print voucher
 						if (bonus is cashDESKi.IVoucher)
-							prt.PrintVoucher(filiale, (IVoucher)bonus, customer, signature, bonusCtrl.EAN.Visible);
+							prt.PrintVoucher(filiale, customer, (IVoucher)bonus, signature, bonusCtrl.EAN.Visible);
 						else if (bonus is cashDESKi.IDiscount)
-							prt.PrintDiscount(filiale, (IDiscount)bonus, customer, signature, bonusCtrl.EAN.Visible);
+							prt.PrintDiscount(filiale, customer, (IDiscount)bonus, signature, bonusCtrl.EAN.Visible);
 						else if (bonus is cashDESKi.ISpecial)
-							prt.PrintSpecial(filiale, (ISpecial)bonus, customer, signature, bonusCtrl.EAN.Visible);
+							prt.PrintSpecial(filiale, customer, (ISpecial)bonus, signature, bonusCtrl.EAN.Visible);
 
 						prt.EndPrint();
 					}

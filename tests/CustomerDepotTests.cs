@@ -1,0 +1,166 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Drawing;
+using System.Windows.Forms;
+using brameTix;
+using cashDESKi;
+using cashDESKlan;
+using Xunit;
+
+namespace cashDESK.Tests
+{
+    /// <summary>
+    /// The admin client in its own application domain (Application.App of the test domain is the server's),
+    /// started and logged in as the program does; it drives the customer depot's dialogs and controls.
+    /// </summary>
+    public class DepotClient : MarshalByRefObject
+    {
+        BrameTixApplication app;
+
+        public void Start(string user, string pwd)
+        {
+            app = new BrameTixApplication();
+            if (!app.LoginUser(false, null, true, user, pwd, null, 1, null))
+                throw new InvalidOperationException("login");
+        }
+
+        public void Stop()
+        {
+            app.Disconnect();
+        }
+
+        static T Field<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+                if (f != null)
+                    return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>
+        /// The customer's invoices as InvoiceDlg lists them ("RNR:open|paid|..."), after the first one is
+        /// signed as paid the way the dialog signs it; then the state header of that invoice.
+        /// </summary>
+        public string[] SignFirstInvoicePaid()
+        {
+            using (InvoiceDlg dlg = new InvoiceDlg(null, null))
+            {
+                dlg.Show();
+                DataGridView table = Field<DataGridView>(dlg, "table");
+                IBon first = (IBon)table.Rows[0].Tag;
+                ((IBonList)first.Parent).SignBon(app.GUID, first, true, app.User.UserName);
+                string[] open = Rows(dlg, table);
+                Field<ToolStripMenuItem>(dlg, "filterAll").PerformClick();
+                string[] all = Rows(dlg, table);
+                table.CurrentCell = table.Rows.Cast<DataGridViewRow>().First(r => ((IBon)r.Tag).Dbid == first.Dbid).Cells[1];
+                return open.Concat(new[] { "|" }).Concat(all).Concat(new[] { "|", first.Dbid + ":" + Field<cashDESKi.QUAVEFEN.QUAVEFENHeader>(dlg, "headerActivityInfo").Caption }).ToArray();
+            }
+        }
+
+        string[] Rows(InvoiceDlg dlg, DataGridView table)
+        {
+            dlg.LoadData(null);
+            Image paid = Field<PictureBox>(dlg, "picOk").Image, open = Field<PictureBox>(dlg, "picOkGrey").Image;
+            return table.Rows.Cast<DataGridViewRow>().Select(r => ((IBon)r.Tag).Dbid + ":" +
+                (r.Cells[0].Value == paid ? "paid" : r.Cells[0].Value == open ? "open" : "other")).ToArray();
+        }
+    }
+
+    [Collection("Server")]
+    public class CustomerDepotTests
+    {
+        readonly ServerFixture server;
+        readonly IObjMgr objMgr;
+        readonly Guid guid;
+
+        public CustomerDepotTests(ServerFixture server)
+        {
+            this.server = server;
+            objMgr = server.Get<IObjMgr>("ObjectMgr");
+            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            if (objMgr.GetProgramUserList().GetByLogin("chef") == null)
+                ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
+        }
+
+        /// <summary>Runs call in a logged-in admin client in its own application domain, unloaded afterwards.</summary>
+        T InClient<T>(Func<DepotClient, T> call)
+        {
+            string home = Path.Combine(server.DataHome, "depot");
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", home);
+            Directory.CreateDirectory(BrameTixApplication.DataPath);
+            File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
+                File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "brameTix.ini")).Replace("RemotePort=18093", "RemotePort=" + server.Port));
+            AppDomain domain = AppDomain.CreateDomain("depot", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                var client = (DepotClient)domain.CreateInstanceAndUnwrap(typeof(DepotClient).Assembly.FullName, typeof(DepotClient).FullName);
+                client.Start("chef", "geheim");
+                try
+                {
+                    return call(client);
+                }
+                finally
+                {
+                    client.Stop();
+                }
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        ICustomer NewCustomer(string last)
+        {
+            ICustomer customer = (ICustomer)((IDBOList)objMgr.GetCustomerList()).CreateElement(guid);
+            customer.GetPerson().SetLastName(guid, last);
+            ((IDBO)objMgr.GetCustomerList()).Save(guid);
+            return customer;
+        }
+
+        /// <summary>Open invoices (flag 16) of the customer, on a cash station of a branch of their own.</summary>
+        int[] NewInvoices(ICustomer customer, params float[] prices)
+        {
+            ICompany company = (ICompany)((IDBOList)objMgr.GetCompanyList()).CreateElement(guid);
+            company.GetPerson().SetCompany(guid, "Depot");
+            company.GetJanitor();
+            ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
+            IBon[] bons = prices.Select(price =>
+            {
+                IBon bon = (IBon)cs.GetBonList().CreateElement(guid);
+                bon.GetProductBookingList().CreateElement(guid, 0, "Haarschnitt", price, "Stk", objMgr.GetTaxList().GetByTax(19f).Dbid, 0);
+                bon.SetCustomerID(guid, customer.Dbid);
+                bon.SetFlag(guid, bon.Flag | IBonConst.FLAG_INVOICE_PAYMENT);
+                bon.SetState(guid, IBonConst.CloseState.NotPaid);
+                return bon;
+            }).ToArray();
+            ((IDBO)objMgr.GetCompanyList()).Save(guid);
+            return bons.Select(bon => bon.Dbid).ToArray();
+        }
+
+        [Fact]
+        public void InvoiceSignedPaidShowsAsPaid()
+        {
+            ICustomer customer = NewCustomer("Rechnungskunde");
+            int[] ab = NewInvoices(customer, 23.8f, 11.9f);
+            int a = ab[0], b = ab[1];
+
+            string[] shown = InClient(c => c.SignFirstInvoicePaid());
+            int s1 = Array.IndexOf(shown, "|"), s2 = Array.LastIndexOf(shown, "|");
+            string[] open = shown.Take(s1).ToArray(), all = shown.Skip(s1 + 1).Take(s2 - s1 - 1).ToArray();
+            int first = int.Parse(shown[s2 + 1].Split(':')[0]);
+            Assert.Contains(first, new[] { a, b });
+            int other = first == a ? b : a;
+            Assert.DoesNotContain(first + ":open", open);
+            Assert.Contains(other + ":open", open);
+            Assert.Contains(first + ":paid", all);
+            Assert.Contains(other + ":open", all);
+            Assert.Equal(first + ":" + LanMgr.Text(LanMgr.Section.Info, 153), shown[s2 + 1]);
+        }
+    }
+}
