@@ -1,0 +1,168 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Runtime.Remoting.Channels;
+using System.Windows.Forms;
+using brameTix;
+using brameTix.dlg.changeMoney;
+using cashDESKi.Client.payoff;
+using cashDESKi;
+using cashDESKi.QUAVEFEN;
+using Xunit;
+
+namespace cashDESK.Tests
+{
+    /// <summary>
+    /// The branch workspace of brameTix against the in-process server: the admin client is started as the
+    /// program starts it (BrameTixApplication with its ini pointing at the server), its user logs in.
+    /// </summary>
+    [Collection("Server")]
+    public class BranchWorkspaceTests
+    {
+        readonly ServerFixture server;
+
+        public BranchWorkspaceTests(ServerFixture server)
+        {
+            this.server = server;
+        }
+
+        /// <summary>
+        /// Runs the steps in a started, logged-in admin client. The client lives in its own AppDomain, as in
+        /// its own process: server and client each keep their Application.App and their channel there.
+        /// </summary>
+        void WithAdminClient(params CrossAppDomainDelegate[] steps)
+        {
+            Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", Path.Combine(server.DataHome, "config"));
+            AppDomain domain = AppDomain.CreateDomain("brameTix", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.SetData("port", server.Port);
+                domain.DoCallBack(StartAndLogIn);
+                foreach (var step in steps)
+                    domain.DoCallBack(step);
+                domain.DoCallBack(LogOutAndRemoveUser);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
+
+        static BrameTixApplication App { get { return (BrameTixApplication)cashDESKi.Application.App; } }
+
+        /// <summary>The run's admin goes again, so that the server's user list is as the other tests expect it.</summary>
+        static void LogOutAndRemoveUser()
+        {
+            App.Employee.SetDeleted(App.GUID);
+            App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
+            App.GetRegistrationMgr().UnregisterClient(App.GUID);
+        }
+
+        static void StartAndLogIn()
+        {
+            Directory.CreateDirectory(BrameTixApplication.DataPath);
+            File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
+                File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "brameTix.ini")).Replace("RemotePort=18093", "RemotePort=" + AppDomain.CurrentDomain.GetData("port")));
+            var app = new BrameTixApplication();
+            string login = "admin" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            IEmployee emp = (IEmployee)app.GetObjectMgr().GetEmployeeList().CreateElement(app.GUID);
+            emp.GetPerson().SetFirstName(app.GUID, "Anna");
+            emp.GetPerson().SetLastName(app.GUID, "Admin");
+            emp.GetProgramUser().SetUserGroupActive(app.GUID, ((IDBO)app.GetObjectMgr().GetUserGroupList()[0]).Dbid, true);
+            emp.GetProgramUser().SetUserName(app.GUID, login);
+            emp.GetProgramUser().SetPassword(app.GUID, GlobalUtils.GetEncryptedData("pw", cashDESKi.Application.IV));
+            emp.GetProgramUser().SetFlag(app.GUID, emp.GetProgramUser().Flag | 1);
+            app.GetObjectMgr().GetEmployeeList().Save(app.GUID);
+            Assert.True(app.LoginUser(false, null, false, login, "pw", null, 0, null));
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true).Single();
+        }
+
+        static ICompany Branch(string name)
+        {
+            ICompanyList list = App.GetObjectMgr().GetCompanyList();
+            return Enumerable.Range(0, list.Count).Select(i => (ICompany)list[i]).SingleOrDefault(c => c.GetPerson().Company == name);
+        }
+
+        [Fact]
+        public void BranchCreatedInFilialeDlgIsListed()
+        {
+            WithAdminClient(() =>
+            {
+                var dlg = new FilialeDlg(null);
+                ICompany created = (ICompany)dlg.CreateNewEntry();
+                dlg.LoadSelectEntry(created);
+                Find<TextBox>(dlg, "txtName").Text = "Filiale Nord";
+                Find<TextBox>(dlg, "txtCity").Text = "Kiel";
+                Assert.True(dlg.SaveChangedData());
+
+                Assert.Equal("Kiel", Branch("Filiale Nord").GetPerson().City);
+                dlg = new FilialeDlg(Branch("Filiale Nord"));
+                Assert.Equal("Filiale Nord", Find<Label>(dlg, "laEntryname").Text);
+            },
+            () =>
+            {
+                var janitor = new JanitorDlg(Branch("Filiale Nord"));
+                janitor.Controls.OfType<TextBox>().ElementAt(2).Text = "Hausmann";
+                Assert.True(janitor.DataChanged);
+                Assert.True(janitor.SaveChangedData());
+                Assert.Equal("Hausmann", Branch("Filiale Nord").GetJanitor().LastName);
+            });
+        }
+
+        /// <summary>Clicks and answers the modal dialog of type T that the click opens (it runs its own message loop).</summary>
+        static void Answering<T>(Action click, Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T open = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (open == null) return;
+                timer.Stop();
+                answer(open);
+            };
+            timer.Start();
+            try { click(); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact]
+        public void CashClosingRecordsCountedCashAndDifference()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Kasse");
+                branch.GetJanitor();
+                ICashStation station = (ICashStation)branch.GetCashStationList().CreateElement(App.GUID);
+                station.SetName(App.GUID, "Kasse 1");
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+
+                var dlg = new KasseAbschlussDlg(branch, station);
+                dlg.Show();
+                Answering<CMTemplateDlg>(() => Find<Button>(dlg, "bnChangeMoney").PerformClick(), cm =>
+                {
+                    Find<ValutaDisplay>(cm, "valutaDisplay9").Value = 10;   // ten 5-euro notes
+                    Find<Button>(cm, "bnOk").PerformClick();
+                });
+                Answering<POFFTemplateDlg>(() => Find<Button>(dlg, "bnIst").PerformClick(), payOff =>
+                {
+                    Find<TextBox>(payOff, "txtAmount").Text = "45,50";
+                    Find<Button>(payOff, "bnOk").PerformClick();
+                });
+                Assert.Equal("50,00", Find<TextBox>(dlg, "txtSoll").Text);
+                Assert.Equal("45,50", Find<TextBox>(dlg, "txtIst").Text);
+                Assert.True(dlg.SaveChangedData());
+                dlg.Close();
+
+                station = (ICashStation)branch.GetCashStationList()[0];
+                Assert.Equal(50f, station.ChangeMoney);
+                Assert.Equal(45.5f, station.Credit);
+                Assert.Equal(station.Credit - station.Debit, station.Different);
+            });
+        }
+    }
+}
