@@ -145,6 +145,45 @@ namespace cashDESK.Tests
                 return new object[] { dlg.CodeState, states };
             }
         }
+        /// <summary>
+        /// Offline data: a bon sold on the first cash station is in the file that "create offline data" writes
+        /// (SaveAs); after it is gone from the server, DBChangesDlg lists it from the file and takes it over.
+        /// Returns the bon names the dialog listed and whether the server has the bon again.
+        /// </summary>
+        public object[] OfflineRoundTrip(string file, string bonName)
+        {
+            ICashStation station = (ICashStation)((ICompany)app.GetObjectMgr().GetCompanyList()[0]).GetCashStationList()[0];
+            IBonList bons = station.GetBonList();
+            IBon bon = (IBon)bons.CreateElement(app.GUID);
+            bon.SetName(app.GUID, bonName);
+            bon.SetCashStationID(app.GUID, station.Dbid);
+            bon.SetSalesTime(app.GUID, DateTime.Now);
+            IProductBooking pb = (IProductBooking)bon.GetProductBookingList().CreateElement(app.GUID);
+            pb.SetName(app.GUID, "Kaffee");
+            pb.SetQuantity(app.GUID, 2);
+            pb.SetPrice(app.GUID, 6.25f);
+            bons.Save(app.GUID);
+
+            app.GetObjectMgr().GetDBSaveList().SaveAs(app.GUID, file);
+            bon.SetDeleted(app.GUID);
+            bons.Save(app.GUID);
+
+            var dlg = new DBChangesDlg(file);
+            dlg.Show();
+            System.Windows.Forms.Application.DoEvents();
+            DataGridView table = Field<DataGridView>(dlg, "table");
+            string[] listed = new string[table.Rows.Count];
+            for (int i = 0; i < listed.Length; i++)
+                listed[i] = (string)table.Rows[i].Cells[2].Value;
+            Assert.True(dlg.TakeOver());
+            dlg.Hide();
+
+            bool found = false;
+            bons = ((ICashStation)((ICompany)app.GetObjectMgr().GetCompanyList()[0]).GetCashStationList()[0]).GetBonList();
+            for (int i = 0; i < bons.Count; i++)
+                found |= !bons[i].Deleted && ((IBon)bons[i]).Name == bonName && ((IBon)bons[i]).Total == 12.5f;
+            return new object[] { listed, found };
+        }
     }
 
     [Collection("Server")]
@@ -225,6 +264,16 @@ namespace cashDESK.Tests
             Assert.True(states.Length >= 7);
             Assert.All(states, s => Assert.Equal(cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 82), s));
             Assert.Empty(server.Get<ILicenseMgr>("LicenseMgr").LoadAll());
+        }
+
+        [Fact]
+        public void OfflineDataFileIsWrittenAndItsSalesTakenOver()
+        {
+            string file = Path.Combine(server.DataHome, "offline.cdb");
+            object[] res = WithClient(client => client.OfflineRoundTrip(file, "OFF-1"));
+            Assert.True(File.Exists(file));
+            Assert.Contains("OFF-1", (string[])res[0]);
+            Assert.True((bool)res[1]);
         }
     }
 }

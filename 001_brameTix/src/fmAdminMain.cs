@@ -777,6 +777,7 @@ namespace brameTix
             {
                 WaitScreenDlg.ShowScreen(true, LanMgr.Text(LanMgr.Section.Allgemein, 3), 
                                                 LanMgr.Text(LanMgr.Section.Allgemein, 2));
+                App.GetObjectMgr().GetDBSaveList().SaveAs(App.GUID, dlg.FileName);
 
                 WaitScreenDlg.CloseScreen();
 
