@@ -32,7 +32,11 @@ namespace cashDESK.Tests
                 ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
             ITax[] taxes = objMgr.GetTaxList().GetAllClientsObj(guid).Cast<ITax>().ToArray();
             int full = taxes.First(t => t.Percent == 19).Dbid, reduced = taxes.First(t => t.Percent == 7).Dbid;
-            ICompany company = (ICompany)objMgr.GetCompanyList()[0];
+            // a branch of its own: the other tests of the shared server sell on the first one
+            ICompany company = (ICompany)objMgr.GetCompanyList().CreateElement(guid);
+            company.GetPerson().SetCompany(guid, "Report-Filiale");
+            company.GetJanitor();
+            ((IDBO)objMgr.GetCompanyList()).Save(guid);
             ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
             ((IDBO)company.GetCashStationList()).Save(guid);
             IBon bon = (IBon)cs.GetBonList().CreateElement(guid);
@@ -72,7 +76,8 @@ namespace cashDESK.Tests
         {
             var app = new BrameTixApplication();
             app.LoginUser(false, null, true, "chef", "geheim", null, 1, null);
-            ICompany company = (ICompany)app.GetObjectMgr().GetCompanyList()[0];
+            ICompanyList list = app.GetObjectMgr().GetCompanyList();
+            ICompany company = Enumerable.Range(0, list.Count).Select(i => (ICompany)list[i]).Single(c => c.GetPerson().Company == "Report-Filiale");
             string[] result;
             if ((string)AppDomain.CurrentDomain.GetData("report") == "sales")
             {

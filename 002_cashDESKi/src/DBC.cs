@@ -50,7 +50,11 @@ namespace cashDESKi {
       /// <summary>letzten 12 Monate</summary>
       Last12Month,
       /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
-      Last30
+      Last30,
+      /// <summary>Tag, Monat, Jahr eines Datums (Statistik)</summary>
+      Day,
+      Month,
+      Year
     };
   
     /// <summary>
