@@ -48,7 +48,13 @@ namespace cashDESKi {
       /// <summary>dieses Jahr</summary>                  
       ThisYear,
       /// <summary>letzten 12 Monate</summary>
-      Last12Month              
+      Last12Month,
+      /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
+      Last30,
+      /// <summary>Tag, Monat, Jahr eines Datums (Statistik)</summary>
+      Day,
+      Month,
+      Year
     };
   
     /// <summary>
