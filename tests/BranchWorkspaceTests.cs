@@ -162,6 +162,57 @@ namespace cashDESK.Tests
                 Assert.Equal(50f, station.ChangeMoney);
                 Assert.Equal(45.5f, station.Credit);
                 Assert.Equal(station.Credit - station.Debit, station.Different);
+            },
+            () =>
+            {
+                ICompany branch = Branch("Filiale Kasse");
+                var dlg = new KassenDlg(branch, (ICashStation)branch.GetCashStationList()[0]);
+                Find<TextBox>(dlg, "txtName").Text = "Theke";
+                Find<TextBox>(dlg, "txtPrinter").Text = "bon1";
+                Assert.True(dlg.SaveChangedData());
+                ICashStation station = (ICashStation)Branch("Filiale Kasse").GetCashStationList()[0];
+                Assert.Equal("Theke", station.Name);
+                Assert.Equal("bon1", station.PrinterName);
+            });
+        }
+
+        static ToolStripItem Item(Control form, string toolStrip, string name)
+        {
+            ToolStripItem[] found = Find<ToolStrip>(form, toolStrip).Items.Find(name, true);
+            return found.Single();
+        }
+
+        [Fact]
+        public void BranchIsListedInMainControlAndAnEmployeeAssignedToItInEmployeeControl()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Süd");
+                branch.GetJanitor();
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                IEmployee emp = (IEmployee)App.GetObjectMgr().GetEmployeeList().CreateElement(App.GUID);
+                emp.GetPerson().SetFirstName(App.GUID, "Ben");
+                emp.GetPerson().SetLastName(App.GUID, "Bauer");
+                App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
+
+                var form = new Form { ClientSize = new System.Drawing.Size(1000, 700) };
+                var main = new MainControl { Dock = DockStyle.Fill };
+                form.Controls.Add(main);
+                form.Show();
+                DataGridView branches = Find<DataGridView>(main, "tabCompany");
+                DataGridViewRow south = branches.Rows.Cast<DataGridViewRow>().Single(r => ((ICompany)r.Tag).GetPerson().Company == "Filiale Süd");
+                branches.CurrentCell = south.Cells[0];
+                Assert.Equal(branch.Dbid, main.SelectedFiliale.Dbid);
+
+                DataGridView staff = Find<DataGridView>(main, "tabEmployee");
+                Func<DataGridViewRow> ben = () => staff.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ((IEmployee)r.Tag).Dbid == emp.Dbid);
+                staff.CurrentCell = ben().Cells[0];
+                Item(Find<EmployeeControl>(main, "employeeControl"), "toolBar", "tbbEmployeeAdd").PerformClick();
+                ((ToolStripDropDownItem)Item(Find<EmployeeControl>(main, "employeeControl"), "toolBar", "tbbEmployeeFilter")).DropDownItems["tbbmCompanyOnly"].PerformClick();
+                Assert.NotNull(ben());
+                Assert.True(staff.Rows.Cast<DataGridViewRow>().All(r => ((IEmployee)r.Tag).IsFilialeActive(branch.Dbid)));
+                form.Close();
             });
         }
     }
