@@ -118,6 +118,8 @@ namespace cashDESK.Tests
         /// <summary>DBSaveDlg with all backups: rows before and after "create backup", and the newest row's time.</summary>
         public object[] MakeBackup()
         {
+            // the list as the server reads it from the current backup path setting
+            app.GetObjectMgr().ResetDBSaveList();
             using (var dlg = new DBSaveDlg(null, IDBC.Filter.All))
             {
                 dlg.Show();
@@ -157,7 +159,7 @@ namespace cashDESK.Tests
             IBon bon = (IBon)bons.CreateElement(app.GUID);
             bon.SetName(app.GUID, bonName);
             bon.SetCashStationID(app.GUID, station.Dbid);
-            bon.SetSalesTime(app.GUID, DateTime.Now);
+            bon.SetSalesTime(app.GUID, DateTime.Today.AddYears(-1));
             IProductBooking pb = (IProductBooking)bon.GetProductBookingList().CreateElement(app.GUID);
             pb.SetName(app.GUID, "Kaffee");
             pb.SetQuantity(app.GUID, 2);
@@ -181,7 +183,14 @@ namespace cashDESK.Tests
             bool found = false;
             bons = ((ICashStation)((ICompany)app.GetObjectMgr().GetCompanyList()[0]).GetCashStationList()[0]).GetBonList();
             for (int i = 0; i < bons.Count; i++)
-                found |= !bons[i].Deleted && ((IBon)bons[i]).Name == bonName && ((IBon)bons[i]).Total == 12.5f;
+            {
+                IBon taken = (IBon)bons[i];
+                if (taken.Deleted || taken.Name != bonName)
+                    continue;
+                found |= taken.Total == 12.5f;
+                taken.SetDeleted(app.GUID);
+            }
+            bons.Save(app.GUID);
             return new object[] { listed, found };
         }
     }

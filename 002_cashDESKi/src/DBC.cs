@@ -49,6 +49,10 @@ namespace cashDESKi {
       ThisYear,
       /// <summary>letzten 12 Monate</summary>
       Last12Month,
+      /// <summary>Tag, Monat, Jahr eines Datums (Statistik)</summary>
+      Day,
+      Month,
+      Year,
       /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
       Last30
     };
