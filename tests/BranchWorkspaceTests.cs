@@ -4,7 +4,10 @@ using System.Linq;
 using System.Runtime.Remoting.Channels;
 using System.Windows.Forms;
 using brameTix;
+using brameTix.dlg.changeMoney;
+using cashDESKi.Client.payoff;
 using cashDESKi;
+using cashDESKi.QUAVEFEN;
 using Xunit;
 
 namespace cashDESK.Tests
@@ -37,7 +40,7 @@ namespace cashDESK.Tests
                 domain.DoCallBack(StartAndLogIn);
                 foreach (var step in steps)
                     domain.DoCallBack(step);
-                domain.DoCallBack(() => App.GetRegistrationMgr().UnregisterClient(App.GUID));
+                domain.DoCallBack(LogOutAndRemoveUser);
             }
             finally
             {
@@ -46,6 +49,14 @@ namespace cashDESK.Tests
         }
 
         static BrameTixApplication App { get { return (BrameTixApplication)cashDESKi.Application.App; } }
+
+        /// <summary>The run's admin goes again, so that the server's user list is as the other tests expect it.</summary>
+        static void LogOutAndRemoveUser()
+        {
+            App.Employee.SetDeleted(App.GUID);
+            App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
+            App.GetRegistrationMgr().UnregisterClient(App.GUID);
+        }
 
         static void StartAndLogIn()
         {
@@ -99,6 +110,109 @@ namespace cashDESK.Tests
                 Assert.True(janitor.DataChanged);
                 Assert.True(janitor.SaveChangedData());
                 Assert.Equal("Hausmann", Branch("Filiale Nord").GetJanitor().LastName);
+            });
+        }
+
+        /// <summary>Clicks and answers the modal dialog of type T that the click opens (it runs its own message loop).</summary>
+        static void Answering<T>(Action click, Action<T> answer) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += (s, e) =>
+            {
+                T open = System.Windows.Forms.Application.OpenForms.OfType<T>().FirstOrDefault(f => f.Visible);
+                if (open == null) return;
+                timer.Stop();
+                answer(open);
+            };
+            timer.Start();
+            try { click(); }
+            finally { timer.Dispose(); }
+        }
+
+        [Fact]
+        public void CashClosingRecordsCountedCashAndDifference()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Kasse");
+                branch.GetJanitor();
+                ICashStation station = (ICashStation)branch.GetCashStationList().CreateElement(App.GUID);
+                station.SetName(App.GUID, "Kasse 1");
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+
+                var dlg = new KasseAbschlussDlg(branch, station);
+                dlg.Show();
+                Answering<CMTemplateDlg>(() => Find<Button>(dlg, "bnChangeMoney").PerformClick(), cm =>
+                {
+                    Find<ValutaDisplay>(cm, "valutaDisplay9").Value = 10;   // ten 5-euro notes
+                    Find<Button>(cm, "bnOk").PerformClick();
+                });
+                Answering<POFFTemplateDlg>(() => Find<Button>(dlg, "bnIst").PerformClick(), payOff =>
+                {
+                    Find<TextBox>(payOff, "txtAmount").Text = "45,50";
+                    Find<Button>(payOff, "bnOk").PerformClick();
+                });
+                Assert.Equal("50,00", Find<TextBox>(dlg, "txtSoll").Text);
+                Assert.Equal("45,50", Find<TextBox>(dlg, "txtIst").Text);
+                Assert.True(dlg.SaveChangedData());
+                dlg.Close();
+
+                station = (ICashStation)branch.GetCashStationList()[0];
+                Assert.Equal(50f, station.ChangeMoney);
+                Assert.Equal(45.5f, station.Credit);
+                Assert.Equal(station.Credit - station.Debit, station.Different);
+            },
+            () =>
+            {
+                ICompany branch = Branch("Filiale Kasse");
+                var dlg = new KassenDlg(branch, (ICashStation)branch.GetCashStationList()[0]);
+                Find<TextBox>(dlg, "txtName").Text = "Theke";
+                Find<TextBox>(dlg, "txtPrinter").Text = "bon1";
+                Assert.True(dlg.SaveChangedData());
+                ICashStation station = (ICashStation)Branch("Filiale Kasse").GetCashStationList()[0];
+                Assert.Equal("Theke", station.Name);
+                Assert.Equal("bon1", station.PrinterName);
+            });
+        }
+
+        static ToolStripItem Item(Control form, string toolStrip, string name)
+        {
+            ToolStripItem[] found = Find<ToolStrip>(form, toolStrip).Items.Find(name, true);
+            return found.Single();
+        }
+
+        [Fact]
+        public void BranchIsListedInMainControlAndAnEmployeeAssignedToItInEmployeeControl()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Süd");
+                branch.GetJanitor();
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                IEmployee emp = (IEmployee)App.GetObjectMgr().GetEmployeeList().CreateElement(App.GUID);
+                emp.GetPerson().SetFirstName(App.GUID, "Ben");
+                emp.GetPerson().SetLastName(App.GUID, "Bauer");
+                App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
+
+                var form = new Form { ClientSize = new System.Drawing.Size(1000, 700) };
+                var main = new MainControl { Dock = DockStyle.Fill };
+                form.Controls.Add(main);
+                form.Show();
+                DataGridView branches = Find<DataGridView>(main, "tabCompany");
+                DataGridViewRow south = branches.Rows.Cast<DataGridViewRow>().Single(r => ((ICompany)r.Tag).GetPerson().Company == "Filiale Süd");
+                branches.CurrentCell = south.Cells[0];
+                Assert.Equal(branch.Dbid, main.SelectedFiliale.Dbid);
+
+                DataGridView staff = Find<DataGridView>(main, "tabEmployee");
+                Func<DataGridViewRow> ben = () => staff.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ((IEmployee)r.Tag).Dbid == emp.Dbid);
+                staff.CurrentCell = ben().Cells[0];
+                Item(Find<EmployeeControl>(main, "employeeControl"), "toolBar", "tbbEmployeeAdd").PerformClick();
+                ((ToolStripDropDownItem)Item(Find<EmployeeControl>(main, "employeeControl"), "toolBar", "tbbEmployeeFilter")).DropDownItems["tbbmCompanyOnly"].PerformClick();
+                Assert.NotNull(ben());
+                Assert.True(staff.Rows.Cast<DataGridViewRow>().All(r => ((IEmployee)r.Tag).IsFilialeActive(branch.Dbid)));
+                form.Close();
             });
         }
     }

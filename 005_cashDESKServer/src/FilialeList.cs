@@ -112,6 +112,10 @@ namespace cashDESKServer
 			return result;
 		}
 
+		/// <summary>
+		/// Kassenplätze über die lizenzierte Anzahl hinaus sind inaktiv (ohne Lizenz im Testzeitraum keiner,
+		/// nach dessen Ablauf alle).
+		/// </summary>
 		public void CheckCashStationActivity()
 		{
 			// ohne geladene Lizenzen gilt der Testzeitraum (IsLicExists) für alle Kassen, sonst die lizenzierte Anzahl

@@ -38,10 +38,10 @@ namespace cashDESKServer
         public int EmployeeID { get; private set; }
         public float Credit { get; private set; }
 
-        /// <summary>Umsatz seit dem letzten Kassenabschluss (Soll).</summary>
+        /// <summary>Wechselgeld und Umsatz seit dem letzten Kassenabschluss (Soll).</summary>
         public float Debit
         {
-            get { return GetBonList().GetStatistic(ClosedTime, DateTime.Now, 0, 0, 0, 0, null).Sales; }
+            get { return ChangeMoney + GetBonList().GetStatistic(ClosedTime, DateTime.Now, 0, 0, 0, 0, null).Sales; }
         }
 
         /// <summary>Ist (Credit) weniger Soll (Debit).</summary>
@@ -144,6 +144,14 @@ namespace cashDESKServer
             Credit = ReadMoney(reader, "cCredit");
             EmployeeID = ReadInt(reader, "cID_tEmployee");
             BonCookPrefix = reader["cCookText"].ToString();
+        }
+
+        /// <summary>Eine mit einer neuen Filiale angelegte Zeile erhält deren dbid erst beim Speichern.</summary>
+        protected override void Write()
+        {
+            if (CompanyID == 0 && Parent != null && Parent.Parent != null)
+                CompanyID = Parent.Parent.Dbid;
+            base.Write();
         }
 
         #region Sitzungsbenutzer
@@ -296,6 +304,10 @@ namespace cashDESKServer
         public void CloseCurrentSession(Guid clientID)
         {
             DateTime now = DateTime.Now;
+            // archived is only what the client holds
+            ((BonList)GetBonList()).LockObj(clientID);
+            ((KasseMsgList)GetMsgList()).LockObj(clientID);
+            LockObj(clientID);
             Database.ExecuteSQL(string.Format("insert into tSession (cID_tCashStation, cDate, cChangeMoney, cCredit, cDebit, cID_tEmployee, cCreated, cClosed, cChangeMoney2, cFlag) "
                 + "values ({0}, '{1:dd.MM.yyyy HH:mm:ss}', {2}, {3}, {4}, {5}, '{6:dd.MM.yyyy HH:mm:ss}', '{1:dd.MM.yyyy HH:mm:ss}', 0, 0)",
                 Dbid, now, Money(ChangeMoney), Money(Credit), Money(Debit), EmployeeID, ClosedTime));
@@ -303,6 +315,7 @@ namespace cashDESKServer
             ((KasseMsgList)GetMsgList()).ArchiveMessages(clientID, now);
             SetClosedTime(clientID, now);
             SetCredit(clientID, 0f);
+            SetChangeMoney(clientID, 0f);
             Save(clientID);
         }
 
@@ -429,7 +442,13 @@ namespace cashDESKServer
         public void ClearTo(Guid id, DateTime start)
         {
             for (int i = 0; i < Count; i++)
-                ((BonList)((ICashStation)this[i]).GetBonList()).ArchiveClosedBons(id, start);
+            {
+                BonList bons = (BonList)((ICashStation)this[i]).GetBonList();
+                bons.LockObj(id);
+                bons.ArchiveClosedBons(id, start);
+                if (!bons.ChildChanged)
+                    bons.UnlockObj(id);
+            }
         }
 
         public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init)
