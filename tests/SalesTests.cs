@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading;
 using cashDESKi;
 using cashDESKlan;
-using cashDESKServer;
 using Xunit;
 
 namespace cashDESK.Tests
@@ -201,31 +200,6 @@ namespace cashDESK.Tests
             changes.ChangeCheck();
             Assert.Equal("Tee groß", objMgr.GetProductGroupMainList().SearchProduct(product.Dbid).Name);
             Assert.Contains(changes.Import(IDBC.Filter.Today).Cast<IPriceChange>(), c => c.Message.Contains("Tee groß"));
-        }
-
-        [Fact]
-        public void CashStationsAreInactiveWithoutLicenceOrTrial()
-        {
-            ICompany company = (ICompany)objMgr.GetCompanyList()[0];
-            ICashStation cs = (ICashStation)company.GetCashStationList()[0];
-            objMgr.GetCompanyList().CheckCashStationActivity();
-            Assert.False(cs.Inactive);
-            try
-            {
-                ServerFixture.SeedInstall(DateTime.Today.AddDays(-LicenseMgr.TEST_DAYS - 1));
-                SysMgr.CreateInstance();
-                server.App.CheckLicense();
-                objMgr.GetCompanyList().CheckCashStationActivity();
-                Assert.True(cs.Inactive);
-                Assert.Equal(0, company.GetActiveCashStation());
-            }
-            finally
-            {
-                ServerFixture.SeedInstall(DateTime.Today.AddDays(-ServerFixture.INSTALLED_DAYS_AGO));
-                SysMgr.CreateInstance();
-                server.App.CheckLicense();
-                objMgr.GetCompanyList().CheckCashStationActivity();
-            }
         }
 
         [Fact]

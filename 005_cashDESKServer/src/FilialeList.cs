@@ -118,9 +118,9 @@ namespace cashDESKServer
 		/// </summary>
 		public void CheckCashStationActivity()
 		{
-			// ohne geladene Lizenzen gilt der Testzeitraum (IsLicExists) für alle Kassen, sonst die lizenzierte Anzahl
+			// ohne geladene Lizenzen gilt der Testzeitraum (offline die Freigabe des Servers) für alle Kassen, sonst die lizenzierte Anzahl
 			ILicenseMgr lic = App.GetLicenseMgr();
-			int free = lic.LoadAll().Length > 0 ? lic.GetMaxCashStation() : (App.IsLicExists ? int.MaxValue : 0);
+			int free = lic.LoadAll().Length > 0 ? lic.GetMaxCashStation() : (App.IsOffline || lic.getOutOfTestDay() > 0 ? int.MaxValue : 0);
 			for (int i = 0; i < Count; i++)
 			{
 				IKasseList stations = ((ICompany)this[i]).GetCashStationList();
