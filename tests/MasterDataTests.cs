@@ -49,6 +49,7 @@ namespace cashDESK.Tests
             {   // after the trial, without a licence, no cash station may sell
                 ServerFixture.SeedInstall(DateTime.Today.AddDays(-cashDESKServer.LicenseMgr.TEST_DAYS - 1));
                 SysMgr.CreateInstance();
+                server.App.CheckLicense();
                 objMgr.GetCompanyList().CheckCashStationActivity();
                 Assert.True(cs.Inactive);
             }
@@ -56,6 +57,7 @@ namespace cashDESK.Tests
             {
                 ServerFixture.SeedInstall(DateTime.Today.AddDays(-ServerFixture.INSTALLED_DAYS_AGO));
                 SysMgr.CreateInstance();
+                server.App.CheckLicense();
                 objMgr.GetCompanyList().CheckCashStationActivity();
             }
 
