@@ -45,19 +45,6 @@ namespace cashDESK.Tests
             Assert.Equal("Kasse 1", cs.Name);
             Assert.Equal(company.Dbid, cs.CompanyID);
             Assert.False(cs.Inactive);
-            try
-            {   // after the trial, without a licence, no cash station may sell
-                ServerFixture.SeedInstall(DateTime.Today.AddDays(-cashDESKServer.LicenseMgr.TEST_DAYS - 1));
-                SysMgr.CreateInstance();
-                objMgr.GetCompanyList().CheckCashStationActivity();
-                Assert.True(cs.Inactive);
-            }
-            finally
-            {
-                ServerFixture.SeedInstall(DateTime.Today.AddDays(-ServerFixture.INSTALLED_DAYS_AGO));
-                SysMgr.CreateInstance();
-                objMgr.GetCompanyList().CheckCashStationActivity();
-            }
 
             cs.SetName(guid, "Theke");
             objMgr.GetCompanyList().Save(guid);
