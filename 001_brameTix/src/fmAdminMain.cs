@@ -1497,17 +1497,17 @@ namespace brameTix
             // including an empty one, opens nothing.
             if (App.AppSettingsEx.TestDB.Equals("Gastro"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GASTRO, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Gastro, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("Gastro2"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GASTRO_2, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GastroOld, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("GastroEx"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GASTRO_EX, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GastroEx, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("GIG"))
@@ -1517,17 +1517,17 @@ namespace brameTix
             }
             else if (App.AppSettingsEx.TestDB.Equals("Emma"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.EMMA, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Emma, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("Shisha"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.SHISHA, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Shisha, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("Schwarz"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.SCHWARZ, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Schwarz, true);
                 dlg.ShowDialog();
             }
         }
