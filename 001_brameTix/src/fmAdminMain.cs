@@ -491,9 +491,8 @@ namespace brameTix
                 App.AppSettingsEx.Height = Height;
                 App.AppSettingsEx.WindowMax = false;
                 App.AppSettingsEx.Save();
-
-                App.Disconnect();
             }
+            App.Disconnect();
             // Runs in every window state; Application.Exit then ends the message loop, so closing
             // this form ends the program.
             App.ResetAllObj();
@@ -1427,7 +1426,7 @@ namespace brameTix
             // also need a licence: the full registration for statistics and price change, and
             // LOC_CASHSERVER for discounts, depot, vouchers, specials, happy hour and invoices.
             mCompany.Enabled = App.User.IsFunctionAllowed(10200);
-            mTax.Enabled = App.User.IsFunctionAllowed(10201);
+            mTax.Enabled = miTax.Enabled = App.User.IsFunctionAllowed(10201);
             mEmployee.Enabled = App.User.IsFunctionAllowed(10202);
             // Product groups and products share right 10203, which also gates the module assistant
             // further down.
@@ -1466,7 +1465,7 @@ namespace brameTix
                 App.User.IsFunctionAllowed(10209) && App.GetLicenseMgr().IsValid(ILicenseConst.LID.LOC_CASHSERVER);
 
             // Rechnungen
-            mInvoice.Enabled = App.User.IsFunctionAllowed(10212)
+            mInvoice.Enabled = miInvoice.Enabled = App.User.IsFunctionAllowed(10212)
                 && App.GetLicenseMgr().IsValid(ILicenseConst.LID.LOC_CASHSERVER);
 
             // Logbook
