@@ -491,9 +491,8 @@ namespace brameTix
                 App.AppSettingsEx.Height = Height;
                 App.AppSettingsEx.WindowMax = false;
                 App.AppSettingsEx.Save();
-
-                App.Disconnect();
             }
+            App.Disconnect();
             // Runs in every window state; Application.Exit then ends the message loop, so closing
             // this form ends the program.
             App.ResetAllObj();
@@ -1427,7 +1426,7 @@ namespace brameTix
             // also need a licence: the full registration for statistics and price change, and
             // LOC_CASHSERVER for discounts, depot, vouchers, specials, happy hour and invoices.
             mCompany.Enabled = App.User.IsFunctionAllowed(10200);
-            mTax.Enabled = App.User.IsFunctionAllowed(10201);
+            mTax.Enabled = miTax.Enabled = App.User.IsFunctionAllowed(10201);
             mEmployee.Enabled = App.User.IsFunctionAllowed(10202);
             // Product groups and products share right 10203, which also gates the module assistant
             // further down.
@@ -1466,7 +1465,7 @@ namespace brameTix
                 App.User.IsFunctionAllowed(10209) && App.GetLicenseMgr().IsValid(ILicenseConst.LID.LOC_CASHSERVER);
 
             // Rechnungen
-            mInvoice.Enabled = App.User.IsFunctionAllowed(10212)
+            mInvoice.Enabled = miInvoice.Enabled = App.User.IsFunctionAllowed(10212)
                 && App.GetLicenseMgr().IsValid(ILicenseConst.LID.LOC_CASHSERVER);
 
             // Logbook
@@ -1497,17 +1496,17 @@ namespace brameTix
             // including an empty one, opens nothing.
             if (App.AppSettingsEx.TestDB.Equals("Gastro"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GASTRO, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Gastro, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("Gastro2"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GASTRO_2, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GastroOld, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("GastroEx"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GASTRO_EX, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.GastroEx, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("GIG"))
@@ -1517,17 +1516,17 @@ namespace brameTix
             }
             else if (App.AppSettingsEx.TestDB.Equals("Emma"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.EMMA, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Emma, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("Shisha"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.SHISHA, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Shisha, true);
                 dlg.ShowDialog();
             }
             else if (App.AppSettingsEx.TestDB.Equals("Schwarz"))
             {
-                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.SCHWARZ, true);
+                fmTestDB dlg = new fmTestDB(fmTestDB.TestDBName.Schwarz, true);
                 dlg.ShowDialog();
             }
         }
