@@ -215,5 +215,37 @@ namespace cashDESK.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void ProductGroupAssignedInTheAssortmentTabIsActiveInTheBranch()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale West");
+                branch.GetJanitor();
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                IProductGroupList groups = App.GetObjectMgr().GetProductGroupMainList();
+                IProductGroup drinks = (IProductGroup)groups.CreateElement(App.GUID);
+                drinks.SetName(App.GUID, "Getränke West");
+                ((IDBO)groups).Save(App.GUID);
+
+                var form = new Form { ClientSize = new System.Drawing.Size(1000, 700) };
+                var main = new MainControl { Dock = DockStyle.Fill };
+                form.Controls.Add(main);
+                form.Show();
+                DataGridView branches = Find<DataGridView>(main, "tabCompany");
+                branches.CurrentCell = branches.Rows.Cast<DataGridViewRow>().Single(r => ((ICompany)r.Tag).Dbid == branch.Dbid).Cells[0];
+                ProductControl assortment = Find<ProductControl>(main, "productControl");
+                DataGridView table = Find<DataGridView>(assortment, "tabGroup");
+                Func<DataGridViewRow> row = () => table.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ((IProductGroup)r.Tag).Name == "Getränke West");
+                table.CurrentCell = row().Cells[1];
+                Item(assortment, "toolBar", "tbbGroupAdd").PerformClick();
+                ((ToolStripDropDownItem)Item(assortment, "toolBar", "tbbFilter")).DropDownItems["tbbmFilialeOnly"].PerformClick();
+                Assert.NotNull(row());
+                Assert.True(App.GetObjectMgr().GetProductGroupMainList().GetByName("Getränke West").IsFilialeActive(branch.Dbid));
+                form.Close();
+            });
+        }
     }
 }

@@ -42,6 +42,11 @@ namespace brameTix
 
 		public ProductControl()
 		{
+			tool.Name = "toolBar";
+			tbbGroupAdd.Name = "tbbGroupAdd";
+			tbbGroupRemove.Name = "tbbGroupRemove";
+			tbbmFilialeOnly.Name = "tbbmFilialeOnly";
+			tbbFilter.Name = "tbbFilter";
 			tool.Items.AddRange(new ToolStripItem[] { tbbGroupAdd, tbbGroupRemove, tbbFilter, tbbPrint, tbbProductMgr });
 			tool.GripStyle = ToolStripGripStyle.Hidden;
 			tbbFilter.DropDownItems.AddRange(new ToolStripItem[] { tbbmAll, tbbmFilialeOnly });
