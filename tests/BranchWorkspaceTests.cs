@@ -247,5 +247,29 @@ namespace cashDESK.Tests
                 form.Close();
             });
         }
+
+        [Fact]
+        public void TableAddedInTheTablePlanIsThereWhenItOpensAgain()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Tisch");
+                branch.GetJanitor();
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+
+                var plan = new TablePlanDlg(branch);
+                plan.Show();
+                Find<Button>(plan, "bnAddTable").PerformClick();
+                Assert.True(plan.DataChanged);
+                Assert.True(plan.SaveChangedData());
+                plan.Close();
+
+                plan = new TablePlanDlg(Branch("Filiale Tisch"));
+                plan.Show();
+                Assert.Single(Find<Control>(plan, "gbView").Controls.OfType<RWTTableFigure>());
+                plan.Close();
+            });
+        }
     }
 }
