@@ -23,12 +23,6 @@ namespace cashDESK.Tests
 
         public void Init(int port, string configHome)
         {
-            IDictionary props = new Hashtable();
-            props["name"] = "ClientChannel";
-            props["port"] = 0;
-            props["machineName"] = "localhost";
-            ChannelServices.RegisterChannel(new HttpChannel(props, new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() },
-                new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full }), false);
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
             Directory.CreateDirectory(BrameTixApplication.DataPath);
             File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
@@ -182,6 +176,11 @@ namespace cashDESK.Tests
             bons = ((ICashStation)((ICompany)app.GetObjectMgr().GetCompanyList()[0]).GetCashStationList()[0]).GetBonList();
             for (int i = 0; i < bons.Count; i++)
                 found |= !bons[i].Deleted && ((IBon)bons[i]).Name == bonName && ((IBon)bons[i]).Total == 12.5f;
+            // the day's sales of the branch stay as the other tests recorded them
+            for (int i = 0; i < bons.Count; i++)
+                if (((IBon)bons[i]).Name == bonName)
+                    bons[i].SetDeleted(app.GUID);
+            bons.Save(app.GUID);
             return new object[] { listed, found };
         }
     }
