@@ -62,6 +62,61 @@ namespace cashDESK.Tests
             }
         }
 
+        /// <summary>New entry, names typed in, saved: as a user does in CustomerDlg.</summary>
+        public int NewCustomer(string first, string last)
+        {
+            using (CustomerDlg dlg = new CustomerDlg(null))
+            {
+                dlg.Show();
+                Field<ToolStripButton>(dlg, "tbNew").PerformClick();
+                Field<TextBox>(dlg, "txtFName").Text = first;
+                Field<TextBox>(dlg, "txtLName").Text = last;
+                ICustomer c = dlg.SelectedObj;
+                return dlg.SaveChangedData() ? c.Dbid : 0;
+            }
+        }
+
+        /// <summary>Last names the customer depot lists for a search text.</summary>
+        public string[] ListedNames(string search)
+        {
+            using (Form form = new Form())
+            using (MainCustomerControl main = new MainCustomerControl())
+            {
+                form.Controls.Add(main);
+                form.Show();
+                Field<ToolStripTextBox>(main, "txtSearch").Text = search;
+                return Field<DataGridView>(main, "tabCustomer").Rows.Cast<DataGridViewRow>()
+                    .Select(r => ((ICustomer)r.Tag).GetPerson().LastName).ToArray();
+            }
+        }
+
+        /// <summary>
+        /// A discount of 5 with a minimum sum of 20 for the customer, saved in DiscountDlg as opened from the
+        /// customer overview; then the list row and the minimum sum the dialog shows for it when opened again.
+        /// </summary>
+        public string[] SaveDiscountWithMinSum(int customerID)
+        {
+            ICompany company = (ICompany)app.GetObjectMgr().GetCompanyList()[0];
+            IDiscount saved;
+            using (DiscountDlg dlg = new DiscountDlg(company, null, customerID))
+            {
+                dlg.Show();
+                saved = dlg.SelectedObj;
+                Field<TextBox>(dlg, "txtDiscount").Text = "5";
+                Field<CheckBox>(dlg, "chbWithMinSum").Checked = true;
+                Field<TextBox>(dlg, "txtMinSum").Text = "20";
+                if (!dlg.SaveChangedData())
+                    return new string[0];
+            }
+            using (DiscountDlg dlg = new DiscountDlg(company, saved, 0))
+            {
+                dlg.Show();
+                DataGridViewRow row = Field<DataGridView>(dlg, "table").Rows.Cast<DataGridViewRow>().Single(r => ((IDBO)r.Tag).Dbid == ((IDBO)saved).Dbid);
+                return new[] { (string)row.Cells[1].Value, Field<CheckBox>(dlg, "chbWithMinSum").Checked + " " + Field<TextBox>(dlg, "txtMinSum").Text,
+                    dlg.SelectedObj.GetBonus().CustomerID.ToString() };
+            }
+        }
+
         string[] Rows(InvoiceDlg dlg, DataGridView table)
         {
             dlg.LoadData(null);
@@ -141,6 +196,31 @@ namespace cashDESK.Tests
             }).ToArray();
             ((IDBO)objMgr.GetCompanyList()).Save(guid);
             return bons.Select(bon => bon.Dbid).ToArray();
+        }
+
+        [Fact]
+        public void CustomerSavedInTheDialogIsFoundByThePrefixSearch()
+        {
+            string[][] listed = InClient(c =>
+            {
+                if (c.NewCustomer("Erika", "Musterfrau") == 0 || c.NewCustomer("Hans", "Amuster") == 0)
+                    return null;
+                return new[] { c.ListedNames("MUST"), c.ListedNames(""), c.ListedNames("erika") };
+            });
+            Assert.NotNull(listed);
+            Assert.Equal(new[] { "Musterfrau" }, listed[0]);
+            Assert.Contains("Amuster", listed[1]);
+            Assert.Empty(listed[2]);
+        }
+
+        [Fact]
+        public void DiscountWithMinimumSumIsSavedAndListed()
+        {
+            ICustomer customer = NewCustomer("Rabattkunde");
+            string[] shown = InClient(c => c.SaveDiscountWithMinSum(customer.Dbid));
+            Assert.Equal(new[] { "5,00 " + ValutaMgr.Instance.Sign, "True 20,00", customer.Dbid.ToString() }, shown);
+            IDiscount discount = objMgr.GetDiscountList().GetAllClientsObj(guid).Cast<IDiscount>().Single(d => d.GetBonus().CustomerID == customer.Dbid);
+            Assert.Equal(20f, discount.MinSum);
         }
 
         [Fact]

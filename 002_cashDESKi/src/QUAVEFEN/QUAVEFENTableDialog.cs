@@ -175,6 +175,11 @@ namespace cashDESKi.QUAVEFEN
 			{
 				selected = linkedTable.SelectedRows[0].Tag as IDBO;
 			}
+			// Mono clears the selection before it selects another row: the entry being edited stays shown
+			if (selected == null && DataChanged && shownEntry != null && linkedTable.Rows.Count > 0)
+			{
+				return;
+			}
 			if (DataChanged && shownEntry != null && !shownEntry.Equals(selected))
 			{
 				SetEntry();
