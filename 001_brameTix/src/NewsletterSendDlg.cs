@@ -564,7 +564,7 @@ namespace brameTix
             tableCustomer.Columns[1].HeaderText = LanMgr.Text(LanMgr.Section.Label, 138);
             tableTo.Columns[0].HeaderText = LanMgr.Text(LanMgr.Section.Label, 42);
 
-            link.Text = LanMgr.Text(LanMgr.Section.Info, 15);
+            link.Text = LanMgr.Text(LanMgr.Section.Function, 9);
         }
 
         #endregion
