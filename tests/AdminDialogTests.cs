@@ -148,6 +148,72 @@ namespace cashDESK.Tests
             }
         }
         /// <summary>
+        /// ProductDlg as the menu opens it for a group: a new product, named, with a second variant added in
+        /// VariantEditDlg (answered by a timer, as a user fills the modal dialog), then OK. Returns the names
+        /// of the product's variants as the server reads them back.
+        /// </summary>
+        public string[] ProductWithTwoVariants(string name)
+        {
+            IProductGroupList groups = app.GetObjectMgr().GetProductGroupMainList();
+            IProductGroup group = (IProductGroup)groups.CreateElement(app.GUID);
+            group.SetName(app.GUID, "Kaffee");
+            groups.Save(app.GUID);
+
+            var dlg = new ProductDlg(group, null);
+            dlg.Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<ToolStripButton>(dlg, "tbNew").PerformClick();
+            Field<TextBox>(dlg, "txtName").Text = name;
+
+            // the default variant gets its unit and price, then a second one is added
+            DataGridView variantTable = Field<DataGridView>(dlg, "tableVariant");
+            variantTable.CurrentCell = variantTable.Rows[0].Cells[1];
+            EditVariant(Field<ToolStripButton>(dlg, "tbVariantEdit"), null, "2,50", "1");
+            EditVariant(Field<ToolStripButton>(dlg, "tbAddVariant"), "groß", "3,20", "2");
+            Field<Button>(dlg, "bnOk").PerformClick();
+            Assert.False(dlg.DataChanged);
+            dlg.Hide();
+
+            app.GetObjectMgr().ResetProductGroupMainList();
+            IProduct product = app.GetObjectMgr().GetProductGroupMainList().SearchProductByName(name);
+            var names = new System.Collections.Generic.List<string>();
+            IProductVariantList variants = product.GetVariantList();
+            for (int i = 0; i < variants.Count; i++)
+                if (!variants[i].Deleted)
+                    names.Add(((IProductVariant)variants[i]).Name);
+            return names.ToArray();
+        }
+
+        /// <summary>Clicks the button that opens VariantEditDlg modally and fills the dialog as a user does.</summary>
+        static void EditVariant(ToolStripButton open, string name, string price, string no)
+        {
+            var timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                foreach (Form f in System.Windows.Forms.Application.OpenForms)
+                {
+                    VariantEditDlg variant = f as VariantEditDlg;
+                    if (variant == null || !variant.Visible)
+                        continue;
+                    timer.Stop();
+                    if (name != null)
+                        Field<TextBox>(variant, "txtName").Text = name;
+                    Field<TextBox>(variant, "txtSalePrice").Text = price;
+                    Field<TextBox>(variant, "txtNo").Text = no;
+                    Field<TextBox>(variant, "txtCount").Text = "1";
+                    Field<ComboBox>(variant, "cbUnits").SelectedIndex = 0;
+                    Field<ComboBox>(variant, "cbTax").SelectedIndex = 1;
+                    variant.DataChanged = true;
+                    Field<Button>(variant, "bnOk").PerformClick();
+                    break;
+                }
+            };
+            timer.Start();
+            open.PerformClick();
+            timer.Dispose();
+        }
+
+        /// <summary>
         /// Offline data: a bon sold on the first cash station is in the file that "create offline data" writes
         /// (SaveAs); after it is gone from the server, DBChangesDlg lists it from the file and takes it over.
         /// Returns the bon names the dialog listed and whether the server has the bon again.
@@ -283,6 +349,13 @@ namespace cashDESK.Tests
             Assert.True(File.Exists(file));
             Assert.Contains("OFF-1", (string[])res[0]);
             Assert.True((bool)res[1]);
+        }
+
+        [Fact]
+        public void ProductWithTwoVariantsIsReadBackWithBoth()
+        {
+            string[] variants = WithClient(client => client.ProductWithTwoVariants("Cappuccino"));
+            Assert.Equal(new[] { cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 215), "groß" }, variants);
         }
     }
 }
