@@ -49,12 +49,12 @@ namespace cashDESKi {
       ThisYear,
       /// <summary>letzten 12 Monate</summary>
       Last12Month,
-      /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
-      Last30,
       /// <summary>Tag, Monat, Jahr eines Datums (Statistik)</summary>
       Day,
       Month,
-      Year
+      Year,
+      /// <summary>die letzten Einträge (Sicherungsliste: die 10 neuesten)</summary>
+      Last30
     };
   
     /// <summary>
