@@ -162,6 +162,89 @@ namespace cashDESK.Tests
                 Assert.Equal(50f, station.ChangeMoney);
                 Assert.Equal(45.5f, station.Credit);
                 Assert.Equal(station.Credit - station.Debit, station.Different);
+            },
+            () =>
+            {
+                ICompany branch = Branch("Filiale Kasse");
+                var dlg = new KassenDlg(branch, (ICashStation)branch.GetCashStationList()[0]);
+                Find<TextBox>(dlg, "txtName").Text = "Theke";
+                Find<TextBox>(dlg, "txtPrinter").Text = "bon1";
+                Assert.True(dlg.SaveChangedData());
+                ICashStation station = (ICashStation)Branch("Filiale Kasse").GetCashStationList()[0];
+                Assert.Equal("Theke", station.Name);
+                Assert.Equal("bon1", station.PrinterName);
+            });
+        }
+
+        static ToolStripItem Item(Control form, string toolStrip, string name)
+        {
+            ToolStripItem[] found = Find<ToolStrip>(form, toolStrip).Items.Find(name, true);
+            return found.Single();
+        }
+
+        [Fact]
+        public void BranchIsListedInMainControlAndAnEmployeeAssignedToItInEmployeeControl()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Süd");
+                branch.GetJanitor();
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                IEmployee emp = (IEmployee)App.GetObjectMgr().GetEmployeeList().CreateElement(App.GUID);
+                emp.GetPerson().SetFirstName(App.GUID, "Ben");
+                emp.GetPerson().SetLastName(App.GUID, "Bauer");
+                App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
+
+                var form = new Form { ClientSize = new System.Drawing.Size(1000, 700) };
+                var main = new MainControl { Dock = DockStyle.Fill };
+                form.Controls.Add(main);
+                form.Show();
+                DataGridView branches = Find<DataGridView>(main, "tabCompany");
+                DataGridViewRow south = branches.Rows.Cast<DataGridViewRow>().Single(r => ((ICompany)r.Tag).GetPerson().Company == "Filiale Süd");
+                branches.CurrentCell = south.Cells[0];
+                Assert.Equal(branch.Dbid, main.SelectedFiliale.Dbid);
+
+                DataGridView staff = Find<DataGridView>(main, "tabEmployee");
+                Func<DataGridViewRow> ben = () => staff.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ((IEmployee)r.Tag).Dbid == emp.Dbid);
+                staff.CurrentCell = ben().Cells[0];
+                Item(Find<EmployeeControl>(main, "employeeControl"), "toolBar", "tbbEmployeeAdd").PerformClick();
+                ((ToolStripDropDownItem)Item(Find<EmployeeControl>(main, "employeeControl"), "toolBar", "tbbEmployeeFilter")).DropDownItems["tbbmCompanyOnly"].PerformClick();
+                Assert.NotNull(ben());
+                Assert.True(staff.Rows.Cast<DataGridViewRow>().All(r => ((IEmployee)r.Tag).IsFilialeActive(branch.Dbid)));
+                form.Close();
+            });
+        }
+
+        [Fact]
+        public void ProductGroupAssignedInTheAssortmentTabIsActiveInTheBranch()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale West");
+                branch.GetJanitor();
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                IProductGroupList groups = App.GetObjectMgr().GetProductGroupMainList();
+                IProductGroup drinks = (IProductGroup)groups.CreateElement(App.GUID);
+                drinks.SetName(App.GUID, "Getränke West");
+                ((IDBO)groups).Save(App.GUID);
+
+                var form = new Form { ClientSize = new System.Drawing.Size(1000, 700) };
+                var main = new MainControl { Dock = DockStyle.Fill };
+                form.Controls.Add(main);
+                form.Show();
+                DataGridView branches = Find<DataGridView>(main, "tabCompany");
+                branches.CurrentCell = branches.Rows.Cast<DataGridViewRow>().Single(r => ((ICompany)r.Tag).Dbid == branch.Dbid).Cells[0];
+                ProductControl assortment = Find<ProductControl>(main, "productControl");
+                DataGridView table = Find<DataGridView>(assortment, "tabGroup");
+                Func<DataGridViewRow> row = () => table.Rows.Cast<DataGridViewRow>().SingleOrDefault(r => ((IProductGroup)r.Tag).Name == "Getränke West");
+                table.CurrentCell = row().Cells[1];
+                Item(assortment, "toolBar", "tbbGroupAdd").PerformClick();
+                ((ToolStripDropDownItem)Item(assortment, "toolBar", "tbbFilter")).DropDownItems["tbbmFilialeOnly"].PerformClick();
+                Assert.NotNull(row());
+                Assert.True(App.GetObjectMgr().GetProductGroupMainList().GetByName("Getränke West").IsFilialeActive(branch.Dbid));
+                form.Close();
             });
         }
     }
