@@ -123,6 +123,12 @@ namespace cashDESK.Tests
             return name;
         }
 
+        /// <summary>Whether the client's current user has the right (10100: start the admin client).</summary>
+        public bool UserMay(int function)
+        {
+            return App.User.IsFunctionAllowed(function);
+        }
+
         public bool CanLogIn(string user, string pwd)
         {
             return App.GetRegistrationMgr().UserLogin(App.GUID, user, GlobalUtils.GetEncryptedData(pwd, cashDESKi.Application.IV)).UserName == user;
@@ -199,6 +205,7 @@ namespace cashDESK.Tests
         public void FirstStartCreatesAdminCompanyAndSampleAssortment()
         {
             Assert.True(client.RunStartAssistent("erika", "geheim1", "Salon Erika", "rbBarber"));
+            Assert.True(client.UserMay(10100));
 
             Assert.True(client.CanLogIn("erika", "geheim1"));
             Assert.Equal("Salon Erika", client.CompanyName());

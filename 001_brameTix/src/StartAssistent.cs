@@ -357,6 +357,7 @@ namespace brameTix
                         InstallMetzger();
                 }
                 App.User = emp.GetProgramUser();
+                App.User.ReloadUserRights(); // the server hands out a user's rights after a reload (done at login)
             }
             catch (Exception ex)
             {
