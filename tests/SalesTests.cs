@@ -203,6 +203,17 @@ namespace cashDESK.Tests
         }
 
         [Fact]
+        public void TimeOfTheLastDayChangeIsReadBackAfterASave()
+        {
+            // the server keeps it as "last.timecheck" so that a restart on the same day makes no second day change
+            DateTime time = new DateTime(2026, 3, 7, 14, 5, 9);
+            objMgr.GetSettingsList().SetDateTimeValue(guid, "test.timecheck", time, true);
+            ((IDBO)objMgr.GetSettingsList()).Save(guid);
+            objMgr.ResetSettingsList();
+            Assert.Equal(time, objMgr.GetSettingsList().GetDateTimeValue("test.timecheck", DateTime.MinValue));
+        }
+
+        [Fact]
         public void ValutaIsReadFromTheSignTheDatabaseHolds()
         {
             ISettingsList settings = objMgr.GetSettingsList();

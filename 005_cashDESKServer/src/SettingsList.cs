@@ -201,7 +201,8 @@ namespace cashDESKServer
         public DateTime GetDateTimeValue(string key, DateTime defaultValue)
         {
             DateTime value;
-            return DateTime.TryParseExact(GetValue(key, defaultValue.ToString(DATE_FORMAT, CultureInfo.InvariantCulture)), DATE_FORMAT, CultureInfo.InvariantCulture, DateTimeStyles.None, out value) ? value : defaultValue;
+            // the Jet driver stand-in stores a text that is exactly a German date as ISO text
+            return DateTime.TryParseExact(GetValue(key, defaultValue.ToString(DATE_FORMAT, CultureInfo.InvariantCulture)), new[] { DATE_FORMAT, "yyyy-MM-dd HH:mm:ss" }, CultureInfo.InvariantCulture, DateTimeStyles.None, out value) ? value : defaultValue;
         }
 
         public void SetDateTimeValue(Guid clientID, string key, DateTime value, bool create)
