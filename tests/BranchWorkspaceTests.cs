@@ -271,5 +271,32 @@ namespace cashDESK.Tests
                 plan.Close();
             });
         }
+
+        [Fact]
+        public void ReceiptOfTheCashStationIsShownInBonDlg()
+        {
+            WithAdminClient(() =>
+            {
+                ICompany branch = (ICompany)App.GetObjectMgr().GetCompanyList().CreateElement(App.GUID);
+                branch.GetPerson().SetCompany(App.GUID, "Filiale Bon");
+                branch.GetJanitor();
+                ICashStation station = (ICashStation)branch.GetCashStationList().CreateElement(App.GUID);
+                station.SetName(App.GUID, "Kasse Bon");
+                App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                station = (ICashStation)Branch("Filiale Bon").GetCashStationList()[0];
+                IBon bon = (IBon)station.GetBonList().CreateElement(App.GUID);
+                bon.GetProductBookingList().CreateElement(App.GUID, 0, "Kaffee", 11.9f, "Stk", App.GetObjectMgr().GetTaxList().GetByTax(19f).Dbid, 0);
+                bon.SetState(App.GUID, IBonConst.CloseState.Cash);
+                ((IDBO)station.GetBonList()).Save(App.GUID);
+
+                var dlg = new BonDlg(station, false, DateTime.Now);
+                dlg.Show();
+                DataGridView table = Find<DataGridView>(dlg, "table");
+                Assert.Equal(1, table.Rows.Count);
+                table.CurrentCell = table.Rows[0].Cells[1];
+                Assert.Equal("11,90", Find<Label>(dlg, "labTotal").Text);
+                dlg.Close();
+            });
+        }
     }
 }
