@@ -64,7 +64,7 @@ namespace brameTix
             
             headerSales.Description = LanMgr.Text(LanMgr.Section.Label, 106); // Einkäufe
             headerProduct.Description = LanMgr.Text(LanMgr.Section.Label, 56); // Artikel
-            headerAddress.Caption = LanMgr.Text(LanMgr.Section.Label, 108); // Addresse
+            headerAddress.Caption = LanMgr.Text(LanMgr.Section.Label, 13); // Addresse
             headerBoni.Caption = LanMgr.Text(LanMgr.Section.Label, 168); // Rabatte und Gutscheine
 
             bnAddDiscount.Text = LanMgr.Text(LanMgr.Section.Label, 167); // Nachlass hinzufügen
@@ -90,7 +90,7 @@ namespace brameTix
             statistic.MaxCaption = LanMgr.Text(LanMgr.Section.Label, 147); // Bester Monat
             statistic.TotalCaption = LanMgr.Text(LanMgr.Section.Label, 53); // Gesamt
             statistic.ValueCaption = "";
-            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 144); // Vormonat
+            statistic.DefaultValueCaption = LanMgr.Text(LanMgr.Section.Label, 145); // Vormonat
             statistic.DifferentCaption = "";
         }
 
