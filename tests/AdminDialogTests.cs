@@ -184,6 +184,43 @@ namespace cashDESK.Tests
             return names.ToArray();
         }
 
+        /// <summary>
+        /// ChangePriceDlg: a price change for today made for a product (new price of its variant), saved by
+        /// OK; then the server's day change (ChangeCheck) runs. Returns the variant's price before and after.
+        /// </summary>
+        public float[] PriceChangeApplied(string name)
+        {
+            IProductGroupList groups = app.GetObjectMgr().GetProductGroupMainList();
+            IProductGroup group = (IProductGroup)groups.CreateElement(app.GUID);
+            group.SetName(app.GUID, "Tee");
+            IProduct product = (IProduct)group.GetProductList().CreateElement(app.GUID);
+            product.SetName(app.GUID, name);
+            IProductVariant variant = (IProductVariant)product.GetVariantList().CreateElement(app.GUID);
+            variant.SetName(app.GUID, "Standard");
+            variant.SetUnitID(app.GUID, ((IDBO)app.GetObjectMgr().GetUnitsList()[0]).Dbid);
+            variant.SetSalesPrice(app.GUID, 2.5f);
+            groups.Save(app.GUID);
+            app.GetObjectMgr().ResetProductGroupMainList();
+            product = app.GetObjectMgr().GetProductGroupMainList().SearchProductByName(name);
+            float before = product.GetFirstVariant().SalesPrice;
+
+            var dlg = new ChangePriceDlg(null);
+            dlg.Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<ToolStripButton>(dlg, "tbNew").PerformClick();
+            dlg.SelectProduct(product);
+            dlg.SetNewPrice(0, 3.1f);
+            dlg.SetChangeDate(DateTime.Today);
+            Field<Button>(dlg, "bnOk").PerformClick();
+            Assert.False(dlg.DataChanged);
+            dlg.Hide();
+
+            app.GetObjectMgr().GetPriceChangeList().ChangeCheck();
+            app.GetObjectMgr().ResetProductGroupMainList();
+            IProduct changed = app.GetObjectMgr().GetProductGroupMainList().SearchProductByName(name);
+            return new[] { before, changed.GetFirstVariant().SalesPrice };
+        }
+
         /// <summary>Clicks the button that opens VariantEditDlg modally and fills the dialog as a user does.</summary>
         static void EditVariant(ToolStripButton open, string name, string price, string no)
         {
@@ -356,6 +393,14 @@ namespace cashDESK.Tests
         {
             string[] variants = WithClient(client => client.ProductWithTwoVariants("Cappuccino"));
             Assert.Equal(new[] { cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 215), "groß" }, variants);
+        }
+
+        [Fact]
+        public void PriceChangeIsAppliedByTheDayChange()
+        {
+            float[] prices = WithClient(client => client.PriceChangeApplied("Rooibos"));
+            Assert.Equal(2.5f, prices[0]);
+            Assert.Equal(3.1f, prices[1]);
         }
     }
 }
