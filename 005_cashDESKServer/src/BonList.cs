@@ -136,7 +136,8 @@ namespace cashDESKServer
             for (int n = 0; n < this.Count; n++)
             {
                 Bon bon = (Bon)this[n];
-                if (bon.State != IBonConst.CloseState.None && bon.State != IBonConst.CloseState.Wait)
+                // offene Rechnungen (NotPaid) nimmt Bon.WriteArchive nicht an: sie bleiben bis zur Zahlung
+                if (bon.State != IBonConst.CloseState.None && bon.State != IBonConst.CloseState.Wait && bon.State != IBonConst.CloseState.NotPaid)
                 {
                     if (bon.SignDateTime.Subtract(toTime).TotalMilliseconds <= 0)
                     {
@@ -156,6 +157,7 @@ namespace cashDESKServer
                                 }
                             }
 
+                            bon.LockObj(clientID);  // SaveToArchive writes only what the client holds
                             bon.SaveToArchive(clientID, GetArchiveInstance(signed, true));
                         }
                         catch (Exception e)
@@ -283,7 +285,7 @@ namespace cashDESKServer
                     {
                         if (endDiff < 0 || startDiff > 0)
                         {
-                            if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
+                            if (!bon.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !bon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                                 continue;
 
                             if (endSignDiff < 0)
@@ -335,7 +337,7 @@ namespace cashDESKServer
                     {
                         showCancel = false;
 
-                        if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
+                        if (!currentBon.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && !currentBon.IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                             continue;
 
                         if (endSignDiff < 0)
@@ -402,7 +404,7 @@ namespace cashDESKServer
 			}
 			for(int n = 0; n < this.Count; n++)
 			{
-				init = ((IStatistic)(IBon)this[n]).GetStatistic(cid, init);
+				init = ((Bon)this[n]).GetStatistic(cid, init);
 			}
 			return init;
 		}
@@ -415,7 +417,7 @@ namespace cashDESKServer
 			}
 			for(int n = 0; n < this.Count; n++)
 			{
-				init = ((IStatistic)(IBon)this[n]).GetStatistic(cid, init);
+				init = ((Bon)this[n]).GetStatistic(cid, init);
 			}
 			return init;
 		}

@@ -112,8 +112,26 @@ namespace cashDESKServer
 			return result;
 		}
 
+		/// <summary>
+		/// Kassenplätze über die lizenzierte Anzahl hinaus sind inaktiv (ohne Lizenz im Testzeitraum keiner,
+		/// nach dessen Ablauf alle).
+		/// </summary>
 		public void CheckCashStationActivity()
 		{
+			// ohne geladene Lizenzen gilt der Testzeitraum (offline die Freigabe des Servers) für alle Kassen, sonst die lizenzierte Anzahl
+			ILicenseMgr lic = App.GetLicenseMgr();
+			int free = lic.LoadAll().Length > 0 ? lic.GetMaxCashStation() : (App.IsOffline || lic.getOutOfTestDay() > 0 ? int.MaxValue : 0);
+			for (int i = 0; i < Count; i++)
+			{
+				IKasseList stations = ((ICompany)this[i]).GetCashStationList();
+				for (int j = 0; j < stations.Count; j++)
+				{
+					CashStation cs = (CashStation)stations[j];
+					cs.Inactive = cs.Deleted || free <= 0;
+					if (!cs.Inactive)
+						free--;
+				}
+			}
 		}
 
 		/// <summary>
