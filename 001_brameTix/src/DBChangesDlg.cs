@@ -81,6 +81,7 @@ namespace brameTix
             table.ReadOnly = true;
             table.RowHeadersVisible = false;
             table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            colIcon.HeaderText = "";
             colIcon.Name = "colIcon";
             colIcon.Width = 24;
             colDate.Name = "colDate";

@@ -92,6 +92,7 @@ namespace brameTix
             table.ReadOnly = true;
             table.RowHeadersVisible = false;
             table.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
+            colIcon.HeaderText = "";
             colIcon.Name = "colIcon";
             colIcon.Width = 24;
             colName.Name = "colName";
@@ -112,10 +113,10 @@ namespace brameTix
             laCode.Size = new Size(370, 18);
             txtCode.Location = new Point(0, 248);
             txtCode.Name = "txtCode";
-            txtCode.Size = new Size(260, 20);
-            bnInsert.Location = new Point(266, 246);
+            txtCode.Size = new Size(226, 20);
+            bnInsert.Location = new Point(232, 246);
             bnInsert.Name = "bnInsert";
-            bnInsert.Size = new Size(100, 24);
+            bnInsert.Size = new Size(134, 24);
             bnInsert.Click += new EventHandler(bnInsert_Click);
             laCodeState.ForeColor = Color.Red;
             laCodeState.Location = new Point(0, 274);
@@ -171,7 +172,7 @@ namespace brameTix
                     Image img = valid ? picOk.Image : exists ? picStateRed.Image : nullImage;
                     string state = valid ? string.Format(LanMgr.Text(LanMgr.Section.Label, 80), endDate.ToShortDateString())
                         : LanMgr.Text(LanMgr.Section.Label, exists ? 83 : 82);
-                    int row = table.Rows.Add(img, id.ToString(), state);
+                    int row = table.Rows.Add(img, LicenseName(id), state);
                     table.Rows[row].Tag = id;
                 }
                 table.ClearSelection();
@@ -200,6 +201,17 @@ namespace brameTix
             return ids.ToArray();
         }
 
+        /// <summary>Der zuerst deklarierte Name der Lizenzart (nicht einer ihrer Aliasnamen).</summary>
+        private static string LicenseName(ILicenseConst.LID id)
+        {
+            foreach (System.Reflection.FieldInfo f in typeof(ILicenseConst.LID).GetFields(System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.Static))
+            {
+                if ((ILicenseConst.LID)f.GetValue(null) == id)
+                    return f.Name;
+            }
+            return id.ToString();
+        }
+
         /// <summary>
         /// Die Zeilen tragen die Lizenz-ID (kein IDBO): die Auswahl wird hier gelesen.
         /// </summary>
@@ -221,7 +233,7 @@ namespace brameTix
                 string sign;
                 int maxCount;
                 App.GetLicenseMgr().GetLicenseInfo(id, out versionH, out versionL, out endDate, out valid, out sign, out maxCount);
-                laEntryname.Text = id.ToString();
+                laEntryname.Text = LicenseName(id);
                 string info = (string)table.SelectedRows[0].Cells[2].Value;
                 if (valid)
                     info += Environment.NewLine + string.Format(LanMgr.Text(LanMgr.Section.Label, 81), versionH, versionL);
