@@ -12,13 +12,39 @@ namespace cashDESK.Tests
     /// <summary>The admin client's main window in a client domain of its own (see ClientDomain).</summary>
     public class AdminMainProbe : MarshalByRefObject
     {
-        public bool[] Run(int port, string configHome, string user, string pwd)
+        static fmAdminMain Open(int port, string configHome)
         {
             Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", configHome);
             Directory.CreateDirectory(BrameTixApplication.DataPath);
             File.WriteAllText(Path.Combine(BrameTixApplication.DataPath, "brameTix.ini"),
                 File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "brameTix.ini")).Replace("RemotePort=18093", "RemotePort=" + port));
-            var fm = new fmAdminMain();
+            return new fmAdminMain();
+        }
+
+        static T Field<T>(object obj, string name)
+        {
+            return (T)obj.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(obj);
+        }
+
+        /// <summary>S_Global's page switches the program to English and the dollar; returns title, ini language and valuta.</summary>
+        public string[] ChangeLanguageAndCurrency(int port, string configHome, string user, string pwd)
+        {
+            var fm = Open(port, configHome);
+            fm.App.LoginUser(false, null, false, user, pwd, null, 0, null);
+            var page = new brameTix.ctrlSettings.S_Global();
+            Field<ComboBox>(page, "cbLanguage").SelectedIndex = 1;
+            Field<ComboBox>(page, "cbValuta").SelectedIndex = 2;
+            page.DataChanged = true;
+            bool saved = page.SaveChangedData();
+            string[] result = { saved.ToString(), Field<ToolStripMenuItem>(fm, "mFile").Text, new ClientAppSettings(fm.App.AppSettings.IniFileName).Language.ToString(), cashDESKi.ValutaMgr.Instance.Sign };
+            fm.App.GetRegistrationMgr().UnregisterClient(fm.App.GUID);
+            log4net.LogManager.Shutdown();
+            return result;
+        }
+
+        public bool[] Run(int port, string configHome, string user, string pwd)
+        {
+            var fm = Open(port, configHome);
 
             // the refusal of a wrong password is shown in a message box, which a timer closes
             var closer = new Timer { Interval = 300 };
@@ -70,6 +96,31 @@ namespace cashDESK.Tests
                 seen = domain.Create<AdminMainProbe>().Run(server.Port, Path.Combine(server.DataHome, "adminmain"), "filial", "pw1234");
 
             Assert.Equal(new[] { false, true, true, false, false }, seen);
+        }
+
+        [Fact]
+        public void GlobalSettingsPageChangesLanguageAndCurrency()
+        {
+            IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            if (objMgr.GetProgramUserList().GetByLogin("chef") == null)
+                ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
+            string[] seen;
+            try
+            {
+                using (var domain = new ClientDomain())
+                    seen = domain.Create<AdminMainProbe>().ChangeLanguageAndCurrency(server.Port, Path.Combine(server.DataHome, "global"), "chef", "geheim");
+                Assert.Equal("$", objMgr.GetSettingsList().GetValue("valuta", ""));
+            }
+            finally
+            {
+                objMgr.GetSettingsList().SetValue(guid, "valuta", ValutaMgr.GetSign(ValutaMgr.Type.Euro), true);
+                ((IDBO)objMgr.GetSettingsList()).Save(guid);
+            }
+            Assert.Equal("True", seen[0]);
+            Assert.Equal("&file", seen[1]);     // the menu in English
+            Assert.Equal("English", seen[2]);
+            Assert.Equal("$", seen[3]);
         }
     }
 }

@@ -228,7 +228,7 @@ namespace brameTix.ctrlSettings
             {
                 this.App.AppSettings.Language = LanMgr.Instance.Current;
                 this.App.AppSettings.Save();
-                this.App.GetObjectMgr().GetSettingsList().SetIntValue(this.App.GUID, "valuta", (int)ValutaMgr.Instance.Current, true);
+                this.App.GetObjectMgr().GetSettingsList().SetValue(this.App.GUID, "valuta", ValutaMgr.Instance.Sign, true);
                 this.App.GetObjectMgr().GetSettingsList().Save(this.App.GUID);
                 DataChanged = false;
                 return true;
@@ -256,7 +256,7 @@ namespace brameTix.ctrlSettings
             {
                 this.App.GetObjectMgr().GetSettingsList().Reset(this.App.GUID);
                 LanMgr.CreateInstance(this.App.AppSettings.Language);
-                ValutaMgr.CreateInstance((ValutaMgr.Type)this.App.GetObjectMgr().GetSettingsList().GetIntValue("valuta", 0));
+                this.App.InitValuta();
             }
             catch (CashDeskException exec)
             {
