@@ -54,11 +54,38 @@ namespace cashDESKi.QUAVEFEN
 			currentPage = 1;
 			// the preview leaves its own controller on the document; printing needs the standard one
 			printDocument.PrintController = new StandardPrintController();
-			printDocument.Print();
+			printing = true;
+			try
+			{
+				printDocument.Print();
+			}
+			finally
+			{
+				printing = false;
+			}
 		}
 
 		/// <summary>Text is drawn unclipped: the printer's Graphics measures differently from the boxes.</summary>
 		private static readonly StringFormat noClip = new StringFormat(StringFormatFlags.NoClip);
+
+		/// <summary>
+		/// Mono's printer Graphics (not the preview) places and sizes text in points on a page measured
+		/// in 1/100 inch, 100/72 too large; printed text is drawn scaled back by 72/100.
+		/// </summary>
+		private bool printing;
+
+		private void DrawText(Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format)
+		{
+			if (!printing || Type.GetType("Mono.Runtime") == null)
+			{
+				g.DrawString(text, font, brush, rect, format);
+				return;
+			}
+			System.Drawing.Drawing2D.GraphicsState state = g.Save();
+			g.ScaleTransform(0.72f, 0.72f);
+			g.DrawString(text, font, brush, rect, format);
+			g.Restore(state);
+		}
 
 		private void Consume(int height)
 		{
@@ -81,9 +108,9 @@ namespace cashDESKi.QUAVEFEN
 			using (Font descFont = new Font(Font.FontFamily, 10F))
 			{
 				SizeF cs = g.MeasureString(caption ?? "", captionFont, r.Right - x);
-				g.DrawString(caption ?? "", captionFont, brush, new RectangleF(x, r.Top, r.Right - x, cs.Height), noClip);
+				DrawText(g, caption ?? "", captionFont, brush, new RectangleF(x, r.Top, r.Right - x, cs.Height), noClip);
 				SizeF ds = g.MeasureString(description ?? "", descFont, r.Right - x);
-				g.DrawString(description ?? "", descFont, brush, new RectangleF(x, r.Top + cs.Height, r.Right - x, ds.Height), noClip);
+				DrawText(g, description ?? "", descFont, brush, new RectangleF(x, r.Top + cs.Height, r.Right - x, ds.Height), noClip);
 				height = Math.Max(height, (int)(cs.Height + ds.Height));
 			}
 			Consume(height + 5);
@@ -119,9 +146,9 @@ namespace cashDESKi.QUAVEFEN
 				right.Alignment = StringAlignment.Far;
 				int h = (int)g.MeasureString("0", font).Height;
 				int idWidth = r.Width / 6, valueWidth = r.Width / 3;
-				g.DrawString(idNo ?? "", font, brush, new RectangleF(r.Left, r.Top, idWidth, h), noClip);
-				g.DrawString(caption ?? "", font, brush, new RectangleF(r.Left + idWidth, r.Top, r.Width - idWidth - valueWidth, h), noClip);
-				g.DrawString(value ?? "", font, brush, new RectangleF(r.Right - valueWidth, r.Top, valueWidth, h), right);
+				DrawText(g, idNo ?? "", font, brush, new RectangleF(r.Left, r.Top, idWidth, h), noClip);
+				DrawText(g, caption ?? "", font, brush, new RectangleF(r.Left + idWidth, r.Top, r.Width - idWidth - valueWidth, h), noClip);
+				DrawText(g, value ?? "", font, brush, new RectangleF(r.Right - valueWidth, r.Top, valueWidth, h), right);
 				int y = r.Top + h;
 				if ((flag & (ReportObj.FLAG_U | ReportObj.FLAG_U2)) != 0)
 				{
@@ -150,7 +177,7 @@ namespace cashDESKi.QUAVEFEN
 				string[] cols = { s1, s2, s3, s4, s5, s6 };
 				for (int i = 0; i < cols.Length; i++)
 				{
-					g.DrawString(cols[i] ?? "", font, brush, new RectangleF(r.Left + i * w, r.Top, w, h), noClip);
+					DrawText(g, cols[i] ?? "", font, brush, new RectangleF(r.Left + i * w, r.Top, w, h), noClip);
 				}
 				if ((flag & (ReportObj.FLAG_U | ReportObj.FLAG_COMPLETE)) != 0)
 				{
