@@ -23,7 +23,7 @@ namespace cashDESKi.db
 		public string PathData { get; private set; }
 		public string DBFile { get; private set; }
 
-		private CDArchiveDB(string pathCashDESKArchive, string db, string user, string sp)
+		protected CDArchiveDB(string pathCashDESKArchive, string db, string user, string sp)
 			: base(Type.Access, db)
 		{
 			_user = user;
@@ -221,6 +221,9 @@ namespace cashDESKi.db
 			{
 				LogMgr.Debug(typeof(CDArchiveDB).Name + ".Install()", true);
 				LogMgr.Info(string.Format("Datenbank {0} wird gelöscht...", DBName));
+				Disconnect();
+				if (File.Exists(DBFile))
+					File.Delete(DBFile);
 
 				if (!Directory.Exists(PathData))
 					Directory.CreateDirectory(PathData);
@@ -282,7 +285,7 @@ namespace cashDESKi.db
 			}
 		}
 
-		public void Remove()
+		public virtual void Remove()
 		{
 			lock (this)
 			{
@@ -298,12 +301,12 @@ namespace cashDESKi.db
 			}
 		}
 
-		public void Backup(string backupFile)
+		public virtual void Backup(string backupFile)
 		{
 			// do nothing here
 		}
 
-		public void Restore(string backupFile)
+		public virtual void Restore(string backupFile)
 		{
 			// do nothing here
 		}
@@ -328,6 +331,7 @@ namespace cashDESKi.db
 					version, currentVersion));
 				try
 				{
+					Disconnect();
 					version = Update(version, currentVersion);
 					WriteDBVersion(version);
 				}
