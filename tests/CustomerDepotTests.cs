@@ -1,6 +1,9 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
@@ -117,6 +120,33 @@ namespace cashDESK.Tests
             }
         }
 
+        /// <summary>
+        /// All newsletter customers added as recipients in NewsletterSendDlg, a text typed and sent (the send
+        /// button itself waits for the Mailserver licence); returns the caption of the message box shown after.
+        /// </summary>
+        public string SendNewsletter(string text)
+        {
+            using (NewsletterSendDlg dlg = new NewsletterSendDlg())
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                dlg.Show();
+                Field<Button>(dlg, "bnAddAll").PerformClick();
+                Field<TextBox>(dlg, "txtText").Text = text;
+                string caption = null;
+                timer.Tick += (s, e) =>
+                {
+                    foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                    {
+                        caption = f.Text;
+                        f.Close();
+                    }
+                };
+                timer.Start();
+                typeof(NewsletterSendDlg).GetMethod("bnSendMail_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { null, EventArgs.Empty });
+                return caption;
+            }
+        }
+
         string[] Rows(InvoiceDlg dlg, DataGridView table)
         {
             dlg.LoadData(null);
@@ -196,6 +226,70 @@ namespace cashDESK.Tests
             }).ToArray();
             ((IDBO)objMgr.GetCompanyList()).Save(guid);
             return bons.Select(bon => bon.Dbid).ToArray();
+        }
+
+        /// <summary>A plain SMTP server on this machine: takes one connection and returns what the client said.</summary>
+        static string ReceiveMail(TcpListener listener)
+        {
+            var said = new System.Text.StringBuilder();
+            using (TcpClient client = listener.AcceptTcpClient())
+            using (var reader = new StreamReader(client.GetStream()))
+            using (var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
+            {
+                writer.WriteLine("220 localhost");
+                bool data = false;
+                for (string line; (line = reader.ReadLine()) != null; )
+                {
+                    said.AppendLine(line);
+                    if (data)
+                    {
+                        if (line == ".")
+                        {
+                            data = false;
+                            writer.WriteLine("250 ok");
+                        }
+                        continue;
+                    }
+                    string verb = line.Split(' ')[0].ToUpperInvariant();
+                    writer.WriteLine(verb == "DATA" ? "354 go on" : verb == "QUIT" ? "221 bye" : "250 ok");
+                    data = verb == "DATA";
+                    if (verb == "QUIT")
+                        break;
+                }
+            }
+            return said.ToString();
+        }
+
+        [Fact]
+        public void NewsletterReachesTheMailServerOfTheSettings()
+        {
+            ICustomer customer = NewCustomer("Leserin");
+            customer.GetPerson().SetEmail(guid, "leserin@example.org");
+            customer.SetFlag(guid, customer.Flag | ICustomerConst.FLAG_NEWSLETTER);
+            ((IDBO)objMgr.GetCustomerList()).Save(guid);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            try
+            {
+                ISettingsList settings = objMgr.GetSettingsList();
+                settings.SetValue(guid, "mail.server", "localhost", true);
+                settings.SetValue(guid, "mail.port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString(), true);
+                settings.SetValue(guid, "mail.from", "kasse@example.org", true);
+                ((IDBO)settings).Save(guid);
+                string said = null;
+                var server = new Thread(() => said = ReceiveMail(listener));
+                server.Start();
+                string caption = InClient(c => c.SendNewsletter("Neue Preise ab Montag"));
+                server.Join(10000);
+                Assert.Equal(LanMgr.Text(LanMgr.Section.Title, 1), caption);
+                Assert.Contains("RCPT TO:<leserin@example.org>", said);
+                Assert.Contains("MAIL FROM:<kasse@example.org>", said);
+                Assert.Contains("Neue Preise ab Montag", said);
+            }
+            finally
+            {
+                listener.Stop();
+            }
         }
 
         [Fact]

@@ -87,10 +87,10 @@ namespace cashDESK.Tests
             IBon open = (IBon)cs.GetBonList().CreateElement(guid);
             open.GetProductBookingList().CreateElement(guid, 0, "Tee", 1f, "Stk", 0, 0);
             IBon invoice = (IBon)cs.GetBonList().CreateElement(guid);
-            invoice.SetFlag(guid, IBonConst.FLAG_INVOICE | IBonConst.FLAG_CLOSED);
+            invoice.SetFlag(guid, IBonConst.FLAG_INVOICE_PAYMENT | IBonConst.FLAG_CLOSED);
             invoice.GetProductBookingList().CreateElement(guid, 0, "Miete", 9f, "Stk", 0, 0);
+            invoice.SetState(guid, IBonConst.CloseState.NotPaid);
             ((IDBO)cs.GetBonList()).Save(guid);
-            cs.GetBonList().SignBon(guid, invoice, false, "Erika");
 
             // the open bon and the unpaid invoice stay
             cs.CloseCurrentSession(guid);
@@ -113,7 +113,7 @@ namespace cashDESK.Tests
             {
                 IBon invoice = (IBon)bons.CreateElement(guid);
                 invoice.SetCustomerID(guid, customer.Dbid);
-                invoice.SetFlag(guid, IBonConst.FLAG_INVOICE);
+                invoice.SetFlag(guid, IBonConst.FLAG_INVOICE_PAYMENT);
                 invoice.GetProductBookingList().CreateElement(guid, 0, "Miete", price, "Stk", 0, 0);
                 invoice.SetState(guid, IBonConst.CloseState.NotPaid);
             }
@@ -129,7 +129,7 @@ namespace cashDESK.Tests
             Assert.Equal(2, stat.GetAllInvoiceCount(customer.Dbid));
             Assert.Equal(company.Dbid, stat.GetFilialeDBID(first.Dbid));
 
-            // a payment recorded yesterday and signed today counts in today's cash report
+            // an invoice recorded yesterday and paid today counts as paid in today's cash report, not as today's sale
             IBon payment = (IBon)bons.CreateElement(guid);
             payment.SetFlag(guid, IBonConst.FLAG_INVOICE_PAYMENT);
             payment.GetProductBookingList().CreateElement(guid, 0, "Zahlung", 7f, "Stk", 0, 0);
@@ -138,7 +138,14 @@ namespace cashDESK.Tests
             ((IDBO)bons).Save(guid);
             bons.SignBon(guid, payment, true, "Erika");
             Report report = cs.GetCashDeskReport(DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1), null, null);
-            Assert.Equal(17f, report.Get(ReportKey.InvoicePayment), 2);
+            Assert.Equal(17f, report.Get(ReportKey.PaidTotalInvoice), 2);
+            Assert.Equal(15f, report.Get(ReportKey.InvoicePayment), 2);
+            Assert.Equal(5f, report.Get(ReportKey.OpenTotalInvoice), 2);
+
+            // signed as not paid, the other one is written off: no longer open
+            bons.SignBon(guid, bons.GetAllClientsObj(guid).Cast<IBon>().First(b => b.CustomerID == customer.Dbid && b.Total < 9f), false, "Erika");
+            Assert.Equal(0, stat.GetOpenInvoiceCount(customer.Dbid));
+            Assert.Equal(5f, cs.GetCashDeskReport(DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1), null, null).Get(ReportKey.NotPaidTotalInvoice), 2);
         }
 
         [Fact]

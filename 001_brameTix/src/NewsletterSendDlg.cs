@@ -221,6 +221,7 @@ namespace brameTix
                 {
                     int index = tableTo.Rows.Add(email);
                     tableTo.Rows[index].Tag = customer;
+                    CheckReceiver();
                     tableTo.Invalidate();
                     tableTo.CurrentCell = tableTo.Rows[index].Cells[0];
                     tableTo_SelectionChanged(null, null);

@@ -12,8 +12,6 @@ namespace cashDESKi
     public const int FLAG_ORDER_PAYMENT = 32;
     public const int FLAG_SENDED = 64;
     public const int FLAG_ZUM_MITNEHMEN = 128;
-    public const int FLAG_INVOICE = 256;      // Rechnung
-    public const int FLAG_ORDER = 512;        // Bestellung
     public const int FLAG_CLOSED = 1024;      // abgeschlossen
     public const int FLAG_DELETED = 2048;     // gelöscht (Rückgabe)
     public const int FLAG_SYSTEM = 4096;      // vom System angelegt

@@ -559,48 +559,36 @@ namespace cashDESKServer {
                 report.Add(ReportKey.BackMoney, Total);
             else if (IsFlagExists(IBonConst.FLAG_CANCELING))
                 report.Add(ReportKey.Canceling, Total);
-            else if (IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && (State == IBonConst.CloseState.Paid))
-                report.Add(ReportKey.InvoicePayment, Total);
-            else if (IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT) && (State == IBonConst.CloseState.Card))
-                report.Add(ReportKey.CardPayment, Total);
-            else if (IsFlagExists(IBonConst.FLAG_INVOICE)) {
+            else if (IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT)) {
                 if (intervalBon) {
-                    report.Add(ReportKey.OpenTotalInvoice, Total);
-                    if (State == IBonConst.CloseState.Paid)
-                        report.Add(ReportKey.InvoicePayment, Total);
-                    else if (State == IBonConst.CloseState.Card)
-                        report.Add(ReportKey.CardPayment, Total);
-                    else if (State == IBonConst.CloseState.NotPaid)
-                        report.Add(ReportKey.NotPaidTotalInvoice, Total);
-                    else if (State == IBonConst.CloseState.Canceled)
+                    report.Add(ReportKey.InvoicePayment, Total);
+                    if (State == IBonConst.CloseState.Canceled)
                         report.Add(ReportKey.NotPaidInvoice, Total);
                 }
-                if (State == IBonConst.CloseState.NotPaid)
-                    report.Add(ReportKey.OpenInvoice, Total);
-                else if (State == IBonConst.CloseState.Canceled)
-                    report.Add(ReportKey.NotPaidInvoice, Total);
-                else if (State != IBonConst.CloseState.None)
-                    report.Add(ReportKey.PaidTotalInvoice, Total);
-            } else if (IsFlagExists(IBonConst.FLAG_ORDER)) {
+                AddInvoiceState(report, ReportKey.OpenTotalInvoice, ReportKey.NotPaidTotalInvoice, ReportKey.PaidTotalInvoice);
+            } else if (IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT)) {
                 if (intervalBon) {
-                    report.Add(ReportKey.OpenTotalOrder, Total);
-                    if (State == IBonConst.CloseState.Paid)
-                        report.Add(ReportKey.InvoicePayment, Total);
-                    else if (State == IBonConst.CloseState.Card)
-                        report.Add(ReportKey.CardPayment, Total);
-                    else if (State == IBonConst.CloseState.NotPaid)
-                        report.Add(ReportKey.NotPaidTotalOrder, Total);
-                    else if (State == IBonConst.CloseState.Canceled)
-                        report.Add(ReportKey.NotPaidOrder, Total);
-                }
-                if (State == IBonConst.CloseState.NotPaid)
                     report.Add(ReportKey.OpenOrder, Total);
-                else if (State == IBonConst.CloseState.Canceled)
-                    report.Add(ReportKey.NotPaidOrder, Total);
-                else if (State != IBonConst.CloseState.None && !intervalBon)
-                    report.Add(ReportKey.PaidTotalOrder, Total);
+                    report.Add(ReportKey.OrderPayment, Total);
+                }
+                AddInvoiceState(report, ReportKey.OpenTotalOrder, ReportKey.NotPaidTotalOrder, ReportKey.PaidTotalOrder);
             }
             return report;
+        }
+
+        /// <summary>
+        /// Rechnung (Nachkasse) noch offen, abgeschrieben oder bezahlt (mit Karte auch als Kartenzahlung).
+        /// </summary>
+        private void AddInvoiceState(Report report, ReportKey open, ReportKey writtenOff, ReportKey paid)
+        {
+            if (State == IBonConst.CloseState.Card)
+                report.Add(ReportKey.CardPayment, Total);
+            if (State == IBonConst.CloseState.NotPaid)
+                report.Add(open, Total);
+            else if (State == IBonConst.CloseState.Canceled)
+                report.Add(writtenOff, Total);
+            else
+                report.Add(paid, Total);
         }
 
         public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init) {
@@ -626,7 +614,7 @@ namespace cashDESKServer {
         public InvoiceStatistic GetStatistic(int cid, InvoiceStatistic init) {
             if (init == null)
                 init = new InvoiceStatistic();
-            if (!IsFlagExists(IBonConst.FLAG_INVOICE))
+            if (!IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT))
                 return init;
             if (cid > 0 && CustomerID == cid) {
                 if (init.Save == null)
@@ -650,7 +638,7 @@ namespace cashDESKServer {
         public OrderStatistic GetStatistic(int cid, OrderStatistic init) {
             if (init == null)
                 init = new OrderStatistic();
-            if (!IsFlagExists(IBonConst.FLAG_ORDER))
+            if (!IsFlagExists(IBonConst.FLAG_ORDER_PAYMENT))
                 return init;
             if (cid > 0 && CustomerID == cid) {
                 if (init.Save == null)

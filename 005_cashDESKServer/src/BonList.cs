@@ -183,7 +183,7 @@ namespace cashDESKServer
                     throw new InvalidArgumentException("order object");
                 }
 
-                order.SetState(clientID, paid ? IBonConst.CloseState.Paid : IBonConst.CloseState.NotPaid);
+                order.SetState(clientID, paid ? IBonConst.CloseState.Paid : IBonConst.CloseState.Canceled);
                 order.SetSignEmployee(clientID, signEmployee);
                 order.SetSignDateTime(clientID, DateTime.Now);
                                 
