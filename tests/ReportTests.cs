@@ -112,6 +112,12 @@ namespace cashDESK.Tests
             Assert.Contains("zzgl. 19,00% USt | 3,80 €", lines);
             Assert.Contains("zzgl. 7,00% USt | 0,70 €", lines);
             Assert.Contains("Gesamtumsatz | 34,50 €", lines);
+            // the payments and counts beside them, as the report and the session receipt read them
+            ICompanyList list = server.Get<IObjMgr>("ObjectMgr").GetCompanyList();
+            ICompany company = Enumerable.Range(0, list.Count).Select(i => (ICompany)list[i]).Single(c => c.GetPerson().Company == "Report-Filiale");
+            Report report = company.GetCashDeskReport(DateTime.Today, DateTime.Today.AddDays(1).AddSeconds(-1), null, null);
+            Assert.Equal(34.5f, report.Get(ReportKey.CashPayment), 2);
+            Assert.Equal(new[] { 2f, 3f }, new[] { report.Get(ReportKey.Customers), report.Get(ReportKey.Products) });
         }
 
         [Fact]

@@ -572,6 +572,13 @@ namespace cashDESKServer {
                     report.Add(ReportKey.OrderPayment, Total);
                 }
                 AddInvoiceState(report, ReportKey.OpenTotalOrder, ReportKey.NotPaidTotalOrder, ReportKey.PaidTotalOrder);
+            } else if (State == IBonConst.CloseState.Cash || State == IBonConst.CloseState.Paid)
+                report.Add(ReportKey.CashPayment, Total);
+            else if (State == IBonConst.CloseState.Card)
+                report.Add(ReportKey.CardPayment, Total);
+            if (intervalBon && !IsFlagExists(IBonConst.FLAG_DELETED) && !IsFlagExists(IBonConst.FLAG_CANCELING)) {
+                report.Add(ReportKey.Customers, 1);
+                report.Add(ReportKey.Products, StatisticQuantity);
             }
             return report;
         }

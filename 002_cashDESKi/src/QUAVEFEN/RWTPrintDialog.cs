@@ -148,7 +148,8 @@ namespace cashDESKi.QUAVEFEN
 				int idWidth = r.Width / 6, valueWidth = r.Width / 3;
 				DrawText(g, idNo ?? "", font, brush, new RectangleF(r.Left, r.Top, idWidth, h), noClip);
 				DrawText(g, caption ?? "", font, brush, new RectangleF(r.Left + idWidth, r.Top, r.Width - idWidth - valueWidth, h), noClip);
-				DrawText(g, value ?? "", font, brush, new RectangleF(r.Right - valueWidth, r.Top, valueWidth, h), right);
+				// a line without caption is a gap, as on the receipt printer
+				DrawText(g, string.IsNullOrEmpty(caption) ? "" : value ?? "", font, brush, new RectangleF(r.Right - valueWidth, r.Top, valueWidth, h), right);
 				int y = r.Top + h;
 				if ((flag & (ReportObj.FLAG_U | ReportObj.FLAG_U2)) != 0)
 				{
