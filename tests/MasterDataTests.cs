@@ -71,14 +71,23 @@ namespace cashDESK.Tests
             cs.SetChangeMoney(guid, 100f);
             cs.Save(guid);
             Assert.Equal(100f, cs.Debit);
+            // the drawer should hold the change money and the cash takings, not what was paid by card
+            foreach (IBonConst.CloseState paid in new[] { IBonConst.CloseState.Cash, IBonConst.CloseState.Card })
+            {
+                IBon bon = (IBon)cs.GetBonList().CreateElement(guid);
+                bon.GetProductBookingList().CreateElement(guid, 0, "Brot", 20f, "Stk", 0, 0);
+                bon.SetState(guid, paid);
+            }
+            ((IDBO)cs.GetBonList()).Save(guid);
+            Assert.Equal(120f, cs.Debit, 2);
 
-            cs.SetCredit(guid, 90f);
+            cs.SetCredit(guid, 110f);
             cs.CloseCurrentSession(guid);
             Assert.Equal(0f, cs.Debit);
             Assert.Equal(0, cs.GetMsgList().Count);
             DiffStatistic diff = company.GetStatistic(DateTime.Today, DateTime.Now.AddMinutes(1), cs.Dbid, (DiffStatistic)null);
             Assert.Equal(100f, diff.ChangeMoney);
-            Assert.Equal(-10f, diff.Different);
+            Assert.Equal(-10f, diff.Different, 2);
         }
 
         [Fact]

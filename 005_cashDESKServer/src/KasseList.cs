@@ -38,10 +38,14 @@ namespace cashDESKServer
         public int EmployeeID { get; private set; }
         public float Credit { get; private set; }
 
-        /// <summary>Wechselgeld und Umsatz seit dem letzten Kassenabschluss (Soll).</summary>
+        /// <summary>Wechselgeld und Bareinnahmen weniger Rückzahlungen seit dem letzten Kassenabschluss (Soll), wie der Abschlussbon es rechnet.</summary>
         public float Debit
         {
-            get { return ChangeMoney + GetBonList().GetStatistic(ClosedTime, DateTime.Now, 0, 0, 0, 0, null).Sales; }
+            get
+            {
+                Report report = GetCashDeskReport(ClosedTime, DateTime.Now, null, null);
+                return report.Get(ReportKey.ChangeMoney) + report.Get(ReportKey.CashPayment) - report.Get(ReportKey.BackMoney);
+            }
         }
 
         /// <summary>Ist (Credit) weniger Soll (Debit).</summary>
@@ -332,7 +336,9 @@ namespace cashDESKServer
 
         public Report GetCashDeskReport(DateTime start, DateTime end, Report report, object obj)
         {
-            return GetBonList().GetCashDeskReport(start, end, report, obj);
+            report = GetBonList().GetCashDeskReport(start, end, report, obj);
+            report.Add(ReportKey.ChangeMoney, ChangeMoney);
+            return report;
         }
 
         public Statistic GetStatistic(DateTime start, DateTime end, int comp, int cs, int cid, int eid, Statistic init)
