@@ -268,8 +268,8 @@ namespace brameTix
             this.laEntryname.Text = "";
 
 
-            this.header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 142);
-            this.header.Description = "-";
+            this.headerLastClose.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 142);
+            this.headerLastClose.Description = "-";
 
             this.rbAllEmployee.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 33);
             this.rbOneEmployee.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 34);
