@@ -131,25 +131,7 @@ namespace cashDESKi.QUAVEFEN
 					e.Graphics.FillRectangle(brush, ClientRectangle);
 				}
 			}
-			switch(SpecialBorderStyle)
-			{
-				case QUAVEFENBorderStyle.LeftOnly:
-					OnPaintLeftBorder(e.Graphics);
-					break;
-				case QUAVEFENBorderStyle.TopOnly:
-					OnPaintTopBorder(e.Graphics);
-					break;
-				case QUAVEFENBorderStyle.RightOnly:
-					OnPaintRightBorder(e.Graphics);
-					break;
-				case QUAVEFENBorderStyle.BottomOnly:
-					OnPaintBottomBorder(e.Graphics);
-					break;
-				case QUAVEFENBorderStyle.TopBottomOnly:
-					OnPaintTopBorder(e.Graphics);
-					OnPaintBottomBorder(e.Graphics);
-					break;
-			}
+			PaintSpecialBorder(e);
 		}
 		#endregion
 	}

@@ -107,6 +107,11 @@ namespace cashDESKi.QUAVEFEN {
         e.Graphics.FillRectangle(gradientBrush, ClientRectangle);
       }
 
+      PaintSpecialBorder(e);
+    }
+
+    /// <summary>Border lines of SpecialBorderStyle (also drawn over the item colours of QUAVEFENItemPanel).</summary>
+    protected void PaintSpecialBorder(PaintEventArgs e) {
       // Borders are drawn after the background so the lines lie on top of it; None and any other
       // value draw no border.
       switch (SpecialBorderStyle) {
