@@ -43,8 +43,8 @@ namespace cashDESKServer
         {
             get
             {
-                Report report = GetCashDeskReport(ClosedTime, DateTime.Now, null, null);
-                return report.Get(ReportKey.ChangeMoney) + report.Get(ReportKey.CashPayment) - report.Get(ReportKey.BackMoney);
+                Report report = GetBonList().GetCashDeskReport(ClosedTime, DateTime.Now, null, null);
+                return ChangeMoney + report.Get(ReportKey.CashPayment) - report.Get(ReportKey.BackMoney);
             }
         }
 
