@@ -323,7 +323,7 @@ namespace cashDESK.Tests
         bool MayChangePrices(string user, string pwd)
         {
             var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
-            Guid guid = reg.RegisterClient(server.NewClient());
+            Guid guid = reg.RegisterClient(ServerFixture.NewClient());
             try
             {
                 return reg.UserLogin(guid, user, GlobalUtils.GetEncryptedData(pwd, cashDESKi.Application.IV)).IsFunctionAllowed(10206);

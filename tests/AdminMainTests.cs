@@ -78,7 +78,7 @@ namespace cashDESK.Tests
         {
             // a group that may start the admin client and manage branches, but not taxes
             IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
-            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
             IUserGroup group = (IUserGroup)((IDBOList)objMgr.GetUserGroupList()).CreateElement(guid);
             group.SetName(guid, "Filialen");
             group.SetFunctionActive(guid, 10100, true);
@@ -102,7 +102,7 @@ namespace cashDESK.Tests
         public void GlobalSettingsPageChangesLanguageAndCurrency()
         {
             IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
-            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
             if (objMgr.GetProgramUserList().GetByLogin("chef") == null)
                 ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
             string[] seen;

@@ -167,7 +167,7 @@ namespace cashDESK.Tests
         {
             this.server = server;
             objMgr = server.Get<IObjMgr>("ObjectMgr");
-            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
             if (objMgr.GetProgramUserList().GetByLogin("chef") == null)
                 ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
         }

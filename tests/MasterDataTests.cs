@@ -17,7 +17,7 @@ namespace cashDESK.Tests
         {
             this.server = server;
             objMgr = server.Get<IObjMgr>("ObjectMgr");
-            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
         }
 
         static T Find<T>(IDBOList list, Func<T, bool> match) where T : class, IDBO
@@ -164,7 +164,7 @@ namespace cashDESK.Tests
             Guid[] guids = new Guid[2];
             for (int i = 0; i < 2; i++)
             {
-                ClientInfo info = server.NewClient();
+                ClientInfo info = ServerFixture.NewClient();
                 var callback = new cashDESKi.Client.ClientCallback();
                 string name = "client" + i;
                 callback.OnUpdateClient += cb => seen.Add(name + ":" + cb.Id);

@@ -27,7 +27,7 @@ namespace cashDESK.Tests
                 return;
             // today two bons on the branch's cash station: 11,90 (19 %), and 11,90 (19 %) + 10,70 (7 %)
             IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
-            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
             if (objMgr.GetProgramUserList().GetByLogin("chef") == null)
                 ServerTests.CreateUser(objMgr, guid, "chef", "geheim");
             ITax[] taxes = objMgr.GetTaxList().GetAllClientsObj(guid).Cast<ITax>().ToArray();

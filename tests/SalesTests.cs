@@ -23,7 +23,7 @@ namespace cashDESK.Tests
         {
             this.server = server;
             objMgr = server.Get<IObjMgr>("ObjectMgr");
-            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
         }
 
         public void Dispose()
@@ -275,7 +275,7 @@ namespace cashDESK.Tests
             objMgr.ResetSettingsList();
             Assert.Equal(1, objMgr.GetSettingsList().GetIntValue("test.backup", 0));
 
-            Guid admin = reg.RegisterClient(server.NewClient());
+            Guid admin = reg.RegisterClient(ServerFixture.NewClient());
             IDBSaveList saves = objMgr.GetDBSaveList();
             int count = saves.Count;
             ((IDBO)saves.GetAllClientsObj(admin).Single(s => ((IDBSave)s).FileName == save.FileName)).SetDeleted(admin);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -60,14 +61,20 @@ namespace cashDESK.Tests
             for (int i = 0; i < 300 && ((DateTime)lastCheck.GetValue(App)).Date != DateTime.Today; i++)
                 System.Threading.Thread.Sleep(100);
 
-            // a client's own channel: port 0 for the callbacks, binary formatter, response-buffering sink
+            clientChannel = RegisterClientChannel();
+        }
+
+        /// <summary>A client's own channel: port 0 for the callbacks, binary formatter, response-buffering sink.</summary>
+        public static HttpChannel RegisterClientChannel()
+        {
             IDictionary props = new Hashtable();
             props["name"] = "ClientChannel";
             props["port"] = 0;
             props["machineName"] = "localhost";
-            clientChannel = new HttpChannel(props, new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() },
+            var channel = new HttpChannel(props, new BinaryClientFormatterSinkProvider { Next = new ResponseBufferingSinkProvider() },
                 new BinaryServerFormatterSinkProvider { TypeFilterLevel = TypeFilterLevel.Full });
-            ChannelServices.RegisterChannel(clientChannel, false);
+            ChannelServices.RegisterChannel(channel, false);
+            return channel;
         }
 
         public T Get<T>(string name)
@@ -75,7 +82,7 @@ namespace cashDESK.Tests
             return (T)Activator.GetObject(typeof(T), string.Format("http://localhost:{0}/cdsvr.{1}", Port, name));
         }
 
-        public ClientInfo NewClient()
+        public static ClientInfo NewClient()
         {
             return new ClientInfo {
                 application = cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.CASHDESK_ADMIN),
@@ -131,7 +138,7 @@ namespace cashDESK.Tests
         public void ClientRegistersAndUserLogsInWithItsPassword()
         {
             var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
-            Guid guid = reg.RegisterClient(server.NewClient());
+            Guid guid = reg.RegisterClient(ServerFixture.NewClient());
             Assert.NotEqual(Guid.Empty, guid);
             Assert.False(reg.IsRunOffline());
 
@@ -156,10 +163,10 @@ namespace cashDESK.Tests
         public void ClientOfAnotherVersionOrProgramIsRefused()
         {
             var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
-            ClientInfo old = server.NewClient();
+            ClientInfo old = ServerFixture.NewClient();
             old.version = cashDESKi.Application.VERSION_INT - 1;
             Assert.Equal(EXC.RC_INVALID_CLIENT_VERSION, ErrorOf(() => reg.RegisterClient(old)));
-            ClientInfo other = server.NewClient();
+            ClientInfo other = ServerFixture.NewClient();
             other.application = "cashDESK Server";
             Assert.Equal(EXC.RC_CLIENT_NOT_REGISTRED, ErrorOf(() => reg.RegisterClient(other)));
         }
@@ -167,7 +174,7 @@ namespace cashDESK.Tests
         [Fact]
         public void SettingWrittenByOneCallIsReadByTheNext()
         {
-            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(server.NewClient());
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
             ISettingsList settings = server.Get<IObjMgr>("ObjectMgr").GetSettingsList();
             settings.SetIntValue(guid, "test.count", 42, true);
             settings.SetBoolValue(guid, "save.autoflag", false, false);
@@ -190,31 +197,38 @@ namespace cashDESK.Tests
         public void UpdatesAreHandedOnToTheRegisteredClients()
         {
             var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
-            var seen = new System.Collections.Concurrent.BlockingCollection<string>();
-            ClientInfo[] infos = { server.NewClient(), server.NewClient() };
-            Guid[] guids = new Guid[2];
-            for (int i = 0; i < 2; i++)
+            // client0 is a program of its own, so the server's one-way callbacks cross the HTTP channel
+            var start = new ProcessStartInfo("mono", "\"" + typeof(CallbackClient).Assembly.Location + "\" -callbackclient " + server.Port) {
+                UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
+            using (Process client0 = Process.Start(start))
             {
+                var seen = new System.Collections.Concurrent.BlockingCollection<string>();
+                client0.OutputDataReceived += (s, e) => { if (e.Data != null) seen.Add(e.Data); };
+                client0.BeginOutputReadLine();
+                string line;
+                Assert.True(seen.TryTake(out line, 30000));
+                Guid guid0 = Guid.Parse(line);
+
                 var callback = new cashDESKi.Client.ClientCallback();
-                string name = "client" + i;
-                callback.OnUpdateClient += info => seen.Add(name + ":" + info.Id);
-                callback.OnUpdateWaitScreen += info => seen.Add(name + ":" + info.Caption);
-                infos[i].updateClientFct = callback.ClientUpdate;
-                infos[i].updateWaitScreenFct = callback.ClientUpdateWaitScreen;
-                guids[i] = reg.RegisterClient(infos[i]);
+                callback.OnUpdateClient += info => seen.Add("client1:" + info.Id);
+                ClientInfo info1 = ServerFixture.NewClient();
+                info1.updateClientFct = callback.ClientUpdate;
+                Guid guid1 = reg.RegisterClient(info1);
+
+                // a list saved by client1 is announced to the others, a wait screen only to the one called
+                reg.CallClientUpdate(new CallbackInfo(CallbackInfoID.CID_SETTINGSLIST_UPDATE), Guid.Empty, guid1);
+                reg.CallWaitScreenUpdate(new WaitScreenInfo { Caption = "Sicherung" }, guid0);
+                string first, second, more;
+                Assert.True(seen.TryTake(out first, 10000));
+                Assert.True(seen.TryTake(out second, 10000));
+                Assert.Equal(new[] { "100", "Sicherung" }, new[] { first, second }.OrderBy(x => x));
+                Assert.False(seen.TryTake(out more, 500));
+
+                reg.UnregisterClient(guid0);
+                reg.UnregisterClient(guid1);
+                client0.StandardInput.Close();
+                client0.WaitForExit(10000);
             }
-
-            // a list saved by client1 is announced to the others, a wait screen only to the one called
-            reg.CallClientUpdate(new CallbackInfo(CallbackInfoID.CID_SETTINGSLIST_UPDATE), Guid.Empty, guids[1]);
-            reg.CallWaitScreenUpdate(new WaitScreenInfo { Caption = "Sicherung" }, guids[1]);
-            string first, second, more;
-            Assert.True(seen.TryTake(out first, 10000));
-            Assert.True(seen.TryTake(out second, 10000));
-            Assert.Equal(new[] { "client0:100", "client1:Sicherung" }, new[] { first, second }.OrderBy(x => x));
-            Assert.False(seen.TryTake(out more, 500));
-
-            reg.UnregisterClient(guids[0]);
-            reg.UnregisterClient(guids[1]);
         }
 
         [Fact]
@@ -234,7 +248,7 @@ namespace cashDESK.Tests
                 Assert.Equal(0, lic.getOutOfTestDay());
                 server.App.CheckLicense();
                 var reg = server.Get<IRegistrationMgr>("RegistrationMgr");
-                Guid guid = reg.RegisterClient(server.NewClient());
+                Guid guid = reg.RegisterClient(ServerFixture.NewClient());
                 Assert.Equal(EXC.RC_LICENSE_NOT_FOUND, ErrorOf(() => reg.UserLogin(guid, "chef", "")));
             }
             finally
@@ -243,6 +257,24 @@ namespace cashDESK.Tests
                 SysMgr.CreateInstance();
                 server.App.CheckLicense();
             }
+        }
+    }
+
+    /// <summary>A client program for UpdatesAreHandedOnToTheRegisteredClients: registers as the programs do and writes each notice.</summary>
+    public static class CallbackClient
+    {
+        public static void Run(string port)
+        {
+            ServerFixture.RegisterClientChannel();
+            var callback = new cashDESKi.Client.ClientCallback();
+            callback.OnUpdateClient += info => Console.WriteLine(info.Id);
+            callback.OnUpdateWaitScreen += info => Console.WriteLine(info.Caption);
+            ClientInfo client = ServerFixture.NewClient();
+            client.updateClientFct = callback.ClientUpdate;
+            client.updateWaitScreenFct = callback.ClientUpdateWaitScreen;
+            var reg = (IRegistrationMgr)Activator.GetObject(typeof(IRegistrationMgr), "http://localhost:" + port + "/cdsvr.RegistrationMgr");
+            Console.WriteLine(reg.RegisterClient(client));
+            Console.ReadLine();
         }
     }
 }

@@ -89,9 +89,12 @@ namespace cashDESK.Tests
     // cashDESK.Tests.exe is also the service that the tests above control: mono-service runs this Main
     public class TestService : ServiceBase
     {
-        static void Main()
+        static void Main(string[] args)
         {
-            ServiceBase.Run(new TestService());
+            if (args.Length == 2 && args[0] == "-callbackclient")
+                CallbackClient.Run(args[1]);
+            else
+                ServiceBase.Run(new TestService());
         }
 
         protected override void OnStart(string[] args)

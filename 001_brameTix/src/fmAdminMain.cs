@@ -710,9 +710,15 @@ namespace brameTix
             // start the same checks again before the first round had finished.
             timer.Enabled = false;
             CheckConnection();
+            // a check that lost the connection has closed the window: no further check's message box
+            // may take the end of the application (Application.Exit in FormClosed) for itself
+            if (IsDisposed)
+                return;
             CheckAlarm();
+            if (IsDisposed)
+                return;
             CheckMessages();
-            timer.Enabled = true;
+            timer.Enabled = !IsDisposed;
         }
 
         /// <summary>
@@ -1296,6 +1302,9 @@ namespace brameTix
                 MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 56),
                     LanMgr.Text(LanMgr.Section.Title, 1), MessageBoxButtons.OK, MessageBoxIcon.Information);
                 Close();
+                // under Mono a message box of another thread (the server's restart notice) keeps the window from closing
+                if (!IsDisposed)
+                    System.Windows.Forms.Application.Exit();
             }
         }
 

@@ -1,6 +1,8 @@
 using System.Collections;
 using System.IO;
+using System.Runtime.Remoting;
 using System.Runtime.Remoting.Channels;
+using System.Runtime.Remoting.Messaging;
 
 namespace cashDESKi
 {
@@ -8,7 +10,7 @@ namespace cashDESKi
 	/// Client-Sink zwischen Binär-Formatter und HTTP-Transport (Server und Clients).
 	/// Monos HTTP-Client-Kanal schließt die Antwort nie; mit dem Binär-Formatter sind so nach zwei Aufrufen
 	/// alle Verbindungen belegt und der dritte Aufruf hängt. Die Sink liest die Antwort in einen
-	/// MemoryStream und schließt sie.
+	/// MemoryStream und schließt sie. Einen [OneWay]-Aufruf (Rückrufe des Servers) sendet er wie einen gewöhnlichen.
 	/// </summary>
 	public class ResponseBufferingSinkProvider : IClientChannelSinkProvider
 	{
@@ -47,6 +49,14 @@ namespace cashDESKi
 
 			public void AsyncProcessRequest(IClientChannelSinkStack sinkStack, System.Runtime.Remoting.Messaging.IMessage msg, ITransportHeaders headers, Stream stream)
 			{
+				// Monos HTTP-Transport schickt einen [OneWay]-Aufruf nie ab (er wartet auf keine Antwort): wie einen gewöhnlichen senden
+				if (RemotingServices.IsOneWay(((IMethodMessage)msg).MethodBase))
+				{
+					ITransportHeaders responseHeaders;
+					Stream responseStream;
+					ProcessMessage(msg, headers, stream, out responseHeaders, out responseStream);
+					return;
+				}
 				next.AsyncProcessRequest(sinkStack, msg, headers, stream);
 			}
 
