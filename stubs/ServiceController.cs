@@ -3,6 +3,7 @@
 // namespace). The service NAME is the program NAME.exe beside cashDESKupdate.exe (for SysMgr: in the
 // install dir Setup records), hosted by mono-service (Debian package mono-4.0-service) with the lock file
 // $CASHDESK_LOCKDIR/NAME.exe.lock (without CASHDESK_LOCKDIR /tmp/NAME.exe.lock, mono-service's own default).
+// Without NAME.exe the service does not exist: its status throws, as the real service control's does.
 // The lock file holds the service's process id while it runs; SIGTERM runs the service's OnStop.
 using System;
 using System.Diagnostics;
@@ -42,8 +43,21 @@ namespace cashDESKupdate {
             }
         }
 
+        private string Exe {
+            get {
+                string dir = Path.GetDirectoryName(typeof(ServiceController).Assembly.Location);
+#if CASHDESKI
+                dir = RegEditUtils.GetInstallDir() ?? dir;
+#endif
+                return Path.Combine(dir, serviceName + ".exe");
+            }
+        }
+
         public ServiceControllerStatus Status {
             get {
+                if (!File.Exists(Exe)) {
+                    throw new InvalidOperationException("Cannot open " + serviceName + " service on computer '.'.");
+                }
                 try {
                     string pid = File.ReadAllText(LockFile).Trim();
                     foreach (string line in File.ReadAllLines("/proc/" + pid + "/status")) {
@@ -64,15 +78,7 @@ namespace cashDESKupdate {
         }
 
         public void Start(string[] args) {
-            string dir = Path.GetDirectoryName(typeof(ServiceController).Assembly.Location);
-#if CASHDESKI
-            dir = RegEditUtils.GetInstallDir() ?? dir;
-#endif
-            string exe = Path.Combine(dir, serviceName + ".exe");
-            if (!File.Exists(exe)) {
-                throw new InvalidOperationException("Cannot start service " + serviceName + ": " + exe + " not found.");
-            }
-
+            string exe = Exe, dir = Path.GetDirectoryName(exe);
             if (Status == ServiceControllerStatus.Stopped) {
                 File.Delete(LockFile);  // left by a service that ended without OnStop: mono-service would not start
             }

@@ -22,11 +22,13 @@ namespace cashDESK.Tests
         }
 
         [Fact]
-        public void MissingServiceNameEndsWithItsErrorCode()
+        public void MissingOrUnknownServiceEndsWithItsErrorCode()
         {
             string output;
             Assert.Equal(10, Run("-stop", out output));
             Assert.Contains("Error: 10 - service name", output);
+            Assert.Equal(11, Run("-stop fooSvr", out output));
+            Assert.Contains("Error: 11 - ", output);
             Assert.Equal(0, Run("", out output));
             Assert.Equal("", output);
         }
@@ -56,7 +58,7 @@ namespace cashDESK.Tests
         }
 
         [Fact]
-        public void StopThenStartChangesTheServiceStatus()
+        public void StopStartAndRestartChangeTheServiceStatus()
         {
             string dir = NewLockDir();
             string bin = Path.GetDirectoryName(typeof(UpdateToolTests).Assembly.Location);
@@ -66,6 +68,7 @@ namespace cashDESK.Tests
                 new cashDESKupdate.ServiceController(Service).WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(10));
                 Assert.Equal(ServiceControllerStatus.Stopped, StatusAfter("-stop " + Service));
                 Assert.Equal(ServiceControllerStatus.Running, StatusAfter("-start " + Service));
+                Assert.Equal(ServiceControllerStatus.Running, StatusAfter("-restart " + Service));
             }
             finally {
                 StopAndRemove(dir);

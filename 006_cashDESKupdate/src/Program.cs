@@ -102,11 +102,11 @@ namespace cashDESKupdate {
         public static bool StartService(string serviceName, string[] args, int timeoutMilliseconds, bool exitWithError) {
             ServiceController service = new ServiceController(serviceName);
             
-            if (service.Status == ServiceControllerStatus.Running) {
-                StopService(serviceName, timeoutMilliseconds, exitWithError);
-            }
-
             try {
+                if (service.Status == ServiceControllerStatus.Running) {
+                    StopService(serviceName, timeoutMilliseconds, exitWithError);
+                }
+
                 TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
                 if (args != null && args.Length > 0) {
                     service.Start(args);
@@ -130,10 +130,10 @@ namespace cashDESKupdate {
         public static bool StopService(string serviceName, int timeoutMilliseconds, bool exitWithError) {
             ServiceController service = new ServiceController(serviceName);
             
-            if (service.Status == ServiceControllerStatus.Stopped)
-                return true;
-            
             try {
+                if (service.Status == ServiceControllerStatus.Stopped)
+                    return true;
+            
                 TimeSpan timeout = TimeSpan.FromMilliseconds(timeoutMilliseconds);
                 service.Stop();
                 service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
@@ -150,6 +150,7 @@ namespace cashDESKupdate {
         public static void RestartService(string serviceName, int timeoutMilliseconds) {
             Thread.Sleep(5000);
             StopService(serviceName, timeoutMilliseconds, false);
+            StartService(serviceName, timeoutMilliseconds, true);
       
         }
 
