@@ -58,15 +58,22 @@ namespace Setup
 				Directory.Delete(target);
 		}
 
-		/// <summary>Entfernt die Anwendungsdaten (Datenbank, Sicherungen, Protokolle) der Programme.</summary>
-		public static void RemoveData()
+		/// <summary>
+		/// Entfernt die Anwendungsdaten (Datenbank, Sicherungen, Protokolle) der Programme; unter Mono liegen Datenbank
+		/// und Sicherungen in LocalApplicationData (cashDESKsvrApplication.DataPath, CDTables save.path), die Protokolle
+		/// in log/ des Installationsordners.
+		/// </summary>
+		public static void RemoveData(string target)
 		{
 			string server = cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.CASHDESK_SERVER);
 			string info = cashDESKi.Application.GetAppName(cashDESKi.Application.AppID.CASHDESK_INFO);
+			string local = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData);
 			foreach (string dir in new string[] {
 				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), server),
 				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), server),
-				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), info) })
+				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), info),
+				Path.Combine(local, server), Path.Combine(local, "cashDESK", "Backup"),
+				target == null ? "" : Path.Combine(target, "log") })
 			{
 				if (Directory.Exists(dir))
 					Directory.Delete(dir, true);

@@ -55,10 +55,10 @@ namespace Setup.dlg.uninstall
 					Step(34, SysMgr.StopCashDESKService);
 					Step(55, delegate { SysMgr.UninstallService(server); });
 				}
+				if (removeData)
+					Step(54, delegate { Installer.RemoveData(path); });
 				Step(52, delegate { Installer.RemoveFiles(path); });
 				Step(53, Installer.RemoveLinks);
-				if (removeData)
-					Step(54, Installer.RemoveData);
 				Step(55, Installer.RemoveRegistry);
 			}
 		}
