@@ -280,7 +280,7 @@ namespace Setup
             InitializeComponent();
             try
             {
-                string filename = "setup.xml";
+                string filename = System.IO.Path.Combine(Installer.SourceDir, "setup.xml");
                 log4net.Config.DOMConfigurator.Configure(new System.IO.FileInfo(filename));
             }
             catch (Exception)
