@@ -932,6 +932,20 @@
                 case 201: return "not permitted";
                 case 202: return "use collection slip";
                 case 203: return "enter target date";
+                case 204: return "use kitchen and drink slips";
+                case 205: return "ask for the price";
+                case 206: return "tax can be chosen anew";
+                case 207: return "print on the drink slip";
+                case 208: return "print on the kitchen slip";
+                case 209: return "enable easy user change";
+                case 210: return "generate session password after the first login";
+                case 211: return "tax rate for take-away";
+                case 212: return "take-away";
+                case 213: return "group articles";
+                case 214: return "close the variant dialog manually";
+                case 215: return "shifted day start";
+                case 216: return "target folder for export";
+                case 217: return "source folder for import";
 
                 default: return "!!! not defined !!!";
             }
