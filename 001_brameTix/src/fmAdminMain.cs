@@ -12,6 +12,7 @@ using System;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Drawing;
+using System.IO;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
@@ -243,12 +244,18 @@ namespace brameTix
                     Process
                         .GetCurrentProcess()
                         .ProcessName)
+                        .Length > 1 ||
+                    // unter Mono heißt das andere brameTix "mono": seine Befehlszeile nennt die exe,
+                    // seine geladenen Dateien (maps) zeigen, ob es dieselbe exe dieser Installation ist
+                    Array.FindAll(Process.GetProcesses(), p => File.Exists("/proc/" + p.Id + "/cmdline") &&
+                        File.ReadAllText("/proc/" + p.Id + "/cmdline").Contains(Path.GetFileName(typeof(fmAdminMain).Assembly.Location)) &&
+                        File.ReadAllText("/proc/" + p.Id + "/maps").Contains(typeof(fmAdminMain).Assembly.Location))
                         .Length > 1)
                 {
                     // The process list includes this process, so a count above one means another
-                    // instance with the same process name is running; one earlier instance gives a
-                    // count of two, and startup ends through the catch block below with the
-                    // localized message.
+                    // instance with the same process name (or, under Mono, the same exe of this
+                    // install) is running; one earlier instance gives a count of two, and
+                    // startup ends through the catch block below with the localized message.
                     throw new CashDeskException(LanMgr.Text(LanMgr.Section.Info, 94));
                 }
 
