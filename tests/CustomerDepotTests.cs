@@ -1,9 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Reflection;
 using System.Drawing;
 using System.Windows.Forms;
@@ -228,38 +225,6 @@ namespace cashDESK.Tests
             return bons.Select(bon => bon.Dbid).ToArray();
         }
 
-        /// <summary>A plain SMTP server on this machine: takes one connection and returns what the client said.</summary>
-        static string ReceiveMail(TcpListener listener)
-        {
-            var said = new System.Text.StringBuilder();
-            using (TcpClient client = listener.AcceptTcpClient())
-            using (var reader = new StreamReader(client.GetStream()))
-            using (var writer = new StreamWriter(client.GetStream()) { AutoFlush = true, NewLine = "\r\n" })
-            {
-                writer.WriteLine("220 localhost");
-                bool data = false;
-                for (string line; (line = reader.ReadLine()) != null; )
-                {
-                    said.AppendLine(line);
-                    if (data)
-                    {
-                        if (line == ".")
-                        {
-                            data = false;
-                            writer.WriteLine("250 ok");
-                        }
-                        continue;
-                    }
-                    string verb = line.Split(' ')[0].ToUpperInvariant();
-                    writer.WriteLine(verb == "DATA" ? "354 go on" : verb == "QUIT" ? "221 bye" : "250 ok");
-                    data = verb == "DATA";
-                    if (verb == "QUIT")
-                        break;
-                }
-            }
-            return said.ToString();
-        }
-
         [Fact]
         public void NewsletterReachesTheMailServerOfTheSettings()
         {
@@ -267,29 +232,12 @@ namespace cashDESK.Tests
             customer.GetPerson().SetEmail(guid, "leserin@example.org");
             customer.SetFlag(guid, customer.Flag | ICustomerConst.FLAG_NEWSLETTER);
             ((IDBO)objMgr.GetCustomerList()).Save(guid);
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            try
-            {
-                ISettingsList settings = objMgr.GetSettingsList();
-                settings.SetValue(guid, "mail.server", "localhost", true);
-                settings.SetValue(guid, "mail.port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString(), true);
-                settings.SetValue(guid, "mail.from", "kasse@example.org", true);
-                ((IDBO)settings).Save(guid);
-                string said = null;
-                var server = new Thread(() => said = ReceiveMail(listener));
-                server.Start();
-                string caption = InClient(c => c.SendNewsletter("Neue Preise ab Montag"));
-                server.Join(10000);
-                Assert.Equal(LanMgr.Text(LanMgr.Section.Title, 1), caption);
-                Assert.Contains("RCPT TO:<leserin@example.org>", said);
-                Assert.Contains("MAIL FROM:<kasse@example.org>", said);
-                Assert.Contains("Neue Preise ab Montag", said);
-            }
-            finally
-            {
-                listener.Stop();
-            }
+            string caption = null;
+            string said = MailServer.Receive(objMgr.GetSettingsList(), guid, () => caption = InClient(c => c.SendNewsletter("Neue Preise ab Montag")));
+            Assert.Equal(LanMgr.Text(LanMgr.Section.Title, 1), caption);
+            Assert.Contains("RCPT TO:<leserin@example.org>", said);
+            Assert.Contains("MAIL FROM:<kasse@example.org>", said);
+            Assert.Contains("Neue Preise ab Montag", said);
         }
 
         [Fact]

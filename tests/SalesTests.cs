@@ -188,6 +188,27 @@ namespace cashDESK.Tests
         }
 
         [Fact]
+        public void WarningMailLogsInWithTheStoredPasswordAndNamesTheWarning()
+        {
+            ISettingsList settings = objMgr.GetSettingsList();
+            settings.SetValue(guid, "mail.to", "chef@example.org", true);
+            settings.SetValue(guid, "mail.username", "kasse", true);
+            settings.SetValue(guid, "mail.password", GlobalUtils.GetEncryptedData("geheim", cashDESKi.Application.IV), true);  // as S_Email stores it
+            settings.SetBoolValue(guid, "mail.send.msg", true, true);
+            try
+            {
+                string said = MailServer.Receive(settings, guid, () => objMgr.GetMessageList().CreateMessage(guid, 0, IMessageConst.MsgType.Warning, "Kasse 2: Bon storniert"));
+                Assert.Contains(Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes("geheim")), said);
+                Assert.Contains(LanMgr.Text(LanMgr.Section.Title, 2) + Environment.NewLine + "Kasse 2: Bon storniert", said);
+            }
+            finally
+            {
+                settings.SetBoolValue(guid, "mail.send.msg", false, true);
+                ((IDBO)settings).Save(guid);
+            }
+        }
+
+        [Fact]
         public void PriceChangeDueTodayIsAppliedAndLogged()
         {
             IProductGroupList groups = objMgr.GetProductGroupMainList();

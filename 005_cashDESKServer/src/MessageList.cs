@@ -229,9 +229,9 @@ namespace cashDESKServer
             // sending email
             String subject = LanMgr.Text(LanMgr.Section.Title, 1);
             if (msg.MsgType == IMessageConst.MsgType.Warning)
-                subject = LanMgr.Text(LanMgr.Section.Title, 3);
-            else if (msg.MsgType == IMessageConst.MsgType.Error)
                 subject = LanMgr.Text(LanMgr.Section.Title, 2);
+            else if (msg.MsgType == IMessageConst.MsgType.Error)
+                subject = LanMgr.Text(LanMgr.Section.Title, 3);
 
             ((cashDESKi.Application)App).GetObjectMgr().GetSettingsList().
                 SendEmail(LanMgr.Text(LanMgr.Section.Label, 166),

@@ -239,7 +239,7 @@ namespace cashDESKServer
                 {
                     string user = GetValue(ISettingsConst.KEY_EMAIL_USER, "");
                     if (user.Length > 0)
-                        client.Credentials = new NetworkCredential(user, GetValue(ISettingsConst.KEY_EMAIL_PWD, ""));
+                        client.Credentials = new NetworkCredential(user, GlobalUtils.GetDecryptedData(GetValue(ISettingsConst.KEY_EMAIL_PWD, ""), cashDESKi.Application.IV));
                     string addText = GetValue(ISettingsConst.KEY_EMAIL_ADDTEXT, "");
                     client.Send(GetValue(ISettingsConst.KEY_EMAIL_FROM, ""), GetValue(ISettingsConst.KEY_EMAIL_TO, ""), title,
                         addText.Length > 0 ? msg + Environment.NewLine + addText : msg);
