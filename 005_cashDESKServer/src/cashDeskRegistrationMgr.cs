@@ -227,7 +227,7 @@ namespace cashDESKServer
                     {
                         if (client.user != null)
                         {
-                            LogMgr.Info(String.Format("Benutzer {0} abgemeldet.", client.user));
+                            LogMgr.Info(String.Format("Benutzer {0} abgemeldet.", client.user.UserName));
                             client.user = null;
                         }
                         else
