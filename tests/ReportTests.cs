@@ -89,6 +89,27 @@ namespace cashDESK.Tests
                 result = captions.Select((c, i) => c + " | " + (i < values.Length ? values[i] : "")).ToArray();
                 dlg.Close();
             }
+            else if ((string)AppDomain.CurrentDomain.GetData("report") == "bon twice")
+            {
+                var dlg = new QuickReportDlg(company);
+                dlg.Show();
+                // the Bon button twice, its printer dialog answered with the printer "twice"
+                var timer = new Timer { Interval = 200 };
+                timer.Tick += (s, e) =>
+                {
+                    var picker = System.Windows.Forms.Application.OpenForms.OfType<POSDeviceTester>().FirstOrDefault(f => f.Visible);
+                    if (picker == null)
+                        return;
+                    picker.Controls.Find("cbDevice", false)[0].Text = "twice";
+                    picker.AcceptButton.PerformClick();
+                };
+                timer.Start();
+                ((Button)dlg.Controls.Find("bnBonPrint", true)[0]).PerformClick();
+                ((Button)dlg.Controls.Find("bnBonPrint", true)[0]).PerformClick();
+                timer.Stop();
+                result = File.ReadAllLines(Path.Combine(Environment.GetEnvironmentVariable("CASHDESK_DEVICES"), "twice.txt"));
+                dlg.Close();
+            }
             else
             {
                 var dlg = new QuickReportDlg(company);
@@ -129,6 +150,13 @@ namespace cashDESK.Tests
             Assert.EndsWith(" 34,50 €", valueOf("Umsatz"));
             Assert.EndsWith(" 2", valueOf("Kunden"));
             Assert.EndsWith(" 3", valueOf("Verkaufte Produkte"));
+        }
+
+        [Fact]
+        public void QuickReportPrintsItsFiguresOnEachBon()
+        {
+            // the Bon button leaves the report as a new print expects: the second receipt has the figures too
+            Assert.Equal(2, InClient("bon twice").Count(l => l.TrimEnd() == "Umsatz"));
         }
     }
 }

@@ -45,6 +45,8 @@ namespace cashDESKi.QUAVEFEN
 			{
 				bonPrinter.EndTransaction();
 				bonPrinter.DisconnectFromPrinter();
+				// BonPrint runs through the report's pages as a print does: set back for the next print
+				Reload();
 			}
 		}
 	}
