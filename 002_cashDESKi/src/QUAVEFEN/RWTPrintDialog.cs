@@ -66,15 +66,16 @@ namespace cashDESKi.QUAVEFEN
 		}
 
 		/// <summary>Text is drawn unclipped: the printer's Graphics measures differently from the boxes.</summary>
-		private static readonly StringFormat noClip = new StringFormat(StringFormatFlags.NoClip);
+		internal static readonly StringFormat noClip = new StringFormat(StringFormatFlags.NoClip);
 
 		/// <summary>
 		/// Mono's printer Graphics (not the preview) places and sizes text in points on a page measured
 		/// in 1/100 inch, 100/72 too large; printed text is drawn scaled back by 72/100.
 		/// </summary>
-		private bool printing;
+		private static bool printing;
 
-		private void DrawText(Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format)
+		/// <summary>Draws text of a page, scaled back while printing (also for controls drawn onto a page).</summary>
+		internal static void DrawText(Graphics g, string text, Font font, Brush brush, RectangleF rect, StringFormat format)
 		{
 			if (!printing || Type.GetType("Mono.Runtime") == null)
 			{
