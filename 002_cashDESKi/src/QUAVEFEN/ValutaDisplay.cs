@@ -61,7 +61,6 @@ namespace cashDESKi.QUAVEFEN
 			picValuta.SizeMode = PictureBoxSizeMode.CenterImage;
 			numCount.Dock = DockStyle.Bottom;
 			numCount.Maximum = 100000;
-			numCount.TextAlign = HorizontalAlignment.Right;
 			numCount.ValueChanged += delegate { if (ValutaChanged != null) ValutaChanged(this, EventArgs.Empty); };
 			Controls.Add(picValuta);
 			Controls.Add(numCount);
