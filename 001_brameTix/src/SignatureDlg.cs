@@ -333,7 +333,7 @@ namespace brameTix
 
             ISignature obj = (ISignature)App.GetObjectMgr().GetSignatureList().CreateElement(App.GUID);
             obj.SetSign(App.GUID, LanMgr.Text(LanMgr.Section.NewObj, 9));
-            int index = table.Rows.Add(new object[] { picStateRed.Image, "", obj.Sign });
+            int index = table.Rows.Add(new object[] { picStateRed.Image, obj.Sign });
             
             table.Rows[index].Tag = obj;
             
