@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Http;
@@ -107,6 +108,49 @@ namespace cashDESK.Tests
             Assert.False(dlg.DataChanged);
             dlg.Hide();
             return shown;
+        }
+
+        /// <summary>Text typed into a box of the dialog (its KeyUp handler runs as after a key).</summary>
+        static void Type(Control dlg, string box, string text)
+        {
+            TextBoxBase txt = Field<TextBoxBase>(dlg, box);
+            txt.Text = text;
+            typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(txt, new object[] { new KeyEventArgs(Keys.End) });
+        }
+
+        /// <summary>
+        /// EmployeeDlg as the menu opens it: a new employee with a login saved by Übernehmen; then in the same
+        /// dialog his phone changed and another employee deleted, Übernehmen, OK. Returns the phone the server
+        /// reads back for him and whether the other one is still there.
+        /// </summary>
+        public object[] EmployeeChangedAfterApply(string name, string other)
+        {
+            CreateUser(other, "kasse2", (IUserGroup)app.GetObjectMgr().GetUserGroupList()[0]);
+            var dlg = new EmployeeDlg(null);
+            dlg.Show();
+            System.Windows.Forms.Application.DoEvents();
+            Field<ToolStripButton>(dlg, "tbNew").PerformClick();
+            Type(dlg, "txtLName", name);
+            Type(dlg, "txtFName", "Eva");
+            Type(dlg, "txtUserName", name);
+            Type(dlg, "txtPwd", "1234");
+            Type(dlg, "txtPwd2", "1234");
+            Field<Button>(dlg, "bnResume").PerformClick();
+
+            DataGridView table = Field<DataGridView>(dlg, "table");
+            Func<string, DataGridViewCell> cell = last => table.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == last).Cells[1];
+            table.CurrentCell = cell(name);
+            Type(dlg, "txtPhone", "0711 4711");
+            table.CurrentCell = cell(other);
+            Field<ToolStripButton>(dlg, "tbDelete").PerformClick();
+            Field<Button>(dlg, "bnResume").PerformClick();
+            Field<Button>(dlg, "bnOk").PerformClick();
+            dlg.Hide();
+
+            app.GetObjectMgr().ResetEmployeeList();
+            IEmployeeList list = app.GetObjectMgr().GetEmployeeList();
+            IEmployee[] all = Enumerable.Range(0, list.Count).Select(i => (IEmployee)list[i]).ToArray();
+            return new object[] { all.First(e => e.GetPerson().LastName == name).GetPerson().Fon, all.Any(e => e.GetPerson().LastName == other) };
         }
 
         /// <summary>DBSaveDlg with all backups: rows before and after "create backup", and the newest row's time.</summary>
@@ -351,6 +395,14 @@ namespace cashDESK.Tests
                 Assert.True(MayChangePrices("chef", "geheim"));
                 return 0;
             });
+        }
+
+        [Fact]
+        public void EmployeeDlgSavesTheChangesMadeAfterUebernehmen()
+        {
+            object[] res = WithClient(client => client.EmployeeChangedAfterApply("Neumann", "Altmann"));
+            Assert.Equal("0711 4711", res[0]);
+            Assert.False((bool)res[1]);
         }
 
         [Fact]

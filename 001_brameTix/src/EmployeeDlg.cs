@@ -562,6 +562,7 @@ namespace brameTix
                 App.GetObjectMgr().ResetProgramUserList();
 
                 DataChanged = false;
+                LoadData(SelectedObj == null ? null : App.GetObjectMgr().GetEmployeeList().GetByDbid(SelectedObj.Dbid));
                 return true;
             }
             catch (CashDeskException ex)

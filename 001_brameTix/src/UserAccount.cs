@@ -437,6 +437,7 @@ namespace brameTix
                 App.GetObjectMgr().ResetEmployeeList();
 
                 DataChanged = false;
+                LoadData(SelectedObj == null ? null : App.GetObjectMgr().GetUserGroupList().GetByDbid(SelectedObj.Dbid));
                 return true;
             }
             catch (CashDeskException cde)
