@@ -180,7 +180,7 @@ namespace cashDESKi.QUAVEFEN
 			{
 				return;
 			}
-			if (DataChanged && shownEntry != null && !shownEntry.Equals(selected))
+			if (DataChanged && shownEntry != null && !shownEntry.Deleted && !shownEntry.Equals(selected))
 			{
 				SetEntry();
 			}
