@@ -97,6 +97,9 @@ namespace cashDESK.Tests
                 var timer = new Timer { Interval = 200 };
                 timer.Tick += (s, e) =>
                 {
+                    // a machine without printer: the preview's error message is answered as a user would
+                    foreach (Form box in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.Visible && f.GetType().Name == "MessageBoxForm").ToList())
+                        box.Close();
                     var picker = System.Windows.Forms.Application.OpenForms.OfType<POSDeviceTester>().FirstOrDefault(f => f.Visible);
                     if (picker == null)
                         return;
