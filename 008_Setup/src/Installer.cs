@@ -73,7 +73,7 @@ namespace Setup
 				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), server),
 				Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), info),
 				Path.Combine(local, server), Path.Combine(local, "cashDESK", "Backup"),
-				target == null ? "" : Path.Combine(target, "log") })
+				string.IsNullOrEmpty(target) ? "" : Path.Combine(target, "log") })
 			{
 				if (Directory.Exists(dir))
 					Directory.Delete(dir, true);
