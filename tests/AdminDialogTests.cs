@@ -153,6 +153,40 @@ namespace cashDESK.Tests
             return new object[] { all.First(e => e.GetPerson().LastName == name).GetPerson().Fon, all.Any(e => e.GetPerson().LastName == other) };
         }
 
+        /// <summary>
+        /// EmployeeDlg: a saved employee's second user group ticked with the mouse and nothing else changed, then OK.
+        /// Returns whether Übernehmen lit up and whether the server reads the group back as his.
+        /// </summary>
+        public bool[] EmployeeGroupTicked(string name)
+        {
+            IUserGroupList groups = app.GetObjectMgr().GetUserGroupList();
+            CreateUser(name, "kasse3", (IUserGroup)groups[0]);
+            IEmployeeList list = app.GetObjectMgr().GetEmployeeList();
+            IEmployee emp = Enumerable.Range(0, list.Count).Select(i => (IEmployee)list[i]).First(e => e.GetPerson().LastName == name);
+            emp.GetPerson().SetFirstName(app.GUID, "Ida");
+            list.Save(app.GUID);
+            var dlg = new EmployeeDlg(null);
+            dlg.Show();
+            DataGridView table = Field<DataGridView>(dlg, "table");
+            table.CurrentCell = table.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == name).Cells[1];
+            Field<TabControl>(dlg, "tab").SelectedTab = Field<TabPage>(dlg, "tabUser");
+            System.Windows.Forms.Application.DoEvents();
+            DataGridView grid = Field<DataGridView>(dlg, "userGroups");
+            IUserGroup second = (IUserGroup)groups[1];
+            System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(0, grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag.Equals(second)).Index, false);
+            // the button pressed and released on the box, as the window system reports a click
+            IntPtr at = (IntPtr)((box.Y + box.Height / 2) << 16 | (box.X + box.Width / 2));
+            foreach (int msg in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Message.Create(grid.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), at) });
+            bool resume = Field<Button>(dlg, "bnResume").Enabled;
+            Field<Button>(dlg, "bnOk").PerformClick();
+            dlg.Hide();
+
+            app.GetObjectMgr().ResetEmployeeList();
+            emp = (IEmployee)app.GetObjectMgr().GetEmployeeList().GetByDbid(emp.Dbid);
+            return new[] { resume, emp.GetProgramUser().IsUserGroupActive(second.Dbid) };
+        }
+
         /// <summary>DBSaveDlg with all backups: rows before and after "create backup", and the newest row's time.</summary>
         public object[] MakeBackup()
         {
@@ -403,6 +437,12 @@ namespace cashDESK.Tests
             object[] res = WithClient(client => client.EmployeeChangedAfterApply("Neumann", "Altmann"));
             Assert.Equal("0711 4711", res[0]);
             Assert.False((bool)res[1]);
+        }
+
+        [Fact]
+        public void EmployeeDlgSavesAGroupTickedAlone()
+        {
+            Assert.Equal(new[] { true, true }, WithClient(client => client.EmployeeGroupTicked("Hakenmann")));
         }
 
         [Fact]

@@ -81,6 +81,13 @@ namespace cashDESK.Tests
             return (T)form.Controls.Find(name, true).Single();
         }
 
+        static void TypeCount(ValutaDisplay field, string count)
+        {
+            TextBoxBase text = field.Controls.OfType<NumericUpDown>().Single().Controls.OfType<TextBoxBase>().Single();
+            text.Focus();
+            text.Text = count;
+        }
+
         static ICompany Branch(string name)
         {
             ICompanyList list = App.GetObjectMgr().GetCompanyList();
@@ -145,15 +152,19 @@ namespace cashDESK.Tests
                 dlg.Show();
                 Answering<CMTemplateDlg>(() => Find<Button>(dlg, "bnChangeMoney").PerformClick(), cm =>
                 {
-                    Find<ValutaDisplay>(cm, "valutaDisplay9").Value = 10;   // ten 5-euro notes
-                    Find<Button>(cm, "bnOk").PerformClick();
+                    // typed as a user does, neither count left with Enter: eight 5-euro notes left for the next field, one 10-euro note left by OK
+                    TypeCount(Find<ValutaDisplay>(cm, "valutaDisplay9"), "8");
+                    TypeCount(Find<ValutaDisplay>(cm, "valutaDisplay10"), "1");
+                    Button ok = Find<Button>(cm, "bnOk");
+                    ok.Focus();
+                    ok.PerformClick();
                 });
+                Assert.Equal("50,00", Find<TextBox>(dlg, "txtSoll").Text);
                 Answering<POFFTemplateDlg>(() => Find<Button>(dlg, "bnIst").PerformClick(), payOff =>
                 {
                     Find<TextBox>(payOff, "txtAmount").Text = "45,50";
                     Find<Button>(payOff, "bnOk").PerformClick();
                 });
-                Assert.Equal("50,00", Find<TextBox>(dlg, "txtSoll").Text);
                 Assert.Equal("45,50", Find<TextBox>(dlg, "txtIst").Text);
                 Assert.True(dlg.SaveChangedData());
                 dlg.Close();

@@ -486,6 +486,7 @@ namespace brameTix
             this.userGroups.Size = new System.Drawing.Size(315, 152);
             this.userGroups.TabIndex = 25;
             this.userGroups.CurrentCellDirtyStateChanged += new System.EventHandler(this.table_CurrentCellDirtyStateChanged);
+            this.userGroups.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.table_CellContentClick);
             // 
             // ColSelection
             // 
@@ -651,6 +652,7 @@ namespace brameTix
             this.filiale.Size = new System.Drawing.Size(315, 152);
             this.filiale.TabIndex = 32;
             this.filiale.CurrentCellDirtyStateChanged += new System.EventHandler(this.table_CurrentCellDirtyStateChanged);
+            this.filiale.CellContentClick += new System.Windows.Forms.DataGridViewCellEventHandler(this.table_CellContentClick);
             // 
             // dataGridViewCheckBoxColumn1
             // 

@@ -176,6 +176,17 @@ namespace brameTix
             DataChanged = true;
         }
 
+        private void table_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            // Mono's check-box cell keeps a tick in its edit and raises no CurrentCellDirtyStateChanged: the tick is taken over at once
+            DataGridView grid = (DataGridView)sender;
+            if (grid.IsCurrentCellInEditMode)
+            {
+                grid.EndEdit();
+                table_CellValueChanged(grid, e);
+            }
+        }
+
         private void linkUserGroup_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
             try

@@ -12,7 +12,7 @@ namespace cashDESKi.QUAVEFEN
 	public class ValutaDisplay : UserControl
 	{
 		private PictureBox picValuta;
-		private NumericUpDown numCount;
+		private CountField numCount;
 
 		public event EventHandler ValutaChanged;
 
@@ -55,7 +55,7 @@ namespace cashDESKi.QUAVEFEN
 		public ValutaDisplay()
 		{
 			picValuta = new PictureBox();
-			numCount = new NumericUpDown();
+			numCount = new CountField();
 			SuspendLayout();
 			picValuta.Dock = DockStyle.Fill;
 			picValuta.SizeMode = PictureBoxSizeMode.CenterImage;
@@ -67,6 +67,16 @@ namespace cashDESKi.QUAVEFEN
 			Name = "ValutaDisplay";
 			Size = new Size(50, 73);
 			ResumeLayout(false);
+		}
+
+		/// <summary>Count field that takes a typed count over however it is left (Mono's NumericUpDown does so on Enter only).</summary>
+		private class CountField : NumericUpDown
+		{
+			protected override void OnLeave(EventArgs e)
+			{
+				ValidateEditText();
+				base.OnLeave(e);
+			}
 		}
 
 		/// <summary>Counted amount: count x value, per roll when pack is set.</summary>
