@@ -173,11 +173,7 @@ namespace cashDESK.Tests
             System.Windows.Forms.Application.DoEvents();
             DataGridView grid = Field<DataGridView>(dlg, "userGroups");
             IUserGroup second = (IUserGroup)groups[1];
-            System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(0, grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag.Equals(second)).Index, false);
-            // the button pressed and released on the box, as the window system reports a click
-            IntPtr at = (IntPtr)((box.Y + box.Height / 2) << 16 | (box.X + box.Width / 2));
-            foreach (int msg in new[] { 0x201, 0x202 })
-                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Message.Create(grid.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), at) });
+            ClickBox(grid, second);
             bool resume = Field<Button>(dlg, "bnResume").Enabled;
             Field<Button>(dlg, "bnOk").PerformClick();
             dlg.Hide();
@@ -185,6 +181,54 @@ namespace cashDESK.Tests
             app.GetObjectMgr().ResetEmployeeList();
             emp = (IEmployee)app.GetObjectMgr().GetEmployeeList().GetByDbid(emp.Dbid);
             return new[] { resume, emp.GetProgramUser().IsUserGroupActive(second.Dbid) };
+        }
+
+        /// <summary>The row's check box (the row of the given Tag) clicked: the button pressed and released on it, as the window system reports a click.</summary>
+        static void ClickBox(DataGridView grid, object tag)
+        {
+            System.Drawing.Rectangle box = grid.GetCellDisplayRectangle(0, grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag.Equals(tag)).Index, false);
+            IntPtr at = (IntPtr)((box.Y + box.Height / 2) << 16 | (box.X + box.Width / 2));
+            foreach (int msg in new[] { 0x201, 0x202 })
+                typeof(Control).GetMethod("WndProc", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { Message.Create(grid.Handle, msg, (IntPtr)(msg == 0x201 ? 1 : 0), at) });
+        }
+
+        /// <summary>
+        /// EmployeeDlg: a saved employee's second user group unticked, another employee selected and he again,
+        /// then the group ticked again and OK. Returns whether the box showed the untick and whether the server
+        /// reads the group back as his.
+        /// </summary>
+        public bool[] EmployeeGroupUntickedAndTickedAgain(string name)
+        {
+            IUserGroupList groups = app.GetObjectMgr().GetUserGroupList();
+            IUserGroup second = (IUserGroup)groups[1];
+            CreateUser(name, "kasse4", (IUserGroup)groups[0]);
+            CreateUser(name + "2", "kasse5", (IUserGroup)groups[0]);
+            IEmployeeList list = app.GetObjectMgr().GetEmployeeList();
+            IEmployee[] emps = Enumerable.Range(0, list.Count).Select(i => (IEmployee)list[i]).Where(e => e.GetPerson().LastName.StartsWith(name)).ToArray();
+            foreach (IEmployee e in emps)
+                e.GetPerson().SetFirstName(app.GUID, "Ida");
+            IEmployee emp = emps.First(e => e.GetPerson().LastName == name);
+            emp.GetProgramUser().SetUserGroupActive(app.GUID, second.Dbid, true);
+            list.Save(app.GUID);
+            var dlg = new EmployeeDlg(null);
+            dlg.Show();
+            DataGridView table = Field<DataGridView>(dlg, "table");
+            Action<string> select = last => table.CurrentCell = table.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[1].Value == last).Cells[1];
+            select(name);
+            Field<TabControl>(dlg, "tab").SelectedTab = Field<TabPage>(dlg, "tabUser");
+            System.Windows.Forms.Application.DoEvents();
+            DataGridView grid = Field<DataGridView>(dlg, "userGroups");
+            ClickBox(grid, second);
+            select(name + "2");
+            select(name);
+            bool unticked = !(bool)grid.Rows.Cast<DataGridViewRow>().First(r => r.Tag.Equals(second)).Cells[0].Value;
+            ClickBox(grid, second);
+            Field<Button>(dlg, "bnOk").PerformClick();
+            dlg.Hide();
+
+            app.GetObjectMgr().ResetEmployeeList();
+            emp = (IEmployee)app.GetObjectMgr().GetEmployeeList().GetByDbid(emp.Dbid);
+            return new[] { unticked, emp.GetProgramUser().IsUserGroupActive(second.Dbid) };
         }
 
         /// <summary>DBSaveDlg with all backups: rows before and after "create backup", and the newest row's time.</summary>
@@ -443,6 +487,12 @@ namespace cashDESK.Tests
         public void EmployeeDlgSavesAGroupTickedAlone()
         {
             Assert.Equal(new[] { true, true }, WithClient(client => client.EmployeeGroupTicked("Hakenmann")));
+        }
+
+        [Fact]
+        public void EmployeeDlgShowsAPendingUntickAndTakesATickGivenAgain()
+        {
+            Assert.Equal(new[] { true, true }, WithClient(client => client.EmployeeGroupUntickedAndTickedAgain("Zurueck")));
         }
 
         [Fact]

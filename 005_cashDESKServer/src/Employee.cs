@@ -202,7 +202,7 @@ namespace cashDESKServer
             for (int i = 0; i < GetRelationToFiliale().Count; i++)
 			{
                 Relation r = (Relation)GetRelationToFiliale()[i];
-                if (r.DB_ID_Table1 == Dbid && r.DB_ID_Table2 == id_table2) return true;
+                if (r.DB_ID_Table1 == Dbid && r.DB_ID_Table2 == id_table2 && !r.Deleted) return true;
 			}
             return false;
         }
@@ -235,7 +235,7 @@ namespace cashDESKServer
             for (int i = 0; i < GetRelationToFiliale().Count; i++)
             {
                 Relation r = (Relation)GetRelationToFiliale()[i];
-                idList.Add(r.DB_ID_Table2);
+                if (!r.Deleted) idList.Add(r.DB_ID_Table2);
             }
             return idList.ToArray();
         }

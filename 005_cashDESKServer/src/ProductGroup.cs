@@ -222,7 +222,7 @@ namespace cashDESKServer
             for(int i = 0; i < GetRelationToFiliale().Count; i++)
             {
                 Relation item = (Relation)GetRelationToFiliale()[i];
-                if(item.DB_ID_Table1 == Dbid && item.DB_ID_Table2 == id_table2)
+                if(item.DB_ID_Table1 == Dbid && item.DB_ID_Table2 == id_table2 && !item.Deleted)
                     return true;
             }
             return false;

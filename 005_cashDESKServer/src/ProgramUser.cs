@@ -108,7 +108,8 @@ namespace cashDESKServer
         {
             for (int i = 0; i < GetRelationToUserGroup().Count; i++)
             {
-                if (((Relation)GetRelationToUserGroup()[i]).DB_ID_Table2 == id_table2)
+                Relation r = (Relation)GetRelationToUserGroup()[i];
+                if (r.DB_ID_Table2 == id_table2 && !r.Deleted)
                     return true;
             }
             return false;
@@ -126,7 +127,11 @@ namespace cashDESKServer
         {
             List<int> ids = new List<int>();
             for (int i = 0; i < GetRelationToUserGroup().Count; i++)
-                ids.Add(((Relation)GetRelationToUserGroup()[i]).DB_ID_Table2);
+            {
+                Relation r = (Relation)GetRelationToUserGroup()[i];
+                if (!r.Deleted)
+                    ids.Add(r.DB_ID_Table2);
+            }
             return ids.ToArray();
         }
 

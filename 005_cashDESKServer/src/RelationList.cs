@@ -78,7 +78,7 @@ namespace cashDESKServer
             for (int i = 0; i < Count; i++)
             {
                 Relation rel = (Relation)this[i];
-                if (rel.DB_ID_Table2 == id_table2) return; // eintrag existiert schon
+                if (rel.DB_ID_Table2 == id_table2 && !rel.Deleted) return; // eintrag existiert schon
             }
             // Eintrag erstellen
             Relation element = (Relation)this.CreateElement(clientID);
@@ -91,7 +91,7 @@ namespace cashDESKServer
             for (int i = 0; i < Count; i++)
             {
                 Relation rel = (Relation)this[i];
-                if (rel.DB_ID_Table2 == id_table2)
+                if (rel.DB_ID_Table2 == id_table2 && !rel.Deleted)
                 {
                     rel.SetDeleted(clientID);
                     return;

@@ -104,7 +104,7 @@ namespace cashDESKServer
             for (int n = 0; n < GetRelationToFunction().Count; n++)
             {
                 Relation curRelation = (Relation)GetRelationToFunction()[n];
-                if (curRelation.DB_ID_Table1 == this.Dbid && curRelation.DB_ID_Table2 == curFunction.Dbid)
+                if (curRelation.DB_ID_Table1 == this.Dbid && curRelation.DB_ID_Table2 == curFunction.Dbid && !curRelation.Deleted)
                 {
                     return true;
                 }
