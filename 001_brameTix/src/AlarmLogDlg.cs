@@ -55,6 +55,7 @@ namespace brameTix
             {
                 App.ShowFunctionNotAllowed(10305);
                 Close();
+                return;
             }
 
             LoadData();
