@@ -208,7 +208,10 @@ namespace brameTix
                 laEntryname.Enabled = (SelectedObj != null);
                 paEntry.Enabled = (SelectedObj != null);
                 this.tbClear.Enabled = SelectedObj != null && !SelectedObj.IsFlagExists(IBonConst.FLAG_INVOICE_PAYMENT);
+                Control[] oldItems = new Control[paBooking.Controls.Count];
+                paBooking.Controls.CopyTo(oldItems, 0);
                 paBooking.Controls.Clear();
+                foreach (Control c in oldItems) c.Dispose();
                 this.labTotalTxt.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 53);
                 if (SelectedObj == null)
                 {
