@@ -567,6 +567,7 @@ namespace brameTix
             {
                 App.ShowFunctionNotAllowed(10305);
                 Close();
+                return;
             }
 
             // Liste laden
