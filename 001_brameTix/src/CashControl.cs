@@ -172,6 +172,7 @@ namespace brameTix
 			{
 				Reload();
 			}
+			dlg.Dispose();
 		}
 
 		private void tbbFavorite_Click(object sender, EventArgs e)
@@ -179,6 +180,7 @@ namespace brameTix
 			// The dialog's result is ignored, so nothing is reloaded afterwards.
 			FavoriteDlg dlg = new FavoriteDlg(mainCtrl.SelectedFiliale, SelectedKasse, null);
 			dlg.ShowDialog();
+			dlg.Dispose();
 		}
 
 		/// <summary>
@@ -402,6 +404,7 @@ namespace brameTix
 			{
 				Reload();
 			}
+			dlg.Dispose();
 		}
 
 		/// <summary>
@@ -711,6 +714,7 @@ namespace brameTix
 			StatisticPrintDlg dlg = new StatisticPrintDlg(mainCtrl.SelectedFiliale,
 				SelectedKasse, StatisticPrintDlg.ST_DATA.DifferentChangeMoney, intv, mainCtrl.calendar.SelectionStart);
 			dlg.ShowDialog();
+			dlg.Dispose();
 		}
 
 		private void fpaFavorite_Paint(object sender, PaintEventArgs e)
