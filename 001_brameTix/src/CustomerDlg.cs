@@ -1414,7 +1414,16 @@ namespace brameTix
                 {
                     float fInvoiceMax = 0f;
                     try { fInvoiceMax = (float)Convert.ToDouble(txtInvoiceMax.Text); }
-                    catch { fInvoiceMax = 0; }
+                    catch
+                    {
+                        fInvoiceMax = 0;
+                        if (chbPaymentOfInvoice.Checked && chbInvoiceMax.Checked)
+                        {
+                            MessageBox.Show(string.Format(LanMgr.Text(LanMgr.Section.Info, 21), chbInvoiceMax.Text), LanMgr.Text(LanMgr.Section.Title, 3),
+                                            MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            return false;
+                        }
+                    }
 
                     SelectedObj.SetSince(App.GUID, dtAffiliation.Value);
                     if (chbRegularCustomer.Checked)
