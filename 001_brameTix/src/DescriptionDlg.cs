@@ -607,6 +607,7 @@ namespace brameTix
             this.bnKeybord.TabIndex = 133;
             this.bnKeybord.UseVisualStyleBackColor = true;
             this.bnKeybord.Visible = false;
+            this.bnKeybord.Click += new System.EventHandler(this.bnKeybord_Click);
             // 
             // DescriptionDlg
             // 
