@@ -424,6 +424,10 @@ namespace brameTix
                     {
                         txtUserName.Enabled = txtPwd.Enabled = txtPwd2.Enabled = !isMain;
                     }
+                    else
+                    {
+                        txtUserName.Enabled = txtPwd.Enabled = txtPwd2.Enabled = true;
+                    }
 
                     laEntryname.Text = SelectedObj.GetPerson().NameBeginLast;
                     txtTitle.Text = SelectedObj.GetPerson().Title;
