@@ -160,8 +160,10 @@ namespace brameTix
             try
             {
                 IProduct product = (IProduct)table.SelectedNode.Tag;
-                RWTVariantSelectDlg dlg = new RWTVariantSelectDlg(product, null);
-                dlg.ShowDialog();
+                using (RWTVariantSelectDlg dlg = new RWTVariantSelectDlg(product, null))
+                {
+                    dlg.ShowDialog();
+                }
             }
             catch { ; }
         }
