@@ -74,11 +74,11 @@ namespace brameTix
             string res;
 
             // Hier wird der Rabatt-Text abhängig von dem Flag erzeugt
-            if ( flag == FLAG_PERC )
+            if ( ( flag & FLAG_PERC ) != 0 )
             {
                 res = String.Format( "{0} {1}%", LanMgr.Text( LanMgr.Section.Label, 242 ), value );
             }
-            else if ( flag == FLAG_FIXPRICE )
+            else if ( ( flag & FLAG_FIXPRICE ) != 0 )
             {
                 res = String.Format( "{0} {1}{2}", LanMgr.Text( LanMgr.Section.Label, 60 ), value, ValutaMgr.Instance.Sign );
             }
@@ -389,6 +389,7 @@ namespace brameTix
                     }
                     catch( Exception )
                     {
+                        value = -1;
                     }
 
                     if( value < 0 || value >= 100 ) // max. 99%
