@@ -36,6 +36,10 @@ namespace brameTix
         /// test.
         /// </summary>
         public MainCustomerControl mainCtrl = null;
+        /// <summary>
+        /// Bold font shared by all receipt rows.
+        /// </summary>
+        private readonly System.Drawing.Font bonRowFont = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
 
         /// <summary>
         /// A plain wrapper that does not refresh the display; call LoadEntry after changing it.
@@ -157,6 +161,7 @@ namespace brameTix
             // calendar's SelectionStart as the reference date.
             StatisticPrintDlg frm = new StatisticPrintDlg(GetFiliale(), this.mainCtrl.SelectedCustomer, StatisticPrintDlg.ST_DATA.CustomerHistory, interval, this.mainCtrl.calendar.SelectionStart);
             frm.ShowDialog();
+            frm.Dispose();
         } // EOM statisticPrint_Click
      
         // --------------------------------------------------------------------------
@@ -341,6 +346,7 @@ namespace brameTix
             // Reached both from the toolbar button and from a double-click on the notes list.
             DescriptionDlg frm = new DescriptionDlg(this.mainCtrl.SelectedCustomer, descr);
             frm.ShowDialog();
+            frm.Dispose();
             // Runs whatever the dialog's result, so a new or edited note appears. Reload repeats
             // the whole period chain, which also clears the receipt selection.
             this.Reload();
@@ -462,8 +468,8 @@ namespace brameTix
                         // the decimal separator of the current culture.
                         cell.ValueDescription = String.Format("{0} {1}", aBon.Total.ToString("0.00"), ValutaMgr.Instance.Sign);
 
-                        // Each row gets its own bold 10-point font object.
-                        this.tabBon.Rows[row].DefaultCellStyle.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Bold);
+                        // Each row uses the shared bold 10-point font object.
+                        this.tabBon.Rows[row].DefaultCellStyle.Font = this.bonRowFont;
                     }
                 }
 
@@ -501,6 +507,10 @@ namespace brameTix
                 this.paBooking.SuspendLayout();
                 // Clears the previous receipt's booking items and notes before anything is
                 // reloaded.
+                for (int c = this.paBooking.Controls.Count - 1; c >= 0; c--)
+                {
+                    this.paBooking.Controls[c].Dispose();
+                }
                 this.paBooking.Controls.Clear();
                 this.lbHistory.Items.Clear();
 
@@ -626,6 +636,11 @@ namespace brameTix
                     // Uses the image of the hidden picCanceling box as the header icon; the refund
                     // branch above uses picBackMoney in the same way.
                     this.headerDetails.Image = this.picCanceling.Image;
+                }
+                else
+                {
+                    this.headerDetails.Description = "";
+                    this.headerDetails.Image = null;
                 }
             }
             finally
