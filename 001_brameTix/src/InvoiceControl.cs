@@ -56,6 +56,8 @@ namespace brameTix
         /// </summary>
         private bool mgrInvoice;
 
+        private Font rowFont = new Font("Microsoft Sans Serif", 10f, FontStyle.Bold);
+
         #region Konstruktor
 
         /// <summary>
@@ -138,9 +140,11 @@ namespace brameTix
         /// </summary>
         private void statisticPrint_Click(object sender, EventArgs e)
         {           
-            StatisticPrintDlg dlg = 
-                new StatisticPrintDlg(GetFiliale(), mainCtrl.SelectedCustomer, tbmOpenInvoices.Checked, StatisticPrintDlg.ST_DATA.CustomerInvoice, mainCtrl.calendar.SelectionStart);
-            dlg.ShowDialog();
+            using (StatisticPrintDlg dlg = 
+                new StatisticPrintDlg(GetFiliale(), mainCtrl.SelectedCustomer, tbmOpenInvoices.Checked, StatisticPrintDlg.ST_DATA.CustomerInvoice, mainCtrl.calendar.SelectionStart))
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void InvoiceControl_Load(object sender, EventArgs e)
@@ -219,8 +223,10 @@ namespace brameTix
         /// </summary>
         private void tbbInvoiceMgr_Click(object sender, EventArgs e)
         {
-            InvoiceDlg dlg = new InvoiceDlg(null, this.SelectedInvoice);
-            dlg.ShowDialog();
+            using (InvoiceDlg dlg = new InvoiceDlg(null, this.SelectedInvoice))
+            {
+                dlg.ShowDialog();
+            }
 
             Reload();
         }
@@ -337,7 +343,7 @@ namespace brameTix
                                 
                                 cell.ValueImage = img;      
 
-                                tabInvoices.Rows[ndx].DefaultCellStyle.Font = new Font("Microsoft Sans Serif", 10f, FontStyle.Bold);
+                                tabInvoices.Rows[ndx].DefaultCellStyle.Font = rowFont;
                             }
                         }
                     }
@@ -552,11 +558,15 @@ namespace brameTix
         /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
         protected override void Dispose(bool disposing)
         {
-            // InitializeComponent never creates components, so it stays null and only the base
-            // disposal runs.
+            // InitializeComponent never creates components, so it stays null and this branch
+            // does not run.
             if (disposing && (components != null))
             {
                 components.Dispose();
+            }
+            if (disposing && (rowFont != null))
+            {
+                rowFont.Dispose();
             }
             base.Dispose(disposing);
         }
