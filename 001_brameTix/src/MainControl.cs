@@ -246,10 +246,12 @@ namespace brameTix
         {
             // The dialog gets the current selection, which is null when the grid has no rows.
             // After OK the list is rebuilt, which moves the selection back to the first row.
-            FilialeDlg dlg = new FilialeDlg(SelectedFiliale);
-            if (dlg.ShowDialog() == DialogResult.OK)
+            using (FilialeDlg dlg = new FilialeDlg(SelectedFiliale))
             {
-                LoadFiliale();
+                if (dlg.ShowDialog() == DialogResult.OK)
+                {
+                    LoadFiliale();
+                }
             }
         }
 
@@ -271,6 +273,10 @@ namespace brameTix
                 employeeControl.Reload();
                 productControl.Reload();
                 cashControl.Reload();
+                if (tab.SelectedIndex == 4 && reportControl != null)
+                {
+                    reportControl.LoadEntry();
+                }
             }
             else
             {
