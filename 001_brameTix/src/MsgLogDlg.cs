@@ -129,6 +129,7 @@ namespace brameTix
 			{
 				App.ShowFunctionNotAllowed(10305);
 				Close();
+				return;
 			}
 			
 			LoadData();
