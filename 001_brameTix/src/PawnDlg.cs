@@ -609,6 +609,7 @@ namespace brameTix {
 	  this.txtPrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 	  this.txtPrice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPrice_KeyPress);
 	  this.txtPrice.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_KeyUp);
+	  this.txtPrice.Leave += new System.EventHandler(this.txtPrice_Leave);
 	  // 
 	  // panel4
 	  // 
