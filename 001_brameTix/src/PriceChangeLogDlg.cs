@@ -38,6 +38,7 @@ namespace brameTix
             {
                 App.ShowFunctionNotAllowed(IFunctionConst.MGR_PRICE_CHANGE);
                 this.Close();
+                return;
             }
 
             LoadData();
