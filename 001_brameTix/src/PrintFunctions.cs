@@ -40,9 +40,18 @@ namespace brameTix
                 BitBlt(ihfdc, 0, 0, rect.Width, rect.Height, dch, 0, 0, SRCCOPY);
                 cgo.ReleaseHdc(dch);
                 gfro.ReleaseHdc(ihfdc);
-                doc.Print();
-                doc.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(this.doc_PrintPage);
-                _ImageToPrint = null;//aufräumen
+                gfro.Dispose();
+                cgo.Dispose();
+                try
+                {
+                    doc.Print();
+                }
+                finally
+                {
+                    doc.PrintPage -= new System.Drawing.Printing.PrintPageEventHandler(this.doc_PrintPage);
+                    _ImageToPrint.Dispose();
+                    _ImageToPrint = null;//aufräumen
+                }
             }
         }
 
