@@ -274,7 +274,18 @@ namespace brameTix
         private void bnImage_Click(object sender, EventArgs e)
         {
             if(openImgDialog.ShowDialog() == DialogResult.OK) {
-                Image img = Image.FromFile(openImgDialog.FileName);
+                Image img;
+                try
+                {
+                    using (Image src = Image.FromFile(openImgDialog.FileName))
+                        img = new Bitmap(src);
+                }
+                catch (Exception ex)
+                {
+                    LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
+                    MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 byte[] imgBytes = null;
                 try
                 {
@@ -290,9 +301,12 @@ namespace brameTix
                     cGraphic.Dispose();
                     img.Dispose();
                     imgBytes = FileUtils.imageToByteArray(canv);
+                    canv.Dispose();
                     img = FileUtils.byteArrayToImage(imgBytes);
                 }
+                Image oldImg = productDisplay.Image;
                 productDisplay.Image = img;
+                if (oldImg != null) oldImg.Dispose();
                 productDisplay.Tag = imgBytes;
                 DataChanged = true;
             }
@@ -300,7 +314,9 @@ namespace brameTix
 
         private void bnDeleteImage_Click(object sender, EventArgs e)
         {
+            Image oldImg = productDisplay.Image;
             productDisplay.Image = null;
+            if (oldImg != null) oldImg.Dispose();
             productDisplay.Tag = null;
             DataChanged = true;
         }
@@ -328,7 +344,8 @@ namespace brameTix
             IProductVariant obj = (IProductVariant)this.SelectedObj.GetVariantList().CreateElement(App.GUID);
             obj.SetName(App.GUID, LanMgr.Text(LanMgr.Section.Label, 215));
             ITax tax = App.GetObjectMgr().GetTaxList().GetByTax(19);
-            obj.SetTaxID(App.GUID, tax.Dbid);
+            if (tax != null)
+                obj.SetTaxID(App.GUID, tax.Dbid);
             VariantEditDlg e1 = new VariantEditDlg(this.SelectedObj, obj, this.txtName.Text);
             e1.ShowDialog();
             this.LoadVariantEntry();
