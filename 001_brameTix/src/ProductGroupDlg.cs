@@ -176,7 +176,18 @@ namespace brameTix
             if (openImgDialog.ShowDialog() == DialogResult.OK)
             {
                 // Bild laden
-                var imgColor = Image.FromFile(openImgDialog.FileName);
+                Image imgColor;
+                try
+                {
+                    using (var imgFile = Image.FromFile(openImgDialog.FileName))
+                        imgColor = new Bitmap(imgFile);
+                }
+                catch (Exception x)
+                {
+                    LogMgr.Error("Unerwarteter Fehler. " + x.Message);
+                    MessageBox.Show(LanMgr.ErrorMessage(110002, x.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 byte[] bytes = null;
                 // Dateiinhalt holen
                 try
@@ -198,10 +209,13 @@ namespace brameTix
                     imgColor.Dispose();
                     // Einstellen
                     bytes = FileUtils.imageToByteArray(imgMini);
+                    imgMini.Dispose();
                     imgColor = FileUtils.byteArrayToImage(bytes);
                 }
                 // Bild einstellen
+                Image oldImg = productDisplay.Image;
                 productDisplay.Image = imgColor;
+                if (oldImg != null) oldImg.Dispose();
                 productDisplay.Tag = bytes;
                 DataChanged = true;
             }
@@ -210,7 +224,9 @@ namespace brameTix
         // Bildlöschen
         private void bnDeleteImage_Click(object sender, EventArgs e)
         {
+            Image oldImg = productDisplay.Image;
             productDisplay.Image = null;
+            if (oldImg != null) oldImg.Dispose();
             productDisplay.Tag = null;
             DataChanged = true;
         }
