@@ -83,6 +83,7 @@ namespace brameTix
 			{
 				QuickReportDlg cl = new QuickReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog(); 
+				cl.Dispose();
 			}
 		}
 
@@ -93,6 +94,7 @@ namespace brameTix
 				// Only the sales dialog receives an extra flag, here true.
 				SalesReportDlg cl = new SalesReportDlg(mainCtrl.SelectedFiliale, true);
 				cl.ShowDialog();
+				cl.Dispose();
 			}
 		}
 
@@ -102,6 +104,7 @@ namespace brameTix
 			{
 				ProductReportDlg cl = new ProductReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog();
+				cl.Dispose();
 			}
 		}
 
@@ -111,6 +114,7 @@ namespace brameTix
 			{
 				ProductBackReportDlg cl = new ProductBackReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog();
+				cl.Dispose();
 			}
 		}
 
@@ -120,6 +124,7 @@ namespace brameTix
 			{
 				KassenReportDlg cl = new KassenReportDlg(mainCtrl.SelectedFiliale);
 				cl.ShowDialog();
+				cl.Dispose();
 			}
 		}
 
