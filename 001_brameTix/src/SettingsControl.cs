@@ -35,46 +35,60 @@ namespace brameTix
         /// </summary>
         private void global_HeaderCaptionClick(object sender, EventArgs e)
         {
-            S_Global dlg = new S_Global();
-            dlg.ShowDialog();
+            using (S_Global dlg = new S_Global())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void changeMoney_HeaderCaptionClick(object sender, EventArgs e)
         {
             // Taken from GetSChangeMoneyDlg instead of a constructor, so that method chooses which
             // concrete dialog is shown.
-            S_ChangeMoneyTemplateDlg dlg = S_ChangeMoneyTemplateDlg.GetSChangeMoneyDlg();
-            dlg.ShowDialog();
+            using (S_ChangeMoneyTemplateDlg dlg = S_ChangeMoneyTemplateDlg.GetSChangeMoneyDlg())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void database_HeaderCaptionClick(object sender, EventArgs e)
         {
-            S_Database dlg = new S_Database();
-            dlg.ShowDialog();
+            using (S_Database dlg = new S_Database())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void cashDesk_HeaderCaptionClick(object sender, EventArgs e)
         {
-            S_CashDesk dlg = new S_CashDesk();
-            dlg.ShowDialog();
+            using (S_CashDesk dlg = new S_CashDesk())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void display_HeaderCaptionClick(object sender, EventArgs e)
         {
-            S_Display dlg = new S_Display();
-            dlg.ShowDialog();
+            using (S_Display dlg = new S_Display())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void bonus_HeaderCaptionClick(object sender, EventArgs e)
         {
-            S_Bonus dlg = new S_Bonus();
-            dlg.ShowDialog();
+            using (S_Bonus dlg = new S_Bonus())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         private void email_HeaderCaptionClick(object sender, EventArgs e)
         {
-            S_Email dlg = new S_Email();
-            dlg.ShowDialog();
+            using (S_Email dlg = new S_Email())
+            {
+                dlg.ShowDialog();
+            }
         }
 
         public void SetText()
