@@ -15,6 +15,7 @@ namespace brameTix
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(StartAssistent));
             this.header = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.bnNext = new System.Windows.Forms.Button();
@@ -61,7 +62,7 @@ namespace brameTix
             this.tbNew = new System.Windows.Forms.ToolStripButton();
             this.tbDelete = new System.Windows.Forms.ToolStripButton();
             this.toolBar = new System.Windows.Forms.ToolStrip();
-            this.imageList = new System.Windows.Forms.ImageList();
+            this.imageList = new System.Windows.Forms.ImageList(this.components);
             this.headerAdmin = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.headerCompany = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
             this.headerProduct = new cashDESKi.QUAVEFEN.QUAVEFENHeader();
