@@ -43,6 +43,7 @@ namespace brameTix
             {
                 App.ShowFunctionNotAllowed(10200);
                 this.Close();
+                return;
             }
 
             LoadData();
@@ -73,7 +74,14 @@ namespace brameTix
         {
             if (openImgDialog.ShowDialog() == DialogResult.OK)
             {
-                Image img = Image.FromFile(openImgDialog.FileName);
+                Image img;
+                try { using (Image fileImg = Image.FromFile(openImgDialog.FileName)) img = new Bitmap(fileImg); }
+                catch (Exception ex)
+                {
+                    LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
+                    MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 Byte[] data = null;
 
                 try { data = File.ReadAllBytes(openImgDialog.FileName); }
@@ -83,19 +91,23 @@ namespace brameTix
 
                 if (img.Height > 600 || img.Width > 990)
                 {
-                    Bitmap resizedImg = new Bitmap(990, 600);
+                    using (Bitmap resizedImg = new Bitmap(990, 600))
+                    {
+                        using (Graphics grp = Graphics.FromImage(resizedImg))
+                        {
+                            grp.InterpolationMode = InterpolationMode.HighQualityBicubic;
+                            grp.DrawImage(img, 0, 0, 990, 600);
+                        }
+                        img.Dispose();
 
-                    Graphics grp = Graphics.FromImage(resizedImg);
-                    grp.InterpolationMode = InterpolationMode.HighQualityBicubic;
-                    grp.DrawImage(img, 0, 0, 990, 600);
-                    grp.Dispose();
-                    img.Dispose();
-
-                    data = FileUtils.imageToByteArray(resizedImg);
-                    img = FileUtils.byteArrayToImage(data);
+                        data = FileUtils.imageToByteArray(resizedImg);
+                        img = FileUtils.byteArrayToImage(data);
+                    }
                 }
 
+                Image oldImg = gbView.BackgroundImage;
                 gbView.BackgroundImage = img;
+                if (oldImg != null) oldImg.Dispose();
                 Company.GetTablePlanList().SetImageData(App.GUID, data, SelectedRoom);
                 DataChanged = true;
             }
@@ -103,7 +115,9 @@ namespace brameTix
 
         private void bnImgDelete_Click(object sender, EventArgs e)
         {
+            Image oldImg = gbView.BackgroundImage;
             gbView.BackgroundImage = null;
+            if (oldImg != null) oldImg.Dispose();
             Company.GetTablePlanList().SetImageData(App.GUID, null, SelectedRoom);
             DataChanged = true;
         }
@@ -132,7 +146,9 @@ namespace brameTix
                 this.Cursor = Cursors.WaitCursor;
                 gbView.SuspendLayout();
 
+                Image oldImg = gbView.BackgroundImage;
                 gbView.BackgroundImage = FileUtils.byteArrayToImage(Company.GetTablePlanList().GetImageData(SelectedRoom));
+                if (oldImg != null) oldImg.Dispose();
 
                 gbView.Controls.Clear();
                 SelectedCtrl = null;
