@@ -180,6 +180,7 @@ namespace brameTix {
                 try {
                     perc = (float)Convert.ToDecimal(txtPercent.Text);
                 } catch (Exception) {
+                    perc = -1;
                 }
 
                 if (perc < 0 || perc >= 100 ) {
