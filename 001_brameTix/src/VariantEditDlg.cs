@@ -160,7 +160,19 @@ namespace brameTix
 		{
 			if (openImgDialog.ShowDialog() == DialogResult.OK)
 			{
-				Image img = Image.FromFile(openImgDialog.FileName);
+				Image img;
+				try
+				{
+					using (Image fileImg = Image.FromFile(openImgDialog.FileName))
+						img = new Bitmap(fileImg);
+				}
+				catch (Exception ex)
+				{
+					LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
+					MessageBox.Show(LanMgr.ErrorMessage(110002, ex.Message), LanMgr.Text(LanMgr.Section.Title, 3),
+						MessageBoxButtons.OK, MessageBoxIcon.Error);
+					return;
+				}
 				byte[] imgData = null;
 				try
 				{
@@ -180,8 +192,11 @@ namespace brameTix
 
 					imgData = FileUtils.imageToByteArray(bmp);
 					img = FileUtils.byteArrayToImage(imgData);
+					bmp.Dispose();
 				}
 				
+				if (picBox.Image != null)
+					picBox.Image.Dispose();
 				picBox.Image = img;
 				picBox.Tag = imgData;
 
@@ -243,7 +258,7 @@ namespace brameTix
 			ean8.Invalidate();
 
 			int taxID = selectedVariant.TaxID;
-			IDBO[] taxList = (IDBO[])cbTax.Tag;
+			IDBO[] taxList = (IDBO[])cbTax.Tag ?? new IDBO[0];
 			int index = 0;
 			for (int i = 0; i < taxList.Length; i++)
 			{
@@ -254,10 +269,10 @@ namespace brameTix
 					break;
 				}
 			}
-			cbTax.SelectedIndex = index;
+			cbTax.SelectedIndex = index < cbTax.Items.Count ? index : -1;
 
 			int unitID = selectedVariant.UnitID;
-			IDBO[] unitList = (IDBO[])cbUnits.Tag;
+			IDBO[] unitList = (IDBO[])cbUnits.Tag ?? new IDBO[0];
 			index = 0;
 			for (int i = 0; i < unitList.Length; i++)
 			{
@@ -268,7 +283,7 @@ namespace brameTix
 					break;
 				}
 			}
-			cbUnits.SelectedIndex = index;
+			cbUnits.SelectedIndex = index < cbUnits.Items.Count ? index : -1;
 
 			chbPriceCalculate.Checked = selectedVariant.IsFlagExists(PRICE_CALCULATE);
 			chbUnitCalculate.Checked = selectedVariant.IsFlagExists(UNIT_CALCULATE);
@@ -282,7 +297,7 @@ namespace brameTix
 
 		public override bool SetEntry()
 		{
-			if (string.IsNullOrEmpty(txtName.Text))
+			if (string.IsNullOrEmpty(txtName.Text.Trim()))
 			{
 				MessageBox.Show(String.Format(LanMgr.Text(LanMgr.Section.Info, 21), laName.Text),
 					LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -318,6 +333,22 @@ namespace brameTix
 					return false;
 			}
 
+			float salePrice;
+			int no;
+			float count;
+			try
+			{
+				salePrice = (float)Convert.ToDouble(txtSalePrice.Text);
+				no = Convert.ToInt32(txtNo.Text);
+				count = (float)Convert.ToInt32(txtCount.Text);
+			}
+			catch (Exception ex)
+			{
+				MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3),
+					MessageBoxButtons.OK, MessageBoxIcon.Error);
+				return false;
+			}
+
 			selectedVariant.SetName(App.GUID, txtName.Text.Trim());
 
 			if (rbEAN13.Checked)
@@ -325,9 +356,9 @@ namespace brameTix
 			else
 				selectedVariant.SetEAN(App.GUID, txtEAN8.Text.Length == 8 ? txtEAN8.Text.Trim() : "");
 
-			selectedVariant.SetSalesPrice(App.GUID, (float)Convert.ToDouble(txtSalePrice.Text)); 
-			selectedVariant.SetNo(App.GUID, Convert.ToInt32(txtNo.Text));
-			selectedVariant.SetQuantity(App.GUID, (float)Convert.ToInt32(txtCount.Text)); 
+			selectedVariant.SetSalesPrice(App.GUID, salePrice); 
+			selectedVariant.SetNo(App.GUID, no);
+			selectedVariant.SetQuantity(App.GUID, count); 
 			
 			if (picBox.Tag != null)
 				selectedVariant.SetImageData(App.GUID, (byte[])picBox.Tag);
