@@ -118,6 +118,7 @@ namespace brameTix.ctrlDebug
         private void LoadKasse()
         {
             cbKasse.Items.Clear();
+            KasseObj = null;
 
             if (FilialObj == null)
                 return;
