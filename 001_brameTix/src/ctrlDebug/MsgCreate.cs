@@ -81,6 +81,9 @@ namespace brameTix.ctrlDebug
             else if (rbInfo.Checked)
                 type = cashDESKi.IMessageConst.MsgType.Info;
 
+            if (FilialObj == null)
+                return;
+
             App.GetObjectMgr().GetMessageList().CreateMessage(App.GUID, FilialObj.Dbid, type, txtDesc.Text);
         }
 
