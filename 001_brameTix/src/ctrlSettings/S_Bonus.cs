@@ -119,6 +119,7 @@ namespace brameTix.ctrlSettings
       if (openImgDialog.ShowDialog() == DialogResult.OK)
       {
         // Grafik
+        Image oldImage = image;
         image = Image.FromFile(openImgDialog.FileName);
 
         // Daten der Grafik lesen
@@ -136,6 +137,7 @@ namespace brameTix.ctrlSettings
         imgName = Path.GetFileName(openImgDialog.FileName);
 
         bonus.BackgroundImage = image;
+        if (oldImage != null) oldImage.Dispose();
 
         // Farbverlauf deaktivieren
         cbBkgGradient.SelectedIndex = 0;
@@ -152,6 +154,8 @@ namespace brameTix.ctrlSettings
     private void bnDeleteImage_Click(object sender, EventArgs e)
     {
       bonus.BackgroundImage = null;
+      if (image != null) image.Dispose();
+      image = null;
       bonus.Tag = null;
 
       // Datensatz geändert
