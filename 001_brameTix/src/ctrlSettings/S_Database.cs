@@ -79,7 +79,14 @@ namespace brameTix.ctrlSettings
                 txtPath.Text = sl.GetValue("save.path", "");
                 if (!string.IsNullOrEmpty(txtPath.Text) && !System.IO.Directory.Exists(txtPath.Text))
                 {
-                    System.IO.Directory.CreateDirectory(txtPath.Text);
+                    try
+                    {
+                        System.IO.Directory.CreateDirectory(txtPath.Text);
+                    }
+                    catch (Exception ex)
+                    {
+                        LogMgr.Error(ex.Message);
+                    }
                 }
 
                 //Löschen 
