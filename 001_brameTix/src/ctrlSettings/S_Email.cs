@@ -276,33 +276,40 @@ namespace brameTix.ctrlSettings
     {
       try
       {
-        System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage();
-        System.Net.Mail.MailAddress addFrom = new System.Net.Mail.MailAddress(txtFrom.Text == string.Empty? txtUser.Text: txtFrom.Text);
-        msg.From = addFrom;
-        string[] s = txtTo.Text.Split(';');
-        foreach (string s1 in s)
+        using (System.Net.Mail.MailMessage msg = new System.Net.Mail.MailMessage())
         {
-          msg.To.Add(s1.Trim());
-        }
-        msg.Subject = "cashDESK: Testmail";
-        msg.Body = string.Format("Testmail.\ncashDESK v. {0}\n{1} {2}\n\n{3}",
-          cashDESKi.Application.VERSION,
-          DateTime.Now.ToLongDateString(),
-          DateTime.Now.ToLongTimeString(),
-          txtAddText.Text
-          );
+          System.Net.Mail.MailAddress addFrom = new System.Net.Mail.MailAddress(txtFrom.Text == string.Empty? txtUser.Text: txtFrom.Text);
+          msg.From = addFrom;
+          string[] s = txtTo.Text.Split(';');
+          foreach (string s1 in s)
+          {
+            if (s1.Trim() != string.Empty)
+            {
+              msg.To.Add(s1.Trim());
+            }
+          }
+          msg.Subject = "cashDESK: Testmail";
+          msg.Body = string.Format("Testmail.\ncashDESK v. {0}\n{1} {2}\n\n{3}",
+            cashDESKi.Application.VERSION,
+            DateTime.Now.ToLongDateString(),
+            DateTime.Now.ToLongTimeString(),
+            txtAddText.Text
+            );
 
-        string server = txtServer.Text;
-        string port = txtPort.Text;
-        string pwd = txtPwd.Text;
-        if (txtPwd.Text.Equals("********"))
-        {
-          pwd = GlobalUtils.GetDecryptedData(encryptPwd, cashDESKi.Application.IV); // entschlüsselten Wert einlesen
-        }
+          string server = txtServer.Text;
+          string port = txtPort.Text;
+          string pwd = txtPwd.Text;
+          if (txtPwd.Text.Equals("********"))
+          {
+            pwd = GlobalUtils.GetDecryptedData(encryptPwd, cashDESKi.Application.IV); // entschlüsselten Wert einlesen
+          }
 
-        System.Net.Mail.SmtpClient c = new System.Net.Mail.SmtpClient(server, int.Parse(port));
-        c.Credentials = new System.Net.NetworkCredential(txtUser.Text, pwd); 
-        c.Send(msg);
+          using (System.Net.Mail.SmtpClient c = new System.Net.Mail.SmtpClient(server, int.Parse(port)))
+          {
+            c.Credentials = new System.Net.NetworkCredential(txtUser.Text, pwd); 
+            c.Send(msg);
+          }
+        }
         
         MessageBox.Show(LanMgr.Text(LanMgr.Section.Info, 140), // Email wurde versand.
           LanMgr.Text(LanMgr.Section.Title, 1), // Hinweis
