@@ -46,6 +46,7 @@ namespace brameTix.dlg.report
             {
                 app.ShowFunctionNotAllowed(10301);
                 Close();
+                return;
             }
 
             try
@@ -297,6 +298,7 @@ namespace brameTix.dlg.report
 
                 if (FreeArea.Bottom - FreeArea.Top - height - 10 < 0)
                 {
+                    currentCtrlIndex--;
                     e.HasMorePages = true;
                     break;
                 }
