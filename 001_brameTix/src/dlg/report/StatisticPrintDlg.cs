@@ -150,6 +150,7 @@ namespace brameTix.dlg.report
             {
                 app.ShowFunctionNotAllowed(10301);
                 Close();
+                return;
             }
 
             LoadStatistic();
@@ -170,7 +171,7 @@ namespace brameTix.dlg.report
                 this.toolTipView.SetToolTip(this.chbSales, this.lab2.Text);
                 this.chbProduct.Visible = this.statistic3.Visible = this.lab3.Visible = false;
                 this.chbCustomer.Image = this.picChangeMoney.Image;
-                this.chbProduct.Image = this.picDiff.Image;
+                this.chbSales.Image = this.picDiff.Image;
             }
             else if (this.select == ST_DATA.ProductCount)
             {
