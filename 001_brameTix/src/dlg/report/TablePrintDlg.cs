@@ -74,6 +74,7 @@ namespace brameTix.dlg.report
 			{
 				app.ShowFunctionNotAllowed(10301);
 				this.Close();
+				return;
 			}
 
 			this.LoadData();
@@ -229,10 +230,10 @@ namespace brameTix.dlg.report
 			if(obj.GetVariantList() == null || obj.GetVariantList().Count == 1)
 			{				
 				IProductVariant pv = obj.GetFirstVariant();
-				IUnits iu = (cashDESKi.IUnits) this.units.GetByDbid(pv.UnitID);
+				IUnits iu = pv != null ? (cashDESKi.IUnits) this.units.GetByDbid(pv.UnitID) : null;
 			
 				this.PrintItem(g, brush, pen, "", obj.Name, 
-								this.formatVairant(pv != null ? pv.SalesPrice : 0, (int)pv.Quantity, iu != null ? iu.Sign : ""), 
+								this.formatVairant(pv != null ? pv.SalesPrice : 0, pv != null ? (int)pv.Quantity : 0, iu != null ? iu.Sign : ""), 
 								cashDESKi.ReportObj.FLAG_CAPTION_FONT);
 			}
 			else
