@@ -38,12 +38,12 @@ namespace cashDESKi {
     public IsAlive isAlive = null;
 
     /// <summary>
-    /// Calls cultureInfo.ToString() directly, so a ClientInfo whose cultureInfo was never set
-    /// throws NullReferenceException here.
+    /// Formats cultureInfo through string.Format, so a ClientInfo whose cultureInfo was never set
+    /// shows an empty locale here.
     /// </summary>
     public override string ToString() {
       string s = "{0} host:{1}, ip{2}, locale:{3}, version:{4}";
-      return string.Format(s, application, hostname, ip, cultureInfo.ToString(), version);
+      return string.Format(s, application, hostname, ip, cultureInfo, version);
     }
   }
 
