@@ -8,6 +8,10 @@ public class Debug
     /// <returns></returns>
     public static bool USE_MACRO(bool debugValue, bool releaseValue)
     {
+#if DEBUG
+        return debugValue;
+#else
         return releaseValue;
+#endif
     }
 }
