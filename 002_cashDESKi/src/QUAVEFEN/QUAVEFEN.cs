@@ -103,9 +103,9 @@ namespace cashDESKi.QUAVEFEN
         public const int WM_KEYUP = 0x0101;
 
         /// <summary>
-        /// (0x0105)
+        /// (0x0102)
         /// </summary>
-        public const int WM_CHAR = 0x0105;
+        public const int WM_CHAR = 0x0102;
 
         /// <summary>
         /// (0x0104)
@@ -123,14 +123,14 @@ namespace cashDESKi.QUAVEFEN
         public const int WM_SETTEXT = 0x000C;
 
         /// <summary>
-        /// Scrolls to the lower right corner of the scrolling area. (1)
+        /// Scrolls to the lower right corner of the scrolling area. (7)
         /// </summary>
-        public const int SB_BOTTOM = 1;
+        public const int SB_BOTTOM = 7;
 
         /// <summary>
-        /// Scrolls to the upper left corner of the scrolling area. (0)
+        /// Scrolls to the upper left corner of the scrolling area. (6)
         /// </summary>
-        public const int SB_TOP = 0;
+        public const int SB_TOP = 6;
 
         #endregion
 
