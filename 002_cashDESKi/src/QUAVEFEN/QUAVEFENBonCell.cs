@@ -33,6 +33,9 @@ namespace cashDESKi.QUAVEFEN {
 
             // Farben setzen
             selected = (cellState & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
+            if (colorBrush != null) {
+                colorBrush.Dispose();
+            }
             colorBrush = new SolidBrush(selected ? cellStyle.SelectionForeColor : cellStyle.ForeColor);
             // Basis 
             base.Paint(graphics, clipBounds, cellBounds, rowIndex, cellState, value, "", errorText, cellStyle, advancedBorderStyle, paintParts);
@@ -118,6 +121,7 @@ namespace cashDESKi.QUAVEFEN {
                 graphics.DrawString(s, ParentColumn.DescFont, ParentColumn.borderBrush,
                     new Rectangle(bounds.Left + ParentColumn.DescSpace, bounds.Bottom + lineOffset, bounds.Width - ParentColumn.DescSpace, szB.Height));
             }
+            format.Dispose();
 
         }
     }
