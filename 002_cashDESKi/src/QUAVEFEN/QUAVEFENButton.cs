@@ -51,17 +51,25 @@ namespace cashDESKi.QUAVEFEN {
         [Description("Oval")]
         [Category("QUAVEFEN")]
         public bool Round {
-            set { _round = value; Invalidate(); }
+            set { _round = value; UpdateRegion(); Invalidate(); }
             get { return _round; }
         }
         #endregion
 
         protected override void OnResize(EventArgs e) {
-            using (GraphicsPath path = new GraphicsPath()) {
-                path.AddEllipse(new Rectangle(2, 2, Width - 5, Height - 5));
-                Region = new Region(path);
-            }
+            UpdateRegion();
             base.OnResize(e);
+        }
+
+        private void UpdateRegion() {
+            if (_round) {
+                using (GraphicsPath path = new GraphicsPath()) {
+                    path.AddEllipse(new Rectangle(2, 2, Width - 5, Height - 5));
+                    Region = new Region(path);
+                }
+            } else {
+                Region = null;
+            }
         }
     }
 }
