@@ -222,6 +222,7 @@ namespace cashDESKi.QUAVEFEN {
                 if (_countsGBrush != null) _countsGBrush.Dispose();
                 if (_borderBrush != null) _borderBrush.Dispose();
                 if (_borderPen != null) _borderPen.Dispose();
+                if (_countFont != null) _countFont.Dispose();
             }
             base.Dispose(disposing);
         }
@@ -261,9 +262,11 @@ namespace cashDESKi.QUAVEFEN {
             path.CloseAllFigures();
 
             if (CountsGradientMode == QUAVEFENGradientMode.None) {
+                if (_countsBrush != null) _countsBrush.Dispose();
                 _countsBrush = new SolidBrush(CountsColor);
                 g.FillPath(_countsBrush, path);
             } else {
+                if (_countsGBrush != null) _countsGBrush.Dispose();
                 _countsGBrush = new LinearGradientBrush(
                     new Rectangle(x - PW, y, PW, 16), CountsColor, CountsGradientColor, (LinearGradientMode)CountsGradientMode);
                 g.FillPath(_countsGBrush, path);
