@@ -258,7 +258,10 @@ namespace cashDESKi.QUAVEFEN
 
 			// Brush vorbereiten
 			if (captionColorBrush.Color != CaptionForeColor)
+			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(CaptionForeColor);
+			}
 
 
 			// Health-Check: CaptionOffsetTop
@@ -271,23 +274,23 @@ namespace cashDESKi.QUAVEFEN
 			{
 				if (Description == string.Empty)
 				{
-					cHeight = e.ClipRectangle.Height;
+					cHeight = this.ClientRectangle.Height;
 					drawFormat.LineAlignment = StringAlignment.Center;
 				}
 				else
-					if (descSize.Width > e.ClipRectangle.Width - xPos - DescriptionSpace - OffsetRight)
+					if (descSize.Width > this.ClientRectangle.Width - xPos - DescriptionSpace - OffsetRight)
 				{
-					cHeight = e.ClipRectangle.Height / 3;
+					cHeight = this.ClientRectangle.Height / 3;
 				}
 				else
 				{
-					cHeight = e.ClipRectangle.Height / 2;
+					cHeight = this.ClientRectangle.Height / 2;
 				}
 
 			}
 
 			// draw Caption
-			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, (RectangleF)new Rectangle(xPos, yPos, e.ClipRectangle.Width - xPos - OffsetRight, cHeight), drawFormat);
+			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, (RectangleF)new Rectangle(xPos, yPos, this.ClientRectangle.Width - xPos - OffsetRight, cHeight), drawFormat);
 			yPos += cHeight;
 
 
@@ -299,10 +302,13 @@ namespace cashDESKi.QUAVEFEN
 				xPos += DescriptionSpace;
 
 				if (descColorBrush.Color != this.ForeColor)
+				{
+					descColorBrush.Dispose();
 					descColorBrush = new SolidBrush(this.ForeColor);
+				}
 
 				drawFormat.LineAlignment = StringAlignment.Near;
-				e.Graphics.DrawString(Description, this.Font, descColorBrush, (RectangleF)new Rectangle(xPos, yPos, e.ClipRectangle.Width - xPos - OffsetRight, this.ClientRectangle.Height - cHeight), drawFormat);
+				e.Graphics.DrawString(Description, this.Font, descColorBrush, (RectangleF)new Rectangle(xPos, yPos, this.ClientRectangle.Width - xPos - OffsetRight, this.ClientRectangle.Height - cHeight), drawFormat);
 			}
 
 		}
@@ -326,7 +332,10 @@ namespace cashDESKi.QUAVEFEN
 
 			// Brush vorbereiten
 			if (captionColorBrush.Color != CaptionForeColor)
+			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(CaptionForeColor);
+			}
 
 			// Health-Check: CaptionOffsetTop
 			int cHeight = CaptionHeight;
@@ -338,18 +347,18 @@ namespace cashDESKi.QUAVEFEN
 			{
 				if (Description == string.Empty)
 				{
-					cHeight = e.ClipRectangle.Height - yPos - 5;
+					cHeight = this.ClientRectangle.Height - yPos - 5;
 					drawFormat.LineAlignment = StringAlignment.Center;
 				}
 				else
 				{
-					cHeight = (e.ClipRectangle.Height - yPos - 5) / 3;
+					cHeight = (this.ClientRectangle.Height - yPos - 5) / 3;
 				}
 
 			}
 
 			// draw Caption
-			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, (RectangleF)new Rectangle(xPos, yPos, e.ClipRectangle.Width - xPos - OffsetRight, cHeight), drawFormat);
+			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, (RectangleF)new Rectangle(xPos, yPos, this.ClientRectangle.Width - xPos - OffsetRight, cHeight), drawFormat);
 			yPos += cHeight;
 
 
@@ -360,10 +369,13 @@ namespace cashDESKi.QUAVEFEN
 
 				Size descSize = e.Graphics.MeasureString(Description, this.Font).ToSize();
 				if (descColorBrush.Color != this.ForeColor)
+				{
+					descColorBrush.Dispose();
 					descColorBrush = new SolidBrush(this.ForeColor);
+				}
 
 				drawFormat.LineAlignment = StringAlignment.Near;
-				e.Graphics.DrawString(Description, this.Font, descColorBrush, (RectangleF)new Rectangle(xPos, yPos, e.ClipRectangle.Width - xPos - OffsetRight, this.ClientRectangle.Height - cHeight - 8), drawFormat);
+				e.Graphics.DrawString(Description, this.Font, descColorBrush, (RectangleF)new Rectangle(xPos, yPos, this.ClientRectangle.Width - xPos - OffsetRight, this.ClientRectangle.Height - cHeight - 8), drawFormat);
 			}
 
 		}
