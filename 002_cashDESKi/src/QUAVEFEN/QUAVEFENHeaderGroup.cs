@@ -208,10 +208,13 @@ namespace cashDESKi.QUAVEFEN
 			startCaptionPos += 5;
 			e.Graphics.MeasureString(Caption, CaptionFont).ToSize();
 			if (captionColorBrush.Color != CaptionForeColor)
+			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new System.Drawing.SolidBrush(CaptionForeColor);
+			}
 		 	drawFormat.Alignment = StringAlignment.Near;
 			drawFormat.LineAlignment = StringAlignment.Center;
-			e.Graphics.DrawString(Caption,CaptionFont,captionColorBrush,new Rectangle(startCaptionPos,startCaptionPosY,e.ClipRectangle.Width - startCaptionPos,CaptionHeight),drawFormat);
+			e.Graphics.DrawString(Caption,CaptionFont,captionColorBrush,new Rectangle(startCaptionPos,startCaptionPosY,this.ClientRectangle.Width - startCaptionPos,CaptionHeight),drawFormat);
 			if (BorderStyle == BorderStyle.FixedSingle)
 				e.Graphics.DrawLine(borderPen,0,CaptionHeight,this.Width,CaptionHeight); 
 		}
@@ -229,9 +232,11 @@ namespace cashDESKi.QUAVEFEN
 					e.Graphics.DrawImage(Image,new Rectangle(0,0,ImageWidth,this.ClientRectangle.Height),0,0,Image.Width,Image.Height,GraphicsUnit.Pixel);
 					break;
 				case System.Windows.Forms.ImageLayout.Tile:
-					TextureBrush b = new TextureBrush(Image);
-					b.WrapMode = WrapMode.Tile;
-					e.Graphics.FillRectangle(b,new RectangleF(0, 0,ImageWidth,this.ClientRectangle.Height));
+					using (TextureBrush b = new TextureBrush(Image))
+					{
+						b.WrapMode = WrapMode.Tile;
+						e.Graphics.FillRectangle(b,new RectangleF(0, 0,ImageWidth,this.ClientRectangle.Height));
+					}
 					break;
 				case System.Windows.Forms.ImageLayout.Zoom:
 					System.Drawing.Size size = AspectRatio();
@@ -241,6 +246,7 @@ namespace cashDESKi.QUAVEFEN
 				case System.Windows.Forms.ImageLayout.None:
 					ApplyZoom(e);
 					e.Graphics.DrawImage(Image,new Rectangle(0,0,Image.Width,Image.Height),0,0,Image.Width,Image.Height,GraphicsUnit.Pixel);
+					e.Graphics.ResetTransform();
 					break;
 				default:
 					break;
@@ -259,8 +265,8 @@ namespace cashDESKi.QUAVEFEN
 			float h =  0.0F;
 			int imageWidth = Image.Width;
 			int imageHeight = Image.Height;
-			w = ((float)this.Width / (float)imageWidth);
-			h = ((float)this.Height / (float)imageHeight);
+			w = ((float)ImageWidth / (float)imageWidth);
+			h = ((float)CaptionHeight / (float)imageHeight);
 			if (h < w)
 			{
 				r = h;
@@ -277,9 +283,11 @@ namespace cashDESKi.QUAVEFEN
 		}
 		private void ApplyZoom(System.Windows.Forms.PaintEventArgs e)
 		{
-			Matrix m = new Matrix(ImageZoom,0,0,ImageZoom,0,0);
-			m.Translate(this.AutoScrollPosition.X / ImageZoom, this.AutoScrollPosition.Y / ImageZoom);
-			e.Graphics.Transform = m;
+			using (Matrix m = new Matrix(ImageZoom,0,0,ImageZoom,0,0))
+			{
+				m.Translate(this.AutoScrollPosition.X / ImageZoom, this.AutoScrollPosition.Y / ImageZoom);
+				e.Graphics.Transform = m;
+			}
 			e.Graphics.InterpolationMode = ImageInterpolationMode;
 		}
 		#endregion
@@ -310,7 +318,11 @@ namespace cashDESKi.QUAVEFEN
 			}
 			set
 			{
+				if (header != null)
+					flPanel.Controls.Remove(header);
 				header = value;
+				if (header != null)
+					flPanel.Controls.Add(header);
 			}
 		}
 		#endregion
