@@ -272,10 +272,12 @@ namespace cashDESKi.QUAVEFEN
 			//Textfarbe neu einstellen, wenn Color nicht übereinstimmt.
 			if(!Enabled)
 			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(Color.FromKnownColor(KnownColor.GrayText));
 			}
 			else if(captionColorBrush.Color!=CaptionForeColor)
 			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(CaptionForeColor);
 			}
 			
@@ -287,20 +289,20 @@ namespace cashDESKi.QUAVEFEN
 			{
 				if(Description==string.Empty)
 				{
-					captionH = e.ClipRectangle.Height;
+					captionH = ClientRectangle.Height;
 					drawFormat.LineAlignment=StringAlignment.Center;
 				}
-				else if(descSize.Width>e.ClipRectangle.Width-posX-DescriptionSpace-OffsetRight)
+				else if(descSize.Width>ClientRectangle.Width-posX-DescriptionSpace-OffsetRight)
 				{
-					captionH = e.ClipRectangle.Height/3;
+					captionH = ClientRectangle.Height/3;
 				}
 				else
 				{
-					captionH = e.ClipRectangle.Height/2;
+					captionH = ClientRectangle.Height/2;
 				}
 			}
 
-			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, new Rectangle(posX, posY,e.ClipRectangle.Width-posX-OffsetRight ,captionH),drawFormat);
+			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, new Rectangle(posX, posY,ClientRectangle.Width-posX-OffsetRight ,captionH),drawFormat);
 			posY+=captionH;
 
 			// Beschreibung zeichnen
@@ -309,10 +311,11 @@ namespace cashDESKi.QUAVEFEN
 				posX += DescriptionSpace;
 				if(descColorBrush.Color!=ForeColor)
 				{
+					descColorBrush.Dispose();
 					descColorBrush = new SolidBrush(ForeColor);
 				}
 				drawFormat.LineAlignment=StringAlignment.Near;
-				e.Graphics.DrawString(Description, DescriptionFont, descColorBrush , new Rectangle(posX ,posY,e.ClipRectangle.Width-posX-OffsetRight ,ClientRectangle.Height-captionH),drawFormat);
+				e.Graphics.DrawString(Description, DescriptionFont, descColorBrush , new Rectangle(posX ,posY,ClientRectangle.Width-posX-OffsetRight ,ClientRectangle.Height-captionH),drawFormat);
 			}
 		}
 		private void OnPaintVerticalAlignment(PaintEventArgs e)
@@ -335,6 +338,7 @@ namespace cashDESKi.QUAVEFEN
 			//Textfarbe neu einstellen, wenn Color nicht übereinstimmt.
 			if(captionColorBrush.Color!=CaptionForeColor)
 			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(CaptionForeColor);
 			}
 
@@ -346,17 +350,17 @@ namespace cashDESKi.QUAVEFEN
 			{
 				if(Description==string.Empty)
 				{
-					captionH = e.ClipRectangle.Height-posY-5;
+					captionH = ClientRectangle.Height-posY-5;
 					drawFormat.LineAlignment=StringAlignment.Center;
 				}
 				else
 				{
-					captionH = (e.ClipRectangle.Height-posY-5)/3;
+					captionH = (ClientRectangle.Height-posY-5)/3;
 				}
 			}
 
 			// Caption zeichnen
-			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, new Rectangle(posX, posY,e.ClipRectangle.Width-posX-OffsetRight ,captionH),drawFormat);
+			e.Graphics.DrawString(Caption, CaptionFont, captionColorBrush, new Rectangle(posX, posY,ClientRectangle.Width-posX-OffsetRight ,captionH),drawFormat);
 			posY+=captionH;
 
 
@@ -366,10 +370,11 @@ namespace cashDESKi.QUAVEFEN
 				posY += 3;
 				if(descColorBrush.Color!=ForeColor)
 				{
+					descColorBrush.Dispose();
 					descColorBrush = new SolidBrush(ForeColor);
 				}
 				drawFormat.LineAlignment=StringAlignment.Near;
-				e.Graphics.DrawString(Description, DescriptionFont, descColorBrush , new Rectangle(posX ,posY,e.ClipRectangle.Width-posX-OffsetRight ,ClientRectangle.Height-captionH-8),drawFormat);
+				e.Graphics.DrawString(Description, DescriptionFont, descColorBrush , new Rectangle(posX ,posY,ClientRectangle.Width-posX-OffsetRight ,ClientRectangle.Height-captionH-8),drawFormat);
 			}
 		}
 
@@ -389,6 +394,7 @@ namespace cashDESKi.QUAVEFEN
 					TextureBrush brush = new TextureBrush(Image);
 					brush.WrapMode = WrapMode.Tile;
 					e.Graphics.FillRectangle(brush,new RectangleF(0,0,ImageWidth,ClientRectangle.Height));
+					brush.Dispose();
 					break;
 				case ImageLayout.Zoom:
 					Size s = AspectRatio();
@@ -398,6 +404,7 @@ namespace cashDESKi.QUAVEFEN
 				case ImageLayout.None:
 					ApplyZoom(e);
 					e.Graphics.DrawImage(Image,new Rectangle(0,0,Image.Width,Image.Height),0,0,Image.Width,Image.Height,GraphicsUnit.Pixel);
+					e.Graphics.ResetTransform();
 					break;
 			}
 		}
@@ -417,6 +424,7 @@ namespace cashDESKi.QUAVEFEN
 					TextureBrush brush = new TextureBrush(Image);
 					brush.WrapMode = WrapMode.Tile;
 					e.Graphics.FillRectangle(brush,new RectangleF(0,0,(float)ClientRectangle.Width,(float)ImageWidth));
+					brush.Dispose();
 					break;
 				case ImageLayout.Zoom:
 					Size s = AspectRatio();
@@ -426,6 +434,7 @@ namespace cashDESKi.QUAVEFEN
 				case ImageLayout.None:
 					ApplyZoom(e);
 					e.Graphics.DrawImage(Image,new Rectangle(0,0,Image.Width,Image.Height),0,0,Image.Width,Image.Height,GraphicsUnit.Pixel);
+					e.Graphics.ResetTransform();
 					break;
 			}
 		}
@@ -454,8 +463,8 @@ namespace cashDESKi.QUAVEFEN
 			int imageWidth = Image.Width;
 			int imageHeight = Image.Height;
 
-			ratioWidth = ((float)Width/(float)imageWidth);
-			ratioHeight =((float)Height/(float)imageHeight);
+			ratioWidth = ((float)(Alignment==QUAVEFENVerticalAlignment.Horizontal ? ImageWidth : Width)/(float)imageWidth);
+			ratioHeight =((float)(Alignment==QUAVEFENVerticalAlignment.Horizontal ? Height : ImageWidth)/(float)imageHeight);
 
 			if(ratioHeight< ratioWidth)
 			{  
@@ -480,6 +489,7 @@ namespace cashDESKi.QUAVEFEN
 			// use the control's scrolling position for the applied zoom.
 			matrix.Translate(AutoScrollPosition.X/ImageZoom, AutoScrollPosition.Y/ImageZoom);
 			e.Graphics.Transform=matrix;
+			matrix.Dispose();
 			e.Graphics.InterpolationMode=ImageInterpolationMode;
 		}
 
