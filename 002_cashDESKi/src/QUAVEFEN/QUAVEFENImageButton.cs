@@ -139,6 +139,10 @@ namespace cashDESKi.QUAVEFEN
                 {
                     borderPen.Dispose();
                 }
+                if (menu != null)
+                {
+                    menu.Dispose();
+                }
             }
             base.Dispose(disposing);
         }
@@ -175,6 +179,7 @@ namespace cashDESKi.QUAVEFEN
                     e.Graphics.FillPath(pieBrush, gp);
                     e.Graphics.DrawPath(borderPen,gp);
                     e.Graphics.DrawString(menu.Items.Count.ToString(), this.Font, fBrush, rectStr, sf);
+                    gp.Dispose();
                 }
             }
         }
