@@ -103,6 +103,9 @@ namespace cashDESKi.QUAVEFEN {
       }else{
         // The cast relies on QUAVEFENGradientMode values numerically matching LinearGradientMode,
         // with None excluded by the check above.
+        if (gradientBrush != null) {
+          gradientBrush.Dispose();
+        }
         gradientBrush = new LinearGradientBrush(ClientRectangle, BackColor, BackGradientColor, (LinearGradientMode)BackGradientMode);
         e.Graphics.FillRectangle(gradientBrush, ClientRectangle);
       }
