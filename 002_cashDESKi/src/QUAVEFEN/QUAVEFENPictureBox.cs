@@ -94,7 +94,7 @@ public class QUAVEFENPictureBox : ScrollableControl, ISupportInitialize
 	{
 		if ( m_Image == null)
 		{
-		    AutoScrollMargin = Size;
+		    AutoScrollMinSize = Size.Empty;
 		    return;
     	}
 		// Sets the auto scroll size so that it correctly follows the new transformation
@@ -164,6 +164,7 @@ public class QUAVEFENPictureBox : ScrollableControl, ISupportInitialize
 				TextureBrush brush = new TextureBrush(m_Image);
 				brush.WrapMode = WrapMode.Tile;
 				grfx.FillRectangle( brush, new RectangleF(0, 0, ClientRectangle.Width, ClientRectangle.Height));
+				brush.Dispose();
 			break;
 
 			// Scale the image to fit the control, keeping its aspect ratio, and center it
@@ -185,6 +186,7 @@ public class QUAVEFENPictureBox : ScrollableControl, ISupportInitialize
 
 		if ( Focused && CanFocus)
 		{
+			grfx.ResetTransform();
 			DrawFocusRectangle(grfx);
 		}
 	}
@@ -245,6 +247,7 @@ public class QUAVEFENPictureBox : ScrollableControl, ISupportInitialize
     	m.Translate(AutoScrollPosition.X / m_Zoom, AutoScrollPosition.Y / Zoom);
     	// Set the matrix and interpolation quality
     	e.Graphics.Transform = m;
+    	m.Dispose();
     	e.Graphics.InterpolationMode = m_InterpolationMode;
 	}
 
