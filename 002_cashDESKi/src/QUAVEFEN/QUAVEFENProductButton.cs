@@ -254,6 +254,7 @@ namespace cashDESKi.QUAVEFEN
 			Size priceSize = g.MeasureString(text, PriceFont).ToSize();
 			textPosX = this.Width - priceSize.Width - 4 - this.Padding.Right;
 			textPosY = this.Height - priceSize.Height - textSize.Height - 5 - this.Padding.Bottom;
+			brush.Dispose();
 			brush = new SolidBrush(this.CaptionForeColor);
 			g.DrawString(text, PriceFont, brush, textPosX, textPosY);
 			brush.Dispose();
