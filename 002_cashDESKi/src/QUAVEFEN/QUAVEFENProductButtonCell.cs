@@ -70,6 +70,7 @@ namespace cashDESKi.QUAVEFEN
 	{
 	    QUAVEFENProductButtonCell c = (QUAVEFENProductButtonCell)base.Clone();
 	    c.VariantCount = this.VariantCount;
+	    c.HappyHour = this.HappyHour;
 	    return c;
 	}
 
