@@ -48,6 +48,8 @@ namespace cashDESKi.QUAVEFEN
         protected override void Paint(Graphics graphics, Rectangle clipBounds, Rectangle cellBounds, int rowIndex, DataGridViewElementStates cellState, object value, object formattedValue, string errorText, DataGridViewCellStyle cellStyle, DataGridViewAdvancedBorderStyle advancedBorderStyle, DataGridViewPaintParts paintParts)
         {
             this.selected = (cellState & DataGridViewElementStates.Selected) == DataGridViewElementStates.Selected;
+            if (this.colorBrush != null)
+                this.colorBrush.Dispose();
             this.colorBrush = new SolidBrush(this.selected ? cellStyle.SelectionForeColor : cellStyle.ForeColor);
             if (this.ParentColumn.BackGradientMode != QUAVEFENGradientMode.None)
             {
@@ -92,6 +94,7 @@ namespace cashDESKi.QUAVEFEN
             Size priceSize = graphics.MeasureString(priceString, cellStyle.Font).ToSize();
             this.rPrice = new Rectangle(cellBounds.Right - 6 - priceSize.Width, cellBounds.Top + cellBounds.Height / 2 - priceSize.Height / 2, priceSize.Width + 3, priceSize.Height);
             graphics.DrawString(priceString, cellStyle.Font, this.colorBrush, this.rPrice);
+            sf.Dispose();
 
             //Paint the VariantName or VariantNo above the Price
             if (CellTag.VariantCount > 1 && !String.IsNullOrEmpty(CellTag.VariantName))
@@ -195,6 +198,7 @@ namespace cashDESKi.QUAVEFEN
                                                                                                 cellBounds.Width - left - rPriceWidth,
                                                                                                 cellBounds.Height - heigth),sf);
             }
+            sf.Dispose();
         }
     }
     #endregion //QUAVEFENProductCell
