@@ -33,6 +33,7 @@ namespace cashDESKi.QUAVEFEN
             set
             {
                 _gradientColor = value;
+                if (gradientBrush != null) gradientBrush.Dispose();
                 gradientBrush = new SolidBrush(value);
             }
         }
