@@ -40,6 +40,8 @@ namespace cashDESKi.QUAVEFEN
 				_gradientColor = value;
 				// Keeps gradientBrush matching the color by building a new SolidBrush on every
 				// assignment.
+				if (gradientBrush != null)
+					gradientBrush.Dispose();
 				gradientBrush = new SolidBrush(value);
 			}
 		}
