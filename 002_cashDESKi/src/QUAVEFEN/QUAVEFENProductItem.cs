@@ -319,7 +319,7 @@ namespace cashDESKi.QUAVEFEN
 		{
 			string str = PriceToString;
 
-			Size size = g.MeasureString(str, CaptionFont).ToSize();
+			Size size = g.MeasureString(str, PriceFont).ToSize();
 			priceH = Height/2 + size.Height/2;
 			int width = Width - 45-18;
 			picEuro.Location = new Point(width, Height/2-8);
@@ -331,7 +331,7 @@ namespace cashDESKi.QUAVEFEN
 				
 			drawFormat.Alignment=StringAlignment.Far;
 			drawFormat.LineAlignment=StringAlignment.Far;
-			g.DrawString(str,CaptionFont,captionColorBrush,new Rectangle(x,1,width-x,priceH),drawFormat);
+			g.DrawString(str,PriceFont,captionColorBrush,new Rectangle(x,1,width-x,priceH),drawFormat);
 			return size.Width;
 				
 		}
