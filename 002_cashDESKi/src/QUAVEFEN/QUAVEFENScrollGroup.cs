@@ -405,6 +405,7 @@ namespace cashDESKi.QUAVEFEN
             set
             {
                 this._scrollShowAlways = value;
+                CheckResize();
                 this.Invalidate();
             }
         }
@@ -665,11 +666,13 @@ namespace cashDESKi.QUAVEFEN
                 Rectangle border = new Rectangle(-1, -1, this.Width, _headerHeight + 1);
                 if (HeaderGradientMode == QUAVEFENGradientMode.None)
                 {
+                    if (_headerBrush != null) _headerBrush.Dispose();
                     _headerBrush = new SolidBrush(HeaderColor);
                     g.FillRectangle(_headerBrush, border);
                 }
                 else
                 {
+                    if (_headerGBrush != null) _headerGBrush.Dispose();
                     _headerGBrush = new System.Drawing.Drawing2D.LinearGradientBrush(border, HeaderColor, HeaderGradientColor, (System.Drawing.Drawing2D.LinearGradientMode)HeaderGradientMode);
                     g.FillRectangle(_headerGBrush, border);
                 }
@@ -694,11 +697,13 @@ namespace cashDESKi.QUAVEFEN
 
                 if (HeaderGradientMode == QUAVEFENGradientMode.None)
                 {
+                    if (_headerBrush != null) _headerBrush.Dispose();
                     _headerBrush = new SolidBrush(HeaderColor);
                     g.FillPath(_headerBrush, regionPath);
                 }
                 else
                 {
+                    if (_headerGBrush != null) _headerGBrush.Dispose();
                     _headerGBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(0, 0, pagewidth, headerheight), HeaderColor, HeaderGradientColor, (System.Drawing.Drawing2D.LinearGradientMode)HeaderGradientMode);
                     g.FillPath(_headerGBrush, regionPath);
                 }
@@ -716,11 +721,13 @@ namespace cashDESKi.QUAVEFEN
                 Rectangle border = new Rectangle(-1, this.Height - _headerHeight - 1, this.Width, _headerHeight + 1);
                 if (BottomGradientMode == QUAVEFENGradientMode.None)
                 {
+                    if (_bottomBrush != null) _bottomBrush.Dispose();
                     _bottomBrush = new SolidBrush(BottomColor);
                     g.FillRectangle(_bottomBrush, border);
                 }
                 else
                 {
+                    if (_bottomGBrush != null) _bottomGBrush.Dispose();
                     _bottomGBrush = new System.Drawing.Drawing2D.LinearGradientBrush(border, BottomColor, BottomGradientColor, (System.Drawing.Drawing2D.LinearGradientMode)BottomGradientMode);
                     g.FillRectangle(_bottomGBrush, border);
                 }
@@ -745,11 +752,13 @@ namespace cashDESKi.QUAVEFEN
 
                 if (BottomGradientMode == QUAVEFENGradientMode.None)
                 {
+                    if (_bottomBrush != null) _bottomBrush.Dispose();
                     _bottomBrush = new SolidBrush(BottomColor);
                     g.FillPath(_bottomBrush, regionPath);
                 }
                 else
                 {
+                    if (_bottomGBrush != null) _bottomGBrush.Dispose();
                     _bottomGBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Rectangle(0, bottomtop, pagewidth, _headerHeight), BottomColor, BottomGradientColor, (System.Drawing.Drawing2D.LinearGradientMode)BottomGradientMode);
                     g.FillPath(_bottomGBrush, regionPath);
                 }
@@ -769,11 +778,13 @@ namespace cashDESKi.QUAVEFEN
                 Rectangle border2 = new Rectangle(i4side - borderWidth, this.Height - _headerHeight + 1, borderWidth, _headerHeight - 4);
                 if (BottomGradientMode2 == QUAVEFENGradientMode.None)
                 {
+                    if (_bottomBrush2 != null) _bottomBrush2.Dispose();
                     _bottomBrush2 = new SolidBrush(BottomColor2);
                     g.FillPath(_bottomBrush2, regionPath2);
                 }
                 else
                 {
+                    if (_bottomGBrush2 != null) _bottomGBrush2.Dispose();
                     _bottomGBrush2 = new System.Drawing.Drawing2D.LinearGradientBrush(border2, BottomColor2, BottomGradientColor2, (System.Drawing.Drawing2D.LinearGradientMode)BottomGradientMode2);
                     g.FillPath(_bottomGBrush2, regionPath2);
                 }
@@ -809,6 +820,7 @@ namespace cashDESKi.QUAVEFEN
             {
                 drawFormat.LineAlignment = StringAlignment.Far;
             }
+            if (_textColorBrush != null) _textColorBrush.Dispose();
             _textColorBrush = new SolidBrush(this.ForeColor);
             g.DrawString(HeaderText, HeaderFont, _textColorBrush, new Rectangle(_hLeft, 3, _hRight - _hLeft, _headerHeight - 5), drawFormat);
         }
@@ -837,6 +849,7 @@ namespace cashDESKi.QUAVEFEN
                 {
                     drawFormat.LineAlignment = StringAlignment.Far;
                 }
+                if (_text2ColorBrush != null) _text2ColorBrush.Dispose();
                 _text2ColorBrush = new SolidBrush(BottomForeColor);
                 g.DrawString(BottomText2, BottomFont, _text2ColorBrush, new Rectangle(_bRight - sText.Width - 2, this.Height - _headerHeight + 3, sText.Width + 2, _headerHeight - 5), drawFormat);
                 bWidth -= sText.Width + 2;
@@ -861,6 +874,7 @@ namespace cashDESKi.QUAVEFEN
                 {
                     drawFormat.LineAlignment = StringAlignment.Far;
                 }
+                if (_text2ColorBrush != null) _text2ColorBrush.Dispose();
                 _text2ColorBrush = new SolidBrush(BottomForeColor);
                 g.DrawString(BottomText, BottomFont, _text2ColorBrush, new Rectangle(_bLeft, this.Height - _headerHeight + 3, bWidth, _headerHeight - 5), drawFormat);
             }
