@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 using System.Drawing.Drawing2D;
+using System.Collections.Generic;
 
 namespace cashDESKi.QUAVEFEN
 {
@@ -66,6 +67,7 @@ namespace cashDESKi.QUAVEFEN
 
         protected Brush borderBrush;
         protected Pen borderPen;
+        private readonly List<Brush> _paintBrushes = new List<Brush>();
         #endregion
         #endregion
         #region Properties
@@ -484,18 +486,28 @@ namespace cashDESKi.QUAVEFEN
             sb.ValueTopCaption = this.ValueTopCaption;
             sb.ValueTop = this.ValueTop;
             sb.ValueTopColor = this.ValueTopColor;
+            sb.ValueTopFont = this.ValueTopFont;
+            sb.ValueTopUseColorByFont = this.ValueTopUseColorByFont;
 
             sb.ValueLeftCaption = this.ValueLeftCaption;
             sb.ValueLeft = this.ValueLeft;
             sb.ValueLeftColor = this.ValueLeftColor;
+            sb.ValueLeftFont = this.ValueLeftFont;
+            sb.ValueLeftUseColorByFont = this.ValueLeftUseColorByFont;
+
+            sb.DifferentBottomColor = this.DifferentBottomColor;
+            sb.ValueDifferentCaption = this.ValueDifferentCaption;
 
             sb.ValueRightCaption = this.ValueRightCaption;
             sb.ValueRight = this.ValueRight;
             sb.ValueRightColor = this.ValueRightColor;
+            sb.ValueRightFont = this.ValueRightFont;
+            sb.ValueRightUseColorByFont = this.ValueRightUseColorByFont;
 
             sb.BackGradientColor = this.BackGradientColor;
             sb.BackGradientMode = this.BackGradientMode;
             sb.OffsetToProgressBar = this.OffsetToProgressBar;
+            sb.Valuta = this.Valuta;
 
             return (object)sb;
         }
@@ -612,6 +624,10 @@ namespace cashDESKi.QUAVEFEN
                 }
             }
 
+            foreach (Brush b in _paintBrushes)
+                b.Dispose();
+            _paintBrushes.Clear();
+
             if (brush != null)
                 brush.Dispose();
         }
@@ -677,6 +693,7 @@ namespace cashDESKi.QUAVEFEN
 
             if (brush != null)
                 brush.Dispose();
+            sf.Dispose();
         }
 
         private int OnPaintValue2(Graphics g, Brush brush, int lastXPos)
@@ -712,6 +729,7 @@ namespace cashDESKi.QUAVEFEN
             #endregion
 
             #region bottom left value paint
+            brush.Dispose();
             if (!ValueLeftUseColorByFont)
             {
                 brush = new SolidBrush(this.ForeColor);
@@ -743,6 +761,8 @@ namespace cashDESKi.QUAVEFEN
                 g.DrawLine(borderPen, drawTextRectBottom.Left + drawTextRectBottom.Width, drawTextRectBottom.Top + drawTextRectBottom.Height + 2, drawTextRectBottom.Left, drawTextRectBottom.Top + drawTextRectBottom.Height + 2);
                 g.DrawString(s1, this.ValueLeftFont, brush, drawTextRectBottom, sf);
 
+                brush.Dispose();
+                sf.Dispose();
                 return drawTextRectBottom.Left + drawTextRectBottom.Width + OffsetToProgressBar + 5;
             }
             else
@@ -753,6 +773,8 @@ namespace cashDESKi.QUAVEFEN
                 g.DrawLine(borderPen, rectLeft.Left + rectLeft.Width, rectLeft.Top + rectLeft.Height, drawTextRectTop.Left, drawTextRectTop.Top + drawTextRectTop.Height + 2);
                 g.DrawLine(borderPen, drawTextRectTop.Left, drawTextRectTop.Top + drawTextRectTop.Height + 2, drawTextRectTop.Left + drawTextRectTop.Width, drawTextRectTop.Top + drawTextRectTop.Height + 2);
                 g.DrawString(s1, this.ValueLeftFont, brush, drawTextRectTop, sf);
+                brush.Dispose();
+                sf.Dispose();
                 return drawTextRectTop.Left + drawTextRectTop.Width + 5;
             }
             #endregion
@@ -787,6 +809,8 @@ namespace cashDESKi.QUAVEFEN
             g.DrawLine(borderPen, rectRight.Left + rectRight.Width, rectRight.Top + rectRight.Height, drawTextRectBottom.Left + drawTextRectBottom.Width, drawTextRectBottom.Top + drawTextRectBottom.Height + 2);
             g.DrawLine(borderPen, drawTextRectBottom.Left + drawTextRectBottom.Width, drawTextRectBottom.Top + drawTextRectBottom.Height + 2, drawTextRectBottom.Left, drawTextRectBottom.Top + drawTextRectBottom.Height + 2);
             g.DrawString(s2, this.ValueRightFont, brush, drawTextRectBottom, sf);
+            brush.Dispose();
+            sf.Dispose();
             return drawTextRectBottom.Left + drawTextRectBottom.Width + OffsetToProgressBar + 5;
             #endregion
         }
@@ -896,6 +920,7 @@ namespace cashDESKi.QUAVEFEN
                     break;
             }
 
+            _paintBrushes.Add(result);
             return result;
         }
         #endregion
