@@ -114,7 +114,7 @@ namespace cashDESKi.QUAVEFEN
                 {
                     e.Graphics.FillRectangle(bb, e.ClipRectangle);
                 }
-                using (var border = new Pen(new SolidBrush(Color.DeepSkyBlue)))
+                using (var border = new Pen(Color.DeepSkyBlue))
                 {
                     e.Graphics.DrawRectangle(border, e.ClipRectangle);
                 }
@@ -125,10 +125,19 @@ namespace cashDESKi.QUAVEFEN
                 {
                     e.Graphics.FillRectangle(bb, e.ClipRectangle);
                 }
-                using (var border = new Pen(new SolidBrush(Color.DeepSkyBlue)))
+                using (var border = new Pen(Color.DeepSkyBlue))
                 {
                     e.Graphics.DrawRectangle(border, e.ClipRectangle);
                 }
+            }
+
+            var captionSize = e.Graphics.MeasureString(TextCaption, TextCaptionFont);
+            using (var captionBrush = new SolidBrush(TextCaptionForeColor))
+            using (var descriptionBrush = new SolidBrush(ForeColor))
+            {
+                e.Graphics.DrawString(TextCaption, TextCaptionFont, captionBrush, ContentRectangle.X, ContentRectangle.Y);
+                e.Graphics.DrawString(TextDescription, Font, descriptionBrush, ContentRectangle.X,
+                                      ContentRectangle.Y + captionSize.Height);
             }
         }
     }
