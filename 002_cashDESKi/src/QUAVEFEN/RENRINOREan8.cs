@@ -211,8 +211,8 @@ namespace cashDESKi.QUAVEFEN
 
         private void OnHorizontalPaint(PaintEventArgs pevent)
         {
-            float drawWidth = pevent.ClipRectangle.Width;
-            float drawHeight = pevent.ClipRectangle.Height;
+            float drawWidth = this.ClientRectangle.Width;
+            float drawHeight = this.ClientRectangle.Height;
 
             float newWidthScale = drawWidth / 85.0f;
             GraphicsState gs = pevent.Graphics.Save();
@@ -225,7 +225,7 @@ namespace cashDESKi.QUAVEFEN
             string totalCode = this.FullEAN;
             if (!this.useFullEAN)
             {
-                totalCode = String.Format("{0}{1}{2}", this.CountryCode, this.ProductCode, this.ChecksumDigit);
+                totalCode = String.Format("{0}{1}{2}", this.CountryCode, this.ProductCode.PadLeft(7 - this.CountryCode.Length, '0'), this.ChecksumDigit);
             }
             String firstPart = ConvertToDigitPatterns((totalCode.Substring(0, 4)), oddLeft);
             String bcString = String.Format("{0}{1}{2}{3}{4}{1}{0}",
@@ -260,12 +260,13 @@ namespace cashDESKi.QUAVEFEN
             }
 
             pevent.Graphics.Restore(gs);
+            blackBrush.Dispose();
         }
 
         private void OnVerticalPaint(PaintEventArgs pevent)
         {
-            float drawWidth = pevent.ClipRectangle.Width;
-            float drawHeight = pevent.ClipRectangle.Height;
+            float drawWidth = this.ClientRectangle.Width;
+            float drawHeight = this.ClientRectangle.Height;
 
             float newWidthScale = drawHeight / 85.0f;
             GraphicsState gs = pevent.Graphics.Save();
@@ -278,7 +279,7 @@ namespace cashDESKi.QUAVEFEN
             string totalCode = this.FullEAN;
             if (!this.useFullEAN)
             {
-                totalCode = String.Format("{0}{1}{2}", this.CountryCode, this.ProductCode, this.ChecksumDigit);
+                totalCode = String.Format("{0}{1}{2}", this.CountryCode, this.ProductCode.PadLeft(7 - this.CountryCode.Length, '0'), this.ChecksumDigit);
             }
             String firstPart = ConvertToDigitPatterns((totalCode.Substring(0, 4)), oddLeft);
             String bcString = String.Format("{0}{1}{2}{3}{4}{1}{0}",
@@ -310,9 +311,11 @@ namespace cashDESKi.QUAVEFEN
                 pevent.Graphics.DrawString(totalCode.Substring(0, 4), this.Font, blackBrush, 0, barcodeCurrentXPosition, sf);
                 barcodeCurrentXPosition = (73 * newWidthScale) - pevent.Graphics.MeasureString(totalCode.Substring(4), this.Font).Width;
                 pevent.Graphics.DrawString(totalCode.Substring(4), this.Font, blackBrush, 0, barcodeCurrentXPosition, sf);
+                sf.Dispose();
             }
 
             pevent.Graphics.Restore(gs);
+            blackBrush.Dispose();
         }
         #endregion //Overrides
 
@@ -331,7 +334,7 @@ namespace cashDESKi.QUAVEFEN
 
         public void CalculateChecksumDigit()
         {
-            string sEancode = this.CountryCode + this.ProductCode;
+            string sEancode = this.CountryCode + this.ProductCode.PadLeft(7 - this.CountryCode.Length, '0');
             int nTotalEven = 0;
             int checksumDigit = 0;
             for (int i = 0; i < 7; i++)
