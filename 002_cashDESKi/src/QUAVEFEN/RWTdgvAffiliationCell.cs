@@ -167,6 +167,7 @@ namespace cashDESKi.QUAVEFEN
                 }
  
             }
+            format.Dispose();
         }
         #endregion
     }
