@@ -79,7 +79,8 @@ namespace cashDESKi.Server
 				AddToLog( string.Format( "exec:>{0} {1}", CheckPWD( fileName ), CheckPWD( arg ) ) );
 			}
 
-			System.Diagnostics.Process p = new System.Diagnostics.Process();
+			using ( System.Diagnostics.Process p = new System.Diagnostics.Process() )
+			{
 			p.StartInfo.WindowStyle = System.Diagnostics.ProcessWindowStyle.Hidden;
 			p.StartInfo.FileName = fileName;
 			p.StartInfo.Arguments = arg;
@@ -101,6 +102,7 @@ namespace cashDESKi.Server
 				s = p.StandardOutput.ReadLine();
 			}
 			p.WaitForExit();
+			}
 
 			return RetVal;
 		}
@@ -146,7 +148,10 @@ namespace cashDESKi.Server
 			AddToLog( "Speicherplatz für die neue Datenbank wird geprüft..." );
 			
 			AddToLog( String.Format( "DB {0} wird neu angelegt...", dbname ) );
-			ExecuteCommand( binPath + @"\dbmcli.exe", String.Format( "db_create -a {0} {1},{2}", dbname, user, pwd ) );
+			if ( !ExecuteCommand( binPath + @"\dbmcli.exe", String.Format( "db_create -a {0} {1},{2}", dbname, user, pwd ) ) )
+			{
+				throw new CashDeskException( 100000 );
+			}
 
 			// prepare database creation
 			String configfile = datadir + @"\" + DBCONFIG;
@@ -174,7 +179,10 @@ namespace cashDESKi.Server
 
 				// create new database
 				AddToLog( "Datenbank - Einstellungen werden gesetzt..." );
-				ExecuteCommand( binPath + @"\dbmcli.exe", String.Format( "-d {0} -u {1},{2} -i \"{3}\"", dbname, user, pwd, configfile ) );
+				if ( !ExecuteCommand( binPath + @"\dbmcli.exe", String.Format( "-d {0} -u {1},{2} -i \"{3}\"", dbname, user, pwd, configfile ) ) )
+				{
+					throw new CashDeskException( 100000 );
+				}
 			}
 			finally
 			{
