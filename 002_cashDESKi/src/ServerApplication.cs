@@ -110,7 +110,10 @@ namespace cashDESKi
                     if (args.Length > 3 && args[2].ToLower().Equals(@"/save"))
                     {
                         LogMgr.Debug(args[2] + " " + args[3], true);
-                        SaveOfflineBackup = args[3].Substring(2, args[3].Length - 3); ;
+                        string savePath = args[3].Length > 0 ? args[3].Substring(1) : args[3];
+                        if (savePath.Length > 1 && savePath[0] == '\"' && savePath[savePath.Length - 1] == '\"')
+                            savePath = savePath.Substring(1, savePath.Length - 2);
+                        SaveOfflineBackup = savePath;
                     }
                     LogMgr.Debug(string.Format("offline:{0}", NewOfflineBackup), true);
                     LogMgr.Debug(string.Format("save:{0}", SaveOfflineBackup), true);
