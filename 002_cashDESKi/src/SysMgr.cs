@@ -203,7 +203,7 @@ namespace cashDESKi
                 {
                     if (ser.Status != ServiceControllerStatus.Running)
                     {
-                        LogMgr.Debug(String.Concat("Starte..." + arg.ToString()));
+                        LogMgr.Debug(String.Concat("Starte...", String.Join(" ", arg)));
                         ser.Start(arg);
                         ser.WaitForStatus(ServiceControllerStatus.Running, TimeSpan.FromSeconds(10));
                     }
