@@ -13,10 +13,16 @@ namespace ADODB
 {
 	public enum CommandTypeEnum { adCmdText = 1 }
 	public enum ExecuteOptionEnum { adOptionUnspecified = -1 }
+	public enum ObjectStateEnum { adStateClosed = 0, adStateOpen = 1 }
 
 	public class Connection
 	{
 		internal OdbcConnection Odbc { get; private set; }
+
+		public int State
+		{
+			get { return (int)(Odbc != null && Odbc.State == System.Data.ConnectionState.Open ? ObjectStateEnum.adStateOpen : ObjectStateEnum.adStateClosed); }
+		}
 
 		public void Open(string ConnectionString, string UserID, string Password, int Options)
 		{

@@ -84,6 +84,7 @@ namespace cashDESKi.db
 			catch (Exception ex)
 			{
 				LogMgr.Error("Datenbank kann nicht aktualisiert werden.", ex);
+				throw;
 			}
 		}
 
@@ -93,7 +94,7 @@ namespace cashDESKi.db
 			{
 				if (!IsConnected)
 					Connect();
-				var reader = QuerySQL("SELECT * FROM tSettings where cKey='dbversion'");
+				using (var reader = QuerySQL("SELECT * FROM tSettings where cKey='dbversion'"))
 				if (reader.HasRows && reader.Read())
 					return Convert.ToInt32(reader["cValue"].ToString());
 			}
@@ -121,7 +122,7 @@ namespace cashDESKi.db
 		{
 			try
 			{
-				var reader = QuerySQL(string.Format("SELECT * FROM tSettings WHERE cKey='{0}'", "valuta"));
+				using (var reader = QuerySQL(string.Format("SELECT * FROM tSettings WHERE cKey='{0}'", "valuta")))
 				if (reader.HasRows && reader.Read())
 				{
 					var value = reader["cValue"].ToString();
@@ -259,12 +260,13 @@ namespace cashDESKi.db
 				LogMgr.Debug(typeof(CDArchiveDB).Name + ".Update()", true);
 
 				var cat = new CatalogClass();
+				ADODB.Connection cn = null;
 				try
 				{
 					var connStr = "Provider=Microsoft.Jet.OLEDB.4.0;Jet OLEDB:Database Password=" + _sp +
 									";Data Source=" + DBFile + "; Jet OLEDB:Engine Type=5;";
 
-					ADODB.Connection cn = new ADODB.ConnectionClass();
+					cn = new ADODB.ConnectionClass();
 					cn.Open(connStr, "", "", 0);
 					cat.ActiveConnection = cn;
 
@@ -280,6 +282,8 @@ namespace cashDESKi.db
 				}
 				finally
 				{
+					if (cn != null && (cn.State & (int)ADODB.ObjectStateEnum.adStateOpen) != 0)
+						cn.Close();
 					cat = null;
 				}
 			}
@@ -295,7 +299,11 @@ namespace cashDESKi.db
 				if (Directory.Exists(PathData))
 				{
 					try { Directory.Delete(PathData, true); }
-					catch { }
+					catch (Exception ex)
+					{
+						LogMgr.Error("Datenbank kann nicht gelöscht werden.", ex);
+						return;
+					}
 				}
 				LogMgr.Info("Datenbank nicht mehr vorhanden.");
 			}
