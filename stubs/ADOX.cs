@@ -68,6 +68,9 @@ namespace ADODB
 	{
 		public Fields Fields { get; private set; }
 		internal Recordset() { Fields = new Fields(); }
+
+		/// <summary>Drops the row it holds.</summary>
+		public void Close() { Fields.List.Clear(); }
 	}
 
 	public class Command

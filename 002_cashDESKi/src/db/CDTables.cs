@@ -220,6 +220,7 @@ namespace cashDESKi.db
 			{
 				admin = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 			}
+			rs.Close();
 
 			com.CommandText =
 				"INSERT INTO tUserGroup (cName, cDesc, cFlag) VALUES " + 
@@ -236,6 +237,7 @@ namespace cashDESKi.db
 			{
 				worker = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 			}
+			rs.Close();
 
 			com.CommandText =
 				"INSERT INTO tUserGroup (cName, cDesc, cFlag) VALUES " + 
@@ -252,6 +254,7 @@ namespace cashDESKi.db
 			{
 				pay = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 			}
+			rs.Close();
 
 
 			tbl = new ADOX.Table();
@@ -295,6 +298,7 @@ namespace cashDESKi.db
 				{
 					tFunction = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 				}
+				rs.Close();
 				// Login
 				com.CommandText = "INSERT INTO tRelRights (cID_tUserGroup, cID_tFunction) VALUES "+
 					string.Format("('{0}','{1}')", admin, tFunction);
@@ -348,6 +352,7 @@ namespace cashDESKi.db
 				{
 					tFunction = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 				}
+				rs.Close();
 				// admin
 				com.CommandText = "INSERT INTO tRelRights (cID_tUserGroup, cID_tFunction) VALUES "+
 					string.Format("('{0}','{1}')", admin, tFunction);
@@ -383,6 +388,7 @@ namespace cashDESKi.db
 				{
 					tFunction = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 				}
+				rs.Close();
 				// admin1
 				com.CommandText = "INSERT INTO tRelRights (cID_tUserGroup, cID_tFunction) VALUES "+
 					string.Format("('{0}','{1}')", admin, tFunction);
@@ -497,6 +503,7 @@ namespace cashDESKi.db
 			{
 				person_id = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 			}
+			rs.Close();
 
 			tbl = new ADOX.Table();
 			tbl.Name = "tEmployee";
@@ -555,6 +562,7 @@ namespace cashDESKi.db
 			{
 				comp_id = Convert.ToInt32((rs.Fields[0].Value.ToString()));
 			}
+			rs.Close();
 
 			tbl = new ADOX.Table();
 			tbl.Name = "tRelEmpComp";
