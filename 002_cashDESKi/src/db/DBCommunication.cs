@@ -34,7 +34,15 @@ namespace cashDESKi.db
 		{
 			if (Connection != null) Disconnect();
 			Connection = new OdbcConnection(connStr);
-			Connection.Open();
+			try
+			{
+				Connection.Open();
+			}
+			catch
+			{
+				Disconnect();
+				throw;
+			}
 		}
 
 		public void Disconnect()
@@ -54,8 +62,8 @@ namespace cashDESKi.db
 		protected void RunSQLCommand(string commandText)
 		{
 			LogMgr.Debug(string.Format("run sql command:>{0}", commandText), true);
-			var cmd = new OdbcCommand(commandText, Connection);
-			cmd.ExecuteNonQuery();
+			using (var cmd = new OdbcCommand(commandText, Connection))
+				cmd.ExecuteNonQuery();
 		}
 
 		protected OdbcDataReader RunSQLQuery(string selectQuery)
