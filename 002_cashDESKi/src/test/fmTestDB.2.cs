@@ -191,7 +191,7 @@ namespace cashDESKi.test
             SetDefaultProduct(pgSub2, "Paniertes Schnitzel", "vom Schwein mit Pommes, Reis, Tsatziki und Salat", 9.50f, 1, units1.Dbid, tax.Dbid);
 
             pgSub2 = (IProductGroup)pg.GetProductGroupList().CreateElement(App.GUID);
-            pgSub2.SetName(App.GUID, "Pfannengerichte");
+            pgSub2.SetName(App.GUID, "Grillteller");
             pgSub2.SetImageData(App.GUID, FileUtils.imageToByteArray(ilOlympia.Images[iImage++]));
             SetDefaultProduct(pgSub2, "Korfu Teller", "Souzoukia, Gyros, Lammkotelett", 10.90f, 1, units1.Dbid, tax.Dbid);
             SetDefaultProduct(pgSub2, "Rhodos Teller", "Souvlaki, Gyros, Steak", 11.50f, 1, units1.Dbid, tax.Dbid);
