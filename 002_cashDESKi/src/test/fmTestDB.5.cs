@@ -167,6 +167,11 @@ namespace cashDESKi.test
                 SetDefaultProduct(pg, "Ahlam", "Honigmelone", 8.0f, 1, stk.Dbid, taxH.Dbid, ilShishaProduct.Images[imgProduct++]);
                 SetDefaultProduct(pg, "Amira", "Kirsche", 8.0f, 1, stk.Dbid, taxH.Dbid, ilShishaProduct.Images[imgProduct++]);
             }
+            else
+            {
+                imgGroup++;
+                imgProduct += 9;
+            }
 
             pg = (IProductGroup)App.GetObjectMgr().GetProductGroupMainList().CreateElement(App.GUID);
             pg.SetName(App.GUID, "Sonstiges");
@@ -176,6 +181,10 @@ namespace cashDESKi.test
             if (!ProductOnly)
             {
                 SetDefaultProduct(pg, "Shisha", "Jede Shisha", 6.5f, 1, stk.Dbid, taxH.Dbid, ilShishaProduct.Images[imgProduct++]);
+            }
+            else
+            {
+                imgProduct++;
             }
             SetDefaultProduct(pg, "Freigetränk", "nach Wahl", 0.0f, 1, p.Dbid, taxH.Dbid, ilShishaProduct.Images[imgProduct++]);
 
