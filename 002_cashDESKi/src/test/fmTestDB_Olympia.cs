@@ -197,8 +197,8 @@ namespace cashDESKi.test {
 			subcat.SetImageData(App.GUID,FileUtils.imageToByteArray(ilOlympiaNew.Images[cnt++]));
 			prod=SetDefaultProduct(subcat,"Combinazione di Pasta","Verschiedene Nudelsorten",9.00F,1,unitsP.Dbid,mwst.Dbid);	prod.SetFlag(App.GUID,prod.Flag|4096);	// uePreis=true
 			prod=SetDefaultProduct(subcat,"Cannelloni","Mit Hackfleisch",8.00F,1,unitsP.Dbid,mwst.Dbid);	prod.SetFlag(App.GUID,prod.Flag|4096);	// uePreis=true
-			prod=SetDefaultProduct(subcat,"Cannelloni Ricotta e Spinaci","8",9.00F,1,unitsP.Dbid,mwst.Dbid);	prod.SetFlag(App.GUID,prod.Flag|4096);	// uePreis=true
-			prod=SetDefaultProduct(subcat,"Lasagne al Ragù","8.5",9.00F,1,unitsP.Dbid,mwst.Dbid);	prod.SetFlag(App.GUID,prod.Flag|4096);	// uePreis=true
+			prod=SetDefaultProduct(subcat,"Cannelloni Ricotta e Spinaci","",9.00F,1,unitsP.Dbid,mwst.Dbid);	prod.SetFlag(App.GUID,prod.Flag|4096);	// uePreis=true
+			prod=SetDefaultProduct(subcat,"Lasagne al Ragù","",9.00F,1,unitsP.Dbid,mwst.Dbid);	prod.SetFlag(App.GUID,prod.Flag|4096);	// uePreis=true
 
 			// Pizzen
 			cat=(IProductGroup)App.GetObjectMgr().GetProductGroupMainList().CreateElement(App.GUID);
