@@ -451,6 +451,7 @@ namespace cashDESKInfo
             fmLogoutDlg dlg = new fmLogoutDlg();
 
             DialogResult result = dlg.ShowDialog();
+            dlg.Dispose();
             if(result == DialogResult.OK)
             {
                 System.Environment.Exit(0);
