@@ -1609,6 +1609,7 @@ namespace cashDESKlan
 			rc.Add('w');
 			rc.Add('x');
 			rc.Add('y');
+			rc.Add('z');
 			rc.Add(' ');
 
 			return rc.ToArray();
