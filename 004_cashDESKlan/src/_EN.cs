@@ -385,9 +385,9 @@
 
                 case 164: return "Add special";
                 case 165: return "Sales slips of session {0:dd.MM.yyyy HH:mm:ss}";
-                case 166: return "Add reduction";
-                case 167: return "Reductions and vouchers";
-                case 168: return "Rabatte und Gutscheine";
+                case 166: return "Message";
+                case 167: return "Add reduction";
+                case 168: return "Reductions and vouchers";
 
                 case 169: return "Repayment";
                 case 170: return "Cancel";
