@@ -159,12 +159,12 @@ namespace cashDESKServer
 
                             bon.LockObj(clientID);  // SaveToArchive writes only what the client holds
                             bon.SaveToArchive(clientID, GetArchiveInstance(signed, true));
+                            bon.SetDeleted(clientID);
                         }
                         catch (Exception e)
                         {
-                            LogMgr.Error("Bon " + Dbid + " konnte nicht archiviert werden.", e);
+                            LogMgr.Error("Bon " + ((IBon)bon).RNR + " konnte nicht archiviert werden.", e);
                         }
-                        bon.SetDeleted(clientID);
                     }
                 }
             }
