@@ -233,6 +233,7 @@ namespace cashDESKServer
 
 		protected override void Write()
 		{
+			GetPerson();
 			if (ID_Person == 0 && _person != null)
 			{
 				try
@@ -242,6 +243,7 @@ namespace cashDESKServer
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 				ID_Person = _person.Dbid;
 			}
@@ -253,6 +255,7 @@ namespace cashDESKServer
 				throw err;
 			}
 
+			GetJanitor();
 			if (ID_Janitor == 0 && _janitor != null)
 			{
 				try
@@ -262,6 +265,7 @@ namespace cashDESKServer
 				}
 				catch (Exception)
 				{
+					throw;
 				}
 				ID_Janitor = _janitor.Dbid;
 			}
@@ -396,10 +400,8 @@ namespace cashDESKServer
 			do
 			{
 				IBonList bList = ((Application)App).GetObjectMgr().GetArchiveBonList(searchDt, 0);
-				if (bList == null)
-					break;
-
-				init = bList.GetReportData(type, filter, searchDt, end, obj, init);
+				if (bList != null)
+					init = bList.GetReportData(type, filter, searchDt, end, obj, init);
 				searchDt = searchDt.AddMonths(1);
 				TimeSpan ts = searchDt.Subtract(end);
 				if (ts.TotalMilliseconds >= 0)
