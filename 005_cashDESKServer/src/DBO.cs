@@ -483,8 +483,14 @@ namespace cashDESKServer
                     Changed = false;
                 }
                 this.ignoreGuid = true;
-                UnlockObj(inactiveClient);
-                this.ignoreGuid = false;
+                try
+                {
+                    UnlockObj(inactiveClient);
+                }
+                finally
+                {
+                    this.ignoreGuid = false;
+                }
             }
             catch (Exception)
             {
