@@ -69,7 +69,7 @@ namespace cashDESKServer
                     return;
                 }
 
-                string[] fileNames = Directory.GetFiles(savePath, "*." + CDAccessDB.DB_SAVE_FILE_EX, SearchOption.AllDirectories);
+                string[] fileNames = Directory.GetFiles(savePath, "*." + CDAccessDB.DB_SAVE_FILE_EX, SearchOption.TopDirectoryOnly);
 
                 foreach (string fileName in fileNames)
                 {
