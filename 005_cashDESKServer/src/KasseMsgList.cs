@@ -88,6 +88,7 @@ namespace cashDESKServer
                 ICashStationMsg firstMsg = this[0] as ICashStationMsg;
                 ICashStationMsg lastMsg = this[Count - 1] as ICashStationMsg;
                 if (firstMsg.CreateDateTime.Month == lastMsg.CreateDateTime.Month &&
+                    firstMsg.CreateDateTime.Day == lastMsg.CreateDateTime.Day &&
                     firstMsg.CreateDateTime.Year == lastMsg.CreateDateTime.Year)
                 {
                     List<IArchive> archives = new List<IArchive>();
@@ -95,7 +96,7 @@ namespace cashDESKServer
                     {
                         archives.Add(this[i] as ICashStationMsg);
                     }
-                    ExportObj eo = new ExportObj(ICashStationMsgConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.DAY, archives.ToArray(), null, DateTime.Now);
+                    ExportObj eo = new ExportObj(ICashStationMsgConst.ARCHIV_POSTFIX, IArchiveConst.FILE_TYPE.DAY, archives.ToArray(), null, firstMsg.CreateDateTime);
                     eo.DataExport();
                 }
                 else
@@ -161,6 +162,7 @@ namespace cashDESKServer
                     catch (Exception e)
                     {
                         LogMgr.Error("Kassenmeldung " + msg.Dbid + " konnte nicht archiviert werden.", e);
+                        continue;
                     }
                     msg.SetDeleted(clientID);
                 }
