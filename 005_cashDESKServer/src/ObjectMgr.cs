@@ -55,6 +55,7 @@ namespace cashDESKServer
             ResetFilialeList();
             ResetSignatureList();
             ResetProductGroupMainList();
+            ResetNewProductGroupList();
             ResetTaxList();
             ResetPriceChangeList();
             ResetUnitsList();
