@@ -115,7 +115,7 @@ namespace cashDESKServer
         /// </summary>
         /// <returns></returns>
         public IProduct LoadLinkProduct() {
-            if (product == null && ProductID != 0)
+            if (product == null && LinkProductID != 0)
             {
                 // produkt ist noch nicht geladen, suche jetzt in der Produktgruppe
                 IProductGroup pg = App.GetObjectMgr().GetProductGroupMainList().SearchProductGroup(LinkProductGroupID);
