@@ -168,6 +168,9 @@ namespace cashDESKServer
                 }
                 catch
                 {
+                    CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "image file"));
+                    LogMgr.Error("Daten können nicht gespeichert werden.", e);
+                    throw e;
                 }
             }
         }
