@@ -149,7 +149,7 @@ namespace cashDESKServer
                     }
                     ExportObj exp = new ExportObj(IReservationConst.ARCHIV_POSTFIX,
                         IArchiveConst.FILE_TYPE.MONTH,
-                        archivList.ToArray(), null, DateTime.Now);
+                        archivList.ToArray(), null, first.ReserveBegin);
                     exp.DataExport();
                 }
                 else
