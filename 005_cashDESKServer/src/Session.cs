@@ -267,8 +267,8 @@ namespace cashDESKServer
         EmployeeID = Convert.ToInt32(import[2]);
         CreateTime = Convert.ToDateTime(import[3]);
         ClosedTime = Convert.ToDateTime(import[4]);
-        ChangeMoney = (float)Convert.ToDecimal(import[5]);
-        Credit = (float)Convert.ToDecimal(import[6]);
+        ChangeMoney = (float)Convert.ToDecimal(import[5], CultureInfo.CreateSpecificCulture("en-US"));
+        Credit = (float)Convert.ToDecimal(import[6], CultureInfo.CreateSpecificCulture("en-US"));
         Flag = Convert.ToInt32(import[7]);
       }
     }
