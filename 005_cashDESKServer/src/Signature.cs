@@ -71,7 +71,10 @@ namespace cashDESKServer
 
 					File.WriteAllBytes(ImageFileName, imageData);
 				}
-				catch { }
+				catch
+				{
+					throw;
+				}
 			}
 		}
 
