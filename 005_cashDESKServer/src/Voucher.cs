@@ -129,6 +129,13 @@ namespace cashDESKServer
                         )
                         );
                 }
+            }
+            catch
+            {
+                throw;
+            }
+            try
+            {
 
                 App.GetObjectMgr().GetCustomerList().ResetVoucherByAll();
             }
