@@ -219,7 +219,7 @@ namespace cashDESKServer
         {
             LogMgr.Info("Benutzer wird abgemeldet...");
 
-            lock (this)
+            lock (clients)
             {
                 foreach (RegistredClient client in clients)
                 {
@@ -255,7 +255,7 @@ namespace cashDESKServer
 
         public IProgramUser GetLoggedUser(Guid clientID)
         {
-            lock (this)
+            lock (clients)
             {
                 foreach (RegistredClient client in clients)
                 {
@@ -332,7 +332,7 @@ namespace cashDESKServer
 
         internal void UnlockInactiveClient(RegistredClient inactiveClient)
         {
-            lock (this)
+            lock (clients)
             {
                 if (inactiveClient != null)
                 {
@@ -361,7 +361,7 @@ namespace cashDESKServer
 
         internal void UnlockAllClient()
         {
-            lock (this)
+            lock (clients)
             {
                 LogMgr.Debug("Alle Clients werden ausgeloggt und die Objekte resetet...");
                 for (int i = clients.Count - 1; i >= 0; i--)
@@ -397,7 +397,7 @@ namespace cashDESKServer
                 timeout--;
             }
 
-            lock (this)
+            lock (clients)
             {
                 for (int i = clients.Count - 1; i >= 0; i--)
                 {
