@@ -156,6 +156,7 @@ namespace brameTix
             {
                 this.App.ShowFunctionNotAllowed(10209);
                 base.Close();
+                return;
             }
             try
             {

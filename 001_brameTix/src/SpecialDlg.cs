@@ -119,6 +119,7 @@ namespace brameTix
             {
                 App.ShowFunctionNotAllowed(10209);
                 this.Close();
+                return;
             }
             // Daten laden
             try

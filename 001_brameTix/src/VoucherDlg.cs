@@ -60,6 +60,7 @@ namespace brameTix
       {
         App.ShowFunctionNotAllowed(10209);
         Close();
+        return;
       }
 
       try

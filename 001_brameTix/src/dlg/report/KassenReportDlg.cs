@@ -63,6 +63,7 @@ namespace brameTix.dlg.report
 			if (!App.User.IsFunctionAllowed(10301)) {
 				App.ShowFunctionNotAllowed(10301);
 				this.Close();
+				return;
 			}
 		
 			LoadData();

@@ -446,6 +446,7 @@ namespace brameTix.dlg.report
                 // if in reporting function / person not allowed
                 App.ShowFunctionNotAllowed(10301);
                 this.Close();
+                return;
             }
             try
             {

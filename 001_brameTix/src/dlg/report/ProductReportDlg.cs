@@ -878,6 +878,7 @@ namespace brameTix.dlg.report
 			{
 				App.ShowFunctionNotAllowed( 10301 );
 				this.Close();
+				return;
 			}
 
 			try

@@ -79,6 +79,7 @@ namespace brameTix.dlg.report
 				// Zugriff wird verweigert
 				App.ShowFunctionNotAllowed(10301);
 				this.Close();
+				return;
 			}
 
 			// Daten laden
