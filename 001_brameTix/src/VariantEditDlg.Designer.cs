@@ -207,6 +207,7 @@ namespace brameTix
 			this.txtSalePrice.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
 			this.txtSalePrice.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.txtPrice_KeyPress);
 			this.txtSalePrice.KeyUp += new System.Windows.Forms.KeyEventHandler(this.txt_KeyUp);
+			this.txtSalePrice.Leave += new System.EventHandler(this.txtPrice_Leave);
 			// 
 			// labSalePrice
 			// 
