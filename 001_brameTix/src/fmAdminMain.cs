@@ -1216,6 +1216,7 @@ namespace brameTix
             // out and asks for a new login, and any other result just returns focus to this
             // window.
             DialogResult res = dlgLogout.ShowDialog();
+            dlgLogout.Dispose();
             if (res == DialogResult.OK)
             {
                 Focus();
