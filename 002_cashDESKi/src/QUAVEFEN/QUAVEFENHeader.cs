@@ -260,10 +260,12 @@ namespace cashDESKi.QUAVEFEN
 			//Textfarbe neu einstellen, wenn Color nicht übereinstimmt.
 			if(!Enabled)
 			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(Color.FromKnownColor(KnownColor.GrayText));
 			}
 			else if(captionColorBrush.Color!=CaptionForeColor)
 			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(CaptionForeColor);
 			}
 			
@@ -297,6 +299,7 @@ namespace cashDESKi.QUAVEFEN
 				posX += DescriptionSpace;
 				if(descColorBrush.Color!=ForeColor)
 				{
+					descColorBrush.Dispose();
 					descColorBrush = new SolidBrush(ForeColor);
 				}
 				drawFormat.LineAlignment=StringAlignment.Near;
@@ -323,6 +326,7 @@ namespace cashDESKi.QUAVEFEN
 			//Textfarbe neu einstellen, wenn Color nicht übereinstimmt.
 			if(captionColorBrush.Color!=CaptionForeColor)
 			{
+				captionColorBrush.Dispose();
 				captionColorBrush = new SolidBrush(CaptionForeColor);
 			}
 
@@ -354,6 +358,7 @@ namespace cashDESKi.QUAVEFEN
 				posY += 3;
 				if(descColorBrush.Color!=ForeColor)
 				{
+					descColorBrush.Dispose();
 					descColorBrush = new SolidBrush(ForeColor);
 				}
 				drawFormat.LineAlignment=StringAlignment.Near;
