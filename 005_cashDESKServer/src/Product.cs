@@ -136,7 +136,12 @@ namespace cashDESKServer
                     }
                     File.WriteAllBytes(ImageFileName, imageData);
                 }
-                catch { }
+                catch
+                {
+                    CashDeskException cde = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "image file"));
+                    LogMgr.Error("Daten können nicht gespeichert werden.", cde);
+                    throw cde;
+                }
             }
 		}
         protected override void Delete()

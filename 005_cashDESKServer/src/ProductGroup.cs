@@ -3,6 +3,7 @@ using System.Data.Odbc;
 using System.IO;
 
 using cashDESKi;
+using cashDESKlan;
 
 namespace cashDESKServer
 {
@@ -117,7 +118,12 @@ namespace cashDESKServer
                     if(!Directory.Exists(dir)) Directory.CreateDirectory(dir);
                     File.WriteAllBytes(ImageFileName, _imageData);
                 }
-                catch { }
+                catch
+                {
+                    CashDeskException e = new CashDeskException(EXC.RC_INVALID_PARAMETER, LanMgr.ErrorMessage(EXC.RC_INVALID_PARAMETER, "image file"));
+                    LogMgr.Error("Daten können nicht gespeichert werden.", e);
+                    throw e;
+                }
             }
         }
 
