@@ -92,7 +92,7 @@ namespace cashDESKServer
 												  IArchiveConst.FILE_TYPE.MONTH,
 												  list.ToArray(),
 												  null,
-												  DateTime.Now);
+												  first.Start);
 					exp.DataExport();
 				}
 				else

@@ -95,7 +95,7 @@ namespace cashDESKServer
                         archives.Add((IMessage)this[i]);
                     }
                     ExportObj expObj = new ExportObj(IMessageConst.MSG_POSTFIX,
-                        IArchiveConst.FILE_TYPE.MONTH, archives.ToArray(), null, DateTime.Now);
+                        IArchiveConst.FILE_TYPE.MONTH, archives.ToArray(), null, first.CreateDate);
                     expObj.DataExport();
                 }
                 else
