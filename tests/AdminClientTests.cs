@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Runtime.Remoting.Channels;
 using System.Runtime.Remoting.Channels.Http;
@@ -89,7 +90,15 @@ namespace cashDESK.Tests
         public string DatabasePage(string newPath)
         {
             using (S_Database dlg = new S_Database())
+            using (var closer = new Timer { Interval = 100 })
             {
+                // an error box, as a user does
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                        f.Close();
+                };
+                closer.Start();
                 dlg.Show();
                 System.Windows.Forms.Application.DoEvents();
                 TextBox txtPath = Field<TextBox>(dlg, "txtPath");
@@ -154,6 +163,32 @@ namespace cashDESK.Tests
             WithClient(client => client.DatabasePage(path));
 
             WithClient(client => Assert.Equal(path, client.DatabasePage(null)));
+
+            // a saved folder that can't be made (its drive is gone): the page still shows the stored flags, so OK keeps them
+            IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
+            ISettingsList settings = objMgr.GetSettingsList();
+            bool autoSave = settings.GetBoolValue("save.autoflag", true);
+            int delete = settings.GetIntValue("save.deleteflag", 0);
+            settings.SetValue(guid, "save.path", "/proc/cashDESK/Backup", true);
+            settings.SetBoolValue(guid, "save.autoflag", false, true);
+            settings.SetIntValue(guid, "save.deleteflag", 1, true);
+            ((IDBO)settings).Save(guid);
+            try
+            {
+                WithClient(client => client.DatabasePage("/proc/cashDESK/Backup"));
+                objMgr.ResetSettingsList();
+                Assert.False(objMgr.GetSettingsList().GetBoolValue("save.autoflag", true));
+                Assert.Equal(1, objMgr.GetSettingsList().GetIntValue("save.deleteflag", 0));
+            }
+            finally
+            {
+                settings = objMgr.GetSettingsList();
+                settings.SetValue(guid, "save.path", path, true);
+                settings.SetBoolValue(guid, "save.autoflag", autoSave, true);
+                settings.SetIntValue(guid, "save.deleteflag", delete, true);
+                ((IDBO)settings).Save(guid);
+            }
         }
     }
 }

@@ -301,6 +301,34 @@ namespace cashDESK.Tests
         }
 
         /// <summary>
+        /// The product's first variant in VariantEditDlg with its number field emptied, then OK: whether the dialog
+        /// stays open, the refusal told in a message box (closed as a user does).
+        /// </summary>
+        public bool VariantWithoutNumberIsRefused(string name)
+        {
+            IProduct product = app.GetObjectMgr().GetProductGroupMainList().SearchProductByName(name);
+            using (var dlg = new VariantEditDlg(product, product.GetFirstVariant(), name))
+            using (var closer = new Timer { Interval = 100 })
+            {
+                closer.Tick += (s, e) =>
+                {
+                    foreach (Form f in System.Windows.Forms.Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToArray())
+                        f.Close();
+                };
+                closer.Start();
+                dlg.Show();
+                System.Windows.Forms.Application.DoEvents();
+                Field<TextBox>(dlg, "txtNo").Text = "";
+                dlg.DataChanged = true;
+                Field<Button>(dlg, "bnOk").PerformClick();
+                bool open = dlg.Visible;
+                dlg.DataChanged = false;
+                dlg.Close();
+                return open;
+            }
+        }
+
+        /// <summary>
         /// ChangePriceDlg: a price change for today made for a product (new price of its variant), saved by
         /// OK; then the server's day change (ChangeCheck) runs. Returns the variant's price before and after.
         /// </summary>
@@ -529,6 +557,7 @@ namespace cashDESK.Tests
         {
             string[] variants = WithClient(client => client.ProductWithTwoVariants("Cappuccino"));
             Assert.Equal(new[] { cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 215), "groß" }, variants);
+            Assert.True(WithClient(client => client.VariantWithoutNumberIsRefused("Cappuccino")));
         }
 
         [Fact]

@@ -99,6 +99,10 @@ namespace cashDESK.Tests
             Assert.Equal(bon.Dbid, archived.Dbid);
             Assert.Equal(5f, archived.Total, 2);
             Assert.Equal(2, archived.GetProductBookingList().Count);
+
+            // a product report from two months back (no archive there) still reads this month's archive
+            object[] sold = company.GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, DateTime.Today.AddMonths(-2), DateTime.Now, null);
+            Assert.Contains("Kuchen", sold.Cast<ReportObj>().Select(r => r.Caption));
         }
 
         [Fact]
