@@ -93,39 +93,39 @@ namespace brameTix
 
         public void SetText()
         {
-            laCaption.Text = LanMgr.Text((LanMgr.Section)12, 8);
+            laCaption.Text = LanMgr.Text(LanMgr.Section.ToolBar, 8);
 
-            global.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 2);
-            global.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)8, 107);
-            global.HeaderDescription2.Text = LanMgr.Text((LanMgr.Section)8, 108);
+            global.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 2);
+            global.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 107);
+            global.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 108);
 
-            changeMoney.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 4);
-            changeMoney.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)5, 135);
+            changeMoney.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 4);
+            changeMoney.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Label, 135);
             changeMoney.HeaderDescription2.Text = "";
 
-            database.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 5);
-            database.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)8, 109);
-            database.HeaderDescription2.Text = LanMgr.Text((LanMgr.Section)8, 110);
+            database.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 5);
+            database.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 109);
+            database.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 110);
 
-            cashDesk.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 6);
-            cashDesk.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)8, 111);
-            cashDesk.HeaderDescription2.Text = LanMgr.Text((LanMgr.Section)8, 112);
+            cashDesk.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 6);
+            cashDesk.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 111);
+            cashDesk.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 112);
 
-            display.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 3);
-            display.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)8, 113);
-            display.HeaderDescription2.Text = LanMgr.Text((LanMgr.Section)8, 114);
+            display.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 3);
+            display.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 113);
+            display.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 114);
 
-            bonus.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 7);
-            bonus.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)8, 113);
-            bonus.HeaderDescription2.Text = LanMgr.Text((LanMgr.Section)8, 116);
+            bonus.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 7);
+            bonus.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 113);
+            bonus.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 116);
             // Enabled state is set only in SetText, so a licence or permission change shows only
             // after SetText runs again; with a failed licence check the permission is never
             // queried.
             bonus.Enabled = app.GetLicenseMgr().IsValid((cashDESKi.ILicenseConst.LID)16) && app.User.IsFunctionAllowed(10209);
 
-            email.HeaderCaption.Text = LanMgr.Text((LanMgr.Section)1, 15);
-            email.HeaderDescription1.Text = LanMgr.Text((LanMgr.Section)8, 117);
-            email.HeaderDescription2.Text = LanMgr.Text((LanMgr.Section)8, 118);
+            email.HeaderCaption.Text = LanMgr.Text(LanMgr.Section.HeaderT, 15);
+            email.HeaderDescription1.Text = LanMgr.Text(LanMgr.Section.Menu, 117);
+            email.HeaderDescription2.Text = LanMgr.Text(LanMgr.Section.Menu, 118);
             email.Enabled = app.GetLicenseMgr().IsValid((cashDESKi.ILicenseConst.LID)2) && app.User.IsFunctionAllowed(10107);
         }
     }
