@@ -30,9 +30,9 @@ namespace brameTix
             this.LoadSignature();
             if (customerIDforCreate > 0)
             {
-                cashDESKi.IDiscount discount = (cashDESKi.IDiscount) ((IDBOList) ((cashDESKi.Application) this.App).GetObjectMgr().GetDiscountList()).CreateElement(((cashDESKi.Application) this.App).GUID);
-                discount.GetBonus().SetEmployeeID(((cashDESKi.Application) this.App).GUID, ((IDBO) this.App.Employee).Dbid);
-                discount.GetBonus().SetCustomerID(((cashDESKi.Application) this.App).GUID, customerIDforCreate);
+                cashDESKi.IDiscount discount = (cashDESKi.IDiscount) ((IDBOList) this.App.GetObjectMgr().GetDiscountList()).CreateElement(this.App.GUID);
+                discount.GetBonus().SetEmployeeID(this.App.GUID, ((IDBO) this.App.Employee).Dbid);
+                discount.GetBonus().SetCustomerID(this.App.GUID, customerIDforCreate);
                 init = discount;
             }
             this.LoadData((cashDESKi.IDBO) init);
@@ -126,8 +126,8 @@ namespace brameTix
 
         public override cashDESKi.IDBO CreateNewEntry()
         {
-            cashDESKi.IDiscount discount = (cashDESKi.IDiscount) ((IDBOList) ((cashDESKi.Application) this.App).GetObjectMgr().GetDiscountList()).CreateElement(((cashDESKi.Application) this.App).GUID);
-            discount.GetBonus().SetEmployeeID(((cashDESKi.Application) this.App).GUID, ((cashDESKi.IDBO) this.App.Employee).Dbid);
+            cashDESKi.IDiscount discount = (cashDESKi.IDiscount) ((IDBOList) this.App.GetObjectMgr().GetDiscountList()).CreateElement(this.App.GUID);
+            discount.GetBonus().SetEmployeeID(this.App.GUID, ((cashDESKi.IDBO) this.App.Employee).Dbid);
             object[] values = new object[] { this.nullImage, discount.Value.ToString("0.00") + " " + ValutaMgr.Instance.Sign, discount.GetBonus().CreateDate.ToString("dd.MM.yyyy") };
             int index = this.table.Rows.Add(values);
             this.table.Rows[index].Tag = discount;
@@ -141,7 +141,7 @@ namespace brameTix
             {
                 DataGridViewRow row = this.table.SelectedRows[0];
                 cashDESKi.IDiscount tag = (cashDESKi.IDiscount) row.Tag;
-                ((IDBO) tag).SetDeleted(((cashDESKi.Application) this.App).GUID);
+                ((IDBO) tag).SetDeleted(this.App.GUID);
                 tag.GetBonus().ArchivePerson = this.App.Employee.GetPerson().NameBeginFirst;
                 tag.GetBonus().ArchiveDate = DateTime.Now;
                 this.table.Rows.Remove(row);
@@ -160,7 +160,7 @@ namespace brameTix
             }
             try
             {
-                ISettingsList settingsList = ((cashDESKi.Application)this.App).GetObjectMgr().GetSettingsList();
+                ISettingsList settingsList = this.App.GetObjectMgr().GetSettingsList();
                 this.ean.Visible = settingsList.GetBoolValue("bonus.ean.flag", false);
             }
             catch (CashDeskException exception)
@@ -824,7 +824,7 @@ namespace brameTix
             this.cbCustomer.Items.Clear();
             try
             {
-                IDBO[] allClientsObj = ((IDBOList) ((cashDESKi.Application) this.App).GetObjectMgr().GetCustomerList()).GetAllClientsObj(((cashDESKi.Application) this.App).GUID);
+                IDBO[] allClientsObj = ((IDBOList) this.App.GetObjectMgr().GetCustomerList()).GetAllClientsObj(this.App.GUID);
                 foreach (cashDESKi.ICustomer customer in allClientsObj)
                 {
                     if (((IDBO) customer.GetPerson()).IsFlagExists(2))
@@ -861,7 +861,7 @@ namespace brameTix
             try
             {
                 this.table.Rows.Clear();
-                IDBO[] allClientsObj = ((IDBOList) ((cashDESKi.Application) this.App).GetObjectMgr().GetDiscountList()).GetAllClientsObj(((cashDESKi.Application) this.App).GUID);
+                IDBO[] allClientsObj = ((IDBOList) this.App.GetObjectMgr().GetDiscountList()).GetAllClientsObj(this.App.GUID);
                 int index = -1;
                 foreach (cashDESKi.IDiscount discount in allClientsObj)
                 {
@@ -1048,7 +1048,7 @@ namespace brameTix
                                 this.cbSignature.SelectedIndex = num5;
                             }
                         }
-                        cashDESKi.IEmployee employee = (cashDESKi.IEmployee) ((IDBOList) ((cashDESKi.Application) this.App).GetObjectMgr().GetEmployeeList()).GetByDbid(this.SelectedObj.GetBonus().EmployeeID);
+                        cashDESKi.IEmployee employee = (cashDESKi.IEmployee) ((IDBOList) this.App.GetObjectMgr().GetEmployeeList()).GetByDbid(this.SelectedObj.GetBonus().EmployeeID);
                         this.txtFrom.Text = (employee == null) ? "" : employee.GetPerson().NameBeginLast;
                         this.txtTime.Text = this.SelectedObj.GetBonus().CreateDate.ToString("dd.MM.yyyy HH:mm:ss");
                     }
@@ -1076,7 +1076,7 @@ namespace brameTix
             this.cbSignature.Items.Clear();
             try
             {
-                IDBO[] allClientsObj = ((IDBOList) ((cashDESKi.Application) this.App).GetObjectMgr().GetSignatureList()).GetAllClientsObj(((cashDESKi.Application) this.App).GUID);
+                IDBO[] allClientsObj = ((IDBOList) this.App.GetObjectMgr().GetSignatureList()).GetAllClientsObj(this.App.GUID);
                 foreach (cashDESKi.ISignature signature in allClientsObj)
                 {
                     this.cbSignature.Items.Add(signature.Sign);
@@ -1105,7 +1105,7 @@ namespace brameTix
         {
             try
             {
-                ((IDBO) ((cashDESKi.Application) this.App).GetObjectMgr().GetDiscountList()).Reset(((cashDESKi.Application) this.App).GUID);
+                ((IDBO) this.App.GetObjectMgr().GetDiscountList()).Reset(this.App.GUID);
             }
             catch (CashDeskException exception)
             {
@@ -1133,7 +1133,7 @@ namespace brameTix
             }
             try
             {
-                ((IDBO) ((cashDESKi.Application) this.App).GetObjectMgr().GetDiscountList()).Save(((cashDESKi.Application) this.App).GUID);
+                ((IDBO) this.App.GetObjectMgr().GetDiscountList()).Save(this.App.GUID);
                 base.DataChanged = false;
                 this.LoadSelectEntry((IDBO) this.SelectedObj);
                 return true;
@@ -1202,38 +1202,38 @@ namespace brameTix
                 {
                     if (this.rbRebate.Checked)
                     {
-                        this.SelectedObj.SetValue(((cashDESKi.Application) this.App).GUID, Convert.ToInt32(this.txtRebate.Text));
-                        ((IDBO) this.SelectedObj).SetFlag(((cashDESKi.Application) this.App).GUID, ((IDBO) this.SelectedObj).Flag | 8);
+                        this.SelectedObj.SetValue(this.App.GUID, Convert.ToInt32(this.txtRebate.Text));
+                        ((IDBO) this.SelectedObj).SetFlag(this.App.GUID, ((IDBO) this.SelectedObj).Flag | 8);
                     }
                     else
                     {
-                        this.SelectedObj.SetValue(((cashDESKi.Application) this.App).GUID, (int) Convert.ToDouble(this.txtDiscount.Text));
-                        ((IDBO) this.SelectedObj).SetFlag(((cashDESKi.Application) this.App).GUID, ((IDBO) this.SelectedObj).Flag & -9);
+                        this.SelectedObj.SetValue(this.App.GUID, (int) Convert.ToDouble(this.txtDiscount.Text));
+                        ((IDBO) this.SelectedObj).SetFlag(this.App.GUID, ((IDBO) this.SelectedObj).Flag & -9);
                     }
                     if (this.chbWithMinSum.Checked)
                     {
-                        this.SelectedObj.SetMinSum(((cashDESKi.Application) this.App).GUID, (float) Convert.ToDouble(this.txtMinSum.Text));
+                        this.SelectedObj.SetMinSum(this.App.GUID, (float) Convert.ToDouble(this.txtMinSum.Text));
                     }
                     else
                     {
-                        this.SelectedObj.SetMinSum(((cashDESKi.Application) this.App).GUID, 0f);
+                        this.SelectedObj.SetMinSum(this.App.GUID, 0f);
                     }
                     if (this.chbProductOnly.Checked)
                     {
                         IDBO tag = (IDBO) this.chbProductOnly.Tag;
-                        this.SelectedObj.SetGiftID(((cashDESKi.Application) this.App).GUID, tag.Dbid);
+                        this.SelectedObj.SetGiftID(this.App.GUID, tag.Dbid);
                     }
                     else
                     {
-                        this.SelectedObj.SetGiftID(((cashDESKi.Application) this.App).GUID, 0);
+                        this.SelectedObj.SetGiftID(this.App.GUID, 0);
                     }
                     if (this.chbNotUnique.Checked)
                     {
-                        ((IDBO) this.SelectedObj.GetBonus()).SetFlag(((cashDESKi.Application) this.App).GUID, ((IDBO) this.SelectedObj.GetBonus()).Flag | 4);
+                        ((IDBO) this.SelectedObj.GetBonus()).SetFlag(this.App.GUID, ((IDBO) this.SelectedObj.GetBonus()).Flag | 4);
                     }
                     else
                     {
-                        ((IDBO) this.SelectedObj.GetBonus()).SetFlag(((cashDESKi.Application) this.App).GUID, ((IDBO) this.SelectedObj.GetBonus()).Flag & -5);
+                        ((IDBO) this.SelectedObj.GetBonus()).SetFlag(this.App.GUID, ((IDBO) this.SelectedObj.GetBonus()).Flag & -5);
                     }
                     IDBO[] tag2 = (IDBO[]) this.cbCustomer.Tag;
                     cashDESKi.ICustomer customer = null;
@@ -1241,14 +1241,14 @@ namespace brameTix
                     {
                         customer = (cashDESKi.ICustomer) tag2[this.cbCustomer.SelectedIndex];
                     }
-                    this.SelectedObj.GetBonus().SetCustomerID(((cashDESKi.Application) this.App).GUID, (customer == null) ? 0 : ((IDBO) customer).Dbid);
+                    this.SelectedObj.GetBonus().SetCustomerID(this.App.GUID, (customer == null) ? 0 : ((IDBO) customer).Dbid);
                     if (this.chbEndDateTxt.Checked)
                     {
-                        this.SelectedObj.GetBonus().SetEndDate(((cashDESKi.Application) this.App).GUID, this.dtEndDate.Value);
+                        this.SelectedObj.GetBonus().SetEndDate(this.App.GUID, this.dtEndDate.Value);
                     }
                     else
                     {
-                        this.SelectedObj.GetBonus().SetEndDate(((cashDESKi.Application) this.App).GUID, new DateTime(0x76c, 1, 1));
+                        this.SelectedObj.GetBonus().SetEndDate(this.App.GUID, new DateTime(0x76c, 1, 1));
                     }
                     tag2 = (IDBO[]) this.cbSignature.Tag;
                     cashDESKi.ISignature signature = null;
@@ -1256,7 +1256,7 @@ namespace brameTix
                     {
                         signature = (cashDESKi.ISignature) tag2[this.cbSignature.SelectedIndex];
                     }
-                    this.SelectedObj.GetBonus().SetSignatureID(((cashDESKi.Application) this.App).GUID, (signature == null) ? 0 : ((IDBO) signature).Dbid);
+                    this.SelectedObj.GetBonus().SetSignatureID(this.App.GUID, (signature == null) ? 0 : ((IDBO) signature).Dbid);
                 }
                 return true;
             }

@@ -236,7 +236,7 @@ namespace brameTix {
             {
                 DataGridViewRow sRow = table.SelectedRows[0];
                 ITax sObj = (ITax)sRow.Tag;
-                sObj.SetDeleted(((cashDESKi.Application)App).GUID);
+                sObj.SetDeleted(App.GUID);
                 table.Rows.Remove(sRow);
                 table.ClearSelection();
                 SelectedObj = null;

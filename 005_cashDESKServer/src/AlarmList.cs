@@ -231,7 +231,7 @@ namespace cashDESKServer
 				alarm.SetReason(clientID, reason);
 				alarm.SetObjectID(clientID, addObjID);
 				Save(clientID);
-				((Application)App).GetObjectMgr().GetSettingsList().SendEmail(LanMgr.Text(LanMgr.Section.Label, 131),
+				App.GetObjectMgr().GetSettingsList().SendEmail(LanMgr.Text(LanMgr.Section.Label, 131),
 															   alarm.Caption + "\n" + alarm.Description,
 															   "mail.send.alarm");
 			}

@@ -509,7 +509,7 @@ namespace cashDESKServer {
         private void CheckSalesReport(IProductBooking booking, ReportObj.REPORT_FILTER filter, ReportObjHashtable init, bool canceling) {
             ITax tax = null;
             if (booking.Tax > 0)
-                tax = ((Application)App).GetObjectMgr().GetTaxList().GetByTax(booking.Tax);
+                tax = App.GetObjectMgr().GetTaxList().GetByTax(booking.Tax);
             bool discount = booking.IsFlagExists(IProductBookingConst.FLAG_CREATE_FROM_DISCOUNT);
             bool variable = booking.IsFlagExists(IProductBookingConst.FLAG_PRICE_VARIABLE);
             if (!canceling) {

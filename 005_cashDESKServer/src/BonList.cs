@@ -191,7 +191,7 @@ namespace cashDESKServer
 
                 if (!paid)
                 {
-                    ((cashDESKi.Application)App).GetObjectMgr().GetMessageList().CreateMessage(((cashDESKi.Application)App).GUID, 0, cashDESKi.IMessageConst.MsgType.Info,
+                    App.GetObjectMgr().GetMessageList().CreateMessage(App.GUID, 0, cashDESKi.IMessageConst.MsgType.Info,
                         String.Format(LanMgr.Text(LanMgr.Section.Info, 149), order.RNR, order.Total.ToString("0.00"), ValutaMgr.Instance.Sign));
                 }
             }

@@ -289,7 +289,7 @@ namespace cashDESKServer
 			if (Dbid > 0)
 			{
 				Database.ExecuteSQL(string.Format("delete from tRelEmpComp where cID_tCompany={0}", Dbid));
-				((Application)App).GetObjectMgr().ResetEmployeeList();
+				App.GetObjectMgr().ResetEmployeeList();
 			}
 		}
 
@@ -399,7 +399,7 @@ namespace cashDESKServer
 			DateTime searchDt = beginn;
 			do
 			{
-				IBonList bList = ((Application)App).GetObjectMgr().GetArchiveBonList(searchDt, 0);
+				IBonList bList = App.GetObjectMgr().GetArchiveBonList(searchDt, 0);
 				if (bList != null)
 					init = bList.GetReportData(type, filter, searchDt, end, obj, init);
 				searchDt = searchDt.AddMonths(1);
@@ -433,7 +433,7 @@ namespace cashDESKServer
 			DateTime searchDt = start;
 			do
 			{
-				IBonList bList = ((Application)App).GetObjectMgr().GetArchiveBonList(searchDt, 0);
+				IBonList bList = App.GetObjectMgr().GetArchiveBonList(searchDt, 0);
 				if (bList != null)
 					report = bList.GetCashDeskReport(searchDt, end, report, obj);
 
@@ -469,7 +469,7 @@ namespace cashDESKServer
 			DateTime searchDt = start;
 			do
 			{
-				IBonList bList = ((Application)App).GetObjectMgr().GetArchiveBonList(searchDt, 0);
+				IBonList bList = App.GetObjectMgr().GetArchiveBonList(searchDt, 0);
 				if (bList != null)
 					init = bList.GetStatistic(searchDt, end, comp, cs, cid, eid, init);
 

@@ -218,7 +218,7 @@ namespace cashDESKServer
         public IDBO[] GetVoucherArray( Guid clientID )
         {
             if( voucherArray == null )
-                voucherArray = ((Application)App).GetObjectMgr().GetVoucherList().GetByCustomer( clientID, Dbid );
+                voucherArray = App.GetObjectMgr().GetVoucherList().GetByCustomer( clientID, Dbid );
 
             return voucherArray;
         }
@@ -231,7 +231,7 @@ namespace cashDESKServer
         public IDBO[] GetSpecialArray( Guid clientID )
         {
             if( specialArray == null )
-                specialArray = ((Application)App).GetObjectMgr().GetSpecialList().GetByCustomer( clientID, Dbid );
+                specialArray = App.GetObjectMgr().GetSpecialList().GetByCustomer( clientID, Dbid );
 
             return specialArray;
         }
@@ -245,7 +245,7 @@ namespace cashDESKServer
         public IDBO[] GetDiscountArray( Guid clientID )
         {
             if( discountArray == null )
-                discountArray = ((Application)App).GetObjectMgr().GetDiscountList().GetByCustomer( clientID, Dbid );
+                discountArray = App.GetObjectMgr().GetDiscountList().GetByCustomer( clientID, Dbid );
 
             return discountArray;
         }

@@ -208,7 +208,7 @@ namespace cashDESKServer
       base.Write();
       try
       {
-        ((Application)App).GetObjectMgr().GetCustomerList().ResetDiscountByAll();
+        App.GetObjectMgr().GetCustomerList().ResetDiscountByAll();
       }
       catch
       {
@@ -223,7 +223,7 @@ namespace cashDESKServer
     {
       try
       {
-        ((Application)App).GetObjectMgr().GetCustomerList().ResetDiscountByAll();
+        App.GetObjectMgr().GetCustomerList().ResetDiscountByAll();
       }
       catch
       {
@@ -368,9 +368,9 @@ namespace cashDESKServer
       if (giftObject == null && GiftID > 0)
       {
         if (IsFlagExists(4))
-          giftObject = ((Application)App).GetObjectMgr().GetProductGroupMainList().SearchProductGroup(GiftID);
+          giftObject = App.GetObjectMgr().GetProductGroupMainList().SearchProductGroup(GiftID);
         else
-          giftObject = ((Application)App).GetObjectMgr().GetProductGroupMainList().SearchProduct(GiftID);    
+          giftObject = App.GetObjectMgr().GetProductGroupMainList().SearchProduct(GiftID);    
       }
       return giftObject;
     }

@@ -373,24 +373,24 @@ namespace cashDESKServer
             if (!discount.IsArchive &&
                 discount.GetBonus().IsOutOfDate)
             {
-              discount.GetBonus().SetFlag(((Application)App).GUID, discount.GetBonus().Flag | 1 | 2 | 8);
-              discount.SetFlag(((Application)App).GUID, discount.Flag | 1);
+              discount.GetBonus().SetFlag(App.GUID, discount.GetBonus().Flag | 1 | 2 | 8);
+              discount.SetFlag(App.GUID, discount.Flag | 1);
               discount.GetBonus().ArchivePerson = "cashDESK";
               discount.GetBonus().ArchiveDate = DateTime.Now;
               Export(discount);
-              ((Application)App).GetObjectMgr().GetMessageList()
-                .CreateMessage(((Application)App).GUID,
+              App.GetObjectMgr().GetMessageList()
+                .CreateMessage(App.GUID,
                   0, IMessageConst.MsgType.Info, LanMgr.Text(LanMgr.Section.Info, 126));
-              discount.SetDeleted(((Application)App).GUID);
+              discount.SetDeleted(App.GUID);
             }
           }
-          Save(((Application)App).GUID);
+          Save(App.GUID);
         }
         catch (Exception e)
         {
           LogMgr.Error(e.Message);
-          ((Application)App).GetObjectMgr().GetDiscountList().Reset(((Application)App).GUID);
-          Reset(((Application)App).GUID);
+          App.GetObjectMgr().GetDiscountList().Reset(App.GUID);
+          Reset(App.GUID);
         }
       }
     }

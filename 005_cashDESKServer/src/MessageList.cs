@@ -233,7 +233,7 @@ namespace cashDESKServer
             else if (msg.MsgType == IMessageConst.MsgType.Error)
                 subject = LanMgr.Text(LanMgr.Section.Title, 3);
 
-            ((cashDESKi.Application)App).GetObjectMgr().GetSettingsList().
+            App.GetObjectMgr().GetSettingsList().
                 SendEmail(LanMgr.Text(LanMgr.Section.Label, 166),
                 subject + "\n" + msg.Text, "mail.send.msg");
         }

@@ -67,7 +67,7 @@ namespace cashDESKServer
 
         public void ClearTo(Guid id, DateTime start)
         {
-            if (!id.Equals(((cashDESKi.Application)App).GUID))
+            if (!id.Equals(App.GUID))
                 return;
             if (start.Year < 2011)
                 return;

@@ -134,7 +134,7 @@ namespace cashDESKServer
             
             try
             {
-                ((Application)App).GetObjectMgr().GetCustomerList().ResetSpecialByAll();
+                App.GetObjectMgr().GetCustomerList().ResetSpecialByAll();
             }
             catch
             {
@@ -145,7 +145,7 @@ namespace cashDESKServer
         {
             try
             {
-                ((Application)App).GetObjectMgr().GetCustomerList().ResetSpecialByAll();
+                App.GetObjectMgr().GetCustomerList().ResetSpecialByAll();
             }
             catch
             {
@@ -258,7 +258,7 @@ namespace cashDESKServer
         {
             if (group == null && ProductGroupID > 0)
             {
-                group = (cashDESKi.IProductGroup)((cashDESKi.Application)App).GetObjectMgr().GetProductGroupMainList().SearchProductGroup(ProductGroupID);
+                group = (cashDESKi.IProductGroup)App.GetObjectMgr().GetProductGroupMainList().SearchProductGroup(ProductGroupID);
             }
             return group;
         }
@@ -267,7 +267,7 @@ namespace cashDESKServer
         {
             if (product == null && ProductID > 0)
             {
-                product = (cashDESKi.IProduct)((cashDESKi.Application)App).GetObjectMgr().GetProductGroupMainList().SearchProduct(ProductID);
+                product = (cashDESKi.IProduct)App.GetObjectMgr().GetProductGroupMainList().SearchProduct(ProductID);
             }
             return product;
         }
@@ -305,11 +305,11 @@ namespace cashDESKServer
             {
                 if (IsFlagExists(4))
                 {
-                    giftObject = (cashDESKi.IProductGroup)((cashDESKi.Application)App).GetObjectMgr().GetProductGroupMainList().SearchProductGroup(GiftID);
+                    giftObject = (cashDESKi.IProductGroup)App.GetObjectMgr().GetProductGroupMainList().SearchProductGroup(GiftID);
                 }
                 else
                 {
-                    giftObject = (cashDESKi.IProduct)((cashDESKi.Application)App).GetObjectMgr().GetProductGroupMainList().SearchProduct(GiftID);
+                    giftObject = (cashDESKi.IProduct)App.GetObjectMgr().GetProductGroupMainList().SearchProduct(GiftID);
                 }
             }
             return giftObject;

@@ -237,23 +237,23 @@ namespace cashDESKServer
                         {
                             if (sp.GetBonus().IsOutOfDate)
                             {
-                                ((IDBO)sp.GetBonus()).SetFlag(((cashDESKi.Application)App).GUID, ((IDBO)sp.GetBonus()).Flag | 1 | 2 | 8);
-                                ((IDBO)sp).SetFlag(((cashDESKi.Application)App).GUID, ((IDBO)sp).Flag | 1);
+                                ((IDBO)sp.GetBonus()).SetFlag(App.GUID, ((IDBO)sp.GetBonus()).Flag | 1 | 2 | 8);
+                                ((IDBO)sp).SetFlag(App.GUID, ((IDBO)sp).Flag | 1);
                                 sp.GetBonus().ArchivePerson = "cashDESK";
                                 sp.GetBonus().ArchiveDate = DateTime.Now;
                                 Export((IArchive)sp);
-                                ((cashDESKi.Application)App).GetObjectMgr().GetMessageList().CreateMessage(((cashDESKi.Application)App).GUID, 0, cashDESKi.IMessageConst.MsgType.Info, LanMgr.Text(LanMgr.Section.Info, 126));
-                                ((IDBO)sp).SetDeleted(((cashDESKi.Application)App).GUID);
+                                App.GetObjectMgr().GetMessageList().CreateMessage(App.GUID, 0, cashDESKi.IMessageConst.MsgType.Info, LanMgr.Text(LanMgr.Section.Info, 126));
+                                ((IDBO)sp).SetDeleted(App.GUID);
                             }
                         }
                     }
-                    Save(((cashDESKi.Application)App).GUID);
+                    Save(App.GUID);
                 }
                 catch (Exception e)
                 {
                     LogMgr.Error(e.Message);
-                    ((IDBO)((cashDESKi.Application)App).GetObjectMgr().GetSpecialList()).Reset(((cashDESKi.Application)App).GUID);
-                    Reset(((cashDESKi.Application)App).GUID);
+                    ((IDBO)App.GetObjectMgr().GetSpecialList()).Reset(App.GUID);
+                    Reset(App.GUID);
                 }
             }
         }

@@ -100,7 +100,7 @@ namespace cashDESKServer
         }
         public bool IsFunctionActive(int no)
         {
-            IFunction curFunction = ((cashDESKi.Application)App).GetObjectMgr().GetFunctionList().GetByNo(no);
+            IFunction curFunction = App.GetObjectMgr().GetFunctionList().GetByNo(no);
             for (int n = 0; n < GetRelationToFunction().Count; n++)
             {
                 Relation curRelation = (Relation)GetRelationToFunction()[n];
@@ -113,7 +113,7 @@ namespace cashDESKServer
         }
         public void SetFunctionActive(Guid clientID, int no, bool active)
         {
-            IFunction curFunction = ((cashDESKi.Application)App).GetObjectMgr().GetFunctionList().GetByNo(no);
+            IFunction curFunction = App.GetObjectMgr().GetFunctionList().GetByNo(no);
             if (active == true)
             {
                 GetRelationToFunction().AddEntry(clientID, curFunction.Dbid);

@@ -63,7 +63,7 @@ namespace brameTix.dlg.report
 			dtFrom.Value = DateTime.Now;
 			dtTo.Value = DateTime.Now;
 
-			showDifferent = ((cashDESKi.Application)App).GetObjectMgr().GetSettingsList().GetBoolValue("show.report.different", false);
+			showDifferent = App.GetObjectMgr().GetSettingsList().GetBoolValue("show.report.different", false);
 		}
 
 		private readonly int maxLine = 65;		// max Anzahl der Zeilen
