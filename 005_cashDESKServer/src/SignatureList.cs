@@ -14,9 +14,7 @@ namespace cashDESKServer
 		}
 		protected override int CompareServerObj(IDBC.SortMode sortMode, bool ascending, IDBO obj_1, IDBO obj_2)
 		{
-			int result = 0;
-
-			return result;
+			return 0;
 		}
 
 		protected override string Table

@@ -161,8 +161,7 @@ namespace cashDESKi.db
 			{
 				LogMgr.Debug(executeText, true);
 				RunSQLCommand(executeText);
-				var reader = RunSQLQuery(queryText);
-				return reader;
+				return RunSQLQuery(queryText);
 			}
 		}
 
@@ -171,8 +170,7 @@ namespace cashDESKi.db
 			lock (this)
 			{
 				LogMgr.Debug(queryText, true);
-				var reader = RunSQLQuery(queryText);
-				return reader;
+				return RunSQLQuery(queryText);
 			}
 		}
 
