@@ -30,18 +30,18 @@ namespace brameTix
                     doc.PrinterSettings.PrinterName = pPrinterName;
                 doc.PrintPage += new System.Drawing.Printing.PrintPageEventHandler(this.doc_PrintPage);
 
-                Graphics cgo = Graphics.FromHwnd(pCtrl.Handle);
+                Graphics ctrlGraphics = Graphics.FromHwnd(pCtrl.Handle);
                 Rectangle rect = pCtrl.ClientRectangle;
-                _ImageToPrint = new Bitmap(rect.Width, rect.Height, cgo);
+                _ImageToPrint = new Bitmap(rect.Width, rect.Height, ctrlGraphics);
 
-                IntPtr dch = cgo.GetHdc();
-                Graphics gfro = Graphics.FromImage(_ImageToPrint);
-                IntPtr ihfdc = gfro.GetHdc();
-                BitBlt(ihfdc, 0, 0, rect.Width, rect.Height, dch, 0, 0, SRCCOPY);
-                cgo.ReleaseHdc(dch);
-                gfro.ReleaseHdc(ihfdc);
-                gfro.Dispose();
-                cgo.Dispose();
+                IntPtr ctrlHdc = ctrlGraphics.GetHdc();
+                Graphics imageGraphics = Graphics.FromImage(_ImageToPrint);
+                IntPtr imageHdc = imageGraphics.GetHdc();
+                BitBlt(imageHdc, 0, 0, rect.Width, rect.Height, ctrlHdc, 0, 0, SRCCOPY);
+                ctrlGraphics.ReleaseHdc(ctrlHdc);
+                imageGraphics.ReleaseHdc(imageHdc);
+                imageGraphics.Dispose();
+                ctrlGraphics.Dispose();
                 try
                 {
                     doc.Print();
