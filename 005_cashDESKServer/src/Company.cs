@@ -236,15 +236,8 @@ namespace cashDESKServer
 			GetPerson();
 			if (ID_Person == 0 && _person != null)
 			{
-				try
-				{
-					_person.SetChanged(LockedGuid);
-					_person.Save(LockedGuid);
-				}
-				catch (Exception)
-				{
-					throw;
-				}
+				_person.SetChanged(LockedGuid);
+				_person.Save(LockedGuid);
 				ID_Person = _person.Dbid;
 			}
 
@@ -258,15 +251,8 @@ namespace cashDESKServer
 			GetJanitor();
 			if (ID_Janitor == 0 && _janitor != null)
 			{
-				try
-				{
-					_janitor.SetChanged(LockedGuid);
-					_janitor.Save(LockedGuid);
-				}
-				catch (Exception)
-				{
-					throw;
-				}
+				_janitor.SetChanged(LockedGuid);
+				_janitor.Save(LockedGuid);
 				ID_Janitor = _janitor.Dbid;
 			}
 

@@ -64,17 +64,10 @@ namespace cashDESKServer
 
 			if (imageData != null && Image)
 			{
-				try
-				{
-					string directory = Directory.GetParent(ImageFileName).FullName;
-					if (!Directory.Exists(directory)) Directory.CreateDirectory(directory);
+				string directory = Directory.GetParent(ImageFileName).FullName;
+				if (!Directory.Exists(directory)) Directory.CreateDirectory(directory);
 
-					File.WriteAllBytes(ImageFileName, imageData);
-				}
-				catch
-				{
-					throw;
-				}
+				File.WriteAllBytes(ImageFileName, imageData);
 			}
 		}
 

@@ -110,29 +110,22 @@ namespace cashDESKServer
 
         protected override void Delete()
         {
-            try
+            if (!IsArchive
+                && !GetBonus().IsFlagExists(8)
+                && Parent is IVoucherList
+                && !Created)
             {
-                if (!IsArchive
-                    && !GetBonus().IsFlagExists(8)
-                    && Parent is IVoucherList
-                    && !Created)
-                {
-                    ((IVoucherList)Parent).Export(this);
-                    App.GetObjectMgr().GetMessageList().CreateMessage(
-                        App.GUID,
-                        0,
-                        IMessageConst.MsgType.Info,
-                        string.Format(LanMgr.Text(LanMgr.Section.Info, 121)
-                        , this.Value
-                        , ValutaMgr.Instance.Sign
-                        , GetBonus().ArchivePerson
-                        )
-                        );
-                }
-            }
-            catch
-            {
-                throw;
+                ((IVoucherList)Parent).Export(this);
+                App.GetObjectMgr().GetMessageList().CreateMessage(
+                    App.GUID,
+                    0,
+                    IMessageConst.MsgType.Info,
+                    string.Format(LanMgr.Text(LanMgr.Section.Info, 121)
+                    , this.Value
+                    , ValutaMgr.Instance.Sign
+                    , GetBonus().ArchivePerson
+                    )
+                    );
             }
             try
             {
