@@ -1,5 +1,5 @@
 // Stand-in for the ADOX (ADO Ext. for DDL) and ADODB COM libraries, which exist only on Windows: only the members
-// that 002_cashDESKi/src/db/CDTables.cs and CDArchiveDB.cs call. A catalog is the file named by "Data Source=",
+// that cashDESKi/src/db/CDTables.cs and CDArchiveDB.cs call. A catalog is the file named by "Data Source=",
 // opened through the ODBC driver "Microsoft Access Driver (*.mdb)" (on Linux stubs/jetodbc.c on SQLite); tables and
 // columns become CREATE/ALTER TABLE (currency NUMERIC(19,4), dates TIMESTAMP, autoincrement keys with their seed),
 // commands run as written.
