@@ -115,6 +115,18 @@ namespace cashDESK.Tests
             Assert.Equal(new DateTime(2024, 12, 3), customer.Since);
             employee = Find<IEmployee>(objMgr.GetEmployeeList(), e => e.GetPerson().LastName == "D'Angelo");
             Assert.Equal(new DateTime(2023, 1, 31), employee.Start);
+
+            // saved before their person was ever asked for: each gets a person of its own
+            customer = (ICustomer)objMgr.GetCustomerList().CreateElement(guid);
+            customer.SetInvoiceMax(guid, 77.5f);
+            objMgr.GetCustomerList().Save(guid);
+            employee = (IEmployee)objMgr.GetEmployeeList().CreateElement(guid);
+            employee.SetStart(guid, new DateTime(2022, 7, 1));
+            objMgr.GetEmployeeList().Save(guid);
+            objMgr.ResetCustomerList();
+            objMgr.ResetEmployeeList();
+            Assert.True(Find<ICustomer>(objMgr.GetCustomerList(), c => c.InvoiceMax == 77.5f).GetPerson().Dbid > 0);
+            Assert.True(Find<IEmployee>(objMgr.GetEmployeeList(), e => e.Start == new DateTime(2022, 7, 1)).GetPerson().Dbid > 0);
         }
 
         [Fact]

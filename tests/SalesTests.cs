@@ -70,6 +70,21 @@ namespace cashDESK.Tests
             string top;
             Assert.Equal(2, objMgr.GetStatisticMgr().GetCustomerTopSale(customer.Dbid, DateTime.Today, IDBC.Filter.Today, out top));
             Assert.Equal("Kaffee", top);
+
+            // regrouped positions: a product booked again adds to its position, but not to one that was deleted
+            objMgr.GetSettingsList().SetBoolValue(guid, ISettingsConst.KEY_REGROUP_PRODUCTS, true, true);
+            try
+            {
+                IProductBookingList bookings = ((IBon)cs.GetBonList().CreateElement(guid)).GetProductBookingList();
+                var tea = (IProductBooking)bookings.CreateElement(guid, 4711, "Tee", 2f, "Stk", 0, 0);
+                Assert.Equal(2f, ((IProductBooking)bookings.CreateElement(guid, tea, null)).Quantity);
+                tea.SetDeleted(guid);
+                Assert.False(bookings.CreateElement(guid, tea, null).Deleted);
+            }
+            finally
+            {
+                objMgr.GetSettingsList().SetBoolValue(guid, ISettingsConst.KEY_REGROUP_PRODUCTS, false, true);
+            }
         }
 
         [Fact]

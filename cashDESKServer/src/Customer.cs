@@ -89,10 +89,10 @@ namespace cashDESKServer
 
         protected override void Write()
         {
-            if( this.ID_Person == 0 && person != null )
+            if( this.ID_Person == 0 )
             {
-                try          { person.SetChanged( this.LockedGuid ); person.Save( this.LockedGuid ); }
-                catch( Exception ) { }
+                try          { this.GetPerson().SetChanged( this.LockedGuid ); person.Save( this.LockedGuid ); }
+                catch( Exception e ) { LogMgr.Error("Daten können nicht gespeichert werden.", e); throw; }
 
                 this.ID_Person = person.Dbid;
             }

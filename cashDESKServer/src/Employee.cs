@@ -77,19 +77,18 @@ namespace cashDESKServer
         protected override void Write()
         {
             // wenn die IDs noch nicht ermittelt wurden, dann jetzt tun
-            if (PersonID == 0 && person != null)
+            if (PersonID == 0)
             {
                 try
                 {
-                    person.SetChanged(LockedGuid);
+                    GetPerson().SetChanged(LockedGuid);
                     person.Save(LockedGuid);
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-                    // hier ist man kreativ und fängt Exceptions ab, die man
-                    // an anderer Stelle, vor allem aber an der Aufrufstelle 
-                    // gezielt auswerten kann. Das ist generell aus meiner Sicht der falsche Zeitpunkt. Es 
-                    // sollte an der eigentlichen Stelle geschehen.
+                    // ohne Person keinen Mitarbeiter schreiben: der Fehler geht an die Aufrufstelle
+                    LogMgr.Error("Daten können nicht gespeichert werden.", ex);
+                    throw;
                 }
                 PersonID = person.Dbid;
             }
@@ -101,12 +100,11 @@ namespace cashDESKServer
                     programUser.Save(LockedGuid);
                     App.GetObjectMgr().ResetProgramUserList();
 	            }
-	            catch (Exception)
+	            catch (Exception ex)
                 {
-                    // hier ist man kreativ und fängt Exceptions ab, die man
-                    // an anderer Stelle, vor allem aber an der Aufrufstelle 
-                    // gezielt auswerten kann. Das ist generell aus meiner Sicht der falsche Zeitpunkt. Es 
-                    // sollte an der eigentlichen Stelle geschehen.
+                    // ohne Anwender keinen Mitarbeiter schreiben: der Fehler geht an die Aufrufstelle
+                    LogMgr.Error("Daten können nicht gespeichert werden.", ex);
+                    throw;
 		        }
                 ProgramUserID = programUser.Dbid;
             }

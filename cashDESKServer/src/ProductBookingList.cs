@@ -524,7 +524,7 @@ namespace cashDESKServer
             for (int i = 0; i < Count; i++)
             {
                 IProductBooking pb = (IProductBooking)this[i];
-                if (pb.ProductID == id && pb.VariantName.Equals(variantName))
+                if (!pb.Deleted && pb.ProductID == id && pb.VariantName.Equals(variantName))
                 {
                     return pb;
                 }
