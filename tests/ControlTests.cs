@@ -55,6 +55,26 @@ namespace cashDESK.Tests
                     Assert.Equal(Color.Blue.ToArgb(), bmp.GetPixel(70, y).ToArgb());
                     Assert.Equal(Color.Yellow.ToArgb(), bmp.GetPixel(260, y).ToArgb());
                 }
+
+                // a header cell's image in a column that keeps the image width 0 is drawn whole inside the cell
+                var grid = new DataGridView { Size = new Size(300, 100), RowHeadersVisible = false, ColumnHeadersVisible = false, AllowUserToAddRows = false };
+                grid.Columns.Add(new RWTdgvHeaderColumn { Width = 200 });
+                form.Controls.Add(grid);
+                grid.Rows.Add("Kasse 1");
+                var icon = new Bitmap(16, 16);
+                using (var g = Graphics.FromImage(icon))
+                    g.Clear(Color.Red);
+                ((RWTdgvHeaderCell)grid.Rows[0].Cells[0]).ValueImage = icon;
+                using (var bmp = new Bitmap(300, 100))
+                {
+                    grid.DrawToBitmap(bmp, new Rectangle(0, 0, 300, 100));
+                    int red = 0;
+                    for (int x = 0; x < 300; x++)
+                        for (int y = 0; y < 100; y++)
+                            if (bmp.GetPixel(x, y).ToArgb() == Color.Red.ToArgb())
+                                red++;
+                    Assert.Equal(16 * 16, red);
+                }
             }
         }
 

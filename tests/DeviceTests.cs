@@ -31,6 +31,8 @@ namespace cashDESK.Tests
             try
             {
                 DeviceMgr.Instance.PrintItems(Guid.NewGuid(), bon, false);
+                // a pre-print shows the total as still to pay, the tax split keeps its signs
+                DeviceMgr.Instance.PrintItems(Guid.NewGuid(), bon, true);
             }
             finally
             {
@@ -45,8 +47,9 @@ namespace cashDESK.Tests
             Assert.Contains(lines, l => l.StartsWith("   2 * 3,20/1 Stk"));
             Assert.Contains(lines, l => l.Length == 42 && l.StartsWith("Summe") && l.EndsWith(" 8,90  "));
             // tax split: net, tax, gross per rate in four columns of 10
-            Assert.Contains(lines, l => l == "A= 19,00 %      2,10      0,40      2,50");
-            Assert.Contains(lines, l => l == "B=  7,00 %      5,98      0,42      6,40");
+            Assert.Equal(2, lines.Count(l => l == "A= 19,00 %      2,10      0,40      2,50"));
+            Assert.Equal(2, lines.Count(l => l == "B=  7,00 %      5,98      0,42      6,40"));
+            Assert.Contains(lines, l => l.Length == 42 && l.EndsWith(" -8,90  "));
         }
 
         [Fact]

@@ -26,11 +26,11 @@ namespace cashDESKi.QUAVEFEN
             CanNameChange = canNameChange;
             CanCountChange = canCountChange;
             VariantName = variantName;
+            UnitCountDefault = Math.Max(unitCountDef, 0);
             UnitCount = Math.Max(unitCount, 0);
             Unit = unit;
             PriceDefault = priceDef;
             PriceCustomer = priceCustomer;
-            UnitCountDefault = Math.Max(unitCountDef, 0);
             TaxString = taxString;
             Tax = Math.Max(0, Math.Min(tax, 100));
             if (canReduction && !readOnly)

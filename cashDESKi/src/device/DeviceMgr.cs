@@ -660,8 +660,7 @@ namespace cashDESKi.device
 				// Vordruck
                 if (vordruck)
                 {
-                    summe = -1;
-                    POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Label, 294), "", (summe * bon.Total).ToString("0.00  "), false, ' '));
+                    POSPrinter.PrintTextLine(PrinterDevice.SetBold, CheckItem(LanMgr.Text(LanMgr.Section.Label, 294), "", (-1 * bon.Total).ToString("0.00  "), false, ' '));
                 }
 				// barzahlung cash backmoney
                 else if (bon.IsFlagExists(IBonConst.FLAG_PAID_DIRECTLY) && bon.State == IBonConst.CloseState.Cash)
