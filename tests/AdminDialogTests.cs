@@ -135,6 +135,10 @@ namespace cashDESK.Tests
             Type(dlg, "txtUserName", name);
             Type(dlg, "txtPwd", "1234");
             Type(dlg, "txtPwd2", "1234");
+            // the password changed after its repeat: the repeat no longer confirms it until typed again
+            Type(dlg, "txtPwd", "12345");
+            bool repeatKept = Field<PictureBox>(dlg, "picPwdRepeat").Image.Equals(Field<PictureBox>(dlg, "picOk").Image);
+            Type(dlg, "txtPwd2", "12345");
             Field<Button>(dlg, "bnResume").PerformClick();
 
             DataGridView table = Field<DataGridView>(dlg, "table");
@@ -150,7 +154,7 @@ namespace cashDESK.Tests
             app.GetObjectMgr().ResetEmployeeList();
             IEmployeeList list = app.GetObjectMgr().GetEmployeeList();
             IEmployee[] all = Enumerable.Range(0, list.Count).Select(i => (IEmployee)list[i]).ToArray();
-            return new object[] { all.First(e => e.GetPerson().LastName == name).GetPerson().Fon, all.Any(e => e.GetPerson().LastName == other) };
+            return new object[] { all.First(e => e.GetPerson().LastName == name).GetPerson().Fon, all.Any(e => e.GetPerson().LastName == other), repeatKept };
         }
 
         /// <summary>
@@ -509,6 +513,7 @@ namespace cashDESK.Tests
             object[] res = WithClient(client => client.EmployeeChangedAfterApply("Neumann", "Altmann"));
             Assert.Equal("0711 4711", res[0]);
             Assert.False((bool)res[1]);
+            Assert.False((bool)res[2]);
         }
 
         [Fact]

@@ -147,8 +147,21 @@ namespace cashDESK.Tests
                 ICashStation station = (ICashStation)branch.GetCashStationList().CreateElement(App.GUID);
                 station.SetName(App.GUID, "Kasse 1");
                 App.GetObjectMgr().GetCompanyList().Save(App.GUID);
+                IEmployee cashier = (IEmployee)App.GetObjectMgr().GetEmployeeList().CreateElement(App.GUID);
+                cashier.GetPerson().SetLastName(App.GUID, "Kassierer");
+                cashier.SetFilialeActive(App.GUID, branch.Dbid, true);
+                App.GetObjectMgr().GetEmployeeList().Save(App.GUID);
 
+                // the employees offered are those of the branch picked in the combo box
                 var dlg = new KasseAbschlussDlg(branch, station);
+                dlg.Show();
+                ComboBox branches = Find<ComboBox>(dlg, "cbFiliale"), employees = Find<ComboBox>(dlg, "cbEmployee");
+                Assert.Contains(cashier.GetPerson().NameBeginLast, employees.Items.Cast<string>());
+                branches.SelectedIndex = (branches.SelectedIndex + 1) % branches.Items.Count;
+                Assert.DoesNotContain(cashier.GetPerson().NameBeginLast, employees.Items.Cast<string>());
+                dlg.Close();
+
+                dlg = new KasseAbschlussDlg(branch, station);
                 dlg.Show();
                 Answering<CMTemplateDlg>(() => Find<Button>(dlg, "bnChangeMoney").PerformClick(), cm =>
                 {
@@ -167,6 +180,16 @@ namespace cashDESK.Tests
                 });
                 Assert.Equal("45,50", Find<TextBox>(dlg, "txtIst").Text);
                 Assert.True(dlg.SaveChangedData());
+                // a pay-off entered and then discarded, as the answer No to the save question does, is not shown again
+                Answering<POFFTemplateDlg>(() => Find<Button>(dlg, "bnIst").PerformClick(), payOff =>
+                {
+                    Find<TextBox>(payOff, "txtAmount").Text = "4,00";
+                    Find<Button>(payOff, "bnOk").PerformClick();
+                });
+                Assert.Equal("49,50", Find<TextBox>(dlg, "txtIst").Text);
+                dlg.ResetChangedData();
+                dlg.LoadSelectEntry(branch.GetCashStationList()[0]);
+                Assert.Equal("45,50", Find<TextBox>(dlg, "txtIst").Text);
                 dlg.Close();
 
                 station = (ICashStation)branch.GetCashStationList()[0];

@@ -102,7 +102,13 @@ namespace cashDESK.Tests
             {
                 dlg.Show();
                 saved = dlg.SelectedObj;
-                Field<TextBox>(dlg, "txtDiscount").Text = "5";
+                // a decimal separator alone, as typed first, marks the field as not yet filled
+                TextBox discount = Field<TextBox>(dlg, "txtDiscount");
+                discount.Text = ",";
+                typeof(DiscountDlg).GetMethod("txtNotEmpty_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { discount, new KeyEventArgs(Keys.Oemcomma) });
+                if (discount.BackColor == Color.White)
+                    return new string[0];
+                discount.Text = "5";
                 Field<CheckBox>(dlg, "chbWithMinSum").Checked = true;
                 Field<TextBox>(dlg, "txtMinSum").Text = "20";
                 if (!dlg.SaveChangedData())
@@ -118,10 +124,11 @@ namespace cashDESK.Tests
         }
 
         /// <summary>
-        /// All newsletter customers added as recipients in NewsletterSendDlg, a text typed and sent (the send
-        /// button itself waits for the Mailserver licence); returns the caption of the message box shown after.
+        /// All newsletter customers added as recipients in NewsletterSendDlg, a text typed, the attachments named
+        /// and sent (the send button itself waits for the Mailserver licence); returns the caption of the last
+        /// message box shown.
         /// </summary>
-        public string SendNewsletter(string text)
+        public string SendNewsletter(string text, string attachments)
         {
             using (NewsletterSendDlg dlg = new NewsletterSendDlg())
             using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
@@ -129,6 +136,7 @@ namespace cashDESK.Tests
                 dlg.Show();
                 Field<Button>(dlg, "bnAddAll").PerformClick();
                 Field<TextBox>(dlg, "txtText").Text = text;
+                Field<TextBox>(dlg, "txtAttachment").Text = attachments;
                 string caption = null;
                 timer.Tick += (s, e) =>
                 {
@@ -142,6 +150,36 @@ namespace cashDESK.Tests
                 typeof(NewsletterSendDlg).GetMethod("bnSendMail_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { null, EventArgs.Empty });
                 return caption;
             }
+        }
+
+        /// <summary>
+        /// SpecialDlg on a saved offer: the product to buy picked anew with the search button, nothing else
+        /// changed, saved; returns the product the server reads back for the offer.
+        /// </summary>
+        public int PickBuyProduct(int specialID, string product)
+        {
+            ICompany company = (ICompany)app.GetObjectMgr().GetCompanyList()[0];
+            using (SpecialDlg dlg = new SpecialDlg(company, (ISpecial)app.GetObjectMgr().GetSpecialList().GetByDbid(specialID), 0))
+            using (var timer = new System.Windows.Forms.Timer { Interval = 100 })
+            {
+                dlg.Show();
+                timer.Tick += (s, e) =>
+                {
+                    Form search = System.Windows.Forms.Application.OpenForms.OfType<cashDESKi.Client.dlg.SearchProductDlg>().FirstOrDefault(f => f.Visible);
+                    if (search == null)
+                        return;
+                    timer.Stop();
+                    search.Controls.OfType<TextBox>().Single().Text = product;
+                    search.Controls.OfType<ListBox>().Single().SelectedIndex = 0;
+                    ((Button)search.AcceptButton).PerformClick();
+                };
+                timer.Start();
+                typeof(SpecialDlg).GetMethod("bnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { Field<Button>(dlg, "bnSearch_1"), EventArgs.Empty });
+                if (!dlg.SaveChangedData())
+                    return 0;
+            }
+            app.GetObjectMgr().ResetSpecialList();
+            return ((ISpecial)app.GetObjectMgr().GetSpecialList().GetByDbid(specialID)).ProductID;
         }
 
         string[] Rows(InvoiceDlg dlg, DataGridView table)
@@ -232,9 +270,12 @@ namespace cashDESK.Tests
             customer.GetPerson().SetEmail(guid, "leserin@example.org");
             customer.SetFlag(guid, customer.Flag | ICustomerConst.FLAG_NEWSLETTER);
             ((IDBO)objMgr.GetCustomerList()).Save(guid);
-            string caption = null;
-            string said = MailServer.Receive(objMgr.GetSettingsList(), guid, () => caption = InClient(c => c.SendNewsletter("Neue Preise ab Montag")));
-            Assert.Equal(LanMgr.Text(LanMgr.Section.Title, 1), caption);
+            string[] captions = null;
+            // an attachment that cannot be read stops the send; the next one goes out
+            string said = MailServer.Receive(objMgr.GetSettingsList(), guid, () => captions = InClient(c => new[] {
+                c.SendNewsletter("Preisliste anbei", Path.Combine(server.DataHome, "fehlt.pdf")), c.SendNewsletter("Neue Preise ab Montag", "") }));
+            Assert.Equal(new[] { LanMgr.Text(LanMgr.Section.Title, 3), LanMgr.Text(LanMgr.Section.Title, 1) }, captions);
+            Assert.DoesNotContain("Preisliste anbei", said);
             Assert.Contains("RCPT TO:<leserin@example.org>", said);
             Assert.Contains("MAIL FROM:<kasse@example.org>", said);
             Assert.Contains("Neue Preise ab Montag", said);
@@ -263,6 +304,28 @@ namespace cashDESK.Tests
             Assert.Equal(new[] { "5,00 " + ValutaMgr.Instance.Sign, "True 20,00", customer.Dbid.ToString() }, shown);
             IDiscount discount = objMgr.GetDiscountList().GetAllClientsObj(guid).Cast<IDiscount>().Single(d => d.GetBonus().CustomerID == customer.Dbid);
             Assert.Equal(20f, discount.MinSum);
+        }
+
+        [Fact]
+        public void SpecialOfferTakesTheProductPickedInTheSearch()
+        {
+            IProductGroupList groups = objMgr.GetProductGroupMainList();
+            IProductGroup group = (IProductGroup)groups.CreateElement(guid);
+            group.SetName(guid, "Angebote");
+            IProduct bread = (IProduct)group.GetProductList().CreateElement(guid);
+            bread.SetName(guid, "Angebotsbrot");
+            IProduct tea = (IProduct)group.GetProductList().CreateElement(guid);
+            tea.SetName(guid, "Angebotstee");
+            ((IDBO)groups).Save(guid);
+            ISpecial special = (ISpecial)objMgr.GetSpecialList().CreateElement(guid);
+            special.GetBonus();
+            special.SetProductID(guid, bread.Dbid);
+            special.SetBuyUnit(guid, 2);
+            special.SetGiftID(guid, bread.Dbid);
+            special.SetGiftUnit(guid, 1);
+            ((IDBO)objMgr.GetSpecialList()).Save(guid);
+
+            Assert.Equal(tea.Dbid, InClient(c => c.PickBuyProduct(special.Dbid, "Angebotstee")));
         }
 
         [Fact]

@@ -106,6 +106,23 @@ namespace cashDESK.Tests
             return opens;
         }
 
+        /// <summary>Whether the repeat field shows OK after password and repeat typed alike, then after the password is changed.</summary>
+        public bool[] RepeatConfirmedBeforeAndAfterAChange(string pwd, string changed)
+        {
+            bool[] confirmed = new bool[2];
+            WhenOpen<StartAssistent>(st =>
+            {
+                Field<MaskedTextBox>(st, "txtPwd").Text = pwd;
+                Field<MaskedTextBox>(st, "txtPwd2").Text = pwd;
+                confirmed[0] = Field<PictureBox>(st, "picPwdRepeat").Image.Equals(Field<PictureBox>(st, "picOkSmall").Image);
+                Field<MaskedTextBox>(st, "txtPwd").Text = changed;
+                confirmed[1] = Field<PictureBox>(st, "picPwdRepeat").Image.Equals(Field<PictureBox>(st, "picOkSmall").Image);
+                st.Close();
+            });
+            new StartAssistent().ShowDialog();
+            return confirmed;
+        }
+
         /// <summary>The start with GLOBAL/TestDB set: a global admin account (fmCreateAccount), then the named sample set.</summary>
         public string RunTestDB(string user, string pwd)
         {
@@ -216,6 +233,7 @@ namespace cashDESK.Tests
         public void PasswordShorterThanTheSettingKeepsTheRepeatFieldClosed()
         {
             Assert.Equal(new[] { false, true }, client.RepeatFieldOpensFor(6, "abc", "abcdef"));
+            Assert.Equal(new[] { true, false }, client.RepeatConfirmedBeforeAndAfterAChange("abcdefg", "abcdefh"));
         }
 
         [Fact]

@@ -10,7 +10,7 @@ namespace cashDESK.Tests
     /// <summary>A plain SMTP server on this machine that the mail.* settings name for one send.</summary>
     static class MailServer
     {
-        /// <summary>Points mail.server, mail.port and mail.from at the listener, runs send and returns what the client said.</summary>
+        /// <summary>Points mail.server, mail.port and mail.from at the listener, runs send and returns what the client said on its connections.</summary>
         public static string Receive(ISettingsList settings, Guid guid, Action send)
         {
             var listener = new TcpListener(IPAddress.Loopback, 0);
@@ -21,10 +21,20 @@ namespace cashDESK.Tests
                 settings.SetValue(guid, "mail.port", ((IPEndPoint)listener.LocalEndpoint).Port.ToString(), true);
                 settings.SetValue(guid, "mail.from", "kasse@example.org", true);
                 ((IDBO)settings).Save(guid);
-                string said = null;
-                var server = new Thread(() => said = ReceiveMail(listener));
+                string said = "";
+                var server = new Thread(() =>
+                {
+                    try
+                    {
+                        for (;;)
+                            said += ReceiveMail(listener);
+                    }
+                    catch (SocketException) { }  // the listener stopped after the send
+                    catch (ObjectDisposedException) { }
+                });
                 server.Start();
                 send();
+                listener.Stop();
                 server.Join(10000);
                 return said;
             }

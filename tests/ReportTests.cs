@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
@@ -6,6 +7,7 @@ using brameTix;
 using brameTix.dlg.report;
 using cashDESKi;
 using cashDESKi.device;
+using cashDESKi.QUAVEFEN;
 using Xunit;
 
 namespace cashDESK.Tests
@@ -77,9 +79,23 @@ namespace cashDESK.Tests
             var app = new BrameTixApplication();
             app.LoginUser(false, null, true, "chef", "geheim", null, 1, null);
             ICompanyList list = app.GetObjectMgr().GetCompanyList();
-            ICompany company = Enumerable.Range(0, list.Count).Select(i => (ICompany)list[i]).Single(c => c.GetPerson().Company == "Report-Filiale");
+            string branch = (string)AppDomain.CurrentDomain.GetData("report") == "pages" ? "Seiten-Filiale" : "Report-Filiale";
+            ICompany company = Enumerable.Range(0, list.Count).Select(i => (ICompany)list[i]).Single(c => c.GetPerson().Company == branch);
             string[] result;
-            if ((string)AppDomain.CurrentDomain.GetData("report") == "sales")
+            if ((string)AppDomain.CurrentDomain.GetData("report") == "pages")
+            {
+                // the pages of the product report and of the returns report, all rows listed
+                result = new QUAVEFENReportDialog[] { new ProductReportDlg(company), new ProductBackReportDlg(company) }.Select(dlg =>
+                {
+                    dlg.Show();
+                    ((RadioButton)dlg.Controls.Find("rbAll", true)[0]).Checked = true;
+                    dlg.Reload();
+                    string pages = Controls(dlg).OfType<PrintPreviewControl>().Single().Columns.ToString();
+                    dlg.Close();
+                    return pages;
+                }).ToArray();
+            }
+            else if ((string)AppDomain.CurrentDomain.GetData("report") == "sales")
             {
                 var dlg = new SalesReportDlg(company, true);
                 dlg.Show();
@@ -126,6 +142,36 @@ namespace cashDESK.Tests
             }
             app.Disconnect();
             AppDomain.CurrentDomain.SetData("result", result);
+        }
+
+        static IEnumerable<Control> Controls(Control parent)
+        {
+            return parent.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(Controls(c)));
+        }
+
+        [Fact]
+        public void ProductReportsPutTheRowsBeyondAPageOnTheNextPage()
+        {
+            // 63 products sold and 63 taken back in a branch of their own: with two blank rows and the total
+            // each report has 66 rows, one more than a page holds
+            IObjMgr objMgr = server.Get<IObjMgr>("ObjectMgr");
+            Guid guid = server.Get<IRegistrationMgr>("RegistrationMgr").RegisterClient(ServerFixture.NewClient());
+            ICompany company = (ICompany)objMgr.GetCompanyList().CreateElement(guid);
+            company.GetPerson().SetCompany(guid, "Seiten-Filiale");
+            company.GetJanitor();
+            ((IDBO)objMgr.GetCompanyList()).Save(guid);
+            ICashStation cs = (ICashStation)company.GetCashStationList().CreateElement(guid);
+            ((IDBO)company.GetCashStationList()).Save(guid);
+            foreach (int flag in new[] { 0, IBonConst.FLAG_CANCELING })
+            {
+                IBon bon = (IBon)cs.GetBonList().CreateElement(guid);
+                for (int i = 1; i <= 63; i++)
+                    bon.GetProductBookingList().CreateElement(guid, 0, "Artikel " + i, 1f, "Stk", 0, 0);
+                bon.SetFlag(guid, bon.Flag | flag);
+                bon.SetState(guid, IBonConst.CloseState.Cash);
+            }
+            ((IDBO)cs.GetBonList()).Save(guid);
+            Assert.Equal(new[] { "2", "2" }, InClient("pages"));
         }
 
         [Fact]

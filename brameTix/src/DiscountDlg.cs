@@ -199,8 +199,8 @@ namespace brameTix
             {
                 bool bothEmpty = this.txtDiscount.Text.Trim().Equals("") && this.txtRebate.Text.Trim().Equals("");
                 if (bothEmpty
-                    || (sender.Equals(this.txtDiscount) && ((this.txtDiscount.Text == string.Empty) || (Convert.ToDouble(this.txtDiscount.Text) <= 0.0)))
-                    || (sender.Equals(this.txtRebate) && ((this.txtRebate.Text == string.Empty) || (Convert.ToInt32(this.txtRebate.Text) <= 0))))
+                    || (sender.Equals(this.txtDiscount) && ((this.txtDiscount.Text == string.Empty) || !double.TryParse(this.txtDiscount.Text, out double discountValue) || (discountValue <= 0.0)))
+                    || (sender.Equals(this.txtRebate) && ((this.txtRebate.Text == string.Empty) || !int.TryParse(this.txtRebate.Text, out int rebateValue) || (rebateValue <= 0))))
                 {
                     this.txtDiscount.BackColor = base.NotEmptyBkgColor;
                     this.txtRebate.BackColor = base.NotEmptyBkgColor;

@@ -134,7 +134,7 @@ namespace brameTix
                         picPwdRepeat.Image = picOkGrey.Image;
                     }
                 }
-                else if (sender.Equals(txtPwd2))
+                if (sender.Equals(txtPwd) || sender.Equals(txtPwd2))
                 {
                     if (txtPwd.Text.Length >= minPwdLength && txtPwd2.Text.Length == txtPwd.Text.Length && txtPwd2.Text.Equals(txtPwd.Text))
                     {

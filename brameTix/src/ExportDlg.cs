@@ -259,7 +259,7 @@ namespace brameTix
                 header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 162);
             }
 
-            header.Caption = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 163);
+            header.Description = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 163);
             chbExistsFlag.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Info, 164);
             labFile.Text = cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Label, 267);
         }

@@ -59,6 +59,7 @@ namespace brameTix
             try
             {
                 FilialObj = (cashDESKi.ICompany)((cashDESKi.IDBO[])cbFiliale.Tag)[cbFiliale.SelectedIndex];
+                LoadEmployee();
 
                 this.SelectedObj = null;
 
@@ -547,6 +548,7 @@ namespace brameTix
                 cashDESKi.LogMgr.Error("Unerwarteter Fehler. " + ex.Message);
                 System.Windows.Forms.MessageBox.Show(cashDESKlan.LanMgr.ErrorMessage(110002, ex.Message), cashDESKlan.LanMgr.Text(cashDESKlan.LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
+            this.tmpPayOff = this.tmpChangeMoney = 0;
             base.DataChanged = false;
         }
 

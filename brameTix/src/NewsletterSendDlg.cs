@@ -487,7 +487,11 @@ namespace brameTix
             {
                 WaitScreenDlg.Percent = 0;
                 WaitScreenDlg.ShowScreen(true, LanMgr.Text(LanMgr.Section.WaitScreen, 4), LanMgr.Text(LanMgr.Section.WaitScreen, 2));
-                LoadEmailData();
+                if (!LoadEmailData())
+                {
+                    WaitScreenDlg.CloseScreen();
+                    return;
+                }
 
                 if (Email.To.Count > 1)
                 {
@@ -593,10 +597,10 @@ namespace brameTix
         /// <summary>
         /// Vom Dialog Email Objekt vorbereiten
         /// </summary>
-        private void LoadEmailData()
+        private bool LoadEmailData()
         {
             if (receiver == string.Empty)
-                return;
+                return true;
 
             try
             {
@@ -628,6 +632,7 @@ namespace brameTix
                     foreach (string s in attachList)
                         Email.Attachments.Add(new System.Net.Mail.Attachment(s));
                 }
+                return true;
             }
             catch (CashDeskException ex)
             {
@@ -638,6 +643,7 @@ namespace brameTix
             {
                 MessageBox.Show(ex.Message, LanMgr.Text(LanMgr.Section.Title, 3), MessageBoxButtons.OK, MessageBoxIcon.Hand);
             }
+            return false;
         }
 
         /// <summary>

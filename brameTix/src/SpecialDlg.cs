@@ -290,6 +290,7 @@ namespace brameTix
             SearchProductDlg dlg = new SearchProductDlg(null);
             if (dlg.ShowDialog() == System.Windows.Forms.DialogResult.OK)
             {
+                base.DataChanged = true;
                 if (sender.Equals(bnSearch_1))
                 {
                     txtBuyUnit.Tag = dlg.SelectedProduct;

@@ -96,7 +96,7 @@ namespace brameTix
                     ((MaskedTextBox)sender).BackColor = Color.White;
                 if (sender.Equals(txtPwd))
                     CheckMinLength();
-                else if (sender.Equals(txtPwd2))
+                if (sender.Equals(txtPwd) || sender.Equals(txtPwd2))
                     CheckPwdRepeat();
             }
         }

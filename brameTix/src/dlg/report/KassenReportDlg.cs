@@ -225,7 +225,7 @@ namespace brameTix.dlg.report
 				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 204), -1 * report.Get(ReportKey.BackMoney), 0),
 				new ReportObj("", LanMgr.Text(LanMgr.Section.Label, 222), -1 * report.Get(ReportKey.Voucher), 0) });
 
-			maxPage = (int)(data.Length / (double)maxLine + 0.9);
+			maxPage = (int)Math.Ceiling(data.Length / (double)maxLine);
 			if(maxPage <= 0)
 				maxPage = 1;
 			this.ppControl.Columns = maxPage;

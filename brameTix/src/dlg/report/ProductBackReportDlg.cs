@@ -682,7 +682,7 @@ namespace brameTix.dlg.report
                     }
                 }
             }
-            this.maxPage = (Int32)(((Double)this.data.Length) / this.maxLine + 0.9);
+            this.maxPage = (Int32)Math.Ceiling(((Double)this.data.Length) / this.maxLine);
             if (this.maxPage <= 0)
             {
                 this.maxPage = 1;

@@ -236,7 +236,7 @@ namespace brameTix.dlg.report
                         data = CheckReportData((object[])App.GetObjectMgr().GetCompanyList().GetReportData(ReportObj.REPORT_TYPE.PRODUCT, ReportObj.REPORT_FILTER.fREPORT_SEPERATE, to, from, null));
                 }
                 
-                maxPage = (Int32)((Double)data.Length / (Double)maxLine + 0.9);
+                maxPage = (Int32)Math.Ceiling((Double)data.Length / (Double)maxLine);
                 if (maxPage <= 0)
                     maxPage = 1;
 
