@@ -154,7 +154,8 @@ namespace cashDESK.Tests
 
         /// <summary>
         /// SpecialDlg on a saved offer: the product to buy picked anew with the search button, nothing else
-        /// changed, saved; returns the product the server reads back for the offer.
+        /// changed, saved; then too many digits typed as the count to buy. Returns the product the server reads
+        /// back for the offer (0 when the count was not marked).
         /// </summary>
         public int PickBuyProduct(int specialID, string product)
         {
@@ -176,6 +177,13 @@ namespace cashDESK.Tests
                 timer.Start();
                 typeof(SpecialDlg).GetMethod("bnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { Field<Button>(dlg, "bnSearch_1"), EventArgs.Empty });
                 if (!dlg.SaveChangedData())
+                    return 0;
+                // a count of more digits than a number holds marks the field as not yet filled
+                TextBox buy = Field<TextBox>(dlg, "txtBuyUnit");
+                buy.Text = "99999999999";
+                typeof(SpecialDlg).GetMethod("txtNotEmpty_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { buy, new KeyEventArgs(Keys.D9) });
+                dlg.DataChanged = false;
+                if (buy.BackColor == Color.White)
                     return 0;
             }
             app.GetObjectMgr().ResetSpecialList();

@@ -154,7 +154,7 @@ namespace brameTix
 
             try
             {
-                if (((TextBox)sender).Text.Trim().Equals("") || Convert.ToInt32(((TextBox)sender).Text) <= 0)
+                if (((TextBox)sender).Text.Trim().Equals("") || !int.TryParse(((TextBox)sender).Text, out int unitValue) || unitValue <= 0)
                 {
                     ((TextBox)sender).BackColor = NotEmptyBkgColor;
                     table.SelectedRows[0].Cells[0].Value = picStateRed.Image;
