@@ -26,6 +26,14 @@ namespace cashDESKi.QUAVEFEN
 			get { return (RWTdgvHeaderColumn)this.OwningColumn; }
 		}
 
+		/// <summary>
+		/// Breite des Bildstreifens links: ValueImageWidth der Spalte, bei 0 Bildbreite + Abstand linker Rand.
+		/// </summary>
+		private int ImageStripWidth
+		{
+			get { return this.ParentColumn.ValueImageWidth == 0 ? this.ValueImage.Width + 5 : this.ParentColumn.ValueImageWidth; }
+		}
+
         [System.ComponentModel.Description("kurze Beschreibung des Objekts")]
         [System.ComponentModel.Category("QUAVEFEN")]
         public string ValueDescription
@@ -134,10 +142,10 @@ namespace cashDESKi.QUAVEFEN
 		{
 			Size imgSize = this.ValueImage.Size;
 
-			// The image is centered in a ValueImageWidth-wide strip at the left edge (a width of 0
-			// takes the image width plus the 5-pixel left margin); e.g. a strip of 32 and an image
-			// of 16 give x = Left + 8, and vertically it is centered then raised 1 pixel.
-			int iXpos = cellBounds.Left + (this.ParentColumn.ValueImageWidth == 0 ? imgSize.Width + 5 : this.ParentColumn.ValueImageWidth) / 2 - imgSize.Width / 2;
+			// The image is centered in an ImageStripWidth-wide strip at the left edge; e.g. a strip
+			// of 32 and an image of 16 give x = Left + 8, and vertically it is centered then
+			// raised 1 pixel.
+			int iXpos = cellBounds.Left + this.ImageStripWidth / 2 - imgSize.Width / 2;
 			int iYpos = cellBounds.Top + (cellBounds.Height / 2 - imgSize.Height / 2) - 1;
 
 			graphics.DrawImage(this.ValueImage, iXpos, iYpos, imgSize.Width, imgSize.Height);
@@ -152,7 +160,7 @@ namespace cashDESKi.QUAVEFEN
 			// Text starts 5 pixels in, after the icon strip when an image exists, and keeps 10
 			// pixels free on the right when the chevron is shown.
 			int iXpos = 5;
-			if (this.ValueImage != null) iXpos += this.ParentColumn.ValueImageWidth == 0 ? this.ValueImage.Width + 5 : this.ParentColumn.ValueImageWidth;
+			if (this.ValueImage != null) iXpos += this.ImageStripWidth;
 
 			string strText = value == null ? "" : value.ToString();
 			int iRightPadding = 0;
