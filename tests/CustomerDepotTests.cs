@@ -42,6 +42,12 @@ namespace cashDESK.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        /// <summary>Runs the dialog's event handler as its control raises it.</summary>
+        static void Raise(Form dlg, string handler, object sender, EventArgs e)
+        {
+            dlg.GetType().GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { sender, e });
+        }
+
         /// <summary>
         /// The customer's invoices as InvoiceDlg lists them ("RNR:open|paid|..."), after the first one is
         /// signed as paid the way the dialog signs it; then the state header of that invoice.
@@ -105,7 +111,7 @@ namespace cashDESK.Tests
                 // a decimal separator alone, as typed first, marks the field as not yet filled
                 TextBox discount = Field<TextBox>(dlg, "txtDiscount");
                 discount.Text = ",";
-                typeof(DiscountDlg).GetMethod("txtNotEmpty_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { discount, new KeyEventArgs(Keys.Oemcomma) });
+                Raise(dlg, "txtNotEmpty_KeyUp", discount, new KeyEventArgs(Keys.Oemcomma));
                 if (discount.BackColor == Color.White)
                     return new string[0];
                 discount.Text = "5";
@@ -147,7 +153,7 @@ namespace cashDESK.Tests
                     }
                 };
                 timer.Start();
-                typeof(NewsletterSendDlg).GetMethod("bnSendMail_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { null, EventArgs.Empty });
+                Raise(dlg, "bnSendMail_Click", null, EventArgs.Empty);
                 return caption;
             }
         }
@@ -175,13 +181,13 @@ namespace cashDESK.Tests
                     ((Button)search.AcceptButton).PerformClick();
                 };
                 timer.Start();
-                typeof(SpecialDlg).GetMethod("bnSearch_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { Field<Button>(dlg, "bnSearch_1"), EventArgs.Empty });
+                Raise(dlg, "bnSearch_Click", Field<Button>(dlg, "bnSearch_1"), EventArgs.Empty);
                 if (!dlg.SaveChangedData())
                     return 0;
                 // a count of more digits than a number holds marks the field as not yet filled
                 TextBox buy = Field<TextBox>(dlg, "txtBuyUnit");
                 buy.Text = "99999999999";
-                typeof(SpecialDlg).GetMethod("txtNotEmpty_KeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(dlg, new object[] { buy, new KeyEventArgs(Keys.D9) });
+                Raise(dlg, "txtNotEmpty_KeyUp", buy, new KeyEventArgs(Keys.D9));
                 dlg.DataChanged = false;
                 if (buy.BackColor == Color.White)
                     return 0;
